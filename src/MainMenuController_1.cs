@@ -116,7 +116,9 @@ public class MainMenuController_1 : MonoBehaviour
 
     private void OnExitClicked()
     {
-        QuitGame();
+        if (exitConfirmPanel == null) exitConfirmPanel = GameObject.Find(exitConfirmPanelName);
+        if (exitConfirmPanel == null) exitConfirmPanel = BuildExitConfirmPanel();
+        exitConfirmPanel.SetActive(true);
     }
 
     private void QuitGame()

@@ -6,7 +6,6 @@ using UnityEngine.Networking;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using TMPro;
-using UI.Landing;
 
 public partial class SlimeBlobClickHandler : MonoBehaviour
 {

@@ -10,11 +10,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // Item 1 — cake mass balance
         AlgClickTask taskMass = AlTask(
-            correct: 11,
+            kind: 11,
             prompt: "Click the tool that measures a cake's mass.",
-            wrongHint: "Not that one — think about how big (or how heavy, or how long) it really is.",
-            imgW: 0f, imgH: 1f, cropT: 0f,
-            spec: new AlgPlaneSpec
+            wrong: "Not that one — think about how big (or how heavy, or how long) it really is.",
+            a: 0f, b: 1f, c: 0f,
+            plane: new AlgPlaneSpec
             {
                 XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f,
                 Geo = true,
@@ -69,11 +69,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         // Item 2 — body temperature thermometer
         AlgClickTask taskTemp = AlTask(
-            correct: 11,
+            kind: 11,
             prompt: "Click the tool that measures body temperature.",
-            wrongHint: "Not that one — think about how big (or how heavy, or how long) it really is.",
-            imgW: 1f, imgH: 1f, cropT: 0f,
-            spec: new AlgPlaneSpec
+            wrong: "Not that one — think about how big (or how heavy, or how long) it really is.",
+            a: 1f, b: 1f, c: 0f,
+            plane: new AlgPlaneSpec
             {
                 XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f,
                 Geo = true,
@@ -165,11 +165,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         // Item 3 — juice volume graduated cylinder
         AlgClickTask taskVolume = AlTask(
-            correct: 11,
+            kind: 11,
             prompt: "Click the tool that measures juice volume.",
-            wrongHint: "Not that one — think about how big (or how heavy, or how long) it really is.",
-            imgW: 2f, imgH: 1f, cropT: 0f,
-            spec: new AlgPlaneSpec
+            wrong: "Not that one — think about how big (or how heavy, or how long) it really is.",
+            a: 2f, b: 1f, c: 0f,
+            plane: new AlgPlaneSpec
             {
                 XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f,
                 Geo = true,
@@ -218,11 +218,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         // Item 4 — race time stopwatch
         AlgClickTask taskTime = AlTask(
-            correct: 11,
+            kind: 11,
             prompt: "Click the tool that measures race time.",
-            wrongHint: "Not that one — think about how big (or how heavy, or how long) it really is.",
-            imgW: 3f, imgH: 1f, cropT: 0f,
-            spec: new AlgPlaneSpec
+            wrong: "Not that one — think about how big (or how heavy, or how long) it really is.",
+            a: 3f, b: 1f, c: 0f,
+            plane: new AlgPlaneSpec
             {
                 XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f,
                 Geo = true,
@@ -285,7 +285,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             });
 
         // Combines the four tasks into one stage, passed in the order they were built: mass,
-        // temperature, volume, time. This keeps each item's imgW of 0 to 3 in sequence with its
+        // temperature, volume, time. This keeps each item's polygon index a of 0 to 3 in sequence with its
         // position in the list. The title and instruction are shared by all four items. The third
         // text argument is passed as an empty string.
         return LessonStageData.AlClickTasks("TRY IT", "Click the right answer on the figure.", "",

@@ -6,7 +6,6 @@ using TMPro;
 
 public partial class SlimeBlobClickHandler : MonoBehaviour
 {
-    private const float GeometryRedBoxShiftRight = 12f;
 
     /// <summary>
     /// Each method builds one stage of the distance and elapsed-time lessons and returns it as

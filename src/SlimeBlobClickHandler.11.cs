@@ -94,7 +94,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             LessonStageData.Choice("TRY IT", "Find the GCF",
                 "What is the greatest common factor of 12 and 18 (used to simplify the fraction 12/18)?",
                 new[] { "2", "3", "6", "9" }, 2,
-                "Correct!", "", illustration: "apple"),
+                "Correct!", "", visualIconKind: "apple"),
             Frac8_2(), Frac8_3(), Frac8_4(), Frac8_5(), Frac8_6(), Frac8_7(),
             LessonStageData.Complete("🥧", "Lesson Complete: Simplifying Fractions")
         };

@@ -2,7 +2,6 @@ using UnityEngine;
 using TMPro;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
-using JiggleRig;
 
 public partial class SlimeBlobClickHandler : MonoBehaviour
 {

@@ -82,19 +82,19 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[]{ 8f, 9.4f, 2, 15 },
             },
         };
-        // The first option matches correctIndex 0, so reordering opts means updating correctIndex
+        // The first option matches correct 0, so reordering opts means updating correct
         // too. Here 8 + 5 + 7 = 20, which is the sum of the frequencies shown in TextValues.
         string[] opts = new string[]{ "20", "15", "24" };
 
         return LessonStageData.AlGraphChoice(titleText, questionText, summaryText, geoSpec, opts,
-            correctIndex: 0,
+            correct: 0,
             "8 + 5 + 7 = 20 total observations.",
             "Add all three frequencies together.");
     }
 
     /// <summary>
     /// This slider stage has no drawn geometry. The target of 13 appears both in the prompt and as
-    /// the first entry of controlValues, so changing one means changing the other. lessonData's
+    /// the first entry of targets, so changing one means changing the other. sliders'
     /// second entry of 20 sits above the target, so 13 stays reachable.
     /// </summary>
     static LessonStageData Data8_6_1()
@@ -105,12 +105,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f,
                 Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
             },
-            markSlot: 37,
-            controlType: GraphAlgebra.AlGeometryController.ControlType.Slider,
-            controlVariable: 0,
-            controlValues: new float[]{ 13, 0, 0 },
-            lessonData: new int[]{ 0, 20, 3, 0, 0, 0 },
-            summaryText: "Two groups of five plus three more — 13!");
+            mode: 37,
+            variant: GraphAlgebra.AlGeometryController.ControlType.Slider,
+            code: 0,
+            targets: new float[]{ 13, 0, 0 },
+            sliders: new int[]{ 0, 20, 3, 0, 0, 0 },
+            doneMsg: "Two groups of five plus three more — 13!");
     }
 
     static LessonStageData Data8_6_2()
@@ -145,7 +145,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         string[] opts = new string[]{ "12", "10", "11" };
 
         return LessonStageData.AlGraphChoice(titleText, questionText, summaryText, geoSpec, opts,
-            correctIndex: 0,
+            correct: 0,
             "Two full groups of five plus two more makes twelve.",
             "Count each group of five, then add any extra marks.");
     }
@@ -175,7 +175,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         string[] opts = new string[]{ "8", "7", "9" };
 
         return LessonStageData.AlGraphChoice(titleText, questionText, summaryText, geoSpec, opts,
-            correctIndex: 0,
+            correct: 0,
             "One group of five plus three more is eight.",
             "Count the group of five, then add the extra marks.");
     }
@@ -199,7 +199,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         string[] opts = new string[]{ "||||/ ||||/ |||", "||||/ ||||", "||||/ ||" };
 
         return LessonStageData.AlGraphChoice(titleText, questionText, summaryText, geoSpec, opts,
-            correctIndex: 0,
+            correct: 0,
             "Two groups of five plus three more equals thirteen.",
             "Two groups of five is only ten — thirteen needs three more marks.");
     }
@@ -229,7 +229,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         string[] opts = new string[]{ "4", "5", "6" };
 
         return LessonStageData.AlGraphChoice(titleText, questionText, summaryText, geoSpec, opts,
-            correctIndex: 0,
+            correct: 0,
             "Four single marks with no crossing group equals four.",
             "Without a crossing fifth mark, this group is not complete yet.");
     }
@@ -253,7 +253,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         string[] opts = new string[]{ "||||/ |", "||||/", "||||" };
 
         return LessonStageData.AlGraphChoice(titleText, questionText, summaryText, geoSpec, opts,
-            correctIndex: 0,
+            correct: 0,
             "One full group of five plus one more mark equals six.",
             "That is not quite six — check the count again.");
     }
@@ -299,14 +299,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         string[] opts = new string[]{ "Apples", "Bananas", "They are equal" };
 
         return LessonStageData.AlGraphChoice(titleText, questionText, summaryText, geoSpec, opts,
-            correctIndex: 0,
+            correct: 0,
             "Apples show 11 tallies, more than Bananas at 7.",
             "Count each tally group carefully — one total is bigger.");
     }
 
     /// <summary>
     /// Like the tally slider stage, this one has no geometry. The target of 4 appears both in the
-    /// prompt and as the first entry of controlValues. lessonData's second entry is 8, which leaves
+    /// prompt and as the first entry of targets. sliders' second entry is 8, which leaves
     /// room above the target.
     /// </summary>
     static LessonStageData Data8_7_1()
@@ -317,12 +317,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f,
                 Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
             },
-            markSlot: 30,
-            controlType: GraphAlgebra.AlGeometryController.ControlType.Slider,
-            controlVariable: 0,
-            controlValues: new float[]{ 4, 0, 0 },
-            lessonData: new int[]{ 1, 8, 3, 0, 0, 0 },
-            summaryText: "One more apple and the bar grows instantly!");
+            mode: 30,
+            variant: GraphAlgebra.AlGeometryController.ControlType.Slider,
+            code: 0,
+            targets: new float[]{ 4, 0, 0 },
+            sliders: new int[]{ 1, 8, 3, 0, 0, 0 },
+            doneMsg: "One more apple and the bar grows instantly!");
     }
 
     static LessonStageData Data8_7_2()
@@ -381,7 +381,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         string[] opts = new string[]{ "Apple", "Banana", "Orange" };
 
         return LessonStageData.AlGraphChoice(titleText, questionText, summaryText, geoSpec, opts,
-            correctIndex: 0,
+            correct: 0,
             "Apple has 3 votes — the tallest bar.",
             "Count each fruit: apple 3, banana 2, orange 1.");
     }
@@ -444,7 +444,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         string[] opts = new string[]{ "2", "3", "1" };
 
         return LessonStageData.AlGraphChoice(titleText, questionText, summaryText, geoSpec, opts,
-            correctIndex: 0,
+            correct: 0,
             "Two villagers picked banana, so the Banana bar reaches 2.",
             "Count how many times banana appears in the list.");
     }

@@ -6,12 +6,6 @@ using UnityEngine.InputSystem.UI;
 
 public partial class SlimeBlobClickHandler : MonoBehaviour
 {
-    /// <summary>
-    /// Shared by the Class B legend swatch and both legend labels. The swatch's right edge stays
-    /// fixed at 12.4, so changing this value also changes the swatch width. At 12.4 or above, the
-    /// swatch would collapse or flip.
-    /// </summary>
-    private const float GeometryRedBoxShiftRight = 12f;
 
     /// <summary>
     /// Builds the first basketball question on the shared two-class sports bar chart. The chart

@@ -7,12 +7,6 @@ using UnityEngine.UI;
 public partial class SlimeBlobClickHandler : MonoBehaviour
 {
     /// <summary>
-    /// Left x of the Class B legend swatch. The swatch runs from 12 to 12.4 and its label sits at
-    /// 13.4. Changing this moves only the swatch's left edge, so the swatch would no longer be 0.4
-    /// wide like the Class A swatch from 9 to 9.4.
-    /// </summary>
-    private const float GeometryRedBoxShiftRight = 12f;
-    /// <summary>
     /// Grouped bar chart of sport votes. Class A: Soccer 8, Basketball 6, Tennis 3, so 17 in all.
     /// Class B: 5, 9, 4, so 18 in all. This method and Data8_8_7 build the same chart, so an edit
     /// to one must be repeated in the other, or the two practice questions will show different

@@ -2,7 +2,6 @@ using UnityEngine;
 
 public partial class SlimeBlobClickHandler : MonoBehaviour
 {
-    private const float GeometryRedBoxShiftRight = 12f;
 
     /// <summary>
     /// Box plot for the data 10, 15, 20, 25, 30, with five click targets at the minimum, Q1, the

@@ -1,12 +1,6 @@
 public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour
 {
     /// <summary>
-    /// Only the "even count" caption in Data8_17_6 uses this shift. Its value of 12 is the centre
-    /// of the right-hand box group there, (10.01 + 13.99) / 2 = 12. Changing it moves the caption
-    /// but not the boxes, which use their own literal coordinates.
-    /// </summary>
-    private const float GeometryRedBoxShiftRight = 12f;
-    /// <summary>
     /// Shows data 5, 5, 6, 8, 16 as dots on a number line, with a marker under the mean. The mean
     /// is (5 + 5 + 6 + 8 + 16) / 5 = 40 / 5 = 8.
     /// </summary>

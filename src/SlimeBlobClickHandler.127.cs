@@ -8,21 +8,21 @@ using UnityEngine.SceneManagement;
 public partial class SlimeBlobClickHandler : MonoBehaviour
 {
     /// <summary>
-    /// Tower-building stage. The learner sorts seven values, so the 7 in start and the 7 in
-    /// targetCounts both match the length of the list 2, 3, 3, 4, 4, 4, 5.
+    /// Tower-building stage. The learner sorts seven values, so the 7 in targets and the 7 in
+    /// sliders both match the length of the list 2, 3, 3, 4, 4, 4, 5.
     /// </summary>
     static LessonStageData Data8_18_1()
     {
-        // If the dataset in the prompt changes, start and targetCounts must change with it or the
+        // If the dataset in the prompt changes, targets and sliders must change with it or the
         // stage no longer matches its text.
         return LessonStageData.AlGeoLab(
             "TRY IT",
             "Sort 2, 3, 3, 4, 4, 4, 5 into towers — the tallest tower is the mode.",
             new AlgPlaneSpec { XMin = 0, XMax = 16, YMin = 0, YMax = 10, Width = 520, Height = 325, Zoom = 1.35f, Geo = true },
-            highLabel: 38, highCount: 3, lowLabel: 0,
-            start: new float[] { 7, 0, 0 },
-            targetCounts: new int[] { 0, 7, 0, 0, 0, 0 },
-            win: "4 has the tallest tower — the mode is 4!");
+            mode: 38, variant: 3, code: 0,
+            targets: new float[] { 7, 0, 0 },
+            sliders: new int[] { 0, 7, 0, 0, 0, 0 },
+            doneMsg: "4 has the tallest tower — the mode is 4!");
     }
 
     /// <summary>

@@ -8,7 +8,6 @@ using Math = System.Math;
 
 public partial class SlimeBlobClickHandler : MonoBehaviour
 {
-    private const float GeometryRedBoxShiftRight = 12f;
 
     /// <summary>
     /// Stage with one figure to click. The rest of the lesson uses three-answer choices instead.

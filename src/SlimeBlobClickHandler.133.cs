@@ -7,7 +7,6 @@ using TMPro;
 
 public partial class SlimeBlobClickHandler : MonoBehaviour
 {
-    private const float GeometryRedBoxShiftRight = 12f;
 
     /// <summary>
     /// The sixth point repeats the fourth point's coordinates (9.51, 5.48) with 4 in place of 2 in

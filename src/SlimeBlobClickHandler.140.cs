@@ -6,7 +6,6 @@ using TMPro;
 
 public partial class SlimeBlobClickHandler : MonoBehaviour
 {
-    private const float CloseDebounceSeconds = 0.3f;
 
 /// <summary>
 /// Pie of centre (6, 5) and radius 3.5 starts at the top, (6, 8.5), and runs clockwise. Each

@@ -4,11 +4,6 @@ using TMPro;
 
 public partial class SlimeBlobClickHandler : MonoBehaviour
 {
-    /// <summary>
-    /// Shared by every tick label in Adv10_12_7, so changing it moves all nine number-line labels
-    /// at once and leaves the three caption lines alone.
-    /// </summary>
-    private const float GeometryRedBoxShiftRight = 12f;
 
     // ── Stage 10.12.7 — confirm the reversal property numerically ───────
     private static LessonStageData Adv10_12_7()

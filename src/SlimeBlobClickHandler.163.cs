@@ -18,7 +18,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         const string label = "PRACTICE 3 OF 5";
         const string question = "For dy/dx = x − y, what is the slope at the point (3, 1)?";
         const string formula = "";
-        // The correct answer is listed first because correctIdx is 0. Reordering these options
+        // The correct answer is listed first because correct is 0. Reordering these options
         // means changing that index too.
         var opts = new[] { "2", "4", "−2" };
         var spec = new AlgPlaneSpec
@@ -67,7 +67,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The same hint is shared by all three practice screens: 3 − 1 = 2, which is option 0.
         return LessonStageData.AlGraphChoice(
             label, question, formula, spec, opts,
-            correctIdx: 0,
+            correct: 0,
             "Correct!",
             "Substitute the x and y values into x − y.");
     }
@@ -127,7 +127,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         return LessonStageData.AlGraphChoice(
             label, question, formula, spec, opts,
-            correctIdx: 0,
+            correct: 0,
             "Correct!",
             "Substitute the x and y values into x − y.");
     }
@@ -188,7 +188,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         return LessonStageData.AlGraphChoice(
             label, question, formula, spec, opts,
-            correctIdx: 0,
+            correct: 0,
             "Correct!",
             "Substitute the x and y values into x − y.");
     }
@@ -213,11 +213,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f,
                 Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
             },
-            geo: 75,
-            uTrans: 0, vTrans: 0,
-            defaults: new[] { 5f, 60f, 0f },
+            mode: 75,
+            variant: 0, code: 0,
+            targets: new[] { 5f, 60f, 0f },
             sliders: new[] { 1, 6, 3, 0, 360, 0 },
-            doneExplanation:
+            doneMsg:
                 "(5, 60°) → x = 2.5, y ≈ 4.33: x = r·cos θ and y = r·sin θ!",
             null);
     }
@@ -283,9 +283,9 @@ new[] { 6.2f, 5f, 4.2f, 6f },
         };
         return LessonStageData.AlGraphChoice(
             label, question, formula,
-            spec,options,correctIdx:0,
-            explanation: "Correct! Polar coordinates use a distance from the origin, r, and an angle, θ.",
-            wrongExplanation: "Think back to the very first definition in this lesson.");
+            spec,options,correct:0,
+            correctMsg: "Correct! Polar coordinates use a distance from the origin, r, and an angle, θ.",
+            wrongMsg: "Think back to the very first definition in this lesson.");
     }
     /// <summary>
     /// The point uses the same 0.7 scale, so r = 5 becomes 3.5 plot units. That gives 6.2 + 3.5·cos
@@ -349,8 +349,8 @@ new[] { 6.2f, 5f, 4.2f, 6f },
         return LessonStageData.AlGraphChoice(
             label, question, formula,
             spec,options,0,
-            explanation: "Correct! x = 5cos(60°) = 2.5, y = 5sin(60°) ≈ 4.33.",
-            wrongExplanation: "Apply x = r·cos θ and y = r·sin θ with r = 5, θ = 60°.");
+            correctMsg: "Correct! x = 5cos(60°) = 2.5, y = 5sin(60°) ≈ 4.33.",
+            wrongMsg: "Apply x = r·cos θ and y = r·sin θ with r = 5, θ = 60°.");
     }
     /// <summary>
     /// The curve runs through its full loop twice, so the segment list repeats. r = 2 sin θ covers
@@ -433,9 +433,9 @@ new[] { 6.2f, 5f, 4.2f, 6f },
         };
         return LessonStageData.AlGraphChoice(
             label, question, formula,
-            spec,options,correctIdx:0,
-            explanation: "Correct! r = 2sin θ traces a circle passing through the origin.",
-            wrongExplanation: "Sketch a few points of r = 2 sin θ: the path closes into a loop.");
+            spec,options,correct:0,
+            correctMsg: "Correct! r = 2sin θ traces a circle passing through the origin.",
+            wrongMsg: "Sketch a few points of r = 2 sin θ: the path closes into a loop.");
     }
     /// <summary>
     /// Here the rings are relabelled "5" and "10", so one unit is 0.42. r = 10 then lands on the
@@ -487,9 +487,9 @@ new[] { 6.2f, 5f, 4.2f, 6f },
         };
         return LessonStageData.AlGraphChoice(
             label, question, formula,
-            spec,options,correctIdx:0,
-            explanation: "Correct!",
-            wrongExplanation: "Use x = r·cos θ and y = r·sin θ.");
+            spec,options,correct:0,
+            correctMsg: "Correct!",
+            wrongMsg: "Use x = r·cos θ and y = r·sin θ.");
     }
 
     #endregion

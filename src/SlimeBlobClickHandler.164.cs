@@ -70,13 +70,13 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // TextPos runs parallel to TextValues, one entry per string in the same order. A length
         // mismatch pairs labels with the wrong positions.
         adv10_16_DemoCoordPlaneSpec.TextPos = new[] { new float[]{8.3f, 4.6f, 6f, GeometryRedBoxShiftRight}, new float[]{10.4f, 4.6f, 6f, GeometryRedBoxShiftRight}, new float[]{13f, 7.2f, 1f, 18f}, new float[]{13f, 6f, 2f, 18f}, new float[]{8f, 9.4f, 2f, 15f} };
-        // correctAnswerIndex must point at the right entry in choices. Reordering the choices
+        // correct must point at the right entry in choices. Reordering the choices
         // means updating the index too.
         return LessonStageData.AlGraphChoice(adv10_16_PracticeLabel, adv10_16_6Prompt, adv10_16_6FbWrongNote, adv10_16_DemoCoordPlaneSpec,
             choices: new[] { "(0, 4)", "(4, 0)", "(4, 4)" },
-            correctAnswerIndex: 0,
-            correctFb: "Correct!",
-            wrongFb: "Use x = r·cos θ and y = r·sin θ.");
+            correct: 0,
+            correctMsg: "Correct!",
+            wrongMsg: "Use x = r·cos θ and y = r·sin θ.");
     }
     /// <summary>
     /// Same polar grid as the previous stage, but the rings now stand for 3 and 6. That makes the
@@ -151,23 +151,23 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The answer is (−6, 0) since cos 180° = −1 and sin 180° = 0, and it sits at index 0.
         return LessonStageData.AlGraphChoice(adv10_16_PracticeLabel, adv10_16_7Prompt, adv10_16_7FbWrongNote, adv10_16_DemoCoordPlaneSpec,
             choices: new[] { "(−6, 0)", "(6, 0)", "(0, −6)" },
-            correctAnswerIndex: 0,
-            correctFb: "Correct!",
-            wrongFb: "Use x = r·cos θ and y = r·sin θ.");
+            correct: 0,
+            correctMsg: "Correct!",
+            wrongMsg: "Use x = r·cos θ and y = r·sin θ.");
     }
     /// <summary>
     /// Interactive lab stage. The plane is left empty here, so whatever is drawn comes from the lab
-    /// identified by demoIndex.
+    /// identified by mode.
     /// </summary>
     private static LessonStageData Adv10_17_1()
     {
-        // fromVal spans 0 to 360, matching the 0° to 360° sweep that the prompt and hint describe.
+        // sliders spans 0 to 360, matching the 0° to 360° sweep that the prompt and hint describe.
         return LessonStageData.AlGeoLab("TRY IT", "Drag t from 0° to 360° and watch the point travel the circle x(t) = cos t, y(t) = sin t.",
             plane: new AlgPlaneSpec { XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true },
-            demoIndex: 76,
-            interactTarget: 0, interactMin: 0, defaults: new float[] { 360f, 0f, 0f },
-            fromVal: new int[] { 0, 360, 0, 0, 0, 0 },
-            labelHint: "One full sweep of t carries the point once around the circle!", checkWordId: null);
+            mode: 76,
+            variant: 0, code: 0, targets: new float[] { 360f, 0f, 0f },
+            sliders: new int[] { 0, 360, 0, 0, 0, 0 },
+            doneMsg: "One full sweep of t carries the point once around the circle!", action: null);
     }
     /// <summary>
     /// Concept check drawn as a unit circle of plane radius 3 centred at (5.6, 5), with the point
@@ -237,9 +237,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         adv10_17_ParamCurvePlaneSpec.TextPos = new[] { new float[]{12.5f, 2f, 6f, 13f}, new float[]{12.5f, 4.4f, 2f, 20f}, new float[]{8f, 9.4f, 2f, 15f} };
         return LessonStageData.AlGraphChoice(adv10_17_AlgCurveLabPracticeLabel, adv10_17_2AlgCurveLabPrompt, adv10_17_2AlgCurveLabFbWrongNote, adv10_17_ParamCurvePlaneSpec,
             choices: new[] { "A shared parameter, t", "Each other", "The origin" },
-            correctAnswerIndex: 0,
-            correctFb: "Correct! Both x and y are written as functions of a shared parameter, t.",
-            wrongFb: "Think back to what drove both x(t) and y(t) at once.");
+            correct: 0,
+            correctMsg: "Correct! Both x and y are written as functions of a shared parameter, t.",
+            wrongMsg: "Think back to what drove both x(t) and y(t) at once.");
     }
     /// <summary>
     /// Same layout as the previous stage, now with t = 200°.
@@ -315,9 +315,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         adv10_17_ParamCurvePlaneSpec.TextPos = new[] { new float[]{12.5f, 2f, 6f, 13f}, new float[]{12.5f, 4.4f, 2f, 20f}, new float[]{8f, 9.4f, 2f, 15f} };
         return LessonStageData.AlGraphChoice(adv10_17_AlgCurveLabPracticeLabel, adv10_17_3AlgCurveLabPrompt, adv10_17_3AlgCurveLabFbWrongNote, adv10_17_ParamCurvePlaneSpec,
             choices: new[] { "A shared input that produces both x and y", "The y-coordinate", "The slope of the path" },
-            correctAnswerIndex: 0,
-            correctFb: "Correct! t drives both x(t) and y(t) at once, but never appears on the graph itself.",
-            wrongFb: "t is the hidden input — both x and y are computed from it.");
+            correct: 0,
+            correctMsg: "Correct! t drives both x(t) and y(t) at once, but never appears on the graph itself.",
+            wrongMsg: "t is the hidden input — both x and y are computed from it.");
     }
     /// <summary>
     /// Shows why a circle fails the vertical line test: the line x = 7.1 meets the circle at two
@@ -353,9 +353,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         adv10_17_ParamCurvePlaneSpec.TextPos = new[] { new float[]{10.1f, 8.4f, 0f, 14f}, new float[]{8f, 9.4f, 2f, 15f} };
         return LessonStageData.AlGraphChoice(adv10_17_AlgCurveLabPracticeLabel, adv10_17_4AlgCurveLabPrompt, adv10_17_4AlgCurveLabFbWrongNote, adv10_17_ParamCurvePlaneSpec,
             choices: new[] { "Each t gives one (x, y) pair, even if the same x repeats", "Circles are not real shapes", "Parametric equations avoid using x entirely" },
-            correctAnswerIndex: 0,
-            correctFb: "Correct! Different t values can share the same x — something a plain function y = f(x) can never do.",
-            wrongFb: "Think back to the vertical line test from the Functions & Graphing pathway.");
+            correct: 0,
+            correctMsg: "Correct! Different t values can share the same x — something a plain function y = f(x) can never do.",
+            wrongMsg: "Think back to the vertical line test from the Functions & Graphing pathway.");
     }
     /// <summary>
     /// Evaluation stages draw only a framed box of formulas and no curve. At t = 3 the answer is (3
@@ -386,9 +386,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // which substitution failed.
         return LessonStageData.AlGraphChoice(adv10_17_AlgCurveLabPracticeLabel, adv10_17_5AlgCurveLabPrompt, adv10_17_5AlgCurveLabFbWrongNote, adv10_17_ParamCurvePlaneSpec,
             choices: new[] { "(4, 6)", "(3, 6)", "(4, 3)" },
-            correctAnswerIndex: 0,
-            correctFb: "Correct!",
-            wrongFb: "Substitute t into x(t) and y(t) separately.");
+            correct: 0,
+            correctMsg: "Correct!",
+            wrongMsg: "Substitute t into x(t) and y(t) separately.");
     }
     /// <summary>
     /// At t = 2 the answer is (2², 2 + 5) = (4, 7).
@@ -417,9 +417,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The correct answer stays at index 0. The distractors use t itself in place of x or y.
         return LessonStageData.AlGraphChoice(adv10_17_AlgCurveLabPracticeLabel, adv10_17_6AlgCurveLabPrompt, adv10_17_6AlgCurveLabFbWrongNote, adv10_17_ParamCurvePlaneSpec,
             choices: new[] { "(4, 7)", "(2, 7)", "(4, 2)" },
-            correctAnswerIndex: 0,
-            correctFb: "Correct!",
-            wrongFb: "Substitute t into x(t) and y(t) separately.");
+            correct: 0,
+            correctMsg: "Correct!",
+            wrongMsg: "Substitute t into x(t) and y(t) separately.");
     }
     /// <summary>
     /// At t = −2 the answer is (3·(−2), (−2)²) = (−6, 4). Squaring removes the sign, which the (−6,
@@ -448,21 +448,21 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         adv10_17_ParamCurvePlaneSpec.TextPos = new[] { new float[]{8f, 6.4f, 2f, 28f}, new float[]{8f, 4.9f, 7f, 24f}, new float[]{8f, 8.4f, 2f, 15f} };
         return LessonStageData.AlGraphChoice(adv10_17_AlgCurveLabPracticeLabel, adv10_17_7AlgCurveLabPrompt, adv10_17_7AlgCurveLabFbWrongNote, adv10_17_ParamCurvePlaneSpec,
             choices: new[] { "(−6, 4)", "(−6, −4)", "(6, 4)" },
-            correctAnswerIndex: 0,
-            correctFb: "Correct!",
-            wrongFb: "Substitute t into x(t) and y(t) separately.");
+            correct: 0,
+            correctMsg: "Correct!",
+            wrongMsg: "Substitute t into x(t) and y(t) separately.");
     }
     /// <summary>
-    /// Vector-field lab. The plane is empty, and the drawing comes from demoIndex. fromVal includes
+    /// Vector-field lab. The plane is empty, and the drawing comes from mode. sliders includes
     /// a 0 to 360 pair that matches the "slide time to 360°" in the prompt.
     /// </summary>
     private static LessonStageData Adv10_18_1()
     {
         return LessonStageData.AlGeoLab("TRY IT", "Drop a particle into F(x, y) = (−y, x) and slide time to 360° to see the path it follows.",
             plane: new AlgPlaneSpec { XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true },
-            demoIndex: 77,
-            interactTarget: 0, interactMin: 0, defaults: new float[] { 0f, 0f, 0f },
-            fromVal: new int[] { 1, 3, 2, 0, 360, 0 },
-            labelHint: "The particle loops once around the origin — this field rotates everything!", checkWordId: null);
+            mode: 77,
+            variant: 0, code: 0, targets: new float[] { 0f, 0f, 0f },
+            sliders: new int[] { 1, 3, 2, 0, 360, 0 },
+            doneMsg: "The particle loops once around the origin — this field rotates everything!", action: null);
     }
 }

@@ -3,11 +3,6 @@ using UnityEngine;
 public partial class SlimeBlobClickHandler : MonoBehaviour
 {
     
-    /// <summary>
-    /// The shared x position for the label column in the multiplication stages. It is kept to the
-    /// right of the 1.8–8.2 grid so that changing it moves all three labels together.
-    /// </summary>
-    private const float GeometryRedBoxShiftRight = 12f;
 
     // ── Fractions L14: Subtracting Fractions ──
 

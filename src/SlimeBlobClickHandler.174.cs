@@ -417,6 +417,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             detail.Append("\n<color=#" + greenHex + ">No mistakes — perfect run!</color>");
 
         // Present
+        AchievementManager.CheckAndUnlockAll();
         EnsureExamResults();
         PlacementSetResultButtons(false);
         examResultsEyebrow.text = examWholeChapter ? "WHOLE CHAPTER EXAM COMPLETE" : "LESSON EXAM COMPLETE";

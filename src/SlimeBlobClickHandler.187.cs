@@ -201,7 +201,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         /// CorrectIndex indexes into choices. A visualObjectCount of 0 shows no counted icons, and
         /// the icon kind defaults to "apple".
         /// </summary>
-        public static LessonStageData Choice(string eyebrow, string title, string bodyText, string[] choices, int correctIndex, string correctMsg, string wrongMsg, bool penalizeWrong, int visualObjectCount = 0, string visualBigText = null, string visualIconKind = "apple") => new LessonStageData
+        public static LessonStageData Choice(string eyebrow, string title, string bodyText, string[] choices, int correctIndex, string correctMsg, string wrongMsg, bool penalizeWrong = true, int visualObjectCount = 0, string visualBigText = null, string visualIconKind = "apple") => new LessonStageData
         {
             Kind = StageKind.Choice,
             Eyebrow = eyebrow,
@@ -374,7 +374,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             WidgetDigitLabels = sequence
         };
 
-        public static LessonStageData InteractiveMentalMathChain(string eyebrow, string title, string[] steps) => new LessonStageData
+        public static LessonStageData InteractiveMentalMathChain(string eyebrow, string title, params string[] steps) => new LessonStageData
         {
             Kind = StageKind.Interactive,
             Eyebrow = eyebrow,
@@ -841,7 +841,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             return s;
         }
 
-        public static LessonStageData AlClickTasks(string eb, string title, string body, AlgClickTask[] tasks)
+        public static LessonStageData AlClickTasks(string eb, string title, string body, params AlgClickTask[] tasks)
         {
             LessonStageData s = AlBase(eb, title, body, "AL_ClickTasks");
             s.AlTasks = tasks;

@@ -93,7 +93,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             d.AlPlane = plane; d.AlNums = rows;
             return d;
         }
-        public static LessonStageData AlPlaneTargets(string eb, string title, string body, AlgPlaneSpec plane, float tolX, float tolY, float[] targets, bool sequential, bool linesAtEnd, string initialStatus, string[] hitMessages)
+        public static LessonStageData AlPlaneTargets(string eb, string title, string body, AlgPlaneSpec plane, float tolX, float tolY, float[] targets, bool sequential, bool linesAtEnd, string initialStatus, params string[] hitMessages)
         {
             LessonStageData d = AlBase(eb, title, body, "AL_PlaneTargets");
             // Slots 0 and 1 hold the X and Y tolerances, and the targets start at slot 2. Two

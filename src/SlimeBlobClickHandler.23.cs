@@ -273,7 +273,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // The order here is the order the stages run in: teach, try, check, practice stages, then
         // the completion screen last.
-        return new SlimeBlobClickHandler.LessonStageData[8]
+        return new SlimeBlobClickHandler.LessonStageData[9]
         {
             SlimeBlobClickHandler.LessonStageData.Teach("SEE", "Say the Whole, Then the Fraction Part", "3.47 = \"three and forty-seven hundredths\"", "Read the whole number, say \"and,\" then read the decimal digits with their place name."),
             SlimeBlobClickHandler.LessonStageData.Choice("TRY IT", "Read the Decimal", "How do you read the decimal 0.326?", new string[4]
@@ -282,7 +282,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 "six hundred twenty-three",
                 "three hundred twenty-six thousandths",
                 "three hundred twenty-six hundredths"
-            }, 2, "Correct!", "", false, 0, (Func<bool>) null, "apple"),
+            }, 2, "Correct!", "", false, 0, null, "apple"),
             SlimeBlobClickHandler.Frac23_2(),
             SlimeBlobClickHandler.Frac23_3(),
             SlimeBlobClickHandler.Frac23_4(),

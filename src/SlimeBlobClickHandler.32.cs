@@ -188,7 +188,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     }
 
     /// <summary>
-    /// This is the hands-on step where the pupil shades squares. The first demo value, 60, matches
+    /// This is the hands-on step where the pupil shades squares. The first targets value, 60, matches
     /// the 60% in the prompt and in the check message, so changing the percentage means changing
     /// all three.
     /// </summary>
@@ -197,12 +197,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // 60%
         return LessonStageData.AlGeoLab("TRY IT", "Convert 60% to a fraction: shade 60 squares and read it as a fraction out of 100.",
             new AlgPlaneSpec() { XMin = 0, XMax = 16, YMin = 0, YMax = 10, Width = 520, Height = 325, Zoom = 1.35f, Geo = true },
-            cellLimit: 102,
-            sourceFilter: 0,
-            targetFilter: 0,
-            demo: new float[] { 60, 0, 0 },
-            filters: new int[] { 0, 100, 0, 0, 0, 0 },
-            check: "60% = 60/100 = 3/5 when simplified!");
+            mode: 102,
+            variant: 0,
+            code: 0,
+            targets: new float[] { 60, 0, 0 },
+            sliders: new int[] { 0, 100, 0, 0, 0, 0 },
+            doneMsg: "60% = 60/100 = 3/5 when simplified!");
     }
 
     /// <summary>

@@ -3,12 +3,8 @@ using System.Collections.Generic;
 
 public partial class SlimeBlobClickHandler : MonoBehaviour
 {
-    readonly int[] algInts;
-    private const float CloseDebounceSeconds = 0.3f;
 
     // ── GEOMETRY STAGES ──
-    const float GeometryRedBoxDrop = 25f, GeometryRedBoxShiftRight = 12f, BottomBarCircleSpacing = 180f;
-    readonly List<float[]> geoPts, geoCircles;
     bool GeoModeRightTriangle(LessonStageData s, int a, int b, float[] f, ref string status,
         ref string sliderA, ref string sliderB) {
         const float sqrt3=1.7320508075688772f;
@@ -52,17 +48,17 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         if (s.AlB==2) {
         sliderA="Angle between the two sides = "+a+"°";
         Vector2 c0=new Vector2(6f,2f), c1=new Vector2(11.6f,2f);
-        Vector2 c2=c0+GeoPol(0f,0f,4.2f,a);
-        GeoPoly(1,0.25f,new[]{c0,c1,c2}); GeoOutline(0,new[]{c0,c1,c2});
-        GeoDot(c0.x,c0.y,2); GeoDot(c1.x,c1.y,2); GeoDot(c2.x,c2.y,2);
+        Vector2 cB=c0+GeoPol(0f,0f,4.2f,a);
+        GeoPoly(1,0.25f,new[]{c0,c1,cB}); GeoOutline(0,new[]{c0,c1,cB});
+        GeoDot(c0.x,c0.y,2); GeoDot(c1.x,c1.y,2); GeoDot(cB.x,cB.y,2);
         GeoArc(c0,0.9f,0f,a,2);
-        if (a==90) GeoRightMark(c0,c1,c2,0.5f,2);
-        GeoText(c0.x-0.5f,c0.y-0.6f,"C",7,16f); GeoText(c1.x+0.5f,c1.y-0.6f,"A",7,16f); GeoText(c2.x,c2.y+0.6f,"B",7,16f);
-        GeoText((c0.x+c1.x)/2f,1.2f,"b = 8",1,15f); GeoText((c0.x+c2.x)/2f-0.9f,(c0.y+c2.y)/2f+0.4f,"a = 6",1,15f);
+        if (a==90) GeoRightMark(c0,c1,cB,0.5f,2);
+        GeoText(c0.x-0.5f,c0.y-0.6f,"C",7,16f); GeoText(c1.x+0.5f,c1.y-0.6f,"A",7,16f); GeoText(cB.x,cB.y+0.6f,"B",7,16f);
+        GeoText((c0.x+c1.x)/2f,1.2f,"b = 8",1,15f); GeoText((c0.x+cB.x)/2f-0.9f,(c0.y+cB.y)/2f+0.4f,"a = 6",1,15f);
         // Law of cosines with the fixed sides 6 and 8: 36 + 64 − 2·6·8·cos a = 100 − 96·cos a. At
         // a = 90 this gives side = 100, so c = 10.
         float side=100f-96f*Mathf.Cos(a*Mathf.Deg2Rad);
-        GeoText((c1.x+c2.x)/2f+1.3f,(c1.y+c2.y)/2f+0.6f,"c = "+GeoNum(Mathf.Round(Mathf.Sqrt(side)*100f)/100f),0,15f);
+        GeoText((c1.x+cB.x)/2f+1.3f,(c1.y+cB.y)/2f+0.6f,"c = "+GeoNum(Mathf.Round(Mathf.Sqrt(side)*100f)/100f),0,15f);
         status="c² = 6² + 8² − 2·6·8·cos("+a+"°) = "+GeoNum(Mathf.Round(side*10f)/10f)
             +"   →   c ≈ "+GeoNum(Mathf.Round(Mathf.Sqrt(side)*100f)/100f);
         // In this mode the stage passes only when the angle strictly exceeds the target, not when

@@ -154,10 +154,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     static LessonStageData Frac0_1() =>
         LessonStageData.AlGeoLab("TRY IT", "Make the fraction 3/4: cut the circle into 4 equal parts and shade 3 of them.",
             new AlgPlaneSpec { XMin = 0, XMax = 16, YMin = 0, YMax = 10, Width = 520, Height = 325, Zoom = 1.35f, Geo = true },
-            initialMode: 100, initialCut: 0, initialCubeResult: 0,
-            initialFracNum: new[] { 3f, 4f, 0f },
-            initialRegions: new[] { 0, 12, 0, 1, 12, 2 },
-            successText: "3 out of 4 equal parts is the fraction 3/4!");
+            mode: 100, variant: 0, code: 0,
+            targets: new[] { 3f, 4f, 0f },
+            sliders: new[] { 0, 12, 0, 1, 12, 2 },
+            doneMsg: "3 out of 4 equal parts is the fraction 3/4!");
 
     /// <summary>
     /// All pie stages share the same plane settings: x from 0 to 16, y from 0 to 10, a size of 520

@@ -33,7 +33,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new string[] { "2", "x", "+", "5" },
             new int[] { 0, 1, 2, 3 },
             "Not next — reread the phrase and try again.",
-            "Correct translation!"),
+            "Correct translation!", 0),
 
         LessonStageData.Choice(
             "VERIFY",

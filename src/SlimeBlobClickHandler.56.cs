@@ -104,12 +104,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour {
                                         new[] { 1f, -1f, 6f, 0f, 1f },
                                 }
                         },
-                        x1: 0.6f, y1: 0.6f,
-                        target: new[] { 2f, 4f },
-                        checkBoth: true,
-                        verifyLine: false,
-                        targetHint: "Click near where the two roads cross.",
-                        successLines: new[] { "SOLUTION FOUND: (2,4)\n4 = 2+2   4 = −2+6" }
+                        tolX: 0.6f, tolY: 0.6f,
+                        targets: new[] { 2f, 4f },
+                        sequential: true,
+                        linesAtEnd: false,
+                        initialStatus: "Click near where the two roads cross.",
+                        hitMessages: new[] { "SOLUTION FOUND: (2,4)\n4 = 2+2   4 = −2+6" }
                 );
                 // The first option's arithmetic repeats the success line of the interactive stage.
                 // Keep both in step with its target point.
@@ -200,12 +200,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour {
                                         new[] { 1f, -1f, 5f, 0f, 1f },
                                 }
                         },
-                        x1: 0.6f, y1: 0.6f,
-                        target: new[] { 2f, 3f },
-                        checkBoth: true,
-                        verifyLine: false,
-                        targetHint: "Click the point where the lines meet.",
-                        successLines: new[] { "SOLUTION FOUND: (2,3)\n3 = 2+1   3 = −2+5" }
+                        tolX: 0.6f, tolY: 0.6f,
+                        targets: new[] { 2f, 3f },
+                        sequential: true,
+                        linesAtEnd: false,
+                        initialStatus: "Click the point where the lines meet.",
+                        hitMessages: new[] { "SOLUTION FOUND: (2,3)\n3 = 2+1   3 = −2+5" }
                 );
                 // The correct option is index 0, "No solution". It shares its option order with
                 // the next stage, where the answer moves to index 2.

@@ -4,7 +4,6 @@ using UnityEngine.UI;
 
 public partial class SlimeBlobClickHandler : MonoBehaviour
 {
-    const float CloseDebounceSeconds = 0.3f;
 
     static LessonStageData[] FunctionsL20()
     {

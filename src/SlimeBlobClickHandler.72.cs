@@ -1,9 +1,4 @@
-public class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
-    /// <summary>
-    /// X position of the "DE = ?" label in Geo6_11_7. Moving it shifts only that label; the
-    /// triangle vertices stay where they are.
-    /// </summary>
-    private const float GeometryRedBoxShiftRight = 12f;
+public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
 
     // ---- P3-18: Congruence ----
     private static SlimeBlobClickHandler.LessonStageData Geo6_11_7() {

@@ -12,7 +12,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Geo6_36_2()
     {
-        // Every stage here passes answerIndex 0, so the correct choice must stay first in its
+        // Every stage here passes correct 0, so the correct choice must stay first in its
         // choices list whenever the choices are edited.
         const string badge = "CHECK";
         const string question = "The Law of Cosines requires knowing which two things?";
@@ -47,8 +47,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The figure shows a worked 50° case, but the question is only about the conditions, so no
         // numeric choice depends on the drawing.
         return LessonStageData.AlGraphChoice(badge, question, "", alg,
-            choices: new[] { "Two sides and the angle between them", "Three angles", "Three sides only" }, answerIndex: 0,
-            success: "Correct!", failure: "Remember: two sides and the included angle.");
+            choices: new[] { "Two sides and the angle between them", "Three angles", "Three sides only" }, correct: 0,
+            correctMsg: "Correct!", wrongMsg: "Remember: two sides and the included angle.");
     }
 
     /// <summary>
@@ -94,8 +94,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The answer is 10 because cos 90° = 0 drops the last term: c² = 36 + 64 = 100.
         return LessonStageData.AlGraphChoice(badge, question, "", alg,
-            choices: new[] { "10", "14", "48" }, answerIndex: 0,
-            success: "Correct! At 90°, this is just the Pythagorean theorem.", failure: "At exactly 90° the Law of Cosines simplifies to a familiar formula.");
+            choices: new[] { "10", "14", "48" }, correct: 0,
+            correctMsg: "Correct! At 90°, this is just the Pythagorean theorem.", wrongMsg: "At exactly 90° the Law of Cosines simplifies to a familiar formula.");
     }
 
     /// <summary>
@@ -136,8 +136,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // c² = 9 + 64 − 24 = 49, so c = 7. The distractor 11 is simply a + b.
         return LessonStageData.AlGraphChoice(badge, question, "", alg,
-            choices: new[] { "7", "11", "5" }, answerIndex: 0,
-            success: "Correct — 9 + 64 − 24 = 49, and √49 = 7.", failure: "c² = 9 + 64 − 2 × 3 × 8 × 0.5.");
+            choices: new[] { "7", "11", "5" }, correct: 0,
+            correctMsg: "Correct — 9 + 64 − 24 = 49, and √49 = 7.", wrongMsg: "c² = 9 + 64 − 2 × 3 × 8 × 0.5.");
     }
 
     /// <summary>
@@ -189,8 +189,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // c² = 9 + 25 − 2·3·5·(−0.5) = 49, so c = 7. The distractor 4 comes from subtracting the
         // 15 instead of adding it.
         return LessonStageData.AlGraphChoice(badge, question, "", alg,
-            choices: new[] { "7", "4", "8" }, answerIndex: 0,
-            success: "Correct — 9 + 25 + 15 = 49, and √49 = 7.", failure: "Careful with the negative cosine: minus a negative adds.");
+            choices: new[] { "7", "4", "8" }, correct: 0,
+            correctMsg: "Correct — 9 + 25 + 15 = 49, and √49 = 7.", wrongMsg: "Careful with the negative cosine: minus a negative adds.");
     }
 
     /// <summary>
@@ -229,8 +229,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // c² = 25 + 25 − 25 = 25, so c = 5. The distractor 10 is a + b.
         return LessonStageData.AlGraphChoice(badge, question, "", alg,
-            choices: new[] { "5", "10", "7" }, answerIndex: 0,
-            success: "Correct — 25 + 25 − 25 = 25, so c = 5.", failure: "c² = 25 + 25 − 2 × 25 × 0.5.");
+            choices: new[] { "5", "10", "7" }, correct: 0,
+            correctMsg: "Correct — 25 + 25 − 25 = 25, so c = 5.", wrongMsg: "c² = 25 + 25 − 2 × 25 × 0.5.");
     }
 
     /// <summary>
@@ -274,12 +274,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // c² = 1 + 1 = 2, so c = √2. The choices "2" and "1" catch forgetting the root or copying
         // a side.
         return LessonStageData.AlGraphChoice(badge, question, "", alg,
-            choices: new[] { "√2", "2", "1" }, answerIndex: 0,
-            success: "Correct — 1 + 1 = 2, so c = √2.", failure: "Use c² = a² + b².");
+            choices: new[] { "√2", "2", "1" }, correct: 0,
+            correctMsg: "Correct — 1 + 1 = 2, so c = √2.", wrongMsg: "Use c² = a² + b².");
     }
 
     /// <summary>
-    /// The success text restates 90 and 1.5, the first two entries of vars. Keep the text and the
+    /// The success text restates 90 and 1.5, the first two entries of targets. Keep the text and the
     /// values in step if either changes.
     /// </summary>
     private static LessonStageData Geo6_37_1()
@@ -287,9 +287,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // This plane has no figure data of its own; the lab stage supplies the shapes.
         return LessonStageData.AlGeoLab("TRY IT", "Rotate and scale the purple triangle until it sits on the gold outline.",
             new AlgPlaneSpec { XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true },
-            blueSetShapes: 8, blueSetFixedDepth: 0, blueFixedDepth: 0,
-            vars: new float[] { 90f, 1.5f, 0 }, op: new[] { 0, 24, 0, 2, 8, 4 },
-            success: "Matched! A rotation of 90° and a dilation of × 1.5.", failure: null);
+            mode: 8, variant: 0, code: 0,
+            targets: new float[] { 90f, 1.5f, 0 }, sliders: new[] { 0, 24, 0, 2, 8, 4 },
+            doneMsg: "Matched! A rotation of 90° and a dilation of × 1.5.", action: null);
     }
 
     /// <summary>
@@ -312,8 +312,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextPos = new float[][] { new float[] { -3.6f, -2.4f, 6f, 13f } }
         };
         return LessonStageData.AlGraphChoice(badge, question, "", alg,
-            choices: new[] { "Dilation", "Translation", "Rotation" }, answerIndex: 0,
-            success: "Correct!", failure: "Play through each one and watch closely.");
+            choices: new[] { "Dilation", "Translation", "Rotation" }, correct: 0,
+            correctMsg: "Correct!", wrongMsg: "Play through each one and watch closely.");
     }
 
     /// <summary>
@@ -335,8 +335,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             Polys = new float[][] { new float[] { 1f, CloseDebounceSeconds, 2f, 1f, 5f, 1f, 2f, 4f }, new float[] { 2f, 0.25f, -2f, 1f, -5f, 1f, -2f, 4f } }
         };
         return LessonStageData.AlGraphChoice(badge, question, "", alg,
-            choices: new[] { "Reflection", "Rotation", "Dilation" }, answerIndex: 0,
-            success: "Correct! Flipping across a line is a reflection.", failure: "Think about what a mirror does to an image.");
+            choices: new[] { "Reflection", "Rotation", "Dilation" }, correct: 0,
+            correctMsg: "Correct! Flipping across a line is a reflection.", wrongMsg: "Think about what a mirror does to an image.");
     }
 
     /// <summary>
@@ -355,8 +355,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextPos = new float[][] { new float[] { -1.1f, 3.6f, 0f, 20f } }
         };
         return LessonStageData.AlGraphChoice(badge, question, "", alg,
-            choices: new[] { "(−2, 3)", "(2, −3)", "(−2, −3)" }, answerIndex: 0,
-            success: "Correct — x changes sign.", failure: "Reflecting across the y-axis flips the sign of x.");
+            choices: new[] { "(−2, 3)", "(2, −3)", "(−2, −3)" }, correct: 0,
+            correctMsg: "Correct — x changes sign.", wrongMsg: "Reflecting across the y-axis flips the sign of x.");
     }
 
     /// <summary>
@@ -374,8 +374,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextPos = new float[][] { new float[] { 4.9f, -4.4f, 0f, 20f } }
         };
         return LessonStageData.AlGraphChoice(badge, question, "", alg,
-            choices: new[] { "(4, −5)", "(−4, 5)", "(5, 4)" }, answerIndex: 0,
-            success: "Correct — y changes sign.", failure: "Reflecting across the x-axis flips the sign of y.");
+            choices: new[] { "(4, −5)", "(−4, 5)", "(5, 4)" }, correct: 0,
+            correctMsg: "Correct — y changes sign.", wrongMsg: "Reflecting across the x-axis flips the sign of y.");
     }
 
     /// <summary>
@@ -393,8 +393,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextPos = new float[][] { new float[] { 5.9f, 2.6f, 0f, 20f } }
         };
         return LessonStageData.AlGraphChoice(badge, question, "", alg,
-            choices: new[] { "(5, 2)", "(−1, 4)", "(5, 4)" }, answerIndex: 0,
-            success: "Correct — (2 + 3, 3 − 1).", failure: "Add 3 to x and subtract 1 from y.");
+            choices: new[] { "(5, 2)", "(−1, 4)", "(5, 4)" }, correct: 0,
+            correctMsg: "Correct — (2 + 3, 3 − 1).", wrongMsg: "Add 3 to x and subtract 1 from y.");
     }
 
     /// <summary>
@@ -412,8 +412,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextPos = new float[][] { new float[] { -2.1f, 2.6f, 0f, 20f } }
         };
         return LessonStageData.AlGraphChoice(badge, question, "", alg,
-            choices: new[] { "(−3, 2)", "(3, 2)", "(−3, −2)" }, answerIndex: 0,
-            success: "Correct — both signs flip.", failure: "A 180° turn flips both signs.");
+            choices: new[] { "(−3, 2)", "(3, 2)", "(−3, −2)" }, correct: 0,
+            correctMsg: "Correct — both signs flip.", wrongMsg: "A 180° turn flips both signs.");
     }
 
 

@@ -7,7 +7,6 @@ using TMPro;
 
 public partial class SlimeBlobClickHandler : MonoBehaviour
 {
-    private const float CloseDebounceSeconds = 0.3f;
 
     // ---- Grade 7 · Ch 7: Units of Time ----
     private static LessonStageData Meas7_7_2()

@@ -5,7 +5,6 @@ using UnityEngine.UI;
 
 public partial class SlimeBlobClickHandler
 {
-    private const float GeometryRedBoxShiftRight = 12f;
 
     /// <summary>
     /// Practice 3 of 5. Graph coordinates here: x = 0 sits at 2.40 and each x unit spans 2.8, so

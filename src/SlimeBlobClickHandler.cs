@@ -27,7 +27,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private Image lessonRedBoxImage;
     private Outline lessonRedBoxOutline;
     private ScrollRect lessonRedScrollRect;
-    private Transform lessonRedContentRoot;
+    private RectTransform lessonRedContentRoot;
     private Button lessonRedExpandButton;
     private TextMeshProUGUI lessonRedExpandLabel;
     private Image lessonRedExpandButtonImage;

@@ -86,12 +86,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             "TRY IT",
             "The village is half blue robes, half purple. Choose exactly 6 villagers for a representative sample.",
             new AlgPlaneSpec { XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true },
-            sampleBoxCap: 40,
-            sampleBoxFilled: 0,
-            sampleBoxOrangeCount: 0,
-            sampleBoxDims: new float[3],
-            sampleBoxTargets: new int[] { 0, 6, 6, 0, 0, 0 },
-            successObsTxt: "An even mix — 3 blue and 3 purple — reflects the whole village!");
+            mode: 40,
+            variant: 0,
+            code: 0,
+            targets: new float[3],
+            sliders: new int[] { 0, 6, 6, 0, 0, 0 },
+            doneMsg: "An even mix — 3 blue and 3 purple — reflects the whole village!");
     }
 
     /// <summary>

@@ -4,15 +4,6 @@ using UnityEngine.UI;
 
 public partial class SlimeBlobClickHandler : MonoBehaviour
 {
-    /// <summary>
-    /// This value is not read anywhere in these lessons.
-    /// </summary>
-    private const float CloseDebounceSeconds = 0.3f;
-    /// <summary>
-    /// This constant is read in two lessons: as the x of a caption in Prob9_18_2, and as the fourth
-    /// TextPos value of the three "choices" labels in Prob9_18_5. Changing it affects both.
-    /// </summary>
-    private const float GeometryRedBoxShiftRight = 12f;
 
     /// <summary>
     /// Four equal boxes, each 2.2 wide with 0.2 gaps (3.3–5.5, 5.7–7.9, 8.1–10.3, 10.5–12.7), show

@@ -1,0 +1,118 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace Play
+{
+    /// <summary>
+    /// Does the engine's part for the game: creates the objects each scene holds, runs the player
+    /// loop, shows the active UI as text and clicks or types into it by label or object name.
+    /// </summary>
+    public static class Host
+    {
+        public static void Boot()
+        {
+            EngineHost.Reset();
+            EngineHost.RegisterScene("StartScene", () =>
+            {
+                // MainMenuController_1 adds the BoxCollider2D to each menu sprite itself.
+                foreach (var name in new[] { "ButtonStart_0", "ButtonStart_1", "ButtonStart_2" })
+                    new GameObject(name).AddComponent<SpriteRenderer>();
+                new GameObject("CameraBounds");
+                new GameObject("MainMenu").AddComponent<MainMenuController_1>();
+                new GameObject("ProfileAvatarUI").AddComponent<ProfileAvatarUI>();
+            });
+            EngineHost.RegisterScene("SampleScene", () =>
+            {
+                var blob = new GameObject("SlimeBlob_0");
+                blob.AddComponent<SpriteRenderer>();
+                blob.AddComponent<BoxCollider2D>();
+                blob.AddComponent<SlimeBlobClickHandler>();
+                new GameObject("ProfileAvatarUI").AddComponent<ProfileAvatarUI>();
+            });
+            EngineHost.RegisterScene("ChamberScene", () => new GameObject("TowerSpawn"));
+            EngineHost.LoadScene("StartScene");
+            EngineHost.Frame();
+        }
+
+        public static string Show()
+        {
+            var sb = new StringBuilder();
+            foreach (var root in EngineHost.RootObjects()) Write(sb, root.transform, 0);
+            return sb.ToString();
+        }
+
+        public static bool Click(string labelOrName)
+        {
+            var target = Find(labelOrName, (a, b) => a == b) ?? Find(labelOrName, (a, b) => a.Contains(b, StringComparison.OrdinalIgnoreCase));
+            if (target == null) return false;
+            PointerInput.Click(target);
+            EngineHost.Run(0.1f);
+            return true;
+        }
+
+        public static bool Type(string labelOrName, string text)
+        {
+            var fields = Active().Select(go => go.GetComponent<TMP_InputField>()).Where(f => f != null).ToList();
+            Func<TMP_InputField, Func<string, string, bool>, bool> named = (f, eq) =>
+                eq(f.name, labelOrName) || (f.placeholder is TMP_Text p && eq(p.text ?? "", labelOrName));
+            var field = fields.FirstOrDefault(f => named(f, (a, b) => a == b))
+                ?? fields.FirstOrDefault(f => named(f, (a, b) => a.Contains(b, StringComparison.OrdinalIgnoreCase)));
+            if (field == null) return false;
+            field.text = text;
+            field.onSubmit.Invoke(field.text);
+            EngineHost.Run(0.1f);
+            return true;
+        }
+
+        public static void Wait(float seconds) => EngineHost.Run(seconds);
+
+        // Buttons match by object name or by the texts they hold; clickable sprites by name.
+        static GameObject Find(string labelOrName, Func<string, string, bool> eq) =>
+            Active().FirstOrDefault(go =>
+                (go.GetComponent<Button>() != null && (eq(go.name, labelOrName) || Active(go.transform).SelectMany(Texts).Any(t => eq(t, labelOrName))))
+                || (go.GetComponent<SpriteRenderer>() != null && go.GetComponent<Collider2D>() != null && eq(go.name, labelOrName)));
+
+        static IEnumerable<GameObject> Active() => EngineHost.RootObjects().SelectMany(r => Active(r.transform));
+
+        static IEnumerable<GameObject> Active(Transform t)
+        {
+            if (!t.gameObject.activeSelf) yield break;
+            yield return t.gameObject;
+            for (int i = 0; i < t.childCount; i++)
+                foreach (var go in Active(t.GetChild(i))) yield return go;
+        }
+
+        static IEnumerable<string> Texts(GameObject go)
+        {
+            var tmp = go.GetComponent<TMP_Text>();
+            if (tmp != null && tmp.enabled && !string.IsNullOrEmpty(tmp.text)) yield return tmp.text;
+            var text = go.GetComponent<Text>();
+            if (text != null && text.enabled && !string.IsNullOrEmpty(text.text)) yield return text.text;
+        }
+
+        // One line per object with something to show; objects without one add no indentation.
+        static void Write(StringBuilder sb, Transform t, int depth)
+        {
+            var go = t.gameObject;
+            if (!go.activeSelf) return;
+            var parts = Texts(go).Select(s => "\"" + s + "\"").ToList();
+            if (go.GetComponent<Button>() != null) parts.Insert(0, "[" + go.name + "]");
+            if (go.GetComponent<SpriteRenderer>() != null && go.GetComponent<Collider2D>() != null) parts.Add("(sprite " + go.name + ")");
+            var field = go.GetComponent<TMP_InputField>();
+            if (field != null)
+            {
+                // The field's own text children are summed up here rather than listed.
+                string hint = field.placeholder is TMP_Text p ? " \"" + p.text + "\"" : "";
+                sb.Append(' ', depth * 2).AppendLine("<input " + go.name + hint + ": " + field.text + ">");
+                return;
+            }
+            if (parts.Count > 0) { sb.Append(' ', depth * 2).AppendLine(string.Join(" ", parts)); depth++; }
+            for (int i = 0; i < t.childCount; i++) Write(sb, t.GetChild(i), depth);
+        }
+    }
+}
