@@ -71,10 +71,10 @@ namespace Play
 
         public static void Wait(float seconds) => EngineHost.Run(seconds);
 
-        // Buttons match by object name or by the texts they hold; clickable sprites by name.
+        // Buttons and sliders match by object name or by the texts they hold; clickable sprites by name.
         static GameObject Find(string labelOrName, Func<string, string, bool> eq) =>
             Active().FirstOrDefault(go =>
-                (go.GetComponent<Button>() != null && (eq(go.name, labelOrName) || Active(go.transform).SelectMany(Texts).Any(t => eq(t, labelOrName))))
+                (go.GetComponent<Selectable>() != null && (eq(go.name, labelOrName) || Active(go.transform).SelectMany(Texts).Any(t => eq(t, labelOrName))))
                 || (go.GetComponent<SpriteRenderer>() != null && go.GetComponent<Collider2D>() != null && eq(go.name, labelOrName)));
 
         static IEnumerable<GameObject> Active() => EngineHost.RootObjects().SelectMany(r => Active(r.transform));
@@ -101,7 +101,8 @@ namespace Play
             var go = t.gameObject;
             if (!go.activeSelf) return;
             var parts = Texts(go).Select(s => "\"" + s + "\"").ToList();
-            if (go.GetComponent<Button>() != null) parts.Insert(0, "[" + go.name + "]");
+            if (go.GetComponent<Selectable>() != null)
+                parts.Insert(0, "[" + go.name + (go.GetComponent<Slider>() is Slider s ? " = " + s.value.ToString("0.##") : "") + "]");
             if (go.GetComponent<SpriteRenderer>() != null && go.GetComponent<Collider2D>() != null) parts.Add("(sprite " + go.name + ")");
             var field = go.GetComponent<TMP_InputField>();
             if (field != null)

@@ -38,7 +38,7 @@ namespace Play
                 }
                 if (!EngineHost.QuitRequested) Console.WriteLine(Host.Show());
             }
-            Console.WriteLine("Quit.");
+            if (EngineHost.QuitRequested) Console.WriteLine("Application.Quit called.");
         }
     }
 }

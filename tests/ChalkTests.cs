@@ -20,7 +20,8 @@ public class ChalkTests
         // A press 4 px right of the rect would reach texel 99 with its stamp: it is ignored.
         PointerInput.Down(go, new Vector2(1064f, 540f));
         PointerInput.Up(go, new Vector2(1064f, 540f));
-        chalk.Clear();
+        Assert.False(chalk.HasContent);
+        Assert.Equal(0f, tex.GetPixel(99, 25).a);
 
         // A stroke from the centre to the right edge: stamped along the way, clipped at the edge
         // (an unclipped stamp at x = 100 would wrap into texel (0, 26)).

@@ -49,18 +49,19 @@ public class LessonCardTests
     {
         int slot = CorrectSlot();
         int wrong = slot == 0 ? 1 : 0;
-        if (Shown("Check") || (Shown("Input") && !Shown("Tile_0")))
+        if (Shown("TypeIn"))
         {
+            // Typed answers are compared after trimming, so the spaces must not matter.
             var st = Stage();
-            Host.Type("Input", right ? ((string[])Get(st, "Choices"))[(int)Get(st, "CorrectIndex")] : "12345");
+            Host.Type("Input", right ? " " + ((string[])Get(st, "Choices"))[(int)Get(st, "CorrectIndex")] + " " : "12345");
             return "typed";
         }
-        if (Shown("Yes"))
+        if (Shown("YesNo"))
         {
             Host.Click((bool)Get(hub, "answerCandidateIsCorrect") == right ? "Yes" : "No");
             return "yesno";
         }
-        if (Shown("Tile_0")) { Host.Click("Tile_" + (right ? slot : wrong)); return "tiles"; }
+        if (Shown("Tiles")) { Host.Click("Tile_" + (right ? slot : wrong)); return "tiles"; }
         Host.Click("Choice_" + (right ? slot : wrong));
         return "buttons";
     }
@@ -73,6 +74,13 @@ public class LessonCardTests
         Answer(true);
     }
 
+    // Continue, answering the question first when Continue waits for it.
+    void Next()
+    {
+        if (!Interactable("ContinueButton")) SolveStage();
+        Host.Click("ContinueButton");
+    }
+
     [Fact]
     public void J7_TakeALesson_TeachToComplete_SavesAndResumes_LockedLessonAsksForFullGame()
     {
@@ -81,14 +89,12 @@ public class LessonCardTests
         Assert.Equal("SEE", Text("LessonEyebrow"));
         Host.Click("ExpandButton");
         Assert.Equal("-", Text("ExpandButton/Label"));
+        Assert.False(Shown("LessonRow_0"));
+        Host.Click("ExpandButton");
         Host.Click("ContinueButton");
         Host.Click("BackButton");
         Assert.Equal("SEE", Text("LessonEyebrow"));
-        while (Text("ContinueButton/Label") != "Lesson Complete!")
-        {
-            if (!Interactable("ContinueButton")) SolveStage();
-            Host.Click("ContinueButton");
-        }
+        while (Text("ContinueButton/Label") != "Lesson Complete!") Next();
         Assert.Equal("You earned 2 XP.", Text("LessonBody"));
         Assert.Equal(1, PlayerPrefs.GetInt("LearnLessonDone.0." + lesson));
         Assert.Equal(2, PlayerPrefs.GetInt("ProfileTotalXP"));
@@ -112,8 +118,8 @@ public class LessonCardTests
         var seen = new HashSet<string>();
         for (int q = 0; q < 80 && seen.Count < 4; q++)
         {
-            if ((string)Get(Stage(), "WidgetKind") != null || Get(Stage(), "Choices") == null) { Host.Click("ContinueButton"); continue; }
-            if (Shown("Check"))
+            if ((string)Get(Stage(), "WidgetKind") != null) { Next(); continue; }
+            if (Shown("TypeIn"))
             {
                 Host.Type("Input", "");
                 Assert.Equal("", Text("LessonFeedback"));
@@ -134,7 +140,7 @@ public class LessonCardTests
     public void J9_TryIt_ObjectCounter_CountsEachObjectOnce_ThenAsksTheCount()
     {
         Open("LessonsCircle", 0, 0);
-        while ((string)Get(Stage(), "WidgetKind") != "ObjectCounter") Host.Click("ContinueButton");
+        while ((string)Get(Stage(), "WidgetKind") != "ObjectCounter") Next();
         int count = (int)Get(Stage(), "WidgetObjectCount");
         Assert.False(Interactable("ContinueButton"));
         Host.Click("Object0");
@@ -150,15 +156,19 @@ public class LessonCardTests
     public void J10_Labs_RatioGemCounterAndAlgebraValueChest_CheckTheirTasks()
     {
         Open("LessonsCircle", 2, 0);
-        while (!((string)Get(Stage(), "WidgetKind") ?? "").StartsWith("RL_")) Host.Click("ContinueButton");
+        while (!((string)Get(Stage(), "WidgetKind") ?? "").StartsWith("RL_")) Next();
         Assert.True(Shown("RatioLab"));
+        Assert.False(Interactable("ContinueButton"));
         for (int i = 0; i < 12; i++) { if (Shown("GemA" + i)) Host.Click("GemA" + i); if (Shown("GemB" + i)) Host.Click("GemB" + i); }
         Assert.True(Interactable("ContinueButton"));
 
         Open("LessonsCircle", 3, 0);
-        while (!((string)Get(Stage(), "WidgetKind") ?? "").StartsWith("AL_")) Host.Click("ContinueButton");
+        while ((string)Get(Stage(), "WidgetKind") != "AL_ValueChest") Next();
         Assert.True(Shown("AlgebraLab"));
+        Host.Click("Chip0");
         Assert.False(Interactable("ContinueButton"));
+        Host.Click("Chip1");
+        Assert.True(Interactable("ContinueButton"));
     }
 
     [Fact]
@@ -167,11 +177,7 @@ public class LessonCardTests
         Open("PracticeCircle", 0, 0);
         Assert.Equal("Practice — unlimited questions", Text("BannerSubtitle"));
         int pool = ((Array)Get(hub, "practicePool")).Length;
-        for (int q = 0; q <= pool; q++)
-        {
-            SolveStage();
-            Host.Click("ContinueButton");
-        }
+        for (int q = 0; q <= pool; q++) Next();
         Assert.Equal(1, (int)Get(hub, "practiceRound"));
         Assert.Equal("PRACTICE  ·  QUESTION " + (pool + 2), Text("LessonEyebrow"));
         Assert.Equal((pool + 1) + " XP", Text("XpPill/Label"));

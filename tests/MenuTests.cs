@@ -30,7 +30,7 @@ public class MenuTests
         Assert.Equal("ButtonClick", UnityEngine.Object.FindAnyObjectByType<AudioSource>().lastPlayed.name);
         Assert.Equal("SampleScene", SceneManager.GetActiveScene().name);
         string ui = Host.Show();
-        foreach (var icon in new[] { "Lessons", "Practice", "Exam", "Glossary" }) Assert.Contains(icon, ui);
+        foreach (var icon in new[] { "Lessons", "Practice", "Exam", "Glossary" }) Assert.Contains("[" + icon + "Circle]", ui);
     }
 
     [Fact]
