@@ -94,7 +94,7 @@ public class ChalkDrawSurface : MonoBehaviour, IPointerDownHandler, IDragHandler
             (lp.y - rect.yMin) / rect.height * h * frac);
         // A press outside the rect is ignored, and a drag sample outside it is dropped while the
         // stroke stays live.
-        return inside;
+        return inside && rect.Contains(lp);
     }
 
     public void OnPointerDown(PointerEventData e) {

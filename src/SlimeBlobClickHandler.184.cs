@@ -405,6 +405,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         {
             splatButtonRoot.SetActive(false);
         }
+        if (pathwaysPanelRoot != null) pathwaysPanelRoot.SetActive(false);
         // The slime reappears when the panel is closed.
         if (spriteRenderer != null)
         {

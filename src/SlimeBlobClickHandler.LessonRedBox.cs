@@ -362,7 +362,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         feedbackIcon.GetComponent<LayoutElement>().preferredWidth = 36f;
         lessonRedFeedbackIcon = feedbackIcon.GetComponent<Image>();
         lessonRedFeedbackLabel = CreateLessonRedBoxLabel("LessonFeedback", 28f, OuzoText, -1f, lessonRedFeedbackRow.transform);
-        lessonRedFeedbackLabel.gameObject.GetComponent<LayoutElement>().flexibleWidth = 1f;
+        lessonRedFeedbackLabel.GetComponent<LayoutElement>().flexibleWidth = 1f;
 
         // Continue button along the bottom edge.
         lessonRedContinueButton = GlossButton(box, "ContinueButton", "Continue →", 30f, OuzoCoralBright, OuzoVoidDeep, OnContinueClicked, out lessonRedContinueImage, out lessonRedContinueLabel);

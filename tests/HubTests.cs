@@ -46,6 +46,7 @@ public class HubTests
         Host.Click("SlimeSplatButton");
         Assert.False(Shown("SlimeSplatButton"));
         Assert.False(Shown("PathwaysBackdrop"));
+        Assert.False(Shown("PathwaysPanel"));
         Assert.True(GameObject.Find("SlimeBlob_0").GetComponent<SpriteRenderer>().enabled);
     }
 
