@@ -69,13 +69,46 @@ namespace Play
             return true;
         }
 
+        // Presses the slider's track where that value lies, as a player drags its handle there.
+        public static bool Slide(string labelOrName, float value)
+        {
+            var slider = Find(labelOrName, (a, b) => a == b)?.GetComponent<Slider>();
+            if (slider == null) return false;
+            var area = (slider.handleRect != null ? slider.handleRect.parent : slider.fillRect != null ? slider.fillRect.parent : slider.transform) as RectTransform;
+            PressAt(slider.gameObject, area, Mathf.Clamp01((value - slider.minValue) / (slider.maxValue - slider.minValue)), 0.5f);
+            return true;
+        }
+
+        // Taps a point of the object, given as fractions of its width and height from the bottom left.
+        public static bool Tap(string labelOrName, float fx, float fy)
+        {
+            var target = Find(labelOrName, (a, b) => a == b);
+            if (target == null) return false;
+            PressAt(target, (RectTransform)target.transform, fx, fy);
+            return true;
+        }
+
+        static void PressAt(GameObject target, RectTransform area, float fx, float fy)
+        {
+            LayoutRebuilder.RebuildAll();
+            var c = new Vector3[4];
+            area.GetWorldCorners(c);
+            var at = new Vector2(Mathf.Lerp(c[0].x, c[2].x, fx), Mathf.Lerp(c[0].y, c[2].y, fy));
+            PointerInput.Down(target, at);
+            PointerInput.Up(target, at);
+            EngineHost.Run(0.1f);
+        }
+
         public static void Wait(float seconds) => EngineHost.Run(seconds);
 
-        // Buttons and sliders match by object name or by the texts they hold; clickable sprites by name.
+        // Buttons and sliders match by object name or by the texts they hold; tap targets and clickable sprites by name.
         static GameObject Find(string labelOrName, Func<string, string, bool> eq) =>
             Active().FirstOrDefault(go =>
-                (go.GetComponent<Selectable>() != null && (eq(go.name, labelOrName) || Active(go.transform).SelectMany(Texts).Any(t => eq(t, labelOrName))))
+                (Clickable(go) && (eq(go.name, labelOrName) || go.GetComponent<Selectable>() != null && Active(go.transform).SelectMany(Texts).Any(t => eq(t, labelOrName))))
                 || (go.GetComponent<SpriteRenderer>() != null && go.GetComponent<Collider2D>() != null && eq(go.name, labelOrName)));
+
+        // Controls, and objects that take taps themselves (a graph plane).
+        static bool Clickable(GameObject go) => go.GetComponent<Selectable>() != null || go.GetComponents<MonoBehaviour>().Any(b => b is UnityEngine.EventSystems.IPointerClickHandler);
 
         static IEnumerable<GameObject> Active() => EngineHost.RootObjects().SelectMany(r => Active(r.transform));
 
@@ -101,8 +134,8 @@ namespace Play
             var go = t.gameObject;
             if (!go.activeSelf) return;
             var parts = Texts(go).Select(s => "\"" + s + "\"").ToList();
-            if (go.GetComponent<Selectable>() != null)
-                parts.Insert(0, "[" + go.name + (go.GetComponent<Slider>() is Slider s ? " = " + s.value.ToString("0.##") : "") + "]");
+            if (Clickable(go))
+                parts.Insert(0, "[" + go.name + (go.GetComponent<Slider>() is Slider s ? " = " + s.value.ToString("0.##") : "") + (go.GetComponent<Selectable>()?.interactable == false ? " (off)" : "") + "]");
             if (go.GetComponent<SpriteRenderer>() != null && go.GetComponent<Collider2D>() != null) parts.Add("(sprite " + go.name + ")");
             var field = go.GetComponent<TMP_InputField>();
             if (field != null)

@@ -115,14 +115,10 @@ namespace UnityEngine
 
     public sealed class AudioSource : Behaviour
     {
-        public AudioClip clip { get; set; }
         public float volume { get; set; } = 1f;
-        // What was played last and at what volume, for tests to read.
+        // What was played last, for tests to read.
         public AudioClip lastPlayed;
-        public float lastVolume;
-        public void Play() { lastPlayed = clip; lastVolume = volume; }
-        public void PlayOneShot(AudioClip clip) => PlayOneShot(clip, 1f);
-        public void PlayOneShot(AudioClip clip, float volumeScale) { lastPlayed = clip; lastVolume = volume * volumeScale; }
+        public void PlayOneShot(AudioClip clip) { lastPlayed = clip; }
     }
 
     public sealed class AudioListener : Behaviour

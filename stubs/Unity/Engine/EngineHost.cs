@@ -42,7 +42,7 @@ namespace UnityEngine
             scenes.Clear();
             pendingScene = null;
             ActiveSceneName = "";
-            Time.time = Time.deltaTime = Time.unscaledTime = Time.unscaledDeltaTime = 0f;
+            Time.time = Time.unscaledTime = Time.unscaledDeltaTime = 0f;
             Time.timeScale = 1f;
             Time.frameCount = 0;
             QuitRequested = false;
@@ -76,8 +76,7 @@ namespace UnityEngine
             Time.frameCount++;
             Time.unscaledDeltaTime = dt;
             Time.unscaledTime += dt;
-            Time.deltaTime = dt * Time.timeScale;
-            Time.time += Time.deltaTime;
+            Time.time += dt * Time.timeScale;
 
             if (pendingScene != null)
             {

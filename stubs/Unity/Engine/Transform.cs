@@ -32,7 +32,6 @@ namespace UnityEngine
         public Transform GetChild(int index) => children[index];
         public IEnumerator GetEnumerator() => children.ToArray().GetEnumerator();
 
-        public void SetParent(Transform parent) => SetParent(parent, true);
         public void SetParent(Transform parent, bool worldPositionStays)
         {
             if (parent == _parent) return;
@@ -72,7 +71,6 @@ namespace UnityEngine
             for (Transform t = this; t != null; t = t._parent) if (t == parent) return true;
             return false;
         }
-        public int GetSiblingIndex() => _parent != null ? _parent.children.IndexOf(this) : 0;
         public void SetSiblingIndex(int index)
         {
             if (_parent == null) return;

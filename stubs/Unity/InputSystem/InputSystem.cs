@@ -38,12 +38,5 @@ namespace UnityEngine.InputSystem.EnhancedTouch
 }
 
 // Imported by the game's files but no type of them is used; one type each so the namespaces exist.
-namespace UnityEngine.InputSystem.UI
-{
-    public class InputSystemUIInputModule : UnityEngine.EventSystems.BaseInputModule { }
-}
-
-namespace UnityEngine.InputSystem.Layouts
-{
-    public class InputControlLayout { }
-}
+namespace UnityEngine.InputSystem.UI { internal static class Placeholder { } }
+namespace UnityEngine.InputSystem.Layouts { internal static class Placeholder { } }

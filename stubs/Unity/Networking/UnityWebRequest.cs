@@ -20,16 +20,12 @@ namespace UnityEngine.Networking
     public abstract class DownloadHandler : IDisposable
     {
         internal byte[] bytes = new byte[0];
-        public byte[] data => bytes;
         public string text => Encoding.UTF8.GetString(bytes);
         public void Dispose() { }
     }
     public sealed class DownloadHandlerBuffer : DownloadHandler { }
 
-    public class UnityWebRequestAsyncOperation : AsyncOperation
-    {
-        public UnityWebRequest webRequest { get; internal set; }
-    }
+    public class UnityWebRequestAsyncOperation : AsyncOperation { }
 
     public class UnityWebRequest : IDisposable
     {
@@ -51,7 +47,7 @@ namespace UnityEngine.Networking
 
         public UnityWebRequestAsyncOperation SendWebRequest()
         {
-            var op = new UnityWebRequestAsyncOperation { webRequest = this };
+            var op = new UnityWebRequestAsyncOperation();
             if (!Uri.TryCreate(url, UriKind.Absolute, out Uri uri) || !IsLoopback(uri))
             {
                 Fail("Cannot connect to destination host");

@@ -16,12 +16,9 @@ namespace UnityEngine.UI
     {
         readonly System.Collections.Generic.List<UIVertex> verts = new System.Collections.Generic.List<UIVertex>();
         readonly System.Collections.Generic.List<int> indices = new System.Collections.Generic.List<int>();
-        public int currentVertCount => verts.Count;
-        public int currentIndexCount => indices.Count;
         public void Clear() { verts.Clear(); indices.Clear(); }
         public void AddVert(UIVertex v) => verts.Add(v);
         public void AddTriangle(int idx0, int idx1, int idx2) { indices.Add(idx0); indices.Add(idx1); indices.Add(idx2); }
-        public void PopulateUIVertex(ref UIVertex vertex, int i) => vertex = verts[i];
         /// <summary>One vertex per index: the triangles in order.</summary>
         public void GetUIVertexStream(System.Collections.Generic.List<UIVertex> stream) { stream.Clear(); foreach (int i in indices) stream.Add(verts[i]); }
     }
