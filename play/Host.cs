@@ -129,13 +129,15 @@ namespace Play
         }
 
         // One line per object with something to show; objects without one add no indentation.
-        static void Write(StringBuilder sb, Transform t, int depth)
+        // Texts on a tap target (a graph plane) tell where they sit on it, as tap takes it.
+        static void Write(StringBuilder sb, Transform t, int depth, RectTransform tap = null)
         {
             var go = t.gameObject;
             if (!go.activeSelf) return;
-            var parts = Texts(go).Select(s => "\"" + s + "\"").ToList();
+            var parts = Texts(go).Select(s => "\"" + s + "\"" + (tap != null ? At(tap, t) : "")).ToList();
+            if (Clickable(go) && go.GetComponent<Selectable>() == null) tap = t as RectTransform;
             if (Clickable(go))
-                parts.Insert(0, "[" + go.name + (go.GetComponent<Slider>() is Slider s ? " = " + s.value.ToString("0.##") : "") + (go.GetComponent<Selectable>()?.interactable == false ? " (off)" : "") + "]");
+                parts.Insert(0, "[" + go.name + (go.GetComponent<Slider>() is Slider s ? " = " + s.value.ToString("0.##") + " (" + s.minValue + ".." + s.maxValue + ")" : "") + (go.GetComponent<Selectable>()?.interactable == false ? " (off)" : "") + "]");
             if (go.GetComponent<SpriteRenderer>() != null && go.GetComponent<Collider2D>() != null) parts.Add("(sprite " + go.name + ")");
             var field = go.GetComponent<TMP_InputField>();
             if (field != null)
@@ -146,7 +148,16 @@ namespace Play
                 return;
             }
             if (parts.Count > 0) { sb.Append(' ', depth * 2).AppendLine(string.Join(" ", parts)); depth++; }
-            for (int i = 0; i < t.childCount; i++) Write(sb, t.GetChild(i), depth);
+            for (int i = 0; i < t.childCount; i++) Write(sb, t.GetChild(i), depth, tap);
+        }
+
+        static string At(RectTransform tap, Transform t)
+        {
+            LayoutRebuilder.RebuildAll();
+            var a = new Vector3[4]; var c = new Vector3[4];
+            tap.GetWorldCorners(a);
+            ((RectTransform)t).GetWorldCorners(c);
+            return FormattableString.Invariant($" @{((c[0].x + c[2].x) / 2 - a[0].x) / (a[2].x - a[0].x):0.##},{((c[0].y + c[2].y) / 2 - a[0].y) / (a[2].y - a[0].y):0.##}");
         }
     }
 }
