@@ -2,20 +2,15 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
+using static Drive;
 
 public class ChalkTests
 {
     [Fact]
     public void J22_ChalkSurface_StampsClipsIgnoresOutsideEncodesClears_AndShapeBuildsTrapezoid()
     {
-        EngineHost.Reset();
-        var canvas = new GameObject("Canvas", typeof(RectTransform), typeof(Canvas));
-        var go = new GameObject("Chalk", typeof(RectTransform));
-        go.transform.SetParent(canvas.transform, false);
-        ((RectTransform)go.transform).sizeDelta = new Vector2(200f, 100f); // screen x 860..1060, y 490..590
-        var chalk = go.AddComponent<ChalkDrawSurface>();
-        chalk.Init(100, 50); // 2 screen px per texel
-        var tex = (Texture2D)go.GetComponent<RawImage>().texture;
+        var chalk = Chalk(out var tex);
+        var go = chalk.gameObject;
 
         // A press 4 px right of the rect would reach texel 99 with its stamp: it is ignored.
         PointerInput.Down(go, new Vector2(1064f, 540f));
@@ -42,7 +37,7 @@ public class ChalkTests
         Assert.Equal(0f, tex.GetPixel(50, 25).a);
 
         var shapeGo = new GameObject("Shape", typeof(RectTransform), typeof(ChalkShape));
-        shapeGo.transform.SetParent(canvas.transform, false);
+        shapeGo.transform.SetParent(go.transform.parent, false);
         ((RectTransform)shapeGo.transform).sizeDelta = new Vector2(200f, 100f);
         var shape = shapeGo.GetComponent<ChalkShape>();
         shape.insetL = 10f; shape.insetR = 20f; shape.slant = 5f;

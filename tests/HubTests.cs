@@ -1,38 +1,21 @@
 using System;
-using System.IO;
-using System.Reflection;
 using Play;
 using TMPro;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Xunit;
+using static Drive;
 
 // The lesson hub (SampleScene), reached from the menu's Start the way play reaches it.
 public class HubTests
 {
-    const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
-    SlimeBlobClickHandler hub;
-
-    public HubTests()
-    {
-        EngineHost.PrefsPath = Path.Combine(Path.GetTempPath(), "ouzo-hub-" + Guid.NewGuid().ToString("N") + ".json");
-        Host.Boot();
-    }
-
-    void Start()
-    {
-        Host.Click("ButtonStart_0");
-        hub = UnityEngine.Object.FindAnyObjectByType<SlimeBlobClickHandler>();
-    }
-
-    static object Get(object o, string name) => (o as Type ?? o.GetType()).GetField(name, Any).GetValue(o is Type ? null : o);
-    static bool Shown(string name) => GameObject.Find(name) != null;
+    public HubTests() => Boot("hub");
 
     [Fact]
     public void J4_SlimeBlob_OpensTheCatalog_SplatClosesItAfterTheDebounce()
     {
-        Start();
+        StartHub();
         Assert.True(Host.Click("SlimeBlob_0"));
         Assert.True(Shown("PathwaysBackdrop"));
         string ui = Host.Show();
@@ -53,7 +36,7 @@ public class HubTests
     [Fact]
     public void J5_ChoosingAPathway_AppliesItsTheme_AndLessonsShowsTheListAndCard()
     {
-        Start();
+        StartHub();
         Host.Click("SlimeBlob_0");
         Host.Click("PathwayRow_3");
         Host.Click("LessonsCircle");
@@ -69,7 +52,7 @@ public class HubTests
     [Fact]
     public void J6_BottomBar_SwitchesModeAndOpensItsPanel_ButOnlyToastsDuringPlacement()
     {
-        Start();
+        StartHub();
         Host.Click("PracticeCircle");
         Assert.True((bool)Get(hub, "practiceMode"));
         Assert.Contains("[PathwayRow_0]", Host.Show());
@@ -94,7 +77,7 @@ public class HubTests
     {
         PlayerPrefs.SetString("ouzo_glossary_v1", "{\"lessons\":[{\"pathway\":3,\"name\":\"Variables\",\"pathwayName\":\"Algebra\"}],"
             + "\"problems\":[{\"id\":\"p1\",\"pathwayName\":\"Algebra\",\"lessonName\":\"One-Step Equations\",\"prompt\":\"2x = 6, x = ?\",\"answer\":\"3\"}]}");
-        Start();
+        StartHub();
         Host.Click("GlossaryCircle");
         string ui = Host.Show();
         foreach (var s in new[] { "All 2", "Lessons 1", "Problems 1", "Variables", "Review this lesson →", "2x = 6, x = ?" }) Assert.Contains(s, ui);

@@ -1,77 +1,18 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
-using System.Reflection;
 using Play;
-using TMPro;
 using UnityEngine;
-using UnityEngine.UI;
 using Xunit;
+using static Drive;
 
 // The red lesson card, driven from the lesson hub the way play drives it. The answer key of the
 // current question is read from the hub (the player reads it off the question).
 public class LessonCardTests
 {
-    const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
-    SlimeBlobClickHandler hub;
-
     public LessonCardTests()
     {
-        EngineHost.PrefsPath = Path.Combine(Path.GetTempPath(), "ouzo-card-" + Guid.NewGuid().ToString("N") + ".json");
-        Host.Boot();
-        Host.Click("ButtonStart_0");
-        hub = UnityEngine.Object.FindAnyObjectByType<SlimeBlobClickHandler>();
-    }
-
-    static object Get(object o, string name) => o.GetType().GetField(name, Any).GetValue(o);
-    object Stage() => ((Array)Get(hub, "currentLessonStages")).GetValue((int)Get(hub, "currentStageIndex"));
-    int CorrectSlot() => ((List<int>)Get(hub, "lessonRedChoiceDisplayOrder")).IndexOf((int)Get(Stage(), "CorrectIndex"));
-    // The first active object of that name, or a child of it by "name/child".
-    static GameObject Find(string path)
-    {
-        string[] parts = path.Split('/', 2);
-        GameObject go = GameObject.Find(parts[0]);
-        return go == null || parts.Length == 1 ? go : go.transform.Find(parts[1])?.gameObject;
-    }
-    static bool Shown(string path) => Find(path) != null && Find(path).activeInHierarchy;
-    static string Text(string path) => Find(path).GetComponent<TMP_Text>().text;
-    static bool Interactable(string path) => Find(path).GetComponent<Selectable>().interactable;
-
-    void Open(string icon, int pathway, int lesson)
-    {
-        Host.Click(icon);
-        Host.Click("PathwayRow_" + pathway);
-        Host.Click("LessonRow_" + lesson);
-    }
-
-    // Answers the question on screen, right or wrong, in whichever answer style it shows.
-    string Answer(bool right)
-    {
-        int slot = CorrectSlot();
-        int wrong = slot == 0 ? 1 : 0;
-        if (Shown("TypeIn"))
-        {
-            // Typed answers are compared after trimming, so the spaces must not matter.
-            var st = Stage();
-            Host.Type("Input", right ? " " + ((string[])Get(st, "Choices"))[(int)Get(st, "CorrectIndex")] + " " : "12345");
-            return "typed";
-        }
-        if (Shown("YesNo"))
-        {
-            Host.Click((bool)Get(hub, "answerCandidateIsCorrect") == right ? "Yes" : "No");
-            return "yesno";
-        }
-        if (Shown("Tiles")) { Host.Click("Tile_" + (right ? slot : wrong)); return "tiles"; }
-        Host.Click("Choice_" + (right ? slot : wrong));
-        return "buttons";
-    }
-
-    // Taps every counter object, then answers the count.
-    void SolveStage()
-    {
-        if ((string)Get(Stage(), "WidgetKind") == "ObjectCounter")
-            for (int i = 0; i < (int)Get(Stage(), "WidgetObjectCount"); i++) Host.Click("Object" + i);
-        Answer(true);
+        Boot("card");
+        StartHub();
     }
 
     // Continue, answering the question first when Continue waits for it.
@@ -214,8 +155,7 @@ public class LessonCardTests
     {
         SlimeBlobClickHandler.RequestPlacement();
         Host.Boot();
-        Host.Click("ButtonStart_0");
-        hub = UnityEngine.Object.FindAnyObjectByType<SlimeBlobClickHandler>();
+        StartHub();
         Assert.Equal("PLACEMENT TEST", Text("LessonEyebrow"));
         Host.Click("Start the test");
         while (Text("LessonEyebrow").StartsWith("PLACEMENT TEST  -  QUESTION"))

@@ -1,17 +1,12 @@
-using System;
-using System.IO;
 using Play;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
+using static Drive;
 
 public class MenuTests
 {
-    public MenuTests()
-    {
-        EngineHost.PrefsPath = Path.Combine(Path.GetTempPath(), "ouzo-menu-" + Guid.NewGuid().ToString("N") + ".json");
-        Host.Boot();
-    }
+    public MenuTests() => Boot("menu");
 
     [Fact]
     public void J1_Start_TintsPlaysClickAndOpensTheLessonHub()

@@ -1,18 +1,12 @@
-using System;
-using System.IO;
 using Play;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
+using static Drive;
 
 public class ProfileTests
 {
-    public ProfileTests()
-    {
-        EngineHost.PrefsPath = Path.Combine(Path.GetTempPath(), "ouzo-profile-" + Guid.NewGuid().ToString("N") + ".json");
-        OuzoAccount.LoggedIn = false;
-        Host.Boot();
-    }
+    public ProfileTests() => Boot("profile");
 
     // The lesson hub, then the chambers, where the profile badge shows.
     static void GoToChambers()

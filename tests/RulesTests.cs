@@ -1,66 +1,18 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using Play;
-using TMPro;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using UnityEngine.UI;
 using Xunit;
+using static Drive;
 
 // The rules, branches and error paths the jobs rest on, driven the way play drives the game.
 public class RulesTests
 {
-    const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
-    SlimeBlobClickHandler hub;
+    public RulesTests() => Boot("rules");
 
-    public RulesTests()
-    {
-        EngineHost.PrefsPath = Path.Combine(Path.GetTempPath(), "ouzo-rules-" + Guid.NewGuid().ToString("N") + ".json");
-        OuzoAccount.LoggedIn = false;
-        Host.Boot();
-    }
-
-    void StartHub()
-    {
-        Host.Click("ButtonStart_0");
-        hub = UnityEngine.Object.FindAnyObjectByType<SlimeBlobClickHandler>();
-    }
-
-    static object Get(object o, string name) => (o as Type ?? o.GetType()).GetField(name, Any).GetValue(o is Type ? null : o);
-    object Stage() => ((Array)Get(hub, "currentLessonStages")).GetValue((int)Get(hub, "currentStageIndex"));
-    string Correct() => ((string[])Get(Stage(), "Choices"))[(int)Get(Stage(), "CorrectIndex")];
     static string[] LessonNames(int pathway) => (string[])((Array)Get(typeof(SlimeBlobClickHandler), "PathwayLessonNames")).GetValue(pathway);
-    static GameObject Find(string path)
-    {
-        string[] parts = path.Split('/', 2);
-        GameObject go = GameObject.Find(parts[0]);
-        return go == null || parts.Length == 1 ? go : go.transform.Find(parts[1])?.gameObject;
-    }
-    static bool Shown(string path) => Find(path) != null && Find(path).activeInHierarchy;
-    static string Text(string path) => Find(path).GetComponent<TMP_Text>().text;
-    static bool Interactable(string path) => Find(path).GetComponent<Selectable>().interactable;
-
-    void Open(string icon, int pathway, int lesson)
-    {
-        Host.Click(icon);
-        Host.Click("PathwayRow_" + pathway);
-        Host.Click("LessonRow_" + lesson);
-    }
-
-    // Answers the question on screen, right or wrong, in whichever answer style it shows.
-    void Answer(bool right)
-    {
-        int slot = ((List<int>)Get(hub, "lessonRedChoiceDisplayOrder")).IndexOf((int)Get(Stage(), "CorrectIndex"));
-        int wrong = slot == 0 ? 1 : 0;
-        if (Shown("TypeIn")) Host.Type("Input", right ? Correct() : "12345");
-        else if (Shown("YesNo")) Host.Click((bool)Get(hub, "answerCandidateIsCorrect") == right ? "Yes" : "No");
-        else if (Shown("Tiles")) Host.Click("Tile_" + (right ? slot : wrong));
-        else Host.Click("Choice_" + (right ? slot : wrong));
-    }
-
     [Fact]
     public void TypedAnswer_SpacesUnicodeMinusAndDecimalFormsMatch_NearMissIsWrong()
     {
@@ -106,9 +58,7 @@ public class RulesTests
             // Three plain questions are missed, everything else answered right.
             bool right = wrongs == 3 || Get(Stage(), "WidgetKind") != null;
             if (!right) wrongs++;
-            if ((string)Get(Stage(), "WidgetKind") == "ObjectCounter")
-                for (int i = 0; i < (int)Get(Stage(), "WidgetObjectCount"); i++) Host.Click("Object" + i);
-            Answer(right);
+            SolveStage(right);
             Host.Click("ContinueButton");
             Host.Wait(0.6f);
         }
@@ -122,9 +72,7 @@ public class RulesTests
         Host.Click("Retake");
         for (int q = 0; q < 3; q++)
         {
-            if ((string)Get(Stage(), "WidgetKind") == "ObjectCounter")
-                for (int i = 0; i < (int)Get(Stage(), "WidgetObjectCount"); i++) Host.Click("Object" + i);
-            Answer(q != 2 || Get(Stage(), "WidgetKind") != null);
+            SolveStage(q != 2 || Get(Stage(), "WidgetKind") != null);
             Host.Click("ContinueButton");
             Host.Wait(0.6f);
         }
@@ -150,9 +98,7 @@ public class RulesTests
             // Numbers gets exactly 3 right (enough to pass it), Fractions 2, the rest none.
             bool ok = (p == 0 && right[0] < 3) || (p == 1 && right[1] < 2);
             if (ok) right[p]++;
-            if ((string)Get(Stage(), "WidgetKind") == "ObjectCounter")
-                for (int i = 0; i < (int)Get(Stage(), "WidgetObjectCount"); i++) Host.Click("Object" + i);
-            Answer(ok);
+            SolveStage(ok);
             Host.Click("ContinueButton");
             Host.Wait(0.6f);
             if ((int)Get(hub, "currentStageIndex") == at) break;
@@ -296,14 +242,8 @@ public class RulesTests
     [Fact]
     public void Chalk_InputConfinedToTheVisibleBand_DragWithoutPressIgnored_InkOnlyForLaterStrokes()
     {
-        EngineHost.Reset();
-        var canvas = new GameObject("Canvas", typeof(RectTransform), typeof(Canvas));
-        var go = new GameObject("Chalk", typeof(RectTransform));
-        go.transform.SetParent(canvas.transform, false);
-        ((RectTransform)go.transform).sizeDelta = new Vector2(200f, 100f); // screen x 860..1060, y 490..590
-        var chalk = go.AddComponent<ChalkDrawSurface>();
-        chalk.Init(100, 50);
-        var tex = (Texture2D)go.GetComponent<RawImage>().texture;
+        var chalk = Chalk(out var tex);
+        var go = chalk.gameObject;
         chalk.SetVisible(0.5f);
 
         // With half shown, the rect's top edge is the top of the visible band: texel row 25, not 50.
