@@ -410,9 +410,13 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             "A hexagon: 360° ÷ 6 = 60° at every vertex!", null);
     }
 
-    private static LessonStageData Geo6_16_2()
+    /// <summary>
+    /// The regular pentagon of Geo6_16_2 and Geo6_16_3 with its five exterior angles marked, and
+    /// the caption above it.
+    /// </summary>
+    private static AlgPlaneSpec PentagonExteriorAngles(string caption, float captionSize)
     {
-        var spec = new AlgPlaneSpec { XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
+        return new AlgPlaneSpec { XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
             Points = new float[][] {
                 new float[] { 8f, 8f, 2f, 0f }, new float[] { 4.96f, 5.79f, 2f, 0f }, new float[] { 6.12f, 2.21f, 2f, 0f }, new float[] { 9.88f, 2.21f, 2f, 0f },
                 new float[] { 11.04f, 5.79f, 2f, 0f }
@@ -434,8 +438,13 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 7.27f, 7.67f, 7.35f, 7.53f, 2f, 0f, 0f, 0f, 0f, 0f }
             },
             Polys = new float[][] { new float[] { 1f, 0.25f, 8f, 8f, 4.96f, 5.79f, 6.12f, 2.21f, 9.88f, 2.21f, 11.04f, 5.79f } },
-            TextValues = new string[] { "exterior angles: sum = ?" },
-            TextPos = new float[][] { new float[] { 8f, 9.5f, 2f, 17f } } };
+            TextValues = new string[] { caption },
+            TextPos = new float[][] { new float[] { 8f, 9.5f, 2f, captionSize } } };
+    }
+
+    private static LessonStageData Geo6_16_2()
+    {
+        var spec = PentagonExteriorAngles("exterior angles: sum = ?", 17f);
         return LessonStageData.AlGraphChoice("CHECK", "The exterior angles of any convex polygon add up to:", "", spec,
             new string[] { "360°", "180°", "540°" }, 0,
             "Correct! Walking around the shape you turn one full turn: 360°.", "Remember: the exterior angles always total 360°.");
@@ -443,30 +452,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Geo6_16_3()
     {
-        var spec = new AlgPlaneSpec { XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
-            Points = new float[][] {
-                new float[] { 8f, 8f, 2f, 0f }, new float[] { 4.96f, 5.79f, 2f, 0f }, new float[] { 6.12f, 2.21f, 2f, 0f }, new float[] { 9.88f, 2.21f, 2f, 0f },
-                new float[] { 11.04f, 5.79f, 2f, 0f }
-            },
-            Segments = new float[][] {
-                new float[] { 8f, 8f, 4.96f, 5.79f, 0f, 0f, 0f, 0f, 0f, 0f }, new float[] { 4.96f, 5.79f, 6.12f, 2.21f, 0f, 0f, 0f, 0f, 0f, 0f }, new float[] { 6.12f, 2.21f, 9.88f, 2.21f, 0f, 0f, 0f, 0f, 0f, 0f },
-                new float[] { 9.88f, 2.21f, 11.04f, 5.79f, 0f, 0f, 0f, 0f, 0f, 0f }, new float[] { 11.04f, 5.79f, 8f, 8f, 0f, 0f, 0f, 0f, 0f, 0f }, new float[] { 4.96f, 5.79f, 3.82f, 4.97f, 6f, 0f, 0f, 0f, 0f, 0f },
-                new float[] { 4.31f, 5.32f, 4.42f, 5.19f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 4.42f, 5.19f, 4.56f, 5.1f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 4.56f, 5.1f, 4.71f, 5.03f, 2f, 0f, 0f, 0f, 0f, 0f },
-                new float[] { 4.71f, 5.03f, 4.87f, 4.99f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 4.87f, 4.99f, 5.04f, 4.99f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 5.04f, 4.99f, 5.2f, 5.03f, 2f, 0f, 0f, 0f, 0f, 0f },
-                new float[] { 6.12f, 2.21f, 6.55f, 0.88f, 6f, 0f, 0f, 0f, 0f, 0f }, new float[] { 6.37f, 1.45f, 6.52f, 1.52f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 6.52f, 1.52f, 6.65f, 1.62f, 2f, 0f, 0f, 0f, 0f, 0f },
-                new float[] { 6.65f, 1.62f, 6.77f, 1.74f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 6.77f, 1.74f, 6.85f, 1.89f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 6.85f, 1.89f, 6.9f, 2.04f, 2f, 0f, 0f, 0f, 0f, 0f },
-                new float[] { 6.9f, 2.04f, 6.92f, 2.21f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 9.88f, 2.21f, 11.28f, 2.21f, 6f, 0f, 0f, 0f, 0f, 0f }, new float[] { 10.68f, 2.21f, 10.66f, 2.38f, 2f, 0f, 0f, 0f, 0f, 0f },
-                new float[] { 10.66f, 2.38f, 10.61f, 2.54f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 10.61f, 2.54f, 10.53f, 2.68f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 10.53f, 2.68f, 10.42f, 2.81f, 2f, 0f, 0f, 0f, 0f, 0f },
-                new float[] { 10.42f, 2.81f, 10.28f, 2.9f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 10.28f, 2.9f, 10.13f, 2.97f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 11.04f, 5.79f, 11.48f, 7.12f, 6f, 0f, 0f, 0f, 0f, 0f },
-                new float[] { 11.29f, 6.55f, 11.13f, 6.58f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 11.13f, 6.58f, 10.96f, 6.58f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 10.96f, 6.58f, 10.8f, 6.55f, 2f, 0f, 0f, 0f, 0f, 0f },
-                new float[] { 10.8f, 6.55f, 10.64f, 6.48f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 10.64f, 6.48f, 10.51f, 6.38f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 10.51f, 6.38f, 10.4f, 6.26f, 2f, 0f, 0f, 0f, 0f, 0f },
-                new float[] { 8f, 8f, 6.87f, 8.82f, 6f, 0f, 0f, 0f, 0f, 0f }, new float[] { 7.35f, 8.47f, 7.27f, 8.33f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 7.27f, 8.33f, 7.22f, 8.17f, 2f, 0f, 0f, 0f, 0f, 0f },
-                new float[] { 7.22f, 8.17f, 7.2f, 8f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 7.2f, 8f, 7.22f, 7.83f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 7.22f, 7.83f, 7.27f, 7.67f, 2f, 0f, 0f, 0f, 0f, 0f },
-                new float[] { 7.27f, 7.67f, 7.35f, 7.53f, 2f, 0f, 0f, 0f, 0f, 0f }
-            },
-            Polys = new float[][] { new float[] { 1f, 0.25f, 8f, 8f, 4.96f, 5.79f, 6.12f, 2.21f, 9.88f, 2.21f, 11.04f, 5.79f } },
-            TextValues = new string[] { "regular pentagon: each exterior angle = ?" },
-            TextPos = new float[][] { new float[] { 8f, 9.5f, 2f, 16f } } };
+        var spec = PentagonExteriorAngles("regular pentagon: each exterior angle = ?", 16f);
         return LessonStageData.AlGraphChoice("PRACTICE 1 OF 5", "Each exterior angle of a regular pentagon is:", "", spec,
             new string[] { "72°", "108°", "60°" }, 0,
             "Correct — 360° ÷ 5 = 72°.", "Divide 360° by the number of sides.");
