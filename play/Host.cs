@@ -41,6 +41,8 @@ namespace Play
 
         public static string Show()
         {
+            // Positions of texts on tap targets are read from the current layout.
+            LayoutRebuilder.RebuildAll();
             var sb = new StringBuilder();
             foreach (var root in EngineHost.RootObjects()) Write(sb, root.transform, 0);
             return sb.ToString();
@@ -153,7 +155,6 @@ namespace Play
 
         static string At(RectTransform tap, Transform t)
         {
-            LayoutRebuilder.RebuildAll();
             var a = new Vector3[4]; var c = new Vector3[4];
             tap.GetWorldCorners(a);
             ((RectTransform)t).GetWorldCorners(c);
