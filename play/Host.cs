@@ -32,6 +32,8 @@ namespace Play
                 blob.AddComponent<SpriteRenderer>();
                 blob.AddComponent<BoxCollider2D>();
                 blob.AddComponent<SlimeBlobClickHandler>();
+                // The in-game slime that the profile tints, puts the hat on and carries to the chambers.
+                new GameObject("Player").AddComponent<SpriteRenderer>();
                 new GameObject("ProfileAvatarUI").AddComponent<ProfileAvatarUI>();
             });
             EngineHost.RegisterScene("ChamberScene", () => new GameObject("TowerSpawn"));

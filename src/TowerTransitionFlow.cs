@@ -36,9 +36,13 @@ public sealed class TowerTransitionFlow : MonoBehaviour
         if (player != null && spawn != null) player.transform.position = spawn.transform.position;
     }
 
-    /// <summary>After the placement test: on to the chambers only when asked, else stay.</summary>
+    /// <summary>
+    /// After the placement test: on to the chambers when asked, else the scene the test ran in loads
+    /// again, plain, as the pending flag is already cleared.
+    /// </summary>
     public void AfterPlacement(bool enterChambers)
     {
         if (enterChambers) TravelToScene(GameObject.Find("Player"), "ChamberScene", "TowerSpawn");
+        else SceneManager.LoadScene(SceneManager.GetActiveScene().name);
     }
 }

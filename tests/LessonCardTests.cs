@@ -156,6 +156,15 @@ public class LessonCardTests
         SlimeBlobClickHandler.RequestPlacement();
         Host.Boot();
         StartHub();
+        // "Not now" returns to the plain hub, with the intro gone.
+        Host.Click("Not now");
+        Assert.DoesNotContain("Start the test", Host.Show());
+        Host.Click("LessonsCircle");
+        Assert.Contains("[PathwayRow_0]", Host.Show());
+
+        SlimeBlobClickHandler.RequestPlacement();
+        Host.Boot();
+        StartHub();
         Assert.Equal("PLACEMENT TEST", Text("LessonEyebrow"));
         Host.Click("Start the test");
         while (Text("LessonEyebrow").StartsWith("PLACEMENT TEST  -  QUESTION"))

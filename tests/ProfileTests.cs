@@ -14,6 +14,8 @@ public class ProfileTests
         Host.Click("ButtonStart_0");
         Assert.True(Host.Click("Back to Chambers"));
         Assert.Equal("ChamberScene", SceneManager.GetActiveScene().name);
+        // The hub's Player is carried through the transition.
+        Assert.NotNull(GameObject.Find("Player"));
     }
 
     // A screen point at fraction fx across the object's rect, vertically centred.
@@ -72,6 +74,7 @@ public class ProfileTests
         Color stored;
         Assert.True(ColorUtility.TryParseHtmlString("#" + PlayerPrefs.GetString("SlimeColor"), out stored));
         Assert.Equal(0.9f, stored.r, 2);
+        Assert.Equal(stored, GameObject.Find("Player").GetComponent<SpriteRenderer>().color);
 
         Host.Type("NameInput", "  Alexandria ");
         Assert.Equal("Alexandr", PlayerPrefs.GetString("PlayerName"));
@@ -86,6 +89,7 @@ public class ProfileTests
         Assert.Equal(-1, PlayerPrefs.GetInt("EquippedHatIndex", -1));
         Host.Click("Hat 1");
         Assert.Equal(0, PlayerPrefs.GetInt("EquippedHatIndex", -1));
+        Assert.NotNull(GameObject.Find("Player").transform.Find("HatOverlay"));
         Host.Wait(1f);
         Host.Click("Hat 1");
         Host.Click("Hat 1");
