@@ -583,6 +583,12 @@ public static class AchievementManager
 
     private const string LessonCompletedPrefsPrefix = "ExamplesLessonCompleted.v1.";
 
+    private static readonly string[] SubjectIds =
+    {
+        "numbers-and-operations", "fractions", "decimals", "geometry", "algebra",
+        "ratios-and-proportions", "measurement", "data-and-probability", "integers-and-number-theory"
+    };
+
     /// <summary>
     /// The key looks like "ExamplesLessonCompleted.v1.fractions.3", and only a stored 1 counts as
     /// complete.
@@ -597,8 +603,8 @@ public static class AchievementManager
     private static int GetLessonsCompleted()
     {
         int count = 0;
-        string subjectId = "numbers-operations";
-        // Only lesson numbers 1 to 50 are checked, so this count is at most 50.
+        // Lesson numbers 1 to 50 are checked in each subject.
+        foreach (string subjectId in SubjectIds)
         for (int i = 1; i <= 50; i++)
         {
             if (IsLessonComplete(subjectId, i)) count++;
@@ -620,11 +626,11 @@ public static class AchievementManager
     private static int GetTotalProblemsCompleted()
     {
         int total = 0;
-        string subjectId = "numbers-operations";
+        foreach (string subjectId in SubjectIds)
         for (int i = 1; i <= 50; i++)
         {
             // The subject appears twice in the final key, for example
-            // "PracticeProgress.numbers-operations.numbers-operations.4.Completed".
+            // "PracticeProgress.fractions.fractions.4.Completed".
             string key = string.Format("{0}.{1}", subjectId, i);
             // The stored values are summed rather than treated as flags, so each entry can
             // contribute any count.

@@ -165,7 +165,7 @@ public class RulesTests
     public void Achievements_EachUnlocksOnce_XpReadBeforeThePass_GoalsAndCounts()
     {
         PlayerPrefs.SetInt("ProfileTotalXP", 495);
-        PlayerPrefs.SetInt("ExamplesLessonCompleted.v1.numbers-operations.1", 1);
+        PlayerPrefs.SetInt("ExamplesLessonCompleted.v1.numbers-and-operations.1", 1);
         // lesson_1, first_xp and rank_novice; level 5 is judged on the 495 read before the bonuses.
         Assert.Equal(3, AchievementManager.CheckAndUnlockAll());
         Assert.Equal(510, PlayerPrefs.GetInt("ProfileTotalXP"));
