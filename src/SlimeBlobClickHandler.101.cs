@@ -366,12 +366,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new[] { 2f, 0.35f, 2f, 6f, 10f, 6f, 10f, 7.2f, 2f, 7.2f },
                 new[] { 1f, 0.35f, 2f, 3f, 7f, 3f, 7f, 4.2f, 2f, 4.2f }
             },
-            TextValues = new[] { "1 mile", "1.6 km?", "1 mile ≈ ? km" },
+            TextValues = new[] { "1 mile", "1 km", "1 mile ≈ ? km" },
             TextPos = new[] { new[] { 6f, 6.6f, 7f, 16f }, new[] { 4.5f, 3.6f, 7f, 16f }, new[] { 8f, 9f, 2f, 17f } }
         };
         // Index 0 is "1.6 km". The distractors 0.6 km and 3.2 km are chosen to look close to the
-        // right value. The diagram's second label also reads "1.6 km?", so the answer text here
-        // and that label must stay in sync.
+        // right value. The diagram's second label reads "1 km", so it must stay matched to the
+        // 5-unit bar it names.
         return LessonStageData.AlGraphChoice(bar, question, warn, g, new[] { "1.6 km", "0.6 km", "3.2 km" }, 0,
             "1 mile is approximately 1.6 kilometers.", "Not quite — 1 mile is approximately 1.6 kilometers.");
     }
