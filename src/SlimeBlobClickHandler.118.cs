@@ -160,13 +160,13 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextPos = new[] { new float[]{2.4f,1.8f,6,13}, new float[]{2.4f,2.87f,6,13}, new float[]{2.4f,3.93f,6,13}, new float[]{2.4f,5f,6,13}, new float[]{2.4f,6.07f,6,13}, new float[]{2.4f,7.13f,6,13}, new float[]{2.4f,8.2f,6,13}, new float[]{1.0f,5f,6,13}, new float[]{5.25f,1.2f,7,14}, new float[]{4.51f,6.52f,2,13}, new float[]{6.09f,4.92f,1,13}, new float[]{8.95f,1.2f,7,14}, new float[]{8.21f,5.45f,2,13}, new float[]{9.79f,7.05f,1,13}, new float[]{12.65f,1.2f,7,14}, new float[]{11.91f,3.85f,2,13}, new float[]{13.49f,4.38f,1,13}, new float[]{GeometryRedBoxShiftRight-1.6f,9.1f,2,13}, new float[]{GeometryRedBoxShiftRight+1.4f,9.1f,1,13}
             }
         };
-        // The index 0 marks "Basketball" as the correct option, so the order of the options array
-        // carries the answer. The feedback text states a gap of 3, which comes from the basketball
-        // bars: 9 − 6 = 3.
+        // The index 0 marks "Basketball and Soccer" as the correct option, so the order of the
+        // options array carries the answer. The feedback text states a gap of 3, which comes from
+        // the basketball bars: 9 − 6 = 3, and the soccer bars: 8 − 5 = 3.
         return LessonStageData.AlGraphChoice(
             level, q, sub, ar,
-            new[] { "Basketball", "Soccer", "Tennis" }, 0,
-            "Basketball has a difference of 3, the largest gap.",
+            new[] { "Basketball and Soccer", "Tennis", "They are all equal" }, 0,
+            "Basketball and Soccer both have a difference of 3, the largest gap.",
             "Compare the size of the gap between bars for each sport."
         );
     }
