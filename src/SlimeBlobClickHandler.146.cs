@@ -369,10 +369,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextValues = new string[]
             {
                 "Soccer", "Music", "Art", "Total",
-                "Grade 6", "8", "5", "2", "15",
+                "Grade 6", "9", "5", "1", "15",
                 "Grade 7", "6", "7", "4", "17",
                 "Grade 8", "5", "6", "7", "18",
-                "Total", "19", "18", "13", "50",
+                "Total", "20", "18", "12", "50",
                 "20 play soccer — 12 of them are girls"
             },
             TextPos = new float[][]
