@@ -170,7 +170,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // from about 0.01 up to 0.41. The guide line at x = 9.87 passes through the filled point.
         algPlaneSpec.Segments = new float[][]
         {
-            new float[] { 2.4f, 2.87f, 13.6f, 2.87f, 0f, 0f, 0f, 0f, 0f, 0f },
+            new float[] { 2.4f, 1.4f, 13.6f, 1.4f, 0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 2.4f, 1.4f, 2.4f, 8.4f, 5f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 2.4f, 1.58f, 2.75f, 1.59f, 2f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 2.75f, 1.59f, 3.1f, 1.61f, 2f, 0f, 0f, 0f, 0f, 0f },
