@@ -493,8 +493,16 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             {
                 switch (ch)
                 {
-                    // The superscript 1, 2 and 3 sit outside the U+2070 block, so they are mapped
-                    // by hand; the rest are offsets from superscript zero.
+                    // The superscript 1, 2 and 3 sit outside the U+2070 block, and the signs,
+                    // brackets and letters are not digits, so they are mapped by hand; the rest
+                    // are offsets from superscript zero.
+                    case '\u207A': digits.Append('+'); break;
+                    case '\u207B': digits.Append('-'); break;
+                    case '\u207C': digits.Append('='); break;
+                    case '\u207D': digits.Append('('); break;
+                    case '\u207E': digits.Append(')'); break;
+                    case '\u207F': digits.Append('n'); break;
+                    case '\u2071': digits.Append('i'); break;
                     case '²': digits.Append('2'); break;
                     case '³': digits.Append('3'); break;
                     case '¹': digits.Append('1'); break;
