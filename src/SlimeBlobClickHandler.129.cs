@@ -152,7 +152,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 1f, 0.4f, 11.3f, 4.2f, 12.82f, 4.2f, 12.82f, 5.8f, 11.3f, 5.8f },
                 new float[] { 1f, 0.4f, 12.93f, 4.2f, 14.45f, 4.2f, 14.45f, 5.8f, 12.93f, 5.8f },
             },
-            TextValues = new string[] { "2", "4", "5", "7", "8", "10", "12", "15", "Q1 = 5, Q3 = 12", "Q1", "Q3" },
+            TextValues = new string[] { "2", "4", "5", "7", "8", "10", "12", "15", "Q1 = 4.5, Q3 = 11", "Q1", "Q3" },
             TextPos = new float[][]
             {
                 new float[] { 2.31f, 5f, 7f, 22f },
@@ -169,16 +169,16 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             },
         };
 
-        // Index 0 points at "7", which is 12 − 5 from the quartiles given in the question and in
-        // the caption drawn on the plane.
+        // Index 0 points at "6.5", which is 11 − 4.5 from the quartiles given in the question and
+        // in the caption drawn on the plane.
         return LessonStageData.AlGraphChoice(
             "PRACTICE 1 OF 5",
-            "Data: 2, 4, 5, 7, 8, 10, 12, 15 with Q1 = 5 and Q3 = 12. What is the IQR?",
+            "Data: 2, 4, 5, 7, 8, 10, 12, 15 with Q1 = 4.5 and Q3 = 11. What is the IQR?",
             "",
             plane,
-            new string[] { "7", "5", "12" },
+            new string[] { "6.5", "4.5", "11" },
             0,
-            "12 − 5 = 7.",
+            "11 − 4.5 = 6.5.",
             "IQR = Q3 minus Q1.");
     }
 

@@ -2086,7 +2086,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 "LEARN",
                 "The Spread of the Middle 50%",
                 "The interquartile range measures the spread of the middle half of the data: IQR = Q3 − Q1.",
-                "For 2, 4, 5, 7, 8, 10, 12, 15, Q1 = 5 and Q3 = 12, so the IQR is 12 − 5 = 7."),
+                "For 2, 4, 5, 7, 8, 10, 12, 15, Q1 = 4.5 and Q3 = 11, so the IQR is 11 − 4.5 = 6.5."),
             Data8_21_1(),
             Data8_21_2(),
             Data8_21_3(),
