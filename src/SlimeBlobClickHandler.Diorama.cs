@@ -7,6 +7,8 @@ using UnityEngine.SceneManagement;
 
 public partial class SlimeBlobClickHandler : MonoBehaviour
 {
+    private float? multGridContainerDefaultHeight;
+    private float? multGridRootDefaultPreferredHeight;
     /// <summary>
     /// Resets and rebuilds the shared widget panel for one lesson stage. Every widget reuses pooled
     /// objects, so each branch must show, hide and restyle every pooled slot, not just the ones it
@@ -53,12 +55,18 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             lessonRedSkipCountLabels[i].richText = true;
         }
         lessonRedInteractiveReadoutLabel.fontSize = 20;
-        // The integer line changes the grid cell size and spacing, so the 38 by 38 cells with 3
-        // spacing are put back here before any branch runs.
+        // The integer line changes the grid cell size, spacing and heights, so the 38 by 38 cells
+        // with 3 spacing and the heights saved before its first change are put back here before
+        // any branch runs.
         if (lessonRedMultGridLayout != null)
         {
             lessonRedMultGridLayout.cellSize = new Vector2(38f, 38f);
             lessonRedMultGridLayout.spacing = new Vector2(3f, 3f);
+            RectTransform gridContainerRect = lessonRedMultGridHeaderContainer.GetComponent<RectTransform>();
+            if (multGridContainerDefaultHeight.HasValue)
+                gridContainerRect.sizeDelta = new Vector2(gridContainerRect.sizeDelta.x, multGridContainerDefaultHeight.Value);
+            if (multGridRootDefaultPreferredHeight.HasValue)
+                lessonRedMultGridRoot.GetComponent<LayoutElement>().preferredHeight = multGridRootDefaultPreferredHeight.Value;
         }
 
         // Anchor the card to the top edge of the interactive area so that a scale-up
@@ -349,6 +357,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             lessonRedMultGridLayout.cellSize = new Vector2(48f, 48f);
             lessonRedMultGridLayout.spacing = new Vector2(6f, 6f);
             RectTransform cellContainerRect = lessonRedMultGridHeaderContainer.GetComponent<RectTransform>();
+            if (!multGridContainerDefaultHeight.HasValue) multGridContainerDefaultHeight = cellContainerRect.sizeDelta.y;
+            if (!multGridRootDefaultPreferredHeight.HasValue)
+                multGridRootDefaultPreferredHeight = lessonRedMultGridRoot.GetComponent<LayoutElement>().preferredHeight;
             cellContainerRect.sizeDelta = new Vector2(cellContainerRect.sizeDelta.x, 52f);
             lessonRedMultGridRoot.GetComponent<LayoutElement>().preferredHeight = 48f;
             lessonRedInteractiveReadoutLabel.gameObject.SetActive(true);
