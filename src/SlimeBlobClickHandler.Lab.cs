@@ -109,6 +109,7 @@ public partial class SlimeBlobClickHandler
                 // than one digit, so later rows set index 0 equal to index 1.
                 rows.Add(new[] { rows.Count == 0 ? 0 : i, i, curr, ans, sub, running });
             }
+            else running = curr;
         }
         // One walkthrough step per row. The extra step at totalMax shows the answer and check.
         int rem = rows.Count;
@@ -489,10 +490,10 @@ public partial class SlimeBlobClickHandler
         int d1 = Mathf.Max(1, Mathf.RoundToInt(f[2])), d2 = Mathf.Max(1, Mathf.RoundToInt(f[3]));
         bool dec = s.AlB == 1;
         int n1 = Mathf.Clamp(sa, 0, d1), n2 = Mathf.Clamp(sb, 0, d2);
-        // Decimal mode writes "0." before the digit, which reads as tenths only while n1 stays
-        // below 10. The read-out then divides the overlap by 100.
-        sliderA = dec ? "Width: 0." + n1 : "Shade " + n1 + " of " + d1 + " columns";
-        sliderB = dec ? "Height: 0." + n2 : "Shade " + n2 + " of " + d2 + " rows";
+        // Decimal mode writes each slider value as tenths, so 10 reads as 1. The read-out then
+        // divides the overlap by 100.
+        sliderA = dec ? "Width: " + GeoNum(n1 / 10f) : "Shade " + n1 + " of " + d1 + " columns";
+        sliderB = dec ? "Height: " + GeoNum(n2 / 10f) : "Shade " + n2 + " of " + d2 + " rows";
         float side = 6.6f, left = 1.8f, bottom = 1.9f;
         // Column width and row height are separate, so d1 and d2 may differ. The square is still
         // 6.6 units on each side.
@@ -516,7 +517,7 @@ public partial class SlimeBlobClickHandler
         int overlap = n1 * n2, total = d1 * d2;
         if (dec)
         {
-            GeoText(12.2f, 7.6f, "0." + n1 + " × 0." + n2, 7, 26f);
+            GeoText(12.2f, 7.6f, GeoNum(n1 / 10f) + " × " + GeoNum(n2 / 10f), 7, 26f);
             GeoText(12.2f, 6.3f, "= " + overlap + " of 100 squares", 2, 18f);
             GeoText(12.2f, 5.1f, "= " + GeoNum(overlap / 100f), 4, 30f);
         }
@@ -527,7 +528,7 @@ public partial class SlimeBlobClickHandler
             GeoText(12.2f, 5.1f, "= " + overlap + "/" + total, 4, 30f);
         }
         GeoText(12.2f, 3.6f, "gold = where both overlap", 2, 14f);
-        status = dec ? "0." + n1 + " × 0." + n2 + " = " + GeoNum(overlap / 100f) :
+        status = dec ? GeoNum(n1 / 10f) + " × " + GeoNum(n2 / 10f) + " = " + GeoNum(overlap / 100f) :
             (n1 + "/" + d1 + " × " + n2 + "/" + d2 + " = " + overlap + "/" + total);
         return n1 == Mathf.RoundToInt(f[0]) && n2 == Mathf.RoundToInt(f[1]);
     }
