@@ -61,9 +61,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData[] MeasurementL8()
     {
-        // Each step multiplies by 10, except that km to m is ×1000 rather than ×10. The Teach text
-        // covers only the ×10 steps between neighbours.
-        return new LessonStageData[]{ LessonStageData.Teach("LEARN", "Metric System", "The metric system scales by ×10 each step: kilometers → meters → centimeters → millimeters.", "Goal: understand how metric length units connect by powers of ten."), Meas7_9_1(), Meas7_9_2(), Meas7_9_3(), Meas7_9_4(), Meas7_9_5(), Meas7_9_6(), Meas7_9_7(), LessonStageData.Complete("📏", "Lesson Complete: Metric System") };
+        // Each step multiplies by a power of ten: km to m is ×1000, m to cm is ×100, cm to mm is
+        // ×10. The Teach text states the factor for each step between neighbours.
+        return new LessonStageData[]{ LessonStageData.Teach("LEARN", "Metric System", "The metric system scales by powers of ten: kilometers → meters (×1000) → centimeters (×100) → millimeters (×10).", "Goal: understand how metric length units connect by powers of ten."), Meas7_9_1(), Meas7_9_2(), Meas7_9_3(), Meas7_9_4(), Meas7_9_5(), Meas7_9_6(), Meas7_9_7(), LessonStageData.Complete("📏", "Lesson Complete: Metric System") };
     }
 
     private static LessonStageData[] MeasurementL9()
