@@ -29,6 +29,7 @@ static class Drive
 
     // A field of o, or a static field when o is a Type.
     public static object Get(object o, string name) => (o as Type ?? o.GetType()).GetField(name, Any).GetValue(o is Type ? null : o);
+    public static object Call(object o, string name, params object[] args) => (o as Type ?? o.GetType()).GetMethod(name, Any).Invoke(o is Type ? null : o, args);
     public static object Stage() => ((Array)Get(hub, "currentLessonStages")).GetValue((int)Get(hub, "currentStageIndex"));
     public static string Correct() => ((string[])Get(Stage(), "Choices"))[(int)Get(Stage(), "CorrectIndex")];
     public static int CorrectSlot() => ((List<int>)Get(hub, "lessonRedChoiceDisplayOrder")).IndexOf((int)Get(Stage(), "CorrectIndex"));
@@ -49,6 +50,14 @@ static class Drive
         Host.Click(icon);
         Host.Click("PathwayRow_" + pathway);
         Host.Click("LessonRow_" + lesson);
+    }
+
+    // Shows one stage of a lesson past the demo lock, as a test may: lesson 1 is opened, then its stages are swapped.
+    public static void ShowLesson(string builder, int stage)
+    {
+        Open("LessonsCircle", 0, 0);
+        hub.GetType().GetField("currentLessonStages", Any).SetValue(hub, Call(typeof(SlimeBlobClickHandler), builder));
+        Call(hub, "ShowStage", stage);
     }
 
     // Answers the question on screen, right or wrong, in whichever answer style it shows.

@@ -75,6 +75,10 @@ public class LessonCardTests
             Host.Click("ContinueButton");
         }
         Assert.Equal(new HashSet<string> { "buttons", "tiles", "typed", "yesno" }, seen);
+
+        // A superscript minus in a choice stays a minus inside the sup tag.
+        ShowLesson("NumbersOperationsL38", 5);
+        Assert.Contains("\"3.5 × 10<sup>-2</sup> in standard form is:\"", Host.Show());
     }
 
     [Fact]
@@ -110,6 +114,15 @@ public class LessonCardTests
         Assert.False(Interactable("ContinueButton"));
         Host.Click("Chip1");
         Assert.True(Interactable("ContinueButton"));
+
+        // Long division brings the too-small first digit down into the first working number.
+        ShowLesson("NumbersOperationsL23", 1);
+        for (int i = 0; i < 32; i++) Host.Click("Action");
+        Assert.Contains("3648 ÷ 4 = 912", Host.Show());
+        // The decimal area model reads a full slider of tenths as 1.
+        ShowLesson("FractionsL29", 1);
+        Host.Slide("SliderA", 10);
+        Assert.Contains("Width: 1\"", Host.Show());
     }
 
     [Fact]

@@ -177,6 +177,12 @@ public class RulesTests
         Assert.Equal(4, AchievementManager.GetUnlockedCount());
         Assert.Equal(new[] { "Complete 5 Lessons", "Solve First Problem", "Reach Level 10", "Reach Apprentice Rank" }, AchievementManager.GetNextGoals());
         Assert.Equal("Complete 5 Lessons", AchievementManager.GetNextSingleGoal());
+        // Lessons and problems of every subject count toward the totals.
+        for (int i = 1; i <= 4; i++) PlayerPrefs.SetInt("ExamplesLessonCompleted.v1.fractions." + i, 1);
+        PlayerPrefs.SetInt("PracticeProgress.fractions.fractions.1.Completed", 1);
+        AchievementManager.CheckAndUnlockAll();
+        Assert.True(AchievementManager.IsUnlocked("lesson_5"));
+        Assert.True(AchievementManager.IsUnlocked("problem_1"));
     }
 
     [Fact]
