@@ -552,7 +552,7 @@ public sealed partial class ProfileAvatarUI : MonoBehaviour
             }
         }
 
-        panelYTop += NotiToastBottomGap;
+        panelYTop += 24f;
 
         // Keeps the panel's bottom 10 px above the canvas bottom, even if that pulls it back over
         // an icon.

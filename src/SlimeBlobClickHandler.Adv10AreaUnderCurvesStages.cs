@@ -74,14 +74,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextValues = new string[] { "1", "3", "5", "2", "4", "6", "The integrand f(x) = 5", "What has this as its derivative?" },
             TextPos = new float[][]
             {
-                new float[] { 4.64f, 0.9f, 6f, GeometryRedBoxShiftRight },
-                new float[] { 9.12f, 0.9f, 6f, GeometryRedBoxShiftRight },
-                new float[] { 13.6f, 0.9f, 6f, GeometryRedBoxShiftRight },
-                new float[] { 1.85f, 3.15f, 6f, GeometryRedBoxShiftRight },
-                new float[] { 1.85f, 4.9f, 6f, GeometryRedBoxShiftRight },
-                new float[] { 1.85f, 6.65f, 6f, GeometryRedBoxShiftRight },
+                new float[] { 4.64f, 0.9f, 6f, 12f },
+                new float[] { 9.12f, 0.9f, 6f, 12f },
+                new float[] { 13.6f, 0.9f, 6f, 12f },
+                new float[] { 1.85f, 3.15f, 6f, 12f },
+                new float[] { 1.85f, 4.9f, 6f, 12f },
+                new float[] { 1.85f, 6.65f, 6f, 12f },
                 new float[] { 8f, 9.4f, 2, 15 },
-                new float[] { 8f, CloseDebounceSeconds, 2, 15 }
+                new float[] { 8f, 0.3f, 2, 15 }
             }
         };
         // The correct index 0 points at "5x + C". If the choices are reordered, this index must
@@ -186,12 +186,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextValues = new string[] { "1", "2", "3", "4", "2", "4", "Area under y = x + 1 from 0 to 3", "A(3) = ?" },
             TextPos = new float[][]
             {
-                new float[] { 4.64f, 0.9f, 6f, GeometryRedBoxShiftRight },
-                new float[] { 6.88f, 0.9f, 6f, GeometryRedBoxShiftRight },
-                new float[] { 9.12f, 0.9f, 6f, GeometryRedBoxShiftRight },
-                new float[] { 11.36f, 0.9f, 6f, GeometryRedBoxShiftRight },
-                new float[] { 1.85f, 3.73f, 6f, GeometryRedBoxShiftRight },
-                new float[] { 1.85f, 6.07f, 6f, GeometryRedBoxShiftRight },
+                new float[] { 4.64f, 0.9f, 6f, 12f },
+                new float[] { 6.88f, 0.9f, 6f, 12f },
+                new float[] { 9.12f, 0.9f, 6f, 12f },
+                new float[] { 11.36f, 0.9f, 6f, 12f },
+                new float[] { 1.85f, 3.73f, 6f, 12f },
+                new float[] { 1.85f, 6.07f, 6f, 12f },
                 new float[] { 8f, 9.4f, 2, 15 },
                 new float[] { 8f, 0.7f, 2, 15 }
             }
@@ -341,14 +341,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             },
             Polys = new float[][]
             {
-                new float[] { 2f, CloseDebounceSeconds, 2.4f, 1.4f, 3.62f, 1.4f, 3.62f, 1.5f, 2.4f, 1.5f },
-                new float[] { 2f, CloseDebounceSeconds, 3.62f, 1.4f, 4.83f, 1.4f, 4.83f, 1.78f, 3.62f, 1.78f },
-                new float[] { 2f, CloseDebounceSeconds, 4.83f, 1.4f, 6.05f, 1.4f, 6.05f, 2.26f, 4.83f, 2.26f },
-                new float[] { 2f, CloseDebounceSeconds, 6.05f, 1.4f, 7.27f, 1.4f, 7.27f, 2.92f, 6.05f, 2.92f },
-                new float[] { 2f, CloseDebounceSeconds, 7.27f, 1.4f, 8.49f, 1.4f, 8.49f, 3.78f, 7.27f, 3.78f },
-                new float[] { 2f, CloseDebounceSeconds, 8.49f, 1.4f, 9.7f, 1.4f, 9.7f, 4.82f, 8.49f, 4.82f },
-                new float[] { 2f, CloseDebounceSeconds, 9.7f, 1.4f, 10.92f, 1.4f, 10.92f, 6.06f, 9.7f, 6.06f },
-                new float[] { 2f, CloseDebounceSeconds, 10.92f, 1.4f, 12.14f, 1.4f, 12.14f, 7.49f, 10.92f, 7.49f }
+                new float[] { 2f, 0.3f, 2.4f, 1.4f, 3.62f, 1.4f, 3.62f, 1.5f, 2.4f, 1.5f },
+                new float[] { 2f, 0.3f, 3.62f, 1.4f, 4.83f, 1.4f, 4.83f, 1.78f, 3.62f, 1.78f },
+                new float[] { 2f, 0.3f, 4.83f, 1.4f, 6.05f, 1.4f, 6.05f, 2.26f, 4.83f, 2.26f },
+                new float[] { 2f, 0.3f, 6.05f, 1.4f, 7.27f, 1.4f, 7.27f, 2.92f, 6.05f, 2.92f },
+                new float[] { 2f, 0.3f, 7.27f, 1.4f, 8.49f, 1.4f, 8.49f, 3.78f, 7.27f, 3.78f },
+                new float[] { 2f, 0.3f, 8.49f, 1.4f, 9.7f, 1.4f, 9.7f, 4.82f, 8.49f, 4.82f },
+                new float[] { 2f, 0.3f, 9.7f, 1.4f, 10.92f, 1.4f, 10.92f, 6.06f, 9.7f, 6.06f },
+                new float[] { 2f, 0.3f, 10.92f, 1.4f, 12.14f, 1.4f, 12.14f, 7.49f, 10.92f, 7.49f }
             },
             TextValues = new string[] { "Thin rectangles approach the exact area" },
             TextPos = new float[][]

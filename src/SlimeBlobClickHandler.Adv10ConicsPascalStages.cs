@@ -74,8 +74,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             },
             TextValues = new string[] { "−4", "4", "−4", "4", "x² + y² = 25" },
             TextPos = new float[][] {
-                new float[]{ 5.47f, 4.3f, 6f, GeometryRedBoxShiftRight }, new float[]{ 10.53f, 4.3f, 6f, GeometryRedBoxShiftRight },
-                new float[]{ 7.45f, 2.27f, 6f, GeometryRedBoxShiftRight }, new float[]{ 7.45f, 7.33f, 6f, GeometryRedBoxShiftRight },
+                new float[]{ 5.47f, 4.3f, 6f, 12f }, new float[]{ 10.53f, 4.3f, 6f, 12f },
+                new float[]{ 7.45f, 2.27f, 6f, 12f }, new float[]{ 7.45f, 7.33f, 6f, 12f },
                 new float[]{ 8f, 9.4f, 2f, 15f }
             }
         };
@@ -155,8 +155,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             },
             TextValues = new string[] { "−4", "−2", "2", "4", "−2", "2", "x²/16 + y²/4 = 1" },
             TextPos = new float[][] {
-                new float[]{ 3.66f, 4.3f, 6f, GeometryRedBoxShiftRight }, new float[]{ 5.83f, 4.3f, 6f, GeometryRedBoxShiftRight }, new float[]{ 10.17f, 4.3f, 6f, GeometryRedBoxShiftRight }, new float[]{ 12.34f, 4.3f, 6f, GeometryRedBoxShiftRight },
-                new float[]{ 7.45f, 2.63f, 6f, GeometryRedBoxShiftRight }, new float[]{ 7.45f, 6.97f, 6f, GeometryRedBoxShiftRight },
+                new float[]{ 3.66f, 4.3f, 6f, 12f }, new float[]{ 5.83f, 4.3f, 6f, 12f }, new float[]{ 10.17f, 4.3f, 6f, 12f }, new float[]{ 12.34f, 4.3f, 6f, 12f },
+                new float[]{ 7.45f, 2.63f, 6f, 12f }, new float[]{ 7.45f, 6.97f, 6f, 12f },
                 new float[]{ 8f, 9.4f, 2f, 15f }
             }
         };
@@ -251,9 +251,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             },
             TextValues = new string[] { "−6", "−3", "3", "6", "−2", "2", "x²/9 − y²/4 = 1" },
             TextPos = new float[][] {
-                new float[]{ 3.44f, 4.3f, 6f, GeometryRedBoxShiftRight }, new float[]{ 5.72f, 4.3f, 6f, GeometryRedBoxShiftRight },
-                new float[]{ 10.28f, 4.3f, 6f, GeometryRedBoxShiftRight }, new float[]{ 12.56f, 4.3f, 6f, GeometryRedBoxShiftRight },
-                new float[]{ 7.45f, 3.28f, 6f, GeometryRedBoxShiftRight }, new float[]{ 7.45f, 6.32f, 6f, GeometryRedBoxShiftRight },
+                new float[]{ 3.44f, 4.3f, 6f, 12f }, new float[]{ 5.72f, 4.3f, 6f, 12f },
+                new float[]{ 10.28f, 4.3f, 6f, 12f }, new float[]{ 12.56f, 4.3f, 6f, 12f },
+                new float[]{ 7.45f, 3.28f, 6f, 12f }, new float[]{ 7.45f, 6.32f, 6f, 12f },
                 new float[]{ 8f, 9.4f, 2f, 15f }
             }
         };
@@ -365,12 +365,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[]{ 6.3f, 5.9f, 7f, 18f }, new float[]{ 8f, 5.9f, 7f, 18f }, new float[]{ 9.7f, 5.9f, 7f, 18f },
                 new float[]{ 5.45f, 4.6f, 7f, 18f }, new float[]{ 7.15f, 4.6f, 7f, 18f }, new float[]{ 8.85f, 4.6f, 7f, 18f }, new float[]{ 10.55f, 4.6f, 7f, 18f },
                 new float[]{ 4.6f, 3.3f, 7f, 18f }, new float[]{ 6.3f, 3.3f, 7f, 18f }, new float[]{ 8f, 3.3f, 7f, 18f }, new float[]{ 9.7f, 3.3f, 7f, 18f }, new float[]{ 11.4f, 3.3f, 7f, 18f },
-                new float[]{ 3.75f, 2f, 7f, 18f }, new float[]{ 3.75f, 1.25f, 6f, GeometryRedBoxShiftRight },
-                new float[]{ 5.45f, 2f, 7f, 18f }, new float[]{ 5.45f, 1.25f, 6f, GeometryRedBoxShiftRight },
-                new float[]{ 7.15f, 2f, 7f, 18f }, new float[]{ 7.15f, 1.25f, 6f, GeometryRedBoxShiftRight },
-                new float[]{ 8.85f, 2f, 7f, 18f }, new float[]{ 8.85f, 1.25f, 6f, GeometryRedBoxShiftRight },
-                new float[]{ 10.55f, 2f, 7f, 18f }, new float[]{ 10.55f, 1.25f, 6f, GeometryRedBoxShiftRight },
-                new float[]{ 12.25f, 2f, 7f, 18f }, new float[]{ 12.25f, 1.25f, 6f, GeometryRedBoxShiftRight },
+                new float[]{ 3.75f, 2f, 7f, 18f }, new float[]{ 3.75f, 1.25f, 6f, 12f },
+                new float[]{ 5.45f, 2f, 7f, 18f }, new float[]{ 5.45f, 1.25f, 6f, 12f },
+                new float[]{ 7.15f, 2f, 7f, 18f }, new float[]{ 7.15f, 1.25f, 6f, 12f },
+                new float[]{ 8.85f, 2f, 7f, 18f }, new float[]{ 8.85f, 1.25f, 6f, 12f },
+                new float[]{ 10.55f, 2f, 7f, 18f }, new float[]{ 10.55f, 1.25f, 6f, 12f },
+                new float[]{ 12.25f, 2f, 7f, 18f }, new float[]{ 12.25f, 1.25f, 6f, 12f },
                 new float[]{ 8f, 9.5f, 2f, 15f }
             }
         };

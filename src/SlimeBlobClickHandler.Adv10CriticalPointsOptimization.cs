@@ -67,8 +67,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         g.TextValues = new string[] { "−2", "2", "f'(0) = 0: a flat tangent at the top" };
         g.TextPos = new float[][] {
-            new float[] { 4.27f, 4.08f, 6f, GeometryRedBoxShiftRight },
-            new float[] { 11.73f, 4.08f, 6f, GeometryRedBoxShiftRight },
+            new float[] { 4.27f, 4.08f, 6f, 12f },
+            new float[] { 11.73f, 4.08f, 6f, 12f },
             new float[] { 8f, 9.4f, 2f, 15f },
         };
         return LessonStageData.AlGraphChoice("PRACTICE 5 OF 5", "f'(0) = 0. What is x = 0 called?", "", g,
@@ -144,13 +144,13 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         g.TextValues = new string[] { "5", "10", "15", "25", "50", "75", "100", "A(x) = 20x − x²: the tangent at the peak is flat" };
         g.TextPos = new float[][] {
-            new float[] { 5.2f, 0.9f, 6f, GeometryRedBoxShiftRight },
-            new float[] { 8f, 0.9f, 6f, GeometryRedBoxShiftRight },
-            new float[] { 10.8f, 0.9f, 6f, GeometryRedBoxShiftRight },
-            new float[] { 1.85f, 2.99f, 6f, GeometryRedBoxShiftRight },
-            new float[] { 1.85f, 4.58f, 6f, GeometryRedBoxShiftRight },
-            new float[] { 1.85f, 6.17f, 6f, GeometryRedBoxShiftRight },
-            new float[] { 1.85f, 7.76f, 6f, GeometryRedBoxShiftRight },
+            new float[] { 5.2f, 0.9f, 6f, 12f },
+            new float[] { 8f, 0.9f, 6f, 12f },
+            new float[] { 10.8f, 0.9f, 6f, 12f },
+            new float[] { 1.85f, 2.99f, 6f, 12f },
+            new float[] { 1.85f, 4.58f, 6f, 12f },
+            new float[] { 1.85f, 6.17f, 6f, 12f },
+            new float[] { 1.85f, 7.76f, 6f, 12f },
             new float[] { 8f, 9.4f, 2f, 15f },
         };
         return LessonStageData.AlGraphChoice("CHECK",
@@ -286,13 +286,13 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         g.TextValues = new string[] { "10", "20", "30", "60", "120", "180", "240", "A(x) = 30x − x²" };
         g.TextPos = new float[][] {
-            new float[] { 6.13f, 0.9f, 6f, GeometryRedBoxShiftRight },
-            new float[] { 9.87f, 0.9f, 6f, GeometryRedBoxShiftRight },
-            new float[] { 13.6f, 0.9f, 6f, GeometryRedBoxShiftRight },
-            new float[] { 1.85f, 3.15f, 6f, GeometryRedBoxShiftRight },
-            new float[] { 1.85f, 4.9f, 6f, GeometryRedBoxShiftRight },
-            new float[] { 1.85f, 6.65f, 6f, GeometryRedBoxShiftRight },
-            new float[] { 1.85f, 8.4f, 6f, GeometryRedBoxShiftRight },
+            new float[] { 6.13f, 0.9f, 6f, 12f },
+            new float[] { 9.87f, 0.9f, 6f, 12f },
+            new float[] { 13.6f, 0.9f, 6f, 12f },
+            new float[] { 1.85f, 3.15f, 6f, 12f },
+            new float[] { 1.85f, 4.9f, 6f, 12f },
+            new float[] { 1.85f, 6.65f, 6f, 12f },
+            new float[] { 1.85f, 8.4f, 6f, 12f },
             new float[] { 8f, 9.4f, 2f, 15f },
         };
         return LessonStageData.AlGraphChoice("PRACTICE 3 OF 5", "For A(x) = 30x − x², where is the maximum?", "", g,

@@ -75,12 +75,12 @@ public partial class SlimeBlobClickHandler
             },
             TextValues = new[] { "1", "2", "3", "2", "4", "6", "Area under y = x + 3 from 0 to 2" },
             TextPos = new float[][] {
-                new[] { 5.20f, 0.90f, 6f, GeometryRedBoxShiftRight },
-                new[] { 8.00f, 0.90f, 6f, GeometryRedBoxShiftRight },
-                new[] { 10.80f, 0.90f, 6f, GeometryRedBoxShiftRight },
-                new[] { 1.85f, 3.40f, 6f, GeometryRedBoxShiftRight },
-                new[] { 1.85f, 5.40f, 6f, GeometryRedBoxShiftRight },
-                new[] { 1.85f, 7.40f, 6f, GeometryRedBoxShiftRight },
+                new[] { 5.20f, 0.90f, 6f, 12f },
+                new[] { 8.00f, 0.90f, 6f, 12f },
+                new[] { 10.80f, 0.90f, 6f, 12f },
+                new[] { 1.85f, 3.40f, 6f, 12f },
+                new[] { 1.85f, 5.40f, 6f, 12f },
+                new[] { 1.85f, 7.40f, 6f, 12f },
                 new[] { 8.00f, 9.40f, 2f, 15f }
             }
         };
@@ -155,11 +155,11 @@ public partial class SlimeBlobClickHandler
             },
             TextValues = new[] { "1", "2", "3", "2", "4", "Area under y = 4 from 1 to 3" },
             TextPos = new float[][] {
-                new[] { 5.20f, 0.90f, 6f, GeometryRedBoxShiftRight },
-                new[] { 8.00f, 0.90f, 6f, GeometryRedBoxShiftRight },
-                new[] { 10.80f, 0.90f, 6f, GeometryRedBoxShiftRight },
-                new[] { 1.85f, 3.73f, 6f, GeometryRedBoxShiftRight },
-                new[] { 1.85f, 6.07f, 6f, GeometryRedBoxShiftRight },
+                new[] { 5.20f, 0.90f, 6f, 12f },
+                new[] { 8.00f, 0.90f, 6f, 12f },
+                new[] { 10.80f, 0.90f, 6f, 12f },
+                new[] { 1.85f, 3.73f, 6f, 12f },
+                new[] { 1.85f, 6.07f, 6f, 12f },
                 new[] { 8.00f, 9.40f, 2f, 15f }
             }
         };
@@ -195,7 +195,7 @@ public partial class SlimeBlobClickHandler
                 new[] { 2.40f, 1.40f, 2.40f, 8.40f, 5f, 0f, 0f, 0f, 0f, 0f },
                 new[] { 5.60f, 1.28f, 5.60f, 1.52f, 7f, 0f, 0f, 0f, 0f, 0f },
                 new[] { 8.80f, 1.28f, 8.80f, 1.52f, 7f, 0f, 0f, 0f, 0f, 0f },
-                new[] { GeometryRedBoxShiftRight, 1.28f, GeometryRedBoxShiftRight, 1.52f, 7f, 0f, 0f, 0f, 0f, 0f },
+                new[] { 12f, 1.28f, 12f, 1.52f, 7f, 0f, 0f, 0f, 0f, 0f },
                 new[] { 2.28f, 3.40f, 2.52f, 3.40f, 7f, 0f, 0f, 0f, 0f, 0f },
                 new[] { 2.28f, 5.40f, 2.52f, 5.40f, 7f, 0f, 0f, 0f, 0f, 0f },
                 new[] { 2.28f, 7.40f, 2.52f, 7.40f, 7f, 0f, 0f, 0f, 0f, 0f },
@@ -236,17 +236,17 @@ public partial class SlimeBlobClickHandler
                 new[] { 2f, 0.35f, 8.80f, 1.40f, 9.60f, 1.40f, 9.60f, 5.90f, 8.80f, 5.40f },
                 new[] { 2f, 0.35f, 9.60f, 1.40f, 10.40f, 1.40f, 10.40f, 6.40f, 9.60f, 5.90f },
                 new[] { 2f, 0.35f, 10.40f, 1.40f, 11.20f, 1.40f, 11.20f, 6.90f, 10.40f, 6.40f },
-                new[] { 2f, 0.35f, 11.20f, 1.40f, GeometryRedBoxShiftRight, 1.40f, GeometryRedBoxShiftRight, 7.40f, 11.20f, 6.90f }
+                new[] { 2f, 0.35f, 11.20f, 1.40f, 12f, 1.40f, 12f, 7.40f, 11.20f, 6.90f }
             },
             TextValues = new[] { "2", "4", "6", "2", "4", "6", "Area under y = x from 0 to 6" },
             TextPos = new float[][]
             {
-                new[] { 5.60f, 0.90f, 6f, GeometryRedBoxShiftRight },
-                new[] { 8.80f, 0.90f, 6f, GeometryRedBoxShiftRight },
-                new[] { GeometryRedBoxShiftRight, 0.90f, 6f, GeometryRedBoxShiftRight },
-                new[] { 1.85f, 3.40f, 6f, GeometryRedBoxShiftRight },
-                new[] { 1.85f, 5.40f, 6f, GeometryRedBoxShiftRight },
-                new[] { 1.85f, 7.40f, 6f, GeometryRedBoxShiftRight },
+                new[] { 5.60f, 0.90f, 6f, 12f },
+                new[] { 8.80f, 0.90f, 6f, 12f },
+                new[] { 12f, 0.90f, 6f, 12f },
+                new[] { 1.85f, 3.40f, 6f, 12f },
+                new[] { 1.85f, 5.40f, 6f, 12f },
+                new[] { 1.85f, 7.40f, 6f, 12f },
                 new[] { 8.00f, 9.40f, 2f, 15f }
             }
         };

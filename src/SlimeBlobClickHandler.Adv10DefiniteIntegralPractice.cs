@@ -796,11 +796,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         5.04f,
         0.9f,
         6f,
-        GeometryRedBoxShiftRight
+        12f
       },
-      new float[4]{ 7.67f, 0.9f, 6f, GeometryRedBoxShiftRight },
-      new float[4]{ 10.31f, 0.9f, 6f, GeometryRedBoxShiftRight },
-      new float[4]{ 11.62f, 0.9f, 6f, GeometryRedBoxShiftRight },
+      new float[4]{ 7.67f, 0.9f, 6f, 12f },
+      new float[4]{ 10.31f, 0.9f, 6f, 12f },
+      new float[4]{ 11.62f, 0.9f, 6f, 12f },
       new float[4]{ 8f, 9.4f, 2f, 15f }
         };
         algG1206.TextPos = numArrayA1212;
@@ -1076,63 +1076,63 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         2f,
         3.3f,
         6f,
-        GeometryRedBoxShiftRight
+        12f
       },
       new float[4]
       {
         3.5f,
         3.3f,
         6f,
-        GeometryRedBoxShiftRight
+        12f
       },
       new float[4]
       {
         5f,
         3.3f,
         6f,
-        GeometryRedBoxShiftRight
+        12f
       },
       new float[4]
       {
         6.5f,
         3.3f,
         6f,
-        GeometryRedBoxShiftRight
+        12f
       },
       new float[4]
       {
         8f,
         3.3f,
         6f,
-        GeometryRedBoxShiftRight
+        12f
       },
       new float[4]
       {
         9.5f,
         3.3f,
         6f,
-        GeometryRedBoxShiftRight
+        12f
       },
       new float[4]
       {
         11f,
         3.3f,
         6f,
-        GeometryRedBoxShiftRight
+        12f
       },
       new float[4]
       {
         12.5f,
         3.3f,
         6f,
-        GeometryRedBoxShiftRight
+        12f
       },
       new float[4]
       {
         14f,
         3.3f,
         6f,
-        GeometryRedBoxShiftRight
+        12f
       },
       new float[4]
       {
@@ -1901,49 +1901,49 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         4.64f,
         0.9f,
         6f,
-        GeometryRedBoxShiftRight
+        12f
       },
       new float[4]
       {
         6.88f,
         0.9f,
         6f,
-        GeometryRedBoxShiftRight
+        12f
       },
       new float[4]
       {
         9.12f,
         0.9f,
         6f,
-        GeometryRedBoxShiftRight
+        12f
       },
       new float[4]
       {
         11.36f,
         0.9f,
         6f,
-        GeometryRedBoxShiftRight
+        12f
       },
       new float[4]
       {
         1.85f,
         2.8f,
         6f,
-        GeometryRedBoxShiftRight
+        12f
       },
       new float[4]
       {
         1.85f,
         4.2f,
         6f,
-        GeometryRedBoxShiftRight
+        12f
       },
       new float[4]
       {
         1.85f,
         5.6f,
         6f,
-        GeometryRedBoxShiftRight
+        12f
       },
       new float[4]{ 8f, 9.4f, 2f, 15f }
         };
@@ -2843,42 +2843,42 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         3.06f,
         4.4f,
         6f,
-        GeometryRedBoxShiftRight
+        12f
       },
       new float[4]
       {
         4.71f,
         4.4f,
         6f,
-        GeometryRedBoxShiftRight
+        12f
       },
       new float[4]
       {
         6.35f,
         4.4f,
         6f,
-        GeometryRedBoxShiftRight
+        12f
       },
       new float[4]
       {
         9.65f,
         4.4f,
         6f,
-        GeometryRedBoxShiftRight
+        12f
       },
       new float[4]
       {
         11.29f,
         4.4f,
         6f,
-        GeometryRedBoxShiftRight
+        12f
       },
       new float[4]
       {
         12.94f,
         4.4f,
         6f,
-        GeometryRedBoxShiftRight
+        12f
       },
       new float[4]{ 8f, 9.4f, 2f, 15f }
         };

@@ -77,7 +77,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         p.TextValues = new[]{"−2","−1","1","2","f'(x) < 0 across this stretch"};
         // Tick labels sit 0.5 below the axis (4.9 − 0.5 = 4.4). The caption is centred at x = 8
         // near the top of the 0–10 range.
-        p.TextPos = new[]{new[]{3.33f,4.4f,6f,GeometryRedBoxShiftRight}, new[]{5.67f,4.4f,6f,GeometryRedBoxShiftRight}, new[]{10.33f,4.4f,6f,GeometryRedBoxShiftRight}, new[]{12.67f,4.4f,6f,GeometryRedBoxShiftRight}, new[]{8f,9.4f,2f,15f} };
+        p.TextPos = new[]{new[]{3.33f,4.4f,6f,12f}, new[]{5.67f,4.4f,6f,12f}, new[]{10.33f,4.4f,6f,12f}, new[]{12.67f,4.4f,6f,12f}, new[]{8f,9.4f,2f,15f} };
         return LessonStageData.AlGraphChoice(headline, prompt, preMathText, p, new[]{"Decreasing", "Increasing", "Undefined"}, 0, "Correct! A negative derivative across an interval means the function is falling — decreasing.", "A negative slope means the function is going down as x increases.");
     }
 
@@ -165,7 +165,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         p.TextValues = new[]{"−2","−1","1","2","−2","2","4","6","The graph of f'(x) = 3x² − 3"};
         // The y-tick labels are shifted left of the vertical axis (7.45 versus 8), so they do not
         // overlap it.
-        p.TextPos = new[]{new[]{4.27f,3.23f,6f,GeometryRedBoxShiftRight}, new[]{6.13f,3.23f,6f,GeometryRedBoxShiftRight}, new[]{9.87f,3.23f,6f,GeometryRedBoxShiftRight}, new[]{11.73f,3.23f,6f,GeometryRedBoxShiftRight}, new[]{7.45f,2.57f,6f,GeometryRedBoxShiftRight}, new[]{7.45f,4.9f,6f,GeometryRedBoxShiftRight}, new[]{7.45f,6.07f,6f,GeometryRedBoxShiftRight}, new[]{7.45f,7.23f,6f,GeometryRedBoxShiftRight}, new[]{8f,9.4f,2f,15f} };
+        p.TextPos = new[]{new[]{4.27f,3.23f,6f,12f}, new[]{6.13f,3.23f,6f,12f}, new[]{9.87f,3.23f,6f,12f}, new[]{11.73f,3.23f,6f,12f}, new[]{7.45f,2.57f,6f,12f}, new[]{7.45f,4.9f,6f,12f}, new[]{7.45f,6.07f,6f,12f}, new[]{7.45f,7.23f,6f,12f}, new[]{8f,9.4f,2f,15f} };
         return LessonStageData.AlGraphChoice(headline, prompt, preMathText, p, new[]{"x = 1 and x = −1", "x = 0 only", "x = 3 only"}, 0, "Correct! 3x² − 3 = 0 gives x² = 1, so x = 1 or x = −1.", "Set 3x² − 3 equal to 0 and solve for x.");
     }
 
@@ -235,7 +235,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The caption gives the numeric slope, because the drawn tangent is not scaled so that its
         // slope reads as 5.
         p.TextValues = new[]{"1","2","3","f'(2) = 5: a steep, rising tangent"};
-        p.TextPos = new[]{new[]{5.2f,0.9f,6f,GeometryRedBoxShiftRight}, new[]{8f,0.9f,6f,GeometryRedBoxShiftRight}, new[]{10.8f,0.9f,6f,GeometryRedBoxShiftRight}, new[]{8f,9.4f,2f,15f} };
+        p.TextPos = new[]{new[]{5.2f,0.9f,6f,12f}, new[]{8f,0.9f,6f,12f}, new[]{10.8f,0.9f,6f,12f}, new[]{8f,9.4f,2f,15f} };
         return LessonStageData.AlGraphChoice(headline, prompt, preMathText, p, new[]{"Increasing", "Decreasing", "Critical point"}, 0, "Correct!", "Positive means rising, negative means falling, zero means a critical point.");
     }
 
@@ -297,7 +297,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new[]{11.64f,2.03f,11.92f,1.54f,2f,0f,0f,0f,0f,0f}, new[]{6.51f,7.65f,9.49f,5.41f,1f,0f,0f,0f,0f,0f}, new[]{8f,1.4f,8f,6.53f,6f,0f,0f,0f,0f,1f} };
         // "−1" labels the tick at x = 8, directly under the marked point.
         p.TextValues = new[]{"−3","−1","1","f'(−1) = −3: a falling tangent"};
-        p.TextPos = new[]{new[]{4.27f,4.17f,6f,GeometryRedBoxShiftRight}, new[]{8f,4.17f,6f,GeometryRedBoxShiftRight}, new[]{11.73f,4.17f,6f,GeometryRedBoxShiftRight}, new[]{8f,9.4f,2f,15f} };
+        p.TextPos = new[]{new[]{4.27f,4.17f,6f,12f}, new[]{8f,4.17f,6f,12f}, new[]{11.73f,4.17f,6f,12f}, new[]{8f,9.4f,2f,15f} };
         // Feedback for a correct answer is only "Correct!", and the same hint text is shared with
         // the previous stage.
         return LessonStageData.AlGraphChoice(headline, prompt, preMathText, p, new[]{"Decreasing", "Increasing", "Critical point"}, 0, "Correct!", "Positive means rising, negative means falling, zero means a critical point.");

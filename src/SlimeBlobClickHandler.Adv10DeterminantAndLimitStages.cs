@@ -254,7 +254,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 2.4f, 1.4f, 2.4f, 8.4f, 5f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 5.6f, 1.28f, 5.6f, 1.52f, 7f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 8.8f, 1.28f, 8.8f, 1.52f, 7f, 0f, 0f, 0f, 0f, 0f },
-            new float[] { GeometryRedBoxShiftRight, 1.28f, GeometryRedBoxShiftRight, 1.52f, 7f, 0f, 0f, 0f, 0f, 0f },
+            new float[] { 12f, 1.28f, 12f, 1.52f, 7f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 2.4f, 1.4f, 2.68f, 1.41f, 2f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 2.68f, 1.41f, 2.96f, 1.42f, 2f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 2.96f, 1.42f, 3.24f, 1.45f, 2f, 0f, 0f, 0f, 0f, 0f },
@@ -307,9 +307,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // = 2" label just above the axis.
         plane.TextValues = new string[] { "1", "2", "3", "As x approaches 2 from both sides…", "x = 2" };
         plane.TextPos = new float[][] {
-            new float[] { 5.6f, 0.9f, 6f, GeometryRedBoxShiftRight },
-            new float[] { 8.8f, 0.9f, 6f, GeometryRedBoxShiftRight },
-            new float[] { GeometryRedBoxShiftRight, 0.9f, 6f, GeometryRedBoxShiftRight },
+            new float[] { 5.6f, 0.9f, 6f, 12f },
+            new float[] { 8.8f, 0.9f, 6f, 12f },
+            new float[] { 12f, 0.9f, 6f, 12f },
             new float[] { 8f, 9.4f, 2f, 15f },
             new float[] { 8.8f, 1.82f, 6f, 13f }
         };
@@ -397,9 +397,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // tick segments at 6.13, 8 and 9.87.
         plane.TextValues = new string[] { "4", "5", "6", "As x → 5, f(x) → 12", "x = 5" };
         plane.TextPos = new float[][] {
-            new float[] { 6.13f, 0.9f, 6f, GeometryRedBoxShiftRight },
-            new float[] { 8f, 0.9f, 6f, GeometryRedBoxShiftRight },
-            new float[] { 9.87f, 0.9f, 6f, GeometryRedBoxShiftRight },
+            new float[] { 6.13f, 0.9f, 6f, 12f },
+            new float[] { 8f, 0.9f, 6f, 12f },
+            new float[] { 9.87f, 0.9f, 6f, 12f },
             new float[] { 8f, 9.4f, 2f, 15f },
             new float[] { 8f, 1.82f, 6f, 13f }
         };

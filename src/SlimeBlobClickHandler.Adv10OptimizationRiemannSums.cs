@@ -82,13 +82,13 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The first seven labels are tick values and line up by index with the first seven TextPos
         // entries. Adding a tick means adding a label and a position at the same index.
         plane.TextValues = new string[] { "4", "8", "12", "16", "20", "40", "60", "A(x) = 16x − x²" };
-        float[] _t8p = { 5.2f, 0.9f, 6f, GeometryRedBoxShiftRight };
-        float[] _t8x = { 8f, 0.9f, 6f, GeometryRedBoxShiftRight };
-        float[] _t8q = { 10.8f, 0.9f, 6f, GeometryRedBoxShiftRight };
-        float[] _t8r = { 13.6f, 0.9f, 6f, GeometryRedBoxShiftRight };
-        float[] _t8q2 = { 1.85f, 3.4f, 6f, GeometryRedBoxShiftRight };
-        float[] _t8r2 = { 1.85f, 5.4f, 6f, GeometryRedBoxShiftRight };
-        float[] _t8s = { 1.85f, 7.4f, 6f, GeometryRedBoxShiftRight };
+        float[] _t8p = { 5.2f, 0.9f, 6f, 12f };
+        float[] _t8x = { 8f, 0.9f, 6f, 12f };
+        float[] _t8q = { 10.8f, 0.9f, 6f, 12f };
+        float[] _t8r = { 13.6f, 0.9f, 6f, 12f };
+        float[] _t8q2 = { 1.85f, 3.4f, 6f, 12f };
+        float[] _t8r2 = { 1.85f, 5.4f, 6f, 12f };
+        float[] _t8s = { 1.85f, 7.4f, 6f, 12f };
         float[] _t8t = { 8f, 9.4f, 2f, 15f };
         plane.TextPos = new float[][] { _t8p, _t8x, _t8q, _t8r, _t8q2, _t8r2, _t8s, _t8t };
         // Answer index 0 is "8", where A'(x) = 16 − 2x is zero. Reordering the choices means

@@ -69,7 +69,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         adv10_16_DemoCoordPlaneSpec.TextValues = new[] { "2.5", "5", "r = 4", "θ = 90°", "r = 4, θ = 90°" };
         // TextPos runs parallel to TextValues, one entry per string in the same order. A length
         // mismatch pairs labels with the wrong positions.
-        adv10_16_DemoCoordPlaneSpec.TextPos = new[] { new float[]{8.3f, 4.6f, 6f, GeometryRedBoxShiftRight}, new float[]{10.4f, 4.6f, 6f, GeometryRedBoxShiftRight}, new float[]{13f, 7.2f, 1f, 18f}, new float[]{13f, 6f, 2f, 18f}, new float[]{8f, 9.4f, 2f, 15f} };
+        adv10_16_DemoCoordPlaneSpec.TextPos = new[] { new float[]{8.3f, 4.6f, 6f, 12f}, new float[]{10.4f, 4.6f, 6f, 12f}, new float[]{13f, 7.2f, 1f, 18f}, new float[]{13f, 6f, 2f, 18f}, new float[]{8f, 9.4f, 2f, 15f} };
         // correct must point at the right entry in choices. Reordering the choices
         // means updating the index too.
         return LessonStageData.AlGraphChoice(adv10_16_PracticeLabel, adv10_16_6Prompt, adv10_16_6FbWrongNote, adv10_16_DemoCoordPlaneSpec,
@@ -147,7 +147,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The ring labels "3" and "6" must stay consistent with the 0.7 scale used to place the
         // point.
         adv10_16_DemoCoordPlaneSpec.TextValues = new[] { "3", "6", "r = 6", "θ = 180°", "r = 6, θ = 180°" };
-        adv10_16_DemoCoordPlaneSpec.TextPos = new[] { new float[]{8.3f, 4.6f, 6f, GeometryRedBoxShiftRight}, new float[]{10.4f, 4.6f, 6f, GeometryRedBoxShiftRight}, new float[]{13f, 7.2f, 1f, 18f}, new float[]{13f, 6f, 2f, 18f}, new float[]{8f, 9.4f, 2f, 15f} };
+        adv10_16_DemoCoordPlaneSpec.TextPos = new[] { new float[]{8.3f, 4.6f, 6f, 12f}, new float[]{10.4f, 4.6f, 6f, 12f}, new float[]{13f, 7.2f, 1f, 18f}, new float[]{13f, 6f, 2f, 18f}, new float[]{8f, 9.4f, 2f, 15f} };
         // The answer is (−6, 0) since cos 180° = −1 and sin 180° = 0, and it sits at index 0.
         return LessonStageData.AlGraphChoice(adv10_16_PracticeLabel, adv10_16_7Prompt, adv10_16_7FbWrongNote, adv10_16_DemoCoordPlaneSpec,
             choices: new[] { "(−6, 0)", "(6, 0)", "(0, −6)" },

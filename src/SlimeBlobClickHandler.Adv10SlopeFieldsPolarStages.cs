@@ -274,8 +274,8 @@ new[] { 6.2f, 5f, 4.2f, 6f },
             TextValues = new[] {"3","6","r = 4","θ = 50°","A distance r and an angle θ"},
             TextPos = new[]
             {
-    new[] { 8.3f, 4.6f, 6f, GeometryRedBoxShiftRight },
-    new[] { 10.4f, 4.6f, 6f, GeometryRedBoxShiftRight },
+    new[] { 8.3f, 4.6f, 6f, 12f },
+    new[] { 10.4f, 4.6f, 6f, 12f },
     new[] { 13f, 7.2f, 1f, 18 },
     new[] { 13f, 6f, 2f, 18 },
     new[] { 8f, 9.4f, 2f, 15 },
@@ -339,8 +339,8 @@ new[] { 6.2f, 5f, 4.2f, 6f },
             TextValues = new[] {"3","6","r = 5","θ = 60°","r = 5, θ = 60°"},
             TextPos = new[]
             {
-                new[] { 8.3f, 4.6f, 6f, GeometryRedBoxShiftRight },
-                new[] { 10.4f, 4.6f, 6f, GeometryRedBoxShiftRight },
+                new[] { 8.3f, 4.6f, 6f, 12f },
+                new[] { 10.4f, 4.6f, 6f, 12f },
                 new[] { 13f, 7.2f, 1f, 18 },
                 new[] { 13f, 6f, 2f, 18 },
                 new[] { 8f, 9.4f, 2f, 15 },
@@ -478,8 +478,8 @@ new[] { 6.2f, 5f, 4.2f, 6f },
             TextValues = new[] {"5","10","r = 10","θ = 0°","r = 10, θ = 0°"},
             TextPos = new[]
             {
-                new[] { 8.3f, 4.6f, 6f, GeometryRedBoxShiftRight },
-                new[] { 10.4f, 4.6f, 6f, GeometryRedBoxShiftRight },
+                new[] { 8.3f, 4.6f, 6f, 12f },
+                new[] { 10.4f, 4.6f, 6f, 12f },
                 new[] { 13f, 7.2f, 1f, 18 },
                 new[] { 13f, 6f, 2f, 18 },
                 new[] { 8f, 9.4f, 2f, 15 },

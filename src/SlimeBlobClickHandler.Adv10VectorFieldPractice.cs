@@ -341,6 +341,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // The closing line rests on the usual conic rule: e below 1 gives a closed ellipse, e = 1
         // a parabola, and e above 1 an open hyperbola.
-        return LessonStageData.AlGeoLab("TRY IT", "Slide the eccentricity e past 1 and watch the closed curve break open.", new AlgPlaneSpec { XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true }, 78, 0, 0, new float[]{GeometryRedBoxShiftRight,0f,0f}, new int[]{0, 20, 5, 0, 0, 0}, "Past e = 1 the curve never closes — it becomes a hyperbola!", null);
+        return LessonStageData.AlGeoLab("TRY IT", "Slide the eccentricity e past 1 and watch the closed curve break open.", new AlgPlaneSpec { XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true }, 78, 0, 0, new float[]{12f,0f,0f}, new int[]{0, 20, 5, 0, 0, 0}, "Past e = 1 the curve never closes — it becomes a hyperbola!", null);
     }
 }

@@ -489,7 +489,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                                         focus.y + rOut * Mathf.Sin(th));
             // Points far from the focus or outside the plot panel also break the run, so a
             // hyperbola's far branch is never joined to the near one by a stray segment.
-            if (Mathf.Abs(rOut) > AlLineY || point.x < 0.8f || point.x > 15.2f
+            if (Mathf.Abs(rOut) > 40f || point.x < 0.8f || point.x > 15.2f
                 || point.y < 0.6f || point.y > 9.2f) { drawing = false; continue; }
             // A segment is drawn only when the previous sample was kept, so every break leaves a
             // real gap.

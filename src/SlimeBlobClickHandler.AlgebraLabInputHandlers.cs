@@ -12,7 +12,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         algStep = s.AlA;
         AlLabel(0, "Σ (n=" + s.AlA + " to " + s.AlB + ")  " + s.AlTexts[0],
-            OuzoText, 0f, 0f, 540f, AlLineY, 26f, true);
+            OuzoText, 0f, 0f, 540f, 40f, 26f, true);
         AlShowAction("Generate Next Term →", 108f);
         AlLabel(1, "", OuzoGoldBright, 0f, 160f, 540f, 36f, 24f, true);
         return 204f;
@@ -35,7 +35,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             bool visible = i < count;
             chip.Rect.gameObject.SetActive(visible);
             if (!visible) continue;
-            float x = -startRowWidth / 2f + i * 76f + GeometryRedBoxDrop;
+            float x = -startRowWidth / 2f + i * 76f + 25f;
             // Each chip shows the term AlC * n for n = AlA + i. With AlC=2 and AlA=1 the chips
             // read 2, 4, 6, and so on.
             chip.Label.text = (s.AlC * (s.AlA + i)).ToString();
@@ -49,7 +49,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             {
                 // Plus sign i-1 is drawn 13 units left of chip i, inside the 26-unit gap, with the
                 // drop offset taken back out.
-                AlSymbol(i - 1, "+", OuzoTextDim, x - GeometryRedBoxDrop - 13f, 56f, 26f, AlLineY, 24f);
+                AlSymbol(i - 1, "+", OuzoTextDim, x - 25f - 13f, 56f, 26f, 40f, 24f);
             }
         }
     }

@@ -365,9 +365,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             Vector2 corner = new(b.x, a.y);
             AlSetBar(algSegs[segment++], a, corner, 2.5f * algZoom, OuzoSageBright);
             AlSetBar(algSegs[segment++], corner, b, 2.5f * algZoom, OuzoSageBright);
-            AlPlaceTick(algRunLabel, "run", new Vector2(0.5f, 1f), new Vector2((a.x + corner.x) / 2f, corner.y - 4f), AlLineY * algZoom, GeometryRedBoxShiftRight * algZoom);
+            AlPlaceTick(algRunLabel, "run", new Vector2(0.5f, 1f), new Vector2((a.x + corner.x) / 2f, corner.y - 4f), 40f * algZoom, 12f * algZoom);
             algRunLabel.color = OuzoSageBright;
-            AlPlaceTick(algRiseLabel, "rise", new Vector2(0f, 0.5f), new Vector2(corner.x + 6f, (corner.y + b.y) / 2f), AlLineY * algZoom, GeometryRedBoxShiftRight * algZoom);
+            AlPlaceTick(algRiseLabel, "rise", new Vector2(0f, 0.5f), new Vector2(corner.x + 6f, (corner.y + b.y) / 2f), 40f * algZoom, 12f * algZoom);
             algRiseLabel.color = OuzoSageBright;
         }
         else
@@ -402,7 +402,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 // redesign#3 — label opens to the left near the right plane edge
                 bool opensLeft = position.x > spec.Width - 70f;
                 AlPlaceTick(algPointLabels[pointLabel++], "(" + AlNum(point[0], "0.##") + ", " + AlNum(point[1], "0.##") + ")",
-                    new Vector2(opensLeft ? 1f : 0f, 0f), new Vector2(position.x + (opensLeft ? -9f : 9f), Mathf.Min(position.y + 7f, spec.Height - 18f)), AlLineHeight * algZoom, GeometryRedBoxShiftRight * algZoom);
+                    new Vector2(opensLeft ? 1f : 0f, 0f), new Vector2(position.x + (opensLeft ? -9f : 9f), Mathf.Min(position.y + 7f, spec.Height - 18f)), 70f * algZoom, 12f * algZoom);
                 algPointLabels[pointLabel - 1].color = OuzoText;
                 algPointLabels[pointLabel - 1].alignment = opensLeft ? TextAlignmentOptions.Right : TextAlignmentOptions.Left;
             }
@@ -424,9 +424,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         if (spec.ColoredAxes && textIndex + 2 <= algPlaneTexts.Count)
         {
             Vector2 origin = AlPlanePoint(0f, 0f);
-            AlPlaceTick(algPlaneTexts[textIndex], "x", new Vector2(0.5f, 0.5f), new Vector2(spec.Width - GeometryRedBoxShiftRight, Mathf.Clamp(origin.y, 0f, spec.Height) + 13f), 20f * algZoom, 14f * algZoom);
+            AlPlaceTick(algPlaneTexts[textIndex], "x", new Vector2(0.5f, 0.5f), new Vector2(spec.Width - 12f, Mathf.Clamp(origin.y, 0f, spec.Height) + 13f), 20f * algZoom, 14f * algZoom);
             algPlaneTexts[textIndex++].color = AlAxisXColor;
-            AlPlaceTick(algPlaneTexts[textIndex], "y", new Vector2(0.5f, 0.5f), new Vector2(Mathf.Clamp(origin.x, 0f, spec.Width) + 13f, spec.Height - GeometryRedBoxShiftRight), 20f * algZoom, 14f * algZoom);
+            AlPlaceTick(algPlaneTexts[textIndex], "y", new Vector2(0.5f, 0.5f), new Vector2(Mathf.Clamp(origin.x, 0f, spec.Width) + 13f, spec.Height - 12f), 20f * algZoom, 14f * algZoom);
             algPlaneTexts[textIndex++].color = AlAxisYColor;
         }
         for (int j = textIndex; j < algPlaneTexts.Count; j++) algPlaneTexts[j].gameObject.SetActive(false);
@@ -515,7 +515,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         algStep = 0;
         AlLoadClickTask(s, 0);
         // The band height is the 60 px header plus the tallest plane plus one line for feedback.
-        return 60f + maximumHeight + AlLineY;
+        return 60f + maximumHeight + 40f;
     }
 
     private void AlLoadClickTask(LessonStageData s, int index)

@@ -216,7 +216,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         for (int i = 0; i < 14; i++)
         {
             int capturedIndex = i;
-            RatioCell point = MakeRatioCell(root, "Point" + i, 22f, 22f, GeometryRedBoxShiftRight, () => OnAlgPoint(capturedIndex), false);
+            RatioCell point = MakeRatioCell(root, "Point" + i, 22f, 22f, 12f, () => OnAlgPoint(capturedIndex), false);
             point.Image.sprite = GetCircleSprite();
             point.Image.type = Image.Type.Simple;
             algPoints.Add(point);
@@ -278,12 +278,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         TextMeshProUGUI label = algLabels[index];
         label.fontStyle = bold ? FontStyles.Bold : FontStyles.Normal;
-        // Label slot 2 is always given at least a 24-point font and a height of AlLineY, whatever
+        // Label slot 2 is always given at least a 24-point font and a height of 40, whatever
         // the caller passes.
         if (index == 2)
         {
             fontSize = Mathf.Max(fontSize, 24f);
-            height = Mathf.Max(height, AlLineY);
+            height = Mathf.Max(height, 40f);
         }
         RatioShowLabel(label, text, color, x, y, width, height, fontSize);
         return label;
@@ -351,7 +351,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 cell.Label.color = OuzoTextDim;
                 break;
             case 3:
-                cell.Image.color = new Color(OuzoGreen.r, OuzoGreen.g, OuzoGreen.b, CloseDebounceSeconds);
+                cell.Image.color = new Color(OuzoGreen.r, OuzoGreen.g, OuzoGreen.b, 0.3f);
                 cell.Outline.effectColor = OuzoGreen;
                 cell.Label.color = OuzoText;
                 break;

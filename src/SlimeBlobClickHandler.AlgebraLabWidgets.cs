@@ -105,7 +105,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         }
         AlSymbol(termCount, ")", OuzoText, x + 13f, 4f, 26f, 44f, 32f);
         AlLabel(2, "Click the crystal, then click a term inside the parentheses.", OuzoTextDim, 0f, 60f, 540f, 28f, 17f, false);
-        AlLabel(1, "", OuzoGoldBright, 0f, 96f, 540f, AlLineY, 28f, true);
+        AlLabel(1, "", OuzoGoldBright, 0f, 96f, 540f, 40f, 28f, true);
         return 144f;
     }
 
@@ -115,7 +115,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         algInts[1] = s.AlB;
         algInts[2] = s.AlC;
         AlChipRow(0, s.AlTexts, 0f, 214f, 64f, 24f, 44f, 8f);
-        AlLabel(0, "", OuzoText, 0f, 166f, 540f, AlLineY, 30f, true);
+        AlLabel(0, "", OuzoText, 0f, 166f, 540f, 40f, 30f, true);
         AlLabel(2, "", OuzoGreen, 0f, 266f, 540f, 28f, 18f, true);
         AlBalanceRender();
         return 300f;
@@ -187,7 +187,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         algInts[1] = s.AlC;
         algInts[2] = 0;
         AlChipRow(0, new[] { "−" + s.AlB, "×" + s.AlA }, 0f, 118f, 72f, 24f, 44f, 8f);
-        AlLabel(0, "", OuzoText, 0f, 68f, 540f, AlLineY, 30f, true);
+        AlLabel(0, "", OuzoText, 0f, 68f, 540f, 40f, 30f, true);
         AlFractionRender(s);
         return 170f;
     }
@@ -269,7 +269,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Solution chips from index 5 upward are laid out but hidden until the variable is chosen.
         for (int i = 5; i < 5 + s.AlTexts2.Length; i++)
             algChips[i].Rect.gameObject.SetActive(false);
-        AlLabel(1, "", OuzoGoldBright, 0f, 150f, 540f, AlLineY, 30f, true);
+        AlLabel(1, "", OuzoGoldBright, 0f, 150f, 540f, 40f, 30f, true);
         AlLabel(3, "", OuzoTextDim, 0f, 192f, 540f, 46f, 16f, false);
         return 244f;
     }
@@ -482,7 +482,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     float AlStartAreaModel(LessonStageData s)
     {
-        AlShowTable(3, 3, new[] { 60f, 96f, 96f }, 0f, 0f, AlLineY);
+        AlShowTable(3, 3, new[] { 60f, 96f, 96f }, 0f, 0f, 40f);
         string[] texts = s.AlTexts;
         // Cell 0 is the unused corner. Cells 1 and 2 are column headers and cells 3 and 6 are row
         // headers.
@@ -509,7 +509,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 cell.Button.interactable = true;
             }
         }
-        AlLabel(1, "", OuzoGoldBright, 0f, 138f, 540f, AlLineY, 24f, true);
+        AlLabel(1, "", OuzoGoldBright, 0f, 138f, 540f, 40f, 24f, true);
         return 186f;
     }
 
@@ -612,7 +612,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             x += 58f;
             if (i < count - 1)
             {
-                AlSymbol(arrowFirst + i, arrow, OuzoTextDim, x + 15f, y + 4f, 30f, AlLineY, 24f);
+                AlSymbol(arrowFirst + i, arrow, OuzoTextDim, x + 15f, y + 4f, 30f, 40f, 24f);
                 x += 30f;
             }
         }
@@ -654,7 +654,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         AlLabel(4, s.AlTexts[0], OuzoTextDim, 0f, 58f, 540f, hintH, 16f, false);
         float actionY = 58f + hintH + 8f;
         AlShowAction(s.AlTexts[1], actionY);
-        AlLabel(1, "", OuzoGoldBright, 0f, actionY + 52f, 540f, AlLineY, 22f, true);
+        AlLabel(1, "", OuzoGoldBright, 0f, actionY + 52f, 540f, 40f, 22f, true);
         return actionY + 100f;
     }
 }

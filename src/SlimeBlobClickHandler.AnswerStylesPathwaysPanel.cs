@@ -194,7 +194,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             tileBtn.onClick.AddListener(() => OnAnswerTileClicked(slot));
 
             // Label fills the tile, inset a little, and auto-sizes to fit.
-            TextMeshProUGUI tileLabel = GlossText(tile.transform, "Label", "", AlLineY, OuzoText, TextAlignmentOptions.Center, FontStyles.Bold);
+            TextMeshProUGUI tileLabel = GlossText(tile.transform, "Label", "", 40f, OuzoText, TextAlignmentOptions.Center, FontStyles.Bold);
             GlossStretch(tileLabel.rectTransform, 14f, 10f, 14f, 10f);
             tileLabel.enableAutoSizing = true;
             tileLabel.fontSizeMin = 20f;

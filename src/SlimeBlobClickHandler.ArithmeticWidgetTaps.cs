@@ -323,7 +323,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Fade the clicked object rather than hiding it.
         lessonRedSubtractionObjectButtons[index].interactable = false;
         var body = lessonRedSubtractionObjects[index].transform.Find("Body").GetComponent<Image>();
-        body.color = new Color(body.color.r, body.color.g, body.color.b, CloseDebounceSeconds);
+        body.color = new Color(body.color.r, body.color.g, body.color.b, 0.3f);
         subtractionRemovedCount++;
 
         int remaining = stage.WidgetObjectCount - subtractionRemovedCount;
@@ -358,7 +358,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         lessonRedSubtractionObjectButtons[index].interactable = false;
         var body = lessonRedSubtractionObjects[index].transform.Find("Body").GetComponent<Image>();
-        body.color = new Color(body.color.r, body.color.g, body.color.b, CloseDebounceSeconds);
+        body.color = new Color(body.color.r, body.color.g, body.color.b, 0.3f);
 
         int items = stage.WidgetObjectCount;
         // Clamping the divisor to at least 1 prevents a division by zero when WidgetLower is 0 or
@@ -415,7 +415,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         lessonRedSubtractionObjectButtons[index].interactable = false;
         var body = lessonRedSubtractionObjects[index].transform.Find("Body").GetComponent<Image>();
-        body.color = new Color(body.color.r, body.color.g, body.color.b, CloseDebounceSeconds);
+        body.color = new Color(body.color.r, body.color.g, body.color.b, 0.3f);
 
         int items = stage.WidgetObjectCount;
         int divisor = Mathf.Max(1, stage.WidgetLower);

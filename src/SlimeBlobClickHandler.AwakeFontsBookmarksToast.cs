@@ -421,11 +421,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         group.alpha = 1f;
         // Real-time wait keeps the toast timing right even when the game is paused.
         yield return new WaitForSecondsRealtime(2.2f);
-        // Fades out over CloseDebounceSeconds; if that is zero or less the loop is skipped and the
-        // toast just disappears.
-        for (float t = 0f; t < CloseDebounceSeconds; t += Time.unscaledDeltaTime)
+        // Fades out over 0.3 seconds, then hides the toast.
+        for (float t = 0f; t < 0.3f; t += Time.unscaledDeltaTime)
         {
-            group.alpha = 1f - t / CloseDebounceSeconds;
+            group.alpha = 1f - t / 0.3f;
             yield return null;
         }
         toastRoot.SetActive(false);

@@ -259,10 +259,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                         new float[] { 9.4f, 8.9f, 9.4f, 9.3f, 2f, 0f, 0f, 0f, 0f, 0f },
                         new float[] { 9.4f, 9.3f, 9f, 9.3f, 2f, 0f, 0f, 0f, 0f, 0f },
                         new float[] { 9f, 9.3f, 9f, 8.9f, 2f, 0f, 0f, 0f, 0f, 0f },
-                        new float[] { GeometryRedBoxShiftRight, 8.9f, 12.4f, 8.9f, 1f, 0f, 0f, 0f, 0f, 0f },
+                        new float[] { 12f, 8.9f, 12.4f, 8.9f, 1f, 0f, 0f, 0f, 0f, 0f },
                         new float[] { 12.4f, 8.9f, 12.4f, 9.3f, 1f, 0f, 0f, 0f, 0f, 0f },
-                        new float[] { 12.4f, 9.3f, GeometryRedBoxShiftRight, 9.3f, 1f, 0f, 0f, 0f, 0f, 0f },
-                        new float[] { GeometryRedBoxShiftRight, 9.3f, GeometryRedBoxShiftRight, 8.9f, 1f, 0f, 0f, 0f, 0f, 0f }
+                        new float[] { 12.4f, 9.3f, 12f, 9.3f, 1f, 0f, 0f, 0f, 0f, 0f },
+                        new float[] { 12f, 9.3f, 12f, 8.9f, 1f, 0f, 0f, 0f, 0f, 0f }
                 };
                 // Style 2 marks Class A (gold) and style 1 marks Class B, both on the bars and on
                 // the legend swatches. The swatches use 0.6 in the second value where the bars use
@@ -272,7 +272,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                         new float[] { 2f, 0.45f, 4.51f, 1.8f, 8.95f, 1.8f, 8.95f, 7.13f, 4.51f, 7.13f },
                         new float[] { 1f, 0.45f, 9.05f, 1.8f, 13.49f, 1.8f, 13.49f, 5f, 9.05f, 5f },
                         new float[] { 2f, 0.6f, 9f, 8.9f, 9.4f, 8.9f, 9.4f, 9.3f, 9f, 9.3f },
-                        new float[] { 1f, 0.6f, GeometryRedBoxShiftRight, 8.9f, 12.4f, 8.9f, 12.4f, 9.3f, GeometryRedBoxShiftRight, 9.3f }
+                        new float[] { 1f, 0.6f, 12f, 8.9f, 12.4f, 8.9f, 12.4f, 9.3f, 12f, 9.3f }
                 };
                 // There are 13 labels. "votes" is the y-axis title, placed at x = 1 left of the
                 // tick numbers. The "5" and "3" are the bar values, and "Class A" and "Class B"
@@ -421,7 +421,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                         30,
                         1,
                         0,
-                        new[] { GeometryRedBoxShiftRight, 0f, 0f },
+                        new[] { 12f, 0f, 0f },
                         new[] { 9, 12, 9, 0, 0, 0 },
                         "The gap between the bars grew from 3 to 6!",
                         null);
@@ -493,10 +493,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                         new float[] { 9.4f, 8.9f, 9.4f, 9.3f, 2f, 0f, 0f, 0f, 0f, 0f },
                         new float[] { 9.4f, 9.3f, 9f, 9.3f, 2f, 0f, 0f, 0f, 0f, 0f },
                         new float[] { 9f, 9.3f, 9f, 8.9f, 2f, 0f, 0f, 0f, 0f, 0f },
-                        new float[] { GeometryRedBoxShiftRight, 8.9f, 12.4f, 8.9f, 1f, 0f, 0f, 0f, 0f, 0f },
+                        new float[] { 12f, 8.9f, 12.4f, 8.9f, 1f, 0f, 0f, 0f, 0f, 0f },
                         new float[] { 12.4f, 8.9f, 12.4f, 9.3f, 1f, 0f, 0f, 0f, 0f, 0f },
-                        new float[] { 12.4f, 9.3f, GeometryRedBoxShiftRight, 9.3f, 1f, 0f, 0f, 0f, 0f, 0f },
-                        new float[] { GeometryRedBoxShiftRight, 9.3f, GeometryRedBoxShiftRight, 8.9f, 1f, 0f, 0f, 0f, 0f, 0f }
+                        new float[] { 12.4f, 9.3f, 12f, 9.3f, 1f, 0f, 0f, 0f, 0f, 0f },
+                        new float[] { 12f, 9.3f, 12f, 8.9f, 1f, 0f, 0f, 0f, 0f, 0f }
                 };
                 // The fills follow the outline order: the Class A bar of each pair (style 2) comes
                 // first, then Class B (style 1), then the two legend swatches.
@@ -509,7 +509,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                         new float[] { 2f, 0.45f, 11.17f, 1.8f, 12.65f, 1.8f, 12.65f, 3.4f, 11.17f, 3.4f },
                         new float[] { 1f, 0.45f, 12.75f, 1.8f, 14.23f, 1.8f, 14.23f, 3.93f, 12.75f, 3.93f },
                         new float[] { 2f, 0.6f, 9f, 8.9f, 9.4f, 8.9f, 9.4f, 9.3f, 9f, 9.3f },
-                        new float[] { 1f, 0.6f, GeometryRedBoxShiftRight, 8.9f, 12.4f, 8.9f, 12.4f, 9.3f, GeometryRedBoxShiftRight, 9.3f }
+                        new float[] { 1f, 0.6f, 12f, 8.9f, 12.4f, 8.9f, 12.4f, 9.3f, 12f, 9.3f }
                 };
                 // There are 19 labels, paired with TextPos. Each category name is followed by its
                 // Class A value, then its Class B value.

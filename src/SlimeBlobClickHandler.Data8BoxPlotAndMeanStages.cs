@@ -184,17 +184,15 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec();
         spec.XMin = 0.0f; spec.XMax = 16f; spec.YMin = 0f; spec.YMax = 10f; spec.Width = 520f; spec.Height = 325f; spec.Zoom = 1.35f; spec.Geo = true;
         // Ticks are 2 apart and labelled 0 to 12, so v sits at x = 2 + v. The values 5, 7 and 8
-        // land at 7, 9 and 10. The point for 10 uses GeometryRedBoxShiftRight, the same x as the
-        // tick and the "10" label below. Changing that constant moves all three together.
-        spec.Points = new float[][] { new float[]{7f,4.7f,2,0}, new float[]{9f,4.7f,2,0}, new float[]{10f,4.7f,2,0}, new float[]{GeometryRedBoxShiftRight,4.7f,2,0} };
+        // land at 7, 9 and 10. The point for 10 sits at x = 12, the same x as the
+        // tick and the "10" label below.
+        spec.Points = new float[][] { new float[]{7f,4.7f,2,0}, new float[]{9f,4.7f,2,0}, new float[]{10f,4.7f,2,0}, new float[]{12f,4.7f,2,0} };
         spec.Segments = new float[][] {
             new float[]{ 1.7f, 4f, 14.3f, 4f, 7f, 0,0,0,0,0 },
-            new float[]{ 2f, 3.85f, 2f, 4.15f, 7f, 0,0,0,0,0 }, new float[]{ 4f, 3.85f, 4f, 4.15f, 7f, 0,0,0,0,0 }, new float[]{ 6f, 3.85f, 6f, 4.15f, 7f, 0,0,0,0,0 }, new float[]{ 8f, 3.85f, 8f, 4.15f, 7f, 0,0,0,0,0 }, new float[]{ 10f, 3.85f, 10f, 4.15f, 7f, 0,0,0,0,0 }, new float[]{ GeometryRedBoxShiftRight, 3.85f, GeometryRedBoxShiftRight, 4.15f, 7f, 0,0,0,0,0 }, new float[]{ 14f, 3.85f, 14f, 4.15f, 7f, 0,0,0,0,0 }
+            new float[]{ 2f, 3.85f, 2f, 4.15f, 7f, 0,0,0,0,0 }, new float[]{ 4f, 3.85f, 4f, 4.15f, 7f, 0,0,0,0,0 }, new float[]{ 6f, 3.85f, 6f, 4.15f, 7f, 0,0,0,0,0 }, new float[]{ 8f, 3.85f, 8f, 4.15f, 7f, 0,0,0,0,0 }, new float[]{ 10f, 3.85f, 10f, 4.15f, 7f, 0,0,0,0,0 }, new float[]{ 12f, 3.85f, 12f, 4.15f, 7f, 0,0,0,0,0 }, new float[]{ 14f, 3.85f, 14f, 4.15f, 7f, 0,0,0,0,0 }
         };
         spec.TextValues = new string[] { "0", "2", "4", "6", "8", "10", "12" };
-        // The sixth label, "10", takes its x from GeometryRedBoxShiftRight, unlike its neighbours
-        // at fixed positions.
-        spec.TextPos = new float[][] { new float[]{2f,3.4f,6,13}, new float[]{4f,3.4f,6,13}, new float[]{6f,3.4f,6,13}, new float[]{8f,3.4f,6,13}, new float[]{10f,3.4f,6,13}, new float[]{GeometryRedBoxShiftRight,3.4f,6,13}, new float[]{14f,3.4f,6,13} };
+        spec.TextPos = new float[][] { new float[]{2f,3.4f,6,13}, new float[]{4f,3.4f,6,13}, new float[]{6f,3.4f,6,13}, new float[]{8f,3.4f,6,13}, new float[]{10f,3.4f,6,13}, new float[]{12f,3.4f,6,13}, new float[]{14f,3.4f,6,13} };
 
         // 30 ÷ 4 = 7.5 is not a whole number. The choices here are strings, so no rounding takes
         // place.

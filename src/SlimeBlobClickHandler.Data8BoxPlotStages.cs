@@ -144,9 +144,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         spec.Height = 325f;
         spec.Zoom = 1.35f;
         spec.Geo = true;
-        // Here GeometryRedBoxShiftRight (12) is both the tick for the value 20 and the right
-        // whisker end. Changing the constant moves the tick, the whisker, its cap and the "Max"
-        // label together.
+        // Here x = 12 is both the tick for the value 20 and the right whisker end.
         spec.Segments = new float[][]
         {
             new float[] { 1.7f, 1.9f, 14.3f, 1.9f, 7f, 0f, 0f, 0f, 0f, 0f },
@@ -155,12 +153,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 6f, 1.75f, 6f, 2.05f, 7f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 8f, 1.75f, 8f, 2.05f, 7f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 10f, 1.75f, 10f, 2.05f, 7f, 0f, 0f, 0f, 0f, 0f },
-            new float[] { GeometryRedBoxShiftRight, 1.75f, GeometryRedBoxShiftRight, 2.05f, 7f, 0f, 0f, 0f, 0f, 0f },
+            new float[] { 12f, 1.75f, 12f, 2.05f, 7f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 14f, 1.75f, 14f, 2.05f, 7f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 4f, 5.2f, 6f, 5.2f, 7f, 0f, 0f, 0f, 0f, 0f },
-            new float[] { 10f, 5.2f, GeometryRedBoxShiftRight, 5.2f, 7f, 0f, 0f, 0f, 0f, 0f },
+            new float[] { 10f, 5.2f, 12f, 5.2f, 7f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 4f, 4.85f, 4f, 5.55f, 7f, 0f, 0f, 0f, 0f, 0f },
-            new float[] { GeometryRedBoxShiftRight, 4.85f, GeometryRedBoxShiftRight, 5.55f, 7f, 0f, 0f, 0f, 0f, 0f },
+            new float[] { 12f, 4.85f, 12f, 5.55f, 7f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 6f, 4.75f, 10f, 4.75f, 1f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 10f, 4.75f, 10f, 5.65f, 1f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 10f, 5.65f, 6f, 5.65f, 1f, 0f, 0f, 0f, 0f, 0f },
@@ -175,9 +173,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         spec.TextPos = new float[][]
         {
             new float[] { 2f, 1.3f, 6f, 13f }, new float[] { 4f, 1.3f, 6f, 13f }, new float[] { 6f, 1.3f, 6f, 13f },
-            new float[] { 8f, 1.3f, 6f, 13f }, new float[] { 10f, 1.3f, 6f, 13f }, new float[] { GeometryRedBoxShiftRight, 1.3f, 6f, 13f },
+            new float[] { 8f, 1.3f, 6f, 13f }, new float[] { 10f, 1.3f, 6f, 13f }, new float[] { 12f, 1.3f, 6f, 13f },
             new float[] { 14f, 1.3f, 6f, 13f }, new float[] { 4f, 6.25f, 6f, 13f }, new float[] { 6f, 6.25f, 6f, 13f },
-            new float[] { 8f, 6.25f, 6f, 13f }, new float[] { 10f, 6.25f, 6f, 13f }, new float[] { GeometryRedBoxShiftRight, 6.25f, 6f, 13f },
+            new float[] { 8f, 6.25f, 6f, 13f }, new float[] { 10f, 6.25f, 6f, 13f }, new float[] { 12f, 6.25f, 6f, 13f },
             new float[] { 8f, 9.4f, 2f, 15f }
         };
 
@@ -213,12 +211,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 6f, 1.75f, 6f, 2.05f, 7f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 8f, 1.75f, 8f, 2.05f, 7f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 10f, 1.75f, 10f, 2.05f, 7f, 0f, 0f, 0f, 0f, 0f },
-            new float[] { GeometryRedBoxShiftRight, 1.75f, GeometryRedBoxShiftRight, 2.05f, 7f, 0f, 0f, 0f, 0f, 0f },
+            new float[] { 12f, 1.75f, 12f, 2.05f, 7f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 14f, 1.75f, 14f, 2.05f, 7f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 4f, 5.2f, 6f, 5.2f, 7f, 0f, 0f, 0f, 0f, 0f },
-            new float[] { 10f, 5.2f, GeometryRedBoxShiftRight, 5.2f, 7f, 0f, 0f, 0f, 0f, 0f },
+            new float[] { 10f, 5.2f, 12f, 5.2f, 7f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 4f, 4.85f, 4f, 5.55f, 7f, 0f, 0f, 0f, 0f, 0f },
-            new float[] { GeometryRedBoxShiftRight, 4.85f, GeometryRedBoxShiftRight, 5.55f, 7f, 0f, 0f, 0f, 0f, 0f },
+            new float[] { 12f, 4.85f, 12f, 5.55f, 7f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 6f, 4.75f, 10f, 4.75f, 1f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 10f, 4.75f, 10f, 5.65f, 1f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 10f, 5.65f, 6f, 5.65f, 1f, 0f, 0f, 0f, 0f, 0f },
@@ -230,9 +228,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         spec.TextPos = new float[][]
         {
             new float[] { 2f, 1.3f, 6f, 13f }, new float[] { 4f, 1.3f, 6f, 13f }, new float[] { 6f, 1.3f, 6f, 13f },
-            new float[] { 8f, 1.3f, 6f, 13f }, new float[] { 10f, 1.3f, 6f, 13f }, new float[] { GeometryRedBoxShiftRight, 1.3f, 6f, 13f },
+            new float[] { 8f, 1.3f, 6f, 13f }, new float[] { 10f, 1.3f, 6f, 13f }, new float[] { 12f, 1.3f, 6f, 13f },
             new float[] { 14f, 1.3f, 6f, 13f }, new float[] { 4f, 6.25f, 6f, 13f }, new float[] { 6f, 6.25f, 6f, 13f },
-            new float[] { 8f, 6.25f, 6f, 13f }, new float[] { 10f, 6.25f, 6f, 13f }, new float[] { GeometryRedBoxShiftRight, 6.25f, 2f, 13f },
+            new float[] { 8f, 6.25f, 6f, 13f }, new float[] { 10f, 6.25f, 6f, 13f }, new float[] { 12f, 6.25f, 2f, 13f },
             new float[] { 8f, 9.4f, 2f, 15f }
         };
 

@@ -25,9 +25,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         var explanation = "";
         // Each Polys row lists the same corners as a closed run of Segments, in the same order,
         // after two leading values. Move a rectangle in one list and the other must move with it,
-        // or the fill and its outline drift apart. The right arrow's shaft and label x come from
-        // GeometryRedBoxShiftRight. Its arrowhead ends (11.78 and 12.22) are literals, so changing
-        // that constant alone moves the shaft without its head. TextValues and TextPos are matched
+        // or the fill and its outline drift apart. The right arrow's shaft and label sit at x = 12.
+        // TextValues and TextPos are matched
         // by index and must stay the same length: six labels, six positions.
         var expl = new AlgPlaneSpec
         {
@@ -54,9 +53,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new[] { 12.78f, 3.66f, 12.78f, 5f, 2f, 0f, 0f, 0f, 0f, 0f },
                 new[] { 12.78f, 5f, 11.22f, 5f, 2f, 0f, 0f, 0f, 0f, 0f },
                 new[] { 11.22f, 5f, 11.22f, 3.66f, 2f, 0f, 0f, 0f, 0f, 0f },
-                new[] { GeometryRedBoxShiftRight, 6.9f, GeometryRedBoxShiftRight, 5.22f, 0f, 0f, 0f, 0f, 0f, 0f },
-                new[] { GeometryRedBoxShiftRight, 5.22f, 11.78f, 5.5f, 0f, 0f, 0f, 0f, 0f, 0f },
-                new[] { GeometryRedBoxShiftRight, 5.22f, 12.22f, 5.5f, 0f, 0f, 0f, 0f, 0f, 0f },
+                new[] { 12f, 6.9f, 12f, 5.22f, 0f, 0f, 0f, 0f, 0f, 0f },
+                new[] { 12f, 5.22f, 11.78f, 5.5f, 0f, 0f, 0f, 0f, 0f, 0f },
+                new[] { 12f, 5.22f, 12.22f, 5.5f, 0f, 0f, 0f, 0f, 0f, 0f },
                 new[] { 8f, 0.8f, 8f, 9.2f, 6f, 0f, 0f, 0f, 0f, 1f },
             },
             Polys = new[] {
@@ -68,11 +67,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextValues = new[] { "same force", "area A", "same force", "area 2A", "area A", "area 2A" },
             TextPos = new[] {
                 new[] { 5.46f, 6.23f, 0f, 13f },
-                new[] { 4f, 2.98f, 1f, GeometryRedBoxShiftRight },
+                new[] { 4f, 2.98f, 1f, 12f },
                 new[] { 13.46f, 6.23f, 0f, 13f },
-                new[] { GeometryRedBoxShiftRight, 2.98f, 1f, GeometryRedBoxShiftRight },
+                new[] { 12f, 2.98f, 1f, 12f },
                 new[] { 4f, 9.3f, 2f, 15f },
-                new[] { GeometryRedBoxShiftRight, 9.3f, 2f, 15f },
+                new[] { 12f, 9.3f, 2f, 15f },
             },
         };
         // Correct index 0 points at "Is cut in half", the first option. Reordering the options

@@ -51,7 +51,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 6f, 2.25f, 6f, 2.55f, 7f, 0f, 0f, 0f, 0f, 0f },
                 new float[] { 8f, 2.25f, 8f, 2.55f, 7f, 0f, 0f, 0f, 0f, 0f },
                 new float[] { 10f, 2.25f, 10f, 2.55f, 7f, 0f, 0f, 0f, 0f, 0f },
-                new float[] { GeometryRedBoxShiftRight, 2.25f, GeometryRedBoxShiftRight, 2.55f, 7f, 0f, 0f, 0f, 0f, 0f },
+                new float[] { 12f, 2.25f, 12f, 2.55f, 7f, 0f, 0f, 0f, 0f, 0f },
                 new float[] { 14f, 2.25f, 14f, 2.55f, 7f, 0f, 0f, 0f, 0f, 0f }
             },
             TextValues = new string[] { "0", "1", "2", "3", "4", "5", "6", "?", "nothing above 5" },
@@ -62,9 +62,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 6f, 1.8f, 6f, 13f },
                 new float[] { 8f, 1.8f, 6f, 13f },
                 new float[] { 10f, 1.8f, 6f, 13f },
-                new float[] { GeometryRedBoxShiftRight, 1.8f, 6f, 13f },
+                new float[] { 12f, 1.8f, 6f, 13f },
                 new float[] { 14f, 1.8f, 6f, 13f },
-                new float[] { GeometryRedBoxShiftRight, 3.6f, 2f, 22f },
+                new float[] { 12f, 3.6f, 2f, 22f },
                 new float[] { 8f, 9.4f, 2f, 15f }
             }
         };

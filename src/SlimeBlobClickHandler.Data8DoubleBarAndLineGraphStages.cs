@@ -33,7 +33,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 11.17f, 1.8f, 12.65f, 1.8f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 12.65f, 1.8f, 12.65f, 3.4f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 12.65f, 3.4f, 11.17f, 3.4f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 11.17f, 3.4f, 11.17f, 1.8f, 2f, 0f, 0f, 0f, 0f, 0f },
                 new float[] { 12.75f, 1.8f, 14.23f, 1.8f, 1f, 0f, 0f, 0f, 0f, 0f }, new float[] { 14.23f, 1.8f, 14.23f, 3.93f, 1f, 0f, 0f, 0f, 0f, 0f }, new float[] { 14.23f, 3.93f, 12.75f, 3.93f, 1f, 0f, 0f, 0f, 0f, 0f }, new float[] { 12.75f, 3.93f, 12.75f, 1.8f, 1f, 0f, 0f, 0f, 0f, 0f },
                 new float[] { 9f, 8.9f, 9.4f, 8.9f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 9.4f, 8.9f, 9.4f, 9.3f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 9.4f, 9.3f, 9f, 9.3f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 9f, 9.3f, 9f, 8.9f, 2f, 0f, 0f, 0f, 0f, 0f },
-                new float[] { SlimeBlobClickHandler.GeometryRedBoxShiftRight, 8.9f, 12.4f, 8.9f, 1f, 0f, 0f, 0f, 0f, 0f }, new float[] { 12.4f, 8.9f, 12.4f, 9.3f, 1f, 0f, 0f, 0f, 0f, 0f }, new float[] { 12.4f, 9.3f, SlimeBlobClickHandler.GeometryRedBoxShiftRight, 9.3f, 1f, 0f, 0f, 0f, 0f, 0f }, new float[] { SlimeBlobClickHandler.GeometryRedBoxShiftRight, 9.3f, SlimeBlobClickHandler.GeometryRedBoxShiftRight, 8.9f, 1f, 0f, 0f, 0f, 0f, 0f },
+                new float[] { 12f, 8.9f, 12.4f, 8.9f, 1f, 0f, 0f, 0f, 0f, 0f }, new float[] { 12.4f, 8.9f, 12.4f, 9.3f, 1f, 0f, 0f, 0f, 0f, 0f }, new float[] { 12.4f, 9.3f, 12f, 9.3f, 1f, 0f, 0f, 0f, 0f, 0f }, new float[] { 12f, 9.3f, 12f, 8.9f, 1f, 0f, 0f, 0f, 0f, 0f },
             },
             Polys = new float[][]
             {
@@ -42,7 +42,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 1f, 0.45f, 9.05f, 1.8f, 10.53f, 1.8f, 10.53f, 6.6f, 9.05f, 6.6f },
                 new float[] { 2f, 0.45f, 11.17f, 1.8f, 12.65f, 1.8f, 12.65f, 3.4f, 11.17f, 3.4f },
                 new float[] { 1f, 0.45f, 12.75f, 1.8f, 14.23f, 1.8f, 14.23f, 3.93f, 12.75f, 3.93f },
-                new float[] { 2f, 0.6f, 9f, 8.9f, 9.4f, 8.9f, 9.4f, 9.3f, 9f, 9.3f }, new float[] { 1f, 0.6f, SlimeBlobClickHandler.GeometryRedBoxShiftRight, 8.9f, 12.4f, 8.9f, 12.4f, 9.3f, SlimeBlobClickHandler.GeometryRedBoxShiftRight, 9.3f },
+                new float[] { 2f, 0.6f, 9f, 8.9f, 9.4f, 8.9f, 9.4f, 9.3f, 9f, 9.3f }, new float[] { 1f, 0.6f, 12f, 8.9f, 12.4f, 8.9f, 12.4f, 9.3f, 12f, 9.3f },
             },
             TextValues = new string[]
             {
@@ -95,7 +95,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 11.17f, 1.8f, 12.65f, 1.8f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 12.65f, 1.8f, 12.65f, 3.4f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 12.65f, 3.4f, 11.17f, 3.4f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 11.17f, 3.4f, 11.17f, 1.8f, 2f, 0f, 0f, 0f, 0f, 0f },
                 new float[] { 12.75f, 1.8f, 14.23f, 1.8f, 1f, 0f, 0f, 0f, 0f, 0f }, new float[] { 14.23f, 1.8f, 14.23f, 3.93f, 1f, 0f, 0f, 0f, 0f, 0f }, new float[] { 14.23f, 3.93f, 12.75f, 3.93f, 1f, 0f, 0f, 0f, 0f, 0f }, new float[] { 12.75f, 3.93f, 12.75f, 1.8f, 1f, 0f, 0f, 0f, 0f, 0f },
                 new float[] { 9f, 8.9f, 9.4f, 8.9f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 9.4f, 8.9f, 9.4f, 9.3f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 9.4f, 9.3f, 9f, 9.3f, 2f, 0f, 0f, 0f, 0f, 0f }, new float[] { 9f, 9.3f, 9f, 8.9f, 2f, 0f, 0f, 0f, 0f, 0f },
-                new float[] { SlimeBlobClickHandler.GeometryRedBoxShiftRight, 8.9f, 12.4f, 8.9f, 1f, 0f, 0f, 0f, 0f, 0f }, new float[] { 12.4f, 8.9f, 12.4f, 9.3f, 1f, 0f, 0f, 0f, 0f, 0f }, new float[] { 12.4f, 9.3f, SlimeBlobClickHandler.GeometryRedBoxShiftRight, 9.3f, 1f, 0f, 0f, 0f, 0f, 0f }, new float[] { SlimeBlobClickHandler.GeometryRedBoxShiftRight, 9.3f, SlimeBlobClickHandler.GeometryRedBoxShiftRight, 8.9f, 1f, 0f, 0f, 0f, 0f, 0f },
+                new float[] { 12f, 8.9f, 12.4f, 8.9f, 1f, 0f, 0f, 0f, 0f, 0f }, new float[] { 12.4f, 8.9f, 12.4f, 9.3f, 1f, 0f, 0f, 0f, 0f, 0f }, new float[] { 12.4f, 9.3f, 12f, 9.3f, 1f, 0f, 0f, 0f, 0f, 0f }, new float[] { 12f, 9.3f, 12f, 8.9f, 1f, 0f, 0f, 0f, 0f, 0f },
             },
             Polys = new float[][]
             {
@@ -104,7 +104,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 1f, 0.45f, 9.05f, 1.8f, 10.53f, 1.8f, 10.53f, 6.6f, 9.05f, 6.6f },
                 new float[] { 2f, 0.45f, 11.17f, 1.8f, 12.65f, 1.8f, 12.65f, 3.4f, 11.17f, 3.4f },
                 new float[] { 1f, 0.45f, 12.75f, 1.8f, 14.23f, 1.8f, 14.23f, 3.93f, 12.75f, 3.93f },
-                new float[] { 2f, 0.6f, 9f, 8.9f, 9.4f, 8.9f, 9.4f, 9.3f, 9f, 9.3f }, new float[] { 1f, 0.6f, SlimeBlobClickHandler.GeometryRedBoxShiftRight, 8.9f, 12.4f, 8.9f, 12.4f, 9.3f, SlimeBlobClickHandler.GeometryRedBoxShiftRight, 9.3f },
+                new float[] { 2f, 0.6f, 9f, 8.9f, 9.4f, 8.9f, 9.4f, 9.3f, 9f, 9.3f }, new float[] { 1f, 0.6f, 12f, 8.9f, 12.4f, 8.9f, 12.4f, 9.3f, 12f, 9.3f },
             },
             TextValues = new string[]
             {

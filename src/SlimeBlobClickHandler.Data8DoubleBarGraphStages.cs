@@ -60,10 +60,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[]{9.4f, 8.9f, 9.4f, 9.3f, 2, 0, 0, 0, 0, 0},
                 new float[]{9.4f, 9.3f, 9f, 9.3f, 2, 0, 0, 0, 0, 0},
                 new float[]{9f, 9.3f, 9f, 8.9f, 2, 0, 0, 0, 0, 0},
-                new float[]{GeometryRedBoxShiftRight, 8.9f, 12.4f, 8.9f, 1, 0, 0, 0, 0, 0},
+                new float[]{12f, 8.9f, 12.4f, 8.9f, 1, 0, 0, 0, 0, 0},
                 new float[]{12.4f, 8.9f, 12.4f, 9.3f, 1, 0, 0, 0, 0, 0},
-                new float[]{12.4f, 9.3f, GeometryRedBoxShiftRight, 9.3f, 1, 0, 0, 0, 0, 0},
-                new float[]{GeometryRedBoxShiftRight, 9.3f, GeometryRedBoxShiftRight, 8.9f, 1, 0, 0, 0, 0, 0},
+                new float[]{12.4f, 9.3f, 12f, 9.3f, 1, 0, 0, 0, 0, 0},
+                new float[]{12f, 9.3f, 12f, 8.9f, 1, 0, 0, 0, 0, 0},
             },
             Polys = new[] {
                 new float[]{2, 0.45f, 3.77f,1.8f, 5.25f,1.8f, 5.25f,6.07f, 3.77f,6.07f},      // Class A: soccer 8
@@ -73,10 +73,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[]{2, 0.45f, 11.17f,1.8f,12.65f,1.8f,12.65f,3.4f, 11.17f,3.4f},    // Class A: tennis 3
                 new float[]{1, 0.45f, 12.75f,1.8f,14.23f,1.8f,14.23f,3.93f,12.75f,3.93f},   // Class B: tennis 4
                 new float[]{2, 0.6f,  9f,8.9f,  9.4f,8.9f,  9.4f,9.3f,  9f,9.3f},      // Class A legend
-                new float[]{1, 0.6f,  GeometryRedBoxShiftRight,8.9f, 12.4f,8.9f, 12.4f,9.3f, GeometryRedBoxShiftRight,9.3f},  // Class B legend
+                new float[]{1, 0.6f,  12f,8.9f, 12.4f,8.9f, 12.4f,9.3f, 12f,9.3f},  // Class B legend
             },
             TextValues = new[] { "0","2","4","6","8","10","12","votes","Soccer","8","5","Basketball","6","9","Tennis","3","4","Class A","Class B" },
-            TextPos = new[] { new float[]{2.4f,1.8f,6,13}, new float[]{2.4f,2.87f,6,13}, new float[]{2.4f,3.93f,6,13}, new float[]{2.4f,5f,6,13}, new float[]{2.4f,6.07f,6,13}, new float[]{2.4f,7.13f,6,13}, new float[]{2.4f,8.2f,6,13}, new float[]{1.0f,5f,6,13}, new float[]{5.25f,1.2f,7,14}, new float[]{4.51f,6.52f,2,13}, new float[]{6.09f,4.92f,1,13}, new float[]{8.95f,1.2f,7,14}, new float[]{8.21f,5.45f,2,13}, new float[]{9.79f,7.05f,1,13}, new float[]{12.65f,1.2f,7,14}, new float[]{11.91f,3.85f,2,13}, new float[]{13.49f,4.38f,1,13}, new float[]{GeometryRedBoxShiftRight-1.6f,9.1f,2,13}, new float[]{GeometryRedBoxShiftRight+1.4f,9.1f,1,13}
+            TextPos = new[] { new float[]{2.4f,1.8f,6,13}, new float[]{2.4f,2.87f,6,13}, new float[]{2.4f,3.93f,6,13}, new float[]{2.4f,5f,6,13}, new float[]{2.4f,6.07f,6,13}, new float[]{2.4f,7.13f,6,13}, new float[]{2.4f,8.2f,6,13}, new float[]{1.0f,5f,6,13}, new float[]{5.25f,1.2f,7,14}, new float[]{4.51f,6.52f,2,13}, new float[]{6.09f,4.92f,1,13}, new float[]{8.95f,1.2f,7,14}, new float[]{8.21f,5.45f,2,13}, new float[]{9.79f,7.05f,1,13}, new float[]{12.65f,1.2f,7,14}, new float[]{11.91f,3.85f,2,13}, new float[]{13.49f,4.38f,1,13}, new float[]{10.4f,9.1f,2,13}, new float[]{13.4f,9.1f,1,13}
             }
         };
         // The index 0 marks the first option as correct, so "Class B" must stay first. The
@@ -141,10 +141,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[]{9.4f, 8.9f, 9.4f, 9.3f, 2, 0, 0, 0, 0, 0},
                 new float[]{9.4f, 9.3f, 9f, 9.3f, 2, 0, 0, 0, 0, 0},
                 new float[]{9f, 9.3f, 9f, 8.9f, 2, 0, 0, 0, 0, 0},
-                new float[]{GeometryRedBoxShiftRight, 8.9f, 12.4f, 8.9f, 1, 0, 0, 0, 0, 0},
+                new float[]{12f, 8.9f, 12.4f, 8.9f, 1, 0, 0, 0, 0, 0},
                 new float[]{12.4f, 8.9f, 12.4f, 9.3f, 1, 0, 0, 0, 0, 0},
-                new float[]{12.4f, 9.3f, GeometryRedBoxShiftRight, 9.3f, 1, 0, 0, 0, 0, 0},
-                new float[]{GeometryRedBoxShiftRight, 9.3f, GeometryRedBoxShiftRight, 8.9f, 1, 0, 0, 0, 0, 0},
+                new float[]{12.4f, 9.3f, 12f, 9.3f, 1, 0, 0, 0, 0, 0},
+                new float[]{12f, 9.3f, 12f, 8.9f, 1, 0, 0, 0, 0, 0},
             },
             Polys = new[] {
                 new float[]{2, 0.45f, 3.77f,1.8f, 5.25f,1.8f, 5.25f,6.07f, 3.77f,6.07f},      // Class A: soccer
@@ -154,10 +154,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[]{2, 0.45f, 11.17f,1.8f,12.65f,1.8f,12.65f,3.4f, 11.17f,3.4f},    // Class A: tennis
                 new float[]{1, 0.45f, 12.75f,1.8f,14.23f,1.8f,14.23f,3.93f,12.75f,3.93f},   // Class B: tennis
                 new float[]{2, 0.6f,  9f,8.9f,  9.4f,8.9f,  9.4f,9.3f,  9f,9.3f},      // Class A legend
-                new float[]{1, 0.6f,  GeometryRedBoxShiftRight,8.9f, 12.4f,8.9f, 12.4f,9.3f, GeometryRedBoxShiftRight,9.3f},  // Class B legend
+                new float[]{1, 0.6f,  12f,8.9f, 12.4f,8.9f, 12.4f,9.3f, 12f,9.3f},  // Class B legend
             },
             TextValues = new[] { "0","2","4","6","8","10","12","votes","Soccer","8","5","Basketball","6","9","Tennis","3","4","Class A","Class B" },
-            TextPos = new[] { new float[]{2.4f,1.8f,6,13}, new float[]{2.4f,2.87f,6,13}, new float[]{2.4f,3.93f,6,13}, new float[]{2.4f,5f,6,13}, new float[]{2.4f,6.07f,6,13}, new float[]{2.4f,7.13f,6,13}, new float[]{2.4f,8.2f,6,13}, new float[]{1.0f,5f,6,13}, new float[]{5.25f,1.2f,7,14}, new float[]{4.51f,6.52f,2,13}, new float[]{6.09f,4.92f,1,13}, new float[]{8.95f,1.2f,7,14}, new float[]{8.21f,5.45f,2,13}, new float[]{9.79f,7.05f,1,13}, new float[]{12.65f,1.2f,7,14}, new float[]{11.91f,3.85f,2,13}, new float[]{13.49f,4.38f,1,13}, new float[]{GeometryRedBoxShiftRight-1.6f,9.1f,2,13}, new float[]{GeometryRedBoxShiftRight+1.4f,9.1f,1,13}
+            TextPos = new[] { new float[]{2.4f,1.8f,6,13}, new float[]{2.4f,2.87f,6,13}, new float[]{2.4f,3.93f,6,13}, new float[]{2.4f,5f,6,13}, new float[]{2.4f,6.07f,6,13}, new float[]{2.4f,7.13f,6,13}, new float[]{2.4f,8.2f,6,13}, new float[]{1.0f,5f,6,13}, new float[]{5.25f,1.2f,7,14}, new float[]{4.51f,6.52f,2,13}, new float[]{6.09f,4.92f,1,13}, new float[]{8.95f,1.2f,7,14}, new float[]{8.21f,5.45f,2,13}, new float[]{9.79f,7.05f,1,13}, new float[]{12.65f,1.2f,7,14}, new float[]{11.91f,3.85f,2,13}, new float[]{13.49f,4.38f,1,13}, new float[]{10.4f,9.1f,2,13}, new float[]{13.4f,9.1f,1,13}
             }
         };
         // The index 0 marks "Basketball and Soccer" as the correct option, so the order of the
@@ -222,10 +222,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[]{9.4f, 8.9f, 9.4f, 9.3f, 2, 0, 0, 0, 0, 0},
                 new float[]{9.4f, 9.3f, 9f, 9.3f, 2, 0, 0, 0, 0, 0},
                 new float[]{9f, 9.3f, 9f, 8.9f, 2, 0, 0, 0, 0, 0},
-                new float[]{GeometryRedBoxShiftRight, 8.9f, 12.4f, 8.9f, 1, 0, 0, 0, 0, 0},
+                new float[]{12f, 8.9f, 12.4f, 8.9f, 1, 0, 0, 0, 0, 0},
                 new float[]{12.4f, 8.9f, 12.4f, 9.3f, 1, 0, 0, 0, 0, 0},
-                new float[]{12.4f, 9.3f, GeometryRedBoxShiftRight, 9.3f, 1, 0, 0, 0, 0, 0},
-                new float[]{GeometryRedBoxShiftRight, 9.3f, GeometryRedBoxShiftRight, 8.9f, 1, 0, 0, 0, 0, 0},
+                new float[]{12.4f, 9.3f, 12f, 9.3f, 1, 0, 0, 0, 0, 0},
+                new float[]{12f, 9.3f, 12f, 8.9f, 1, 0, 0, 0, 0, 0},
             },
             Polys = new[] {
                 new float[]{2, 0.45f, 3.77f,1.8f, 5.25f,1.8f, 5.25f,6.07f, 3.77f,6.07f},      // Class A: soccer 8
@@ -235,10 +235,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[]{2, 0.45f, 11.17f,1.8f,12.65f,1.8f,12.65f,3.4f, 11.17f,3.4f},    // Class A: tennis 3
                 new float[]{1, 0.45f, 12.75f,1.8f,14.23f,1.8f,14.23f,3.93f,12.75f,3.93f},   // Class B: tennis 4
                 new float[]{2, 0.6f,  9f,8.9f,  9.4f,8.9f,  9.4f,9.3f,  9f,9.3f},      // Class A legend
-                new float[]{1, 0.6f,  GeometryRedBoxShiftRight,8.9f, 12.4f,8.9f, 12.4f,9.3f, GeometryRedBoxShiftRight,9.3f},  // Class B legend
+                new float[]{1, 0.6f,  12f,8.9f, 12.4f,8.9f, 12.4f,9.3f, 12f,9.3f},  // Class B legend
             },
             TextValues = new[] { "0","2","4","6","8","10","12","votes","Soccer","8","5","Basketball","6","9","Tennis","3","4","Class A","Class B" },
-            TextPos = new[] { new float[]{2.4f,1.8f,6,13}, new float[]{2.4f,2.87f,6,13}, new float[]{2.4f,3.93f,6,13}, new float[]{2.4f,5f,6,13}, new float[]{2.4f,6.07f,6,13}, new float[]{2.4f,7.13f,6,13}, new float[]{2.4f,8.2f,6,13}, new float[]{1.0f,5f,6,13}, new float[]{5.25f,1.2f,7,14}, new float[]{4.51f,6.52f,2,13}, new float[]{6.09f,4.92f,1,13}, new float[]{8.95f,1.2f,7,14}, new float[]{8.21f,5.45f,2,13}, new float[]{9.79f,7.05f,1,13}, new float[]{12.65f,1.2f,7,14}, new float[]{11.91f,3.85f,2,13}, new float[]{13.49f,4.38f,1,13}, new float[]{GeometryRedBoxShiftRight-1.6f,9.1f,2,13}, new float[]{GeometryRedBoxShiftRight+1.4f,9.1f,1,13}
+            TextPos = new[] { new float[]{2.4f,1.8f,6,13}, new float[]{2.4f,2.87f,6,13}, new float[]{2.4f,3.93f,6,13}, new float[]{2.4f,5f,6,13}, new float[]{2.4f,6.07f,6,13}, new float[]{2.4f,7.13f,6,13}, new float[]{2.4f,8.2f,6,13}, new float[]{1.0f,5f,6,13}, new float[]{5.25f,1.2f,7,14}, new float[]{4.51f,6.52f,2,13}, new float[]{6.09f,4.92f,1,13}, new float[]{8.95f,1.2f,7,14}, new float[]{8.21f,5.45f,2,13}, new float[]{9.79f,7.05f,1,13}, new float[]{12.65f,1.2f,7,14}, new float[]{11.91f,3.85f,2,13}, new float[]{13.49f,4.38f,1,13}, new float[]{10.4f,9.1f,2,13}, new float[]{13.4f,9.1f,1,13}
             }
         };
         // The index 0 marks "Tennis" as correct. The feedback text states a gap of 1, which comes

@@ -70,7 +70,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 13.2f, 2.78f, 6f, 11f },
                 new float[] { 15.6f, 2.78f, 6f, 11f },
                 new float[] { 4f, 9.3f, 2f, 14f },
-                new float[] { GeometryRedBoxShiftRight, 9.3f, 2f, 14f },
+                new float[] { 12f, 9.3f, 2f, 14f },
             },
         };
 
@@ -364,7 +364,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 14.4f, 4.85f, 14.4f, 5.39f, 2f, 0f, 0f, 0f, 0f, 0f },
                 new float[] { 14.4f, 5.39f, 9.6f, 5.39f, 2f, 0f, 0f, 0f, 0f, 0f },
                 new float[] { 9.6f, 5.39f, 9.6f, 4.85f, 2f, 0f, 0f, 0f, 0f, 0f },
-                new float[] { GeometryRedBoxShiftRight, 4.85f, GeometryRedBoxShiftRight, 5.39f, 0f, 0f, 0f, 0f, 0f, 0f },
+                new float[] { 12f, 4.85f, 12f, 5.39f, 0f, 0f, 0f, 0f, 0f, 0f },
                 new float[] { 8f, 0.8f, 8f, 9.2f, 6f, 0f, 0f, 0f, 0f, 1f },
             },
             Polys = new float[][]
@@ -384,7 +384,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 13.2f, 2.78f, 6f, 11f },
                 new float[] { 15.6f, 2.78f, 6f, 11f },
                 new float[] { 4f, 9.3f, 2f, 14f },
-                new float[] { GeometryRedBoxShiftRight, 9.3f, 2f, 14f },
+                new float[] { 12f, 9.3f, 2f, 14f },
             },
         };
 

@@ -205,7 +205,7 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour
         final.TextValues = new string[] { "1", "2", "3", "1", "2", "3", "4", "odd count", "even count" };
         // The two group captions sit above the boxes at each group's centre, 4 for the odd group
         // and 12 for the even group.
-        final.TextPos = new float[][] { new float[] { 2.99f, 5f, 7f, 18f }, new float[] { 4f, 5f, 7f, 18f }, new float[] { 5.01f, 5f, 7f, 18f }, new float[] { 10.49f, 5f, 7f, 18f }, new float[] { 11.5f, 5f, 7f, 18f }, new float[] { 12.5f, 5f, 7f, 18f }, new float[] { 13.51f, 5f, 7f, 18f }, new float[] { 4f, 9.3f, 2f, 14f }, new float[] { GeometryRedBoxShiftRight, 9.3f, 2f, 14f } };
+        final.TextPos = new float[][] { new float[] { 2.99f, 5f, 7f, 18f }, new float[] { 4f, 5f, 7f, 18f }, new float[] { 5.01f, 5f, 7f, 18f }, new float[] { 10.49f, 5f, 7f, 18f }, new float[] { 11.5f, 5f, 7f, 18f }, new float[] { 12.5f, 5f, 7f, 18f }, new float[] { 13.51f, 5f, 7f, 18f }, new float[] { 4f, 9.3f, 2f, 14f }, new float[] { 12f, 9.3f, 2f, 14f } };
         return LessonStageData.AlGraphChoice(lessonTag, problem, clueOne, final,
             new string[] { "When there is an even number of values", "When there is an odd number of values", "Never" }, 0,
             "An even count leaves two middle values, which get averaged.",

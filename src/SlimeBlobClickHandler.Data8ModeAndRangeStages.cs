@@ -125,8 +125,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         string hud = "PRACTICE 2 OF 5";
         string q = "Data: 1, 2, 3, 4, 5. What is the mode?";
         string img = "";
-        // The dot, tick and label for value 5 take their x from GeometryRedBoxShiftRight. If that
-        // constant changes, all three entries move together.
         AlgPlaneSpec spec = new AlgPlaneSpec
         {
             XMin = 0, XMax = 16, YMin = 0, YMax = 10, Width = 520, Height = 325, Zoom = 1.35f, Geo = true,
@@ -134,7 +132,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             {
                 new float[] { 4f, 2.9f, 2f, 0f }, new float[] { 6f, 2.9f, 2f, 0f },
                 new float[] { 8f, 2.9f, 2f, 0f }, new float[] { 10f, 2.9f, 2f, 0f },
-                new float[] { GeometryRedBoxShiftRight, 2.9f, 2f, 0f }
+                new float[] { 12f, 2.9f, 2f, 0f }
             },
             Segments = new float[][]
             {
@@ -144,7 +142,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 6f, 2.25f, 6f, 2.55f, 7f, 0f, 0f, 0f, 0f, 0f },
                 new float[] { 8f, 2.25f, 8f, 2.55f, 7f, 0f, 0f, 0f, 0f, 0f },
                 new float[] { 10f, 2.25f, 10f, 2.55f, 7f, 0f, 0f, 0f, 0f, 0f },
-                new float[] { GeometryRedBoxShiftRight, 2.25f, GeometryRedBoxShiftRight, 2.55f, 7f, 0f, 0f, 0f, 0f, 0f },
+                new float[] { 12f, 2.25f, 12f, 2.55f, 7f, 0f, 0f, 0f, 0f, 0f },
                 new float[] { 14f, 2.25f, 14f, 2.55f, 7f, 0f, 0f, 0f, 0f, 0f }
             },
             TextValues = new string[] { "0", "1", "2", "3", "4", "5", "6" },
@@ -152,7 +150,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             {
                 new float[] { 2f, 1.8f, 6f, 13f }, new float[] { 4f, 1.8f, 6f, 13f },
                 new float[] { 6f, 1.8f, 6f, 13f }, new float[] { 8f, 1.8f, 6f, 13f },
-                new float[] { 10f, 1.8f, 6f, 13f }, new float[] { GeometryRedBoxShiftRight, 1.8f, 6f, 13f },
+                new float[] { 10f, 1.8f, 6f, 13f }, new float[] { 12f, 1.8f, 6f, 13f },
                 new float[] { 14f, 1.8f, 6f, 13f }
             }
         };
@@ -440,7 +438,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 3.3f, 4.83f, 2f, 0f }, new float[] { 3.65f, 4.83f, 2f, 0f },
                 new float[] { 4f, 4.83f, 2f, 0f }, new float[] { 4.35f, 4.83f, 2f, 0f },
                 new float[] { 4.7f, 4.83f, 2f, 0f }, new float[] { 9.22f, 4.83f, 2f, 0f },
-                new float[] { 10.26f, 4.83f, 2f, 0f }, new float[] { GeometryRedBoxShiftRight, 4.83f, 2f, 0f },
+                new float[] { 10.26f, 4.83f, 2f, 0f }, new float[] { 12f, 4.83f, 2f, 0f },
                 new float[] { 14.44f, 4.83f, 2f, 0f }, new float[] { 15.48f, 4.83f, 2f, 0f }
             },
             Segments = new float[][]
@@ -454,7 +452,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 8.35f, 4.42f, 15.65f, 4.42f, 7f, 0f, 0f, 0f, 0f, 0f },
                 new float[] { 8.52f, 4.33f, 8.52f, 4.51f, 7f, 0f, 0f, 0f, 0f, 0f },
                 new float[] { 10.26f, 4.33f, 10.26f, 4.51f, 7f, 0f, 0f, 0f, 0f, 0f },
-                new float[] { GeometryRedBoxShiftRight, 4.33f, GeometryRedBoxShiftRight, 4.51f, 7f, 0f, 0f, 0f, 0f, 0f },
+                new float[] { 12f, 4.33f, 12f, 4.51f, 7f, 0f, 0f, 0f, 0f, 0f },
                 new float[] { 13.74f, 4.33f, 13.74f, 4.51f, 7f, 0f, 0f, 0f, 0f, 0f },
                 new float[] { 15.48f, 4.33f, 15.48f, 4.51f, 7f, 0f, 0f, 0f, 0f, 0f },
                 new float[] { 8f, 0.8f, 8f, 9.2f, 6f, 0f, 0f, 0f, 0f, 1f }
@@ -464,8 +462,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             {
                 new float[] { 0.52f, 4.07f, 6f, 11f }, new float[] { 2.26f, 4.07f, 6f, 11f }, new float[] { 4f, 4.07f, 6f, 11f },
                 new float[] { 5.74f, 4.07f, 6f, 11f }, new float[] { 7.48f, 4.07f, 6f, 11f }, new float[] { 8.52f, 4.07f, 6f, 11f },
-                new float[] { 10.26f, 4.07f, 6f, 11f }, new float[] { GeometryRedBoxShiftRight, 4.07f, 6f, 11f }, new float[] { 13.74f, 4.07f, 6f, 11f },
-                new float[] { 15.48f, 4.07f, 6f, 11f }, new float[] { 4f, 9.30f, 2f, 14f }, new float[] { GeometryRedBoxShiftRight, 9.30f, 2f, 14f }
+                new float[] { 10.26f, 4.07f, 6f, 11f }, new float[] { 12f, 4.07f, 6f, 11f }, new float[] { 13.74f, 4.07f, 6f, 11f },
+                new float[] { 15.48f, 4.07f, 6f, 11f }, new float[] { 4f, 9.30f, 2f, 14f }, new float[] { 12f, 9.30f, 2f, 14f }
             }
         };
         // "Dataset B" is correct and sits at index 0, matching the argument below. The ranges are

@@ -265,13 +265,13 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new[] { 8.86f, 5.9f, 6f, 11f },
                 new[] { 8.86f, 6.79f, 6f, 11f },
                 new[] { 10.46f, 2.87f, 7f, 11f },
-                new[] { 10.46f, 6.18f, 2f, GeometryRedBoxShiftRight },
+                new[] { 10.46f, 6.18f, 2f, 12f },
                 new[] { 12.53f, 2.87f, 7f, 11f },
-                new[] { 12.53f, 6.18f, 2f, GeometryRedBoxShiftRight },
+                new[] { 12.53f, 6.18f, 2f, 12f },
                 new[] { 14.6f, 2.87f, 7f, 11f },
-                new[] { 14.6f, 7.07f, 2f, GeometryRedBoxShiftRight },
+                new[] { 14.6f, 7.07f, 2f, 12f },
                 new[] { 4f, 9.3f, 2f, 14f },
-                new[] { GeometryRedBoxShiftRight, 9.3f, 2f, 14f }
+                new[] { 12f, 9.3f, 2f, 14f }
             }
         };
         // The 0 passed below matches chips[0], the continuous-ranges answer.

@@ -72,9 +72,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Data8_25_6() {
         // The empty strings in TextValues keep TextPos aligned index by index, so removing one
-        // would shift every later label onto the wrong position. GeometryRedBoxShiftRight is used
-        // here both as an x position, putting the right-hand labels at 12 near the centre of the
-        // right panel, and as the last field of some entries. Changing it moves both uses at once.
+        // would shift every later label onto the wrong position. The right-hand labels sit at
+        // x = 12, near the centre of the right panel.
         var spec = new AlgPlaneSpec {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
             Points = new float[][] {
@@ -92,7 +91,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             },
             TextValues = new[]{"", "", "points close to the line", "", "", "points far from the line", "good fit", "poor fit"},
             TextPos = new[]{
-                new[]{4.41f, 2.51f, 6f, 11f}, new[]{0.17f, 5f, 6f, 11f}, new[]{4f, 7.55f, 2f, GeometryRedBoxShiftRight}, new[]{12.41f, 2.51f, 6f, 11f}, new[]{8.17f, 5f, 6f, 11f}, new[]{GeometryRedBoxShiftRight, 7.55f, 2f, GeometryRedBoxShiftRight}, new[]{4f, 9.3f, 2f, 14f}, new[]{GeometryRedBoxShiftRight, 9.3f, 2f, 14f}
+                new[]{4.41f, 2.51f, 6f, 11f}, new[]{0.17f, 5f, 6f, 11f}, new[]{4f, 7.55f, 2f, 12f}, new[]{12.41f, 2.51f, 6f, 11f}, new[]{8.17f, 5f, 6f, 11f}, new[]{12f, 7.55f, 2f, 12f}, new[]{4f, 9.3f, 2f, 14f}, new[]{12f, 9.3f, 2f, 14f}
             }
         };
         return LessonStageData.AlGraphChoice(

@@ -29,7 +29,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new[] { 3.86f, 4.83f, 2f, 0f }, new[] { 3.93f, 4.83f, 2f, 0f },
                 new[] { 4.00f, 4.83f, 2f, 0f }, new[] { 4.07f, 4.83f, 2f, 0f }, new[] { 4.14f, 4.83f, 2f, 0f },
                 // Dataset B: spread across the whole line, same mean of 50.
-                new[] { 9.22f, 4.83f, 2f, 0f }, new[] { 10.61f, 4.83f, 2f, 0f }, new[] { GeometryRedBoxShiftRight, 4.83f, 2f, 0f }, new[] { 13.39f, 4.83f, 2f, 0f }, new[] { 14.78f, 4.83f, 2f, 0f },
+                new[] { 9.22f, 4.83f, 2f, 0f }, new[] { 10.61f, 4.83f, 2f, 0f }, new[] { 12f, 4.83f, 2f, 0f }, new[] { 13.39f, 4.83f, 2f, 0f }, new[] { 14.78f, 4.83f, 2f, 0f },
             },
             Segments = new float[][] {
                 new[] { 0.35f, 4.42f, 7.65f, 4.42f, 7f, 0,0,0,0,0f },
@@ -42,14 +42,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new[] { 8.35f, 4.42f, 15.65f, 4.42f, 7f, 0,0,0,0,0f },
                 new[] { 8.52f, 4.33f, 8.52f, 4.51f, 7f, 0,0,0,0,0f }, new[] { 9.22f, 4.33f, 9.22f, 4.51f, 7f, 0,0,0,0,0f },
                 new[] { 9.91f, 4.33f, 9.91f, 4.51f, 7f, 0,0,0,0,0f }, new[] { 10.61f, 4.33f, 10.61f, 4.51f, 7f, 0,0,0,0,0f },
-                new[] { 11.30f, 4.33f, 11.30f, 4.51f, 7f, 0,0,0,0,0f }, new[] { GeometryRedBoxShiftRight, 4.33f, GeometryRedBoxShiftRight, 4.51f, 7f, 0,0,0,0,0f },
+                new[] { 11.30f, 4.33f, 11.30f, 4.51f, 7f, 0,0,0,0,0f }, new[] { 12f, 4.33f, 12f, 4.51f, 7f, 0,0,0,0,0f },
                 new[] { 12.70f, 4.33f, 12.70f, 4.51f, 7f, 0,0,0,0,0f }, new[] { 13.39f, 4.33f, 13.39f, 4.51f, 7f, 0,0,0,0,0f },
                 new[] { 14.09f, 4.33f, 14.09f, 4.51f, 7f, 0,0,0,0,0f }, new[] { 14.78f, 4.33f, 14.78f, 4.51f, 7f, 0,0,0,0,0f },
                 new[] { 15.48f, 4.33f, 15.48f, 4.51f, 7f, 0,0,0,0,0f },
                 new[] { 8f, 0.8f, 8f, 9.2f, 6f, 0,0,0,0,1f }},
             Polys = new float[][] {
                 new[] { 0f, 0.9f, 4f, 4.45f, 3.77f, 4.01f, 4.23f, 4.01f },
-                new[] { 0f, 0.9f, GeometryRedBoxShiftRight, 4.45f, 11.77f, 4.01f, 12.23f, 4.01f }},
+                new[] { 0f, 0.9f, 12f, 4.45f, 11.77f, 4.01f, 12.23f, 4.01f }},
             TextValues = new string[] { "0","10","20","30","40","50","60","70","80","90","100","mean = 50", "0","10","20","30","40","50","60","70","80","90","100","mean = 50",
                 "Dataset A","Dataset B"},
             TextPos = new float[][] {
@@ -58,11 +58,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new[] { 7.48f, 4.07f, 6, 11f },
                 new[] { 4f, 5.81f, 0f, 13f },
                 new[] { 8.52f, 4.07f, 6, 11f }, new[] { 9.22f, 4.07f, 6, 11f }, new[] { 9.91f, 4.07f, 6, 11f }, new[] { 10.61f, 4.07f, 6, 11f }, new[] { 11.3f, 4.07f, 6, 11f },
-                new[] { GeometryRedBoxShiftRight, 4.07f, 6, 11f }, new[] { 12.7f, 4.07f, 6, 11f }, new[] { 13.39f, 4.07f, 6, 11f }, new[] { 14.09f, 4.07f, 6, 11f }, new[] { 14.78f, 4.07f, 6, 11f },
+                new[] { 12f, 4.07f, 6, 11f }, new[] { 12.7f, 4.07f, 6, 11f }, new[] { 13.39f, 4.07f, 6, 11f }, new[] { 14.09f, 4.07f, 6, 11f }, new[] { 14.78f, 4.07f, 6, 11f },
                 new[] { 15.48f, 4.07f, 6, 11f },
-                new[] { GeometryRedBoxShiftRight, 5.81f, 0f, 13f },
+                new[] { 12f, 5.81f, 0f, 13f },
                 new[] { 4f, 9.3f, 2, 14f },
-                new[] { GeometryRedBoxShiftRight, 9.3f, 2, 14f }}
+                new[] { 12f, 9.3f, 2, 14f }}
         };
         // Index 0 selects the first option, "Dataset B", which is the option the right-answer
         // feedback describes. Reordering the options means changing this index too.
@@ -182,7 +182,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
             Points = new float[][] {
                 new[] { 3.65f, 4.83f, 2f, 0f }, new[] { 3.86f, 4.83f, 2f, 0f }, new[] { 4.00f, 4.83f, 2f, 0f }, new[] { 4.14f, 4.83f, 2f, 0f }, new[] { 4.35f, 4.83f, 2f, 0f },
-                new[] { 9.91f, 4.83f, 2f, 0f }, new[] { 10.96f, 4.83f, 2f, 0f }, new[] { GeometryRedBoxShiftRight, 4.83f, 2f, 0f }, new[] { 13.04f, 4.83f, 2f, 0f }, new[] { 14.09f, 4.83f, 2f, 0f },
+                new[] { 9.91f, 4.83f, 2f, 0f }, new[] { 10.96f, 4.83f, 2f, 0f }, new[] { 12f, 4.83f, 2f, 0f }, new[] { 13.04f, 4.83f, 2f, 0f }, new[] { 14.09f, 4.83f, 2f, 0f },
             },
             Segments = new float[][] {
                 new[] { 0.35f, 4.42f, 7.65f, 4.42f, 7f, 0,0,0,0,0f },
@@ -195,14 +195,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new[] { 8.35f, 4.42f, 15.65f, 4.42f, 7f, 0,0,0,0,0f },
                 new[] { 8.52f, 4.33f, 8.52f, 4.51f, 7f, 0,0,0,0,0f }, new[] { 9.22f, 4.33f, 9.22f, 4.51f, 7f, 0,0,0,0,0f },
                 new[] { 9.91f, 4.33f, 9.91f, 4.51f, 7f, 0,0,0,0,0f }, new[] { 10.61f, 4.33f, 10.61f, 4.51f, 7f, 0,0,0,0,0f },
-                new[] { 11.30f, 4.33f, 11.30f, 4.51f, 7f, 0,0,0,0,0f }, new[] { GeometryRedBoxShiftRight, 4.33f, GeometryRedBoxShiftRight, 4.51f, 7f, 0,0,0,0,0f },
+                new[] { 11.30f, 4.33f, 11.30f, 4.51f, 7f, 0,0,0,0,0f }, new[] { 12f, 4.33f, 12f, 4.51f, 7f, 0,0,0,0,0f },
                 new[] { 12.70f, 4.33f, 12.70f, 4.51f, 7f, 0,0,0,0,0f }, new[] { 13.39f, 4.33f, 13.39f, 4.51f, 7f, 0,0,0,0,0f },
                 new[] { 14.09f, 4.33f, 14.09f, 4.51f, 7f, 0,0,0,0,0f }, new[] { 14.78f, 4.33f, 14.78f, 4.51f, 7f, 0,0,0,0,0f },
                 new[] { 15.48f, 4.33f, 15.48f, 4.51f, 7f, 0,0,0,0,0f },
                 new[] { 8f, 0.8f, 8f, 9.2f, 6f, 0,0,0,0,1f }},
             Polys = new float[][] {
                 new[] { 0f, 0.9f, 4f, 4.45f, 3.77f, 4.01f, 4.23f, 4.01f },
-                new[] { 0f, 0.9f, GeometryRedBoxShiftRight, 4.45f, 11.77f, 4.01f, 12.23f, 4.01f }},
+                new[] { 0f, 0.9f, 12f, 4.45f, 11.77f, 4.01f, 12.23f, 4.01f }},
             TextValues = new string[] { "0","10","20","30","40","50","60","70","80","90","100","mean = 50", "0","10","20","30","40","50","60","70","80","90","100","mean = 50",
                 "mean 50","mean 50"},
             TextPos = new float[][] {
@@ -211,11 +211,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new[] { 7.48f, 4.07f, 6, 11f },
                 new[] { 4f, 5.81f, 0f, 13f },
                 new[] { 8.52f, 4.07f, 6, 11f }, new[] { 9.22f, 4.07f, 6, 11f }, new[] { 9.91f, 4.07f, 6, 11f }, new[] { 10.61f, 4.07f, 6, 11f }, new[] { 11.3f, 4.07f, 6, 11f },
-                new[] { GeometryRedBoxShiftRight, 4.07f, 6, 11f }, new[] { 12.7f, 4.07f, 6, 11f }, new[] { 13.39f, 4.07f, 6, 11f }, new[] { 14.09f, 4.07f, 6, 11f }, new[] { 14.78f, 4.07f, 6, 11f },
+                new[] { 12f, 4.07f, 6, 11f }, new[] { 12.7f, 4.07f, 6, 11f }, new[] { 13.39f, 4.07f, 6, 11f }, new[] { 14.09f, 4.07f, 6, 11f }, new[] { 14.78f, 4.07f, 6, 11f },
                 new[] { 15.48f, 4.07f, 6, 11f },
-                new[] { GeometryRedBoxShiftRight, 5.81f, 0f, 13f },
+                new[] { 12f, 5.81f, 0f, 13f },
                 new[] { 4f, 9.3f, 2, 14f },
-                new[] { GeometryRedBoxShiftRight, 9.3f, 2, 14f }},
+                new[] { 12f, 9.3f, 2, 14f }},
         };
         // Index 0 is "Their standard deviation". The other options are the misconceptions that the
         // wrong-answer feedback answers.

@@ -395,9 +395,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Data8_13_5()
     {
-        // The dots for B lean on GeometryRedBoxShiftRight for their middle column and its caption,
-        // so changing that shared value moves part of this chart; the other B dots at 11.30 and
-        // 12.70 are fixed and stay put.
+        // The dots for B sit at 11.30, 12 (two stacked) and 12.70.
         return LessonStageData.AlGraphChoice("PRACTICE 3 OF 5", "Dot Plot A ranges from 1 to 10. Dot Plot B ranges from 4 to 6. Which has the greater spread?", "",
             new AlgPlaneSpec
             {
@@ -411,8 +409,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                     new float[]{5.39f,4.71f,2,0},
                     new float[]{7.48f,4.71f,2,0},
                     new float[]{11.30f,4.71f,2,0},
-                    new float[]{GeometryRedBoxShiftRight,4.71f,2,0},
-                    new float[]{GeometryRedBoxShiftRight,5.14f,2,0},
+                    new float[]{12f,4.71f,2,0},
+                    new float[]{12f,5.14f,2,0},
                     new float[]{12.70f,4.71f,2,0}
                 },
                 Segments = new float[][]
@@ -448,7 +446,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                     new float[]{14.09f,4.07f,6,11},
                     new float[]{15.48f,4.07f,6,11},
                     new float[]{4.0f,9.3f,2,14},
-                    new float[]{GeometryRedBoxShiftRight,9.3f,2,14}
+                    new float[]{12f,9.3f,2,14}
                 }
             }, new[] { "Dot Plot A", "Dot Plot B", "They are equal" }, 0,
             "A spread from 1 to 10 is wider than 4 to 6.",

@@ -106,8 +106,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // and 5.12). The squares are 0.5 wide, centred on x 3 through 12 one unit apart, and each
         // is built from four segments. The first five squares of the top row also get a wider 0.84
         // by 1.37 outline (x ± 0.42, y 5.98 to 7.35) that takes in both the square and its point.
-        // The tenth point in each row uses GeometryRedBoxShiftRight rather than a literal, so it
-        // follows that constant while the last square stays at x 12. The polys fill the twenty
+        // The tenth point in each row sits at x 12, over the last square. The polys fill the twenty
         // squares in the same row-by-row order as their outlines, so add or move a square in both
         // lists. The single label pairs with the single TextPos entry.
         var algLL = new AlgPlaneSpec
@@ -131,7 +130,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 9f, 6.85f, 5f, 0 },
                 new float[] { 10f, 6.85f, 5f, 0 },
                 new float[] { 11f, 6.85f, 5f, 0 },
-                new float[] { GeometryRedBoxShiftRight, 6.85f, 5f, 0 },
+                new float[] { 12f, 6.85f, 5f, 0 },
                 new float[] { 3f, 5.35f, 5f, 0 },
                 new float[] { 4f, 5.35f, 5f, 0 },
                 new float[] { 5f, 5.35f, 5f, 0 },
@@ -141,7 +140,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 9f, 5.35f, 5f, 0 },
                 new float[] { 10f, 5.35f, 5f, 0 },
                 new float[] { 11f, 5.35f, 5f, 0 },
-                new float[] { GeometryRedBoxShiftRight, 5.35f, 5f, 0 },
+                new float[] { 12f, 5.35f, 5f, 0 },
             },
             Segments = new float[][]
             {

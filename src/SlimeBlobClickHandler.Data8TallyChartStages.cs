@@ -17,7 +17,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         string summaryText  = "";
         // The grid has eight filled boxes in four rows of two cells each, stacked in steps of 1.2
         // units from y 8.6 down to 3.8. The left column runs from x 3.5 to 8, and the right column
-        // runs from 8 to GeometryRedBoxShiftRight. Each cell is drawn with four segments, and the
+        // runs from 8 to 12. Each cell is drawn with four segments, and the
         // header row uses style 2 while the body rows use style 6.
         AlgPlaneSpec geoSpec = new AlgPlaneSpec {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f,
@@ -27,47 +27,47 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[]{ 8f, 7.4f, 8f, 8.6f, 2, 0, 0, 0, 0, 0 },
                 new float[]{ 8f, 8.6f, 3.5f, 8.6f, 2, 0, 0, 0, 0, 0 },
                 new float[]{ 3.5f, 8.6f, 3.5f, 7.4f, 2, 0, 0, 0, 0, 0 },
-                new float[]{ 8f, 7.4f, GeometryRedBoxShiftRight, 7.4f, 2, 0, 0, 0, 0, 0 },
-                new float[]{ GeometryRedBoxShiftRight, 7.4f, GeometryRedBoxShiftRight, 8.6f, 2, 0, 0, 0, 0, 0 },
-                new float[]{ GeometryRedBoxShiftRight, 8.6f, 8f, 8.6f, 2, 0, 0, 0, 0, 0 },
+                new float[]{ 8f, 7.4f, 12f, 7.4f, 2, 0, 0, 0, 0, 0 },
+                new float[]{ 12f, 7.4f, 12f, 8.6f, 2, 0, 0, 0, 0, 0 },
+                new float[]{ 12f, 8.6f, 8f, 8.6f, 2, 0, 0, 0, 0, 0 },
                 new float[]{ 8f, 8.6f, 8f, 7.4f, 2, 0, 0, 0, 0, 0 },
 
                 new float[]{ 3.5f, 6.2f, 8f, 6.2f, 6, 0, 0, 0, 0, 0 },
                 new float[]{ 8f, 6.2f, 8f, 7.4f, 6, 0, 0, 0, 0, 0 },
                 new float[]{ 8f, 7.4f, 3.5f, 7.4f, 6, 0, 0, 0, 0, 0 },
                 new float[]{ 3.5f, 7.4f, 3.5f, 6.2f, 6, 0, 0, 0, 0, 0 },
-                new float[]{ 8f, 6.2f, GeometryRedBoxShiftRight, 6.2f, 6, 0, 0, 0, 0, 0 },
-                new float[]{ GeometryRedBoxShiftRight, 6.2f, GeometryRedBoxShiftRight, 7.4f, 6, 0, 0, 0, 0, 0 },
-                new float[]{ GeometryRedBoxShiftRight, 7.4f, 8f, 7.4f, 6, 0, 0, 0, 0, 0 },
+                new float[]{ 8f, 6.2f, 12f, 6.2f, 6, 0, 0, 0, 0, 0 },
+                new float[]{ 12f, 6.2f, 12f, 7.4f, 6, 0, 0, 0, 0, 0 },
+                new float[]{ 12f, 7.4f, 8f, 7.4f, 6, 0, 0, 0, 0, 0 },
                 new float[]{ 8f, 7.4f, 8f, 6.2f, 6, 0, 0, 0, 0, 0 },
 
                 new float[]{ 3.5f, 5f, 8f, 5f, 6, 0, 0, 0, 0, 0 },
                 new float[]{ 8f, 5f, 8f, 6.2f, 6, 0, 0, 0, 0, 0 },
                 new float[]{ 8f, 6.2f, 3.5f, 6.2f, 6, 0, 0, 0, 0, 0 },
                 new float[]{ 3.5f, 6.2f, 3.5f, 5f, 6, 0, 0, 0, 0, 0 },
-                new float[]{ 8f, 5f, GeometryRedBoxShiftRight, 5f, 6, 0, 0, 0, 0, 0 },
-                new float[]{ GeometryRedBoxShiftRight, 5f, GeometryRedBoxShiftRight, 6.2f, 6, 0, 0, 0, 0, 0 },
-                new float[]{ GeometryRedBoxShiftRight, 6.2f, 8f, 6.2f, 6, 0, 0, 0, 0, 0 },
+                new float[]{ 8f, 5f, 12f, 5f, 6, 0, 0, 0, 0, 0 },
+                new float[]{ 12f, 5f, 12f, 6.2f, 6, 0, 0, 0, 0, 0 },
+                new float[]{ 12f, 6.2f, 8f, 6.2f, 6, 0, 0, 0, 0, 0 },
                 new float[]{ 8f, 6.2f, 8f, 5f, 6, 0, 0, 0, 0, 0 },
 
                 new float[]{ 3.5f, 3.8f, 8f, 3.8f, 6, 0, 0, 0, 0, 0 },
                 new float[]{ 8f, 3.8f, 8f, 5f, 6, 0, 0, 0, 0, 0 },
                 new float[]{ 8f, 5f, 3.5f, 5f, 6, 0, 0, 0, 0, 0 },
                 new float[]{ 3.5f, 5f, 3.5f, 3.8f, 6, 0, 0, 0, 0, 0 },
-                new float[]{ 8f, 3.8f, GeometryRedBoxShiftRight, 3.8f, 6, 0, 0, 0, 0, 0 },
-                new float[]{ GeometryRedBoxShiftRight, 3.8f, GeometryRedBoxShiftRight, 5f, 6, 0, 0, 0, 0, 0 },
-                new float[]{ GeometryRedBoxShiftRight, 5f, 8f, 5f, 6, 0, 0, 0, 0, 0 },
+                new float[]{ 8f, 3.8f, 12f, 3.8f, 6, 0, 0, 0, 0, 0 },
+                new float[]{ 12f, 3.8f, 12f, 5f, 6, 0, 0, 0, 0, 0 },
+                new float[]{ 12f, 5f, 8f, 5f, 6, 0, 0, 0, 0, 0 },
                 new float[]{ 8f, 5f, 8f, 3.8f, 6, 0, 0, 0, 0, 0 },
             },
             Polys = new float[][] {
                 new float[]{ 2, 0.30f, 3.5f, 7.4f, 8f, 7.4f, 8f, 8.6f, 3.5f, 8.6f },
-                new float[]{ 2, 0.30f, 8f, 7.4f, GeometryRedBoxShiftRight, 7.4f, GeometryRedBoxShiftRight, 8.6f, 8f, 8.6f },
+                new float[]{ 2, 0.30f, 8f, 7.4f, 12f, 7.4f, 12f, 8.6f, 8f, 8.6f },
                 new float[]{ 1, 0.10f, 3.5f, 6.2f, 8f, 6.2f, 8f, 7.4f, 3.5f, 7.4f },
-                new float[]{ 1, 0.10f, 8f, 6.2f, GeometryRedBoxShiftRight, 6.2f, GeometryRedBoxShiftRight, 7.4f, 8f, 7.4f },
+                new float[]{ 1, 0.10f, 8f, 6.2f, 12f, 6.2f, 12f, 7.4f, 8f, 7.4f },
                 new float[]{ 1, 0.10f, 3.5f, 5f, 8f, 5f, 8f, 6.2f, 3.5f, 6.2f },
-                new float[]{ 1, 0.10f, 8f, 5f, GeometryRedBoxShiftRight, 5f, GeometryRedBoxShiftRight, 6.2f, 8f, 6.2f },
+                new float[]{ 1, 0.10f, 8f, 5f, 12f, 5f, 12f, 6.2f, 8f, 6.2f },
                 new float[]{ 1, 0.10f, 3.5f, 3.8f, 8f, 3.8f, 8f, 5f, 3.5f, 5f },
-                new float[]{ 1, 0.10f, 8f, 3.8f, GeometryRedBoxShiftRight, 3.8f, GeometryRedBoxShiftRight, 5f, 8f, 5f },
+                new float[]{ 1, 0.10f, 8f, 3.8f, 12f, 3.8f, 12f, 5f, 8f, 5f },
             },
             TextValues = new string[]{ "Food", "Frequency", "Pizza", "8", "Pasta", "5", "Salad", "7", "total observations = ?" },
             TextPos = new float[][] {

@@ -173,7 +173,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         }
         for (int sc = 40; sc <= 100; sc += 20)
         {
-            float y = y0 + (y1 - y0) * (sc - AlLineY) / 60f;
+            float y = y0 + (y1 - y0) * (sc - 40f) / 60f;
             GeoSeg(new Vector2(x0, y), new Vector2(x1, y), 6, false, false, false);
             GeoText(2.3f, y, sc.ToString(), 6, 13f);
         }
@@ -181,7 +181,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         float[] hx = { 1f, 2f, 3f, 4f, 5f };
         float[] sy = { 55f, 60f, 68f, 75f, 82f };
         Func<float, float, Vector2> toScreen = (h, sc) =>
-            new Vector2(x0 + (x1 - x0) * h / 7f, y0 + (y1 - y0) * (sc - AlLineY) / 60f);
+            new Vector2(x0 + (x1 - x0) * h / 7f, y0 + (y1 - y0) * (sc - 40f) / 60f);
         // The fitted line is score = 48 + 6.83 × hours. It is drawn from 0 to 6.5 hours, just past
         // the last tick at 6.
         GeoSeg(toScreen(0f, 48f), toScreen(6.5f, 48f + 6.83f * 6.5f), 0, false, false, false);
@@ -194,7 +194,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // a = 4 gives 48 + 27.32 = 75.32, which is shown as ≈ 75.
         float pred = 48f + 6.83f * a;
         Vector2 q = toScreen(a, pred);
-        GeoSeg(toScreen(a, AlLineY), q, 2, true, false, false);
+        GeoSeg(toScreen(a, 40f), q, 2, true, false, false);
         GeoSeg(new Vector2(x0, q.y), q, 2, true, false, false);
         GeoDot(q.x, q.y, 2);
         // The label is clamped so it stays inside the right edge of the plot when a is large.
@@ -345,7 +345,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             int min = mode == 2 ? 0 : 1,
                 max = mode == 2 ? 5 : 6;
             sliderText = "Placed: " + a + " of 7";
-            float unit = GeometryRedBoxShiftRight / (max - min),
+            float unit = 12f / (max - min),
                 baseX = 2f,
                 rowY = 2.4f;
             GeoSeg(new Vector2(baseX - 0.3f, rowY), new Vector2(baseX + 12.3f, rowY), 7, false, false, false);
@@ -408,7 +408,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             GeoText(5f, 7.2f, "Stem", 6, 16f);
             GeoText(9f, 7.2f, "Leaves", 6, 16f);
             GeoSeg(new Vector2(6.2f, 6.9f), new Vector2(6.2f, 3.2f), 7, false, false, false);
-            GeoSeg(new Vector2(3.5f, 6.7f), new Vector2(GeometryRedBoxShiftRight, 6.7f), 6, false, false, false);
+            GeoSeg(new Vector2(3.5f, 6.7f), new Vector2(12f, 6.7f), 6, false, false, false);
             string lead2 = "", lead3 = "";
             for (int i = 0; i < a; i++)
             {

@@ -469,16 +469,16 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         // Eyebrow / title / score / pills - INSIDE the card
         examResultsEyebrow = GlossText(cardGo.transform, "Eyebrow", "", 22f, ExamInkDim, TextAlignmentOptions.Top, FontStyles.Bold);
-        ExamPlace(examResultsEyebrow.rectTransform, -168f, 30f, AlLineHeight);
+        ExamPlace(examResultsEyebrow.rectTransform, -168f, 30f, 70f);
 
         examResultsTitle = GlossText(cardGo.transform, "ExamResultsTitle", "", 42f, ExamInk, TextAlignmentOptions.Top, FontStyles.Bold);
-        ExamPlace(examResultsTitle.rectTransform, -198f, 56f, AlLineHeight);
+        ExamPlace(examResultsTitle.rectTransform, -198f, 56f, 70f);
 
         examResultsScore = GlossText(cardGo.transform, "Score", "", 72f, ExamInkGreen, TextAlignmentOptions.Top, FontStyles.Bold);
-        ExamPlace(examResultsScore.rectTransform, -250f, 100f, AlLineHeight);
+        ExamPlace(examResultsScore.rectTransform, -250f, 100f, 70f);
 
         examResultsPills = GlossText(cardGo.transform, "Pills", "", 26f, ExamInkGold, TextAlignmentOptions.Top, FontStyles.Bold);
-        ExamPlace(examResultsPills.rectTransform, -352f, AlLineY, AlLineHeight);
+        ExamPlace(examResultsPills.rectTransform, -352f, 40f, 70f);
 
         // Header texts overflow instead of truncating, so a long title still shows in full.
         foreach (TextMeshProUGUI t in new TextMeshProUGUI[] { examResultsEyebrow, examResultsTitle, examResultsScore, examResultsPills })

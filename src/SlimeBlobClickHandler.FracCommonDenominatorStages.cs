@@ -301,7 +301,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             "Find the LEAST common denominator for 3 and 4: the fewest equal pieces that work for both.",
             p,
             106, 1, 0,
-            new float[] { 1f, 3f, 1f, 4f, GeometryRedBoxShiftRight },
+            new float[] { 1f, 3f, 1f, 4f, 12f },
             new int[] { 2, 12, 2, 0, 0, 0 },
             "12 is the smallest number of pieces that works for both: the LCD!",
             null

@@ -68,8 +68,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 4.3f,5.10f,7f,34f }, new float[] { 4.3f,3.30f,6f,14f },
             new float[] { 5.7f,5.40f,2f,44f },
             new float[] { 7.1f,5.10f,7f,34f }, new float[] { 7.1f,3.30f,6f,14f },
-            new float[] { 9.4f,5.10f,7f,34f }, new float[] { 9.4f,3.30f,6f,GeometryRedBoxShiftRight },
-            new float[] { 11.7f,5.10f,7f,34f }, new float[] { 11.7f,3.30f,6f,GeometryRedBoxShiftRight },
+            new float[] { 9.4f,5.10f,7f,34f }, new float[] { 9.4f,3.30f,6f,12f },
+            new float[] { 11.7f,5.10f,7f,34f }, new float[] { 11.7f,3.30f,6f,12f },
             new float[] { 8.00f,8.60f,2f,15f },
 
                 },
@@ -145,8 +145,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 4.3f,5.10f,7f,34f }, new float[] { 4.3f,3.30f,6f,14f },
             new float[] { 5.7f,5.40f,2f,44f },
             new float[] { 7.1f,5.10f,7f,34f }, new float[] { 7.1f,3.30f,6f,14f },
-            new float[] { 9.4f,5.10f,7f,34f }, new float[] { 9.4f,3.30f,6f,GeometryRedBoxShiftRight },
-            new float[] { 11.7f,5.10f,7f,34f }, new float[] { 11.7f,3.30f,6f,GeometryRedBoxShiftRight },
+            new float[] { 9.4f,5.10f,7f,34f }, new float[] { 9.4f,3.30f,6f,12f },
+            new float[] { 11.7f,5.10f,7f,34f }, new float[] { 11.7f,3.30f,6f,12f },
             new float[] { 8.00f,8.60f,2f,15f },
 
                 },

@@ -18,11 +18,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour {
     }
     /// <summary>
     /// The five floats pass two fractions as numerator/denominator pairs (2,3 and 3,4) followed by
-    /// a shift constant. The cut count 12 in the int array is the least common denominator of 3 and
+    /// the target piece count 12. The cut count 12 in the int array is the least common denominator of 3 and
     /// 4, and the success text quotes it.
     /// </summary>
     private static LessonStageData Frac9_1() {
-        return LessonStageData.AlGeoLab("TRY IT","Compare 2/3 and 3/4: cut both bars into equal pieces until both fractions line up with the cuts.",new AlgPlaneSpec { XMin=0f,XMax=16f,YMin=0f,YMax=10f,Width=520f,Height=325f,Zoom=1.35f,Geo=true },106,1,0,new float[]{2f,3f,3f,4f,GeometryRedBoxShiftRight},new int[]{2,12,2,0,0,0},"In twelfths: 2/3 = 8/12 and 3/4 = 9/12, so 3/4 is bigger!",null);
+        return LessonStageData.AlGeoLab("TRY IT","Compare 2/3 and 3/4: cut both bars into equal pieces until both fractions line up with the cuts.",new AlgPlaneSpec { XMin=0f,XMax=16f,YMin=0f,YMax=10f,Width=520f,Height=325f,Zoom=1.35f,Geo=true },106,1,0,new float[]{2f,3f,3f,4f,12f},new int[]{2,12,2,0,0,0},"In twelfths: 2/3 = 8/12 and 3/4 = 9/12, so 3/4 is bigger!",null);
     }
     private static LessonStageData Frac9_2() {
         // Visual: 2/3 on a bar in thirds vs 8/12 on a bar in twelfths, plus 3 labels

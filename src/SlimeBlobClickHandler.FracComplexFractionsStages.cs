@@ -99,7 +99,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // 4.9.
         spec.Segments = new float[][] { new float[] { 3.1f,5.20f,4.90f,5.20f,7f,0f,0f,0f,0f,0f } };
         spec.TextValues = new string[] { "1/2", "3/4", "= 1/2 ÷ 3/4", "A fraction inside a fraction" };
-        spec.TextPos = new float[][] { new float[] {4f,6.1f,0f,AlLineY}, new float[] {4f,4.3f,5f,AlLineY}, new float[] {10.5f,5.2f,2f,30f}, new float[] {8f,9f,2f,15f} };
+        spec.TextPos = new float[][] { new float[] {4f,6.1f,0f,40f}, new float[] {4f,4.3f,5f,40f}, new float[] {10.5f,5.2f,2f,30f}, new float[] {8f,9f,2f,15f} };
         return LessonStageData.AlGraphChoice(label, question, choiceHint, spec,
             new string[] { "1/2 ÷ 3/4", "1/2 × 3/4", "1/2 + 3/4" },
             0,

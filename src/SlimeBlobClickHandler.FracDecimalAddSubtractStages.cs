@@ -487,9 +487,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextValues = new[] { "0.3 wide", "0.4 tall", "overlap = product", "0.3 × 0.4 on a 10 by 10 grid" },
             TextPos = new[]
             {
-                new[] { GeometryRedBoxShiftRight, 7.2f, 0f, 20f },
-                new[] { GeometryRedBoxShiftRight, 5.8f, 5f, 20f },
-                new[] { GeometryRedBoxShiftRight, 4.4f, 2f, 20f },
+                new[] { 12f, 7.2f, 0f, 20f },
+                new[] { 12f, 5.8f, 5f, 20f },
+                new[] { 12f, 4.4f, 2f, 20f },
                 new[] { 8f, 9.4f, 2f, 15f }
             }
         };

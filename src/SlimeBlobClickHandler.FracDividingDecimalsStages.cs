@@ -284,7 +284,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 XMin = 0, XMax = 16, YMin = 0, YMax = 10, Width = 520, Height = 325, Zoom = 1.35f,
                 Geo = true,
             },
-            102, 0, 0, new[] { AlLineY, 0f, 0f },
+            102, 0, 0, new[] { 40f, 0f, 0f },
             new[] { 0, 100, 0, 0, 0, 0 },
             "40 squares out of 100 is 40%!", null);
     }

@@ -44,8 +44,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextValues = new string[] { "1/2 x 1/2", "overlap = 1/4", "The area model" },
             TextPos = new float[][]
             {
-                new float[] { GeometryRedBoxShiftRight, 7.2f, 7f, 20f },
-                new float[] { GeometryRedBoxShiftRight, 5.8f, 2f, 20f },
+                new float[] { 12f, 7.2f, 7f, 20f },
+                new float[] { 12f, 5.8f, 2f, 20f },
                 new float[] { 8f, 9.4f, 2f, 15f }
             }
         };
@@ -105,9 +105,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextValues = new string[] { "2/5 (blue rows)", "3/4 (coral columns)", "overlap = product", "2/5 of 3/4" },
             TextPos = new float[][]
             {
-                new float[] { GeometryRedBoxShiftRight, 7.2f, 5f, 20f },
-                new float[] { GeometryRedBoxShiftRight, 5.8f, 0f, 20f },
-                new float[] { GeometryRedBoxShiftRight, 4.4f, 2f, 20f },
+                new float[] { 12f, 7.2f, 5f, 20f },
+                new float[] { 12f, 5.8f, 0f, 20f },
+                new float[] { 12f, 4.4f, 2f, 20f },
                 new float[] { 8f, 9.4f, 2f, 15f }
             }
         };
@@ -161,8 +161,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextValues = new string[] { "1/2 x 1/2", "overlap = 1/4", "The area model" },
             TextPos = new float[][]
             {
-                new float[] { GeometryRedBoxShiftRight, 7.2f, 7f, 20f },
-                new float[] { GeometryRedBoxShiftRight, 5.8f, 2f, 20f },
+                new float[] { 12f, 7.2f, 7f, 20f },
+                new float[] { 12f, 5.8f, 2f, 20f },
                 new float[] { 8f, 9.4f, 2f, 15f }
             }
         };

@@ -92,7 +92,7 @@ public partial class SlimeBlobClickHandler : global::UnityEngine.MonoBehaviour
 		plane.TextValues = new string[]{"0", "ones", ".", "7", "tenths", "5", "hundredths", "Count the decimal places"};
 		// Digits and labels sit at each box's x midpoint, for example (4.36 + 6.54) / 2 = 5.45.
 		// The decimal point at 6.85 falls in the gap between box 1 and box 2.
-		plane.TextPos = new float[][]{new float[]{5.45f, 5.1f, 7f, 34f}, new float[]{5.45f, 3.3f, 6f, 14f}, new float[]{6.85f, 5.4f, 2f, 44f}, new float[]{8.25f, 5.1f, 7f, 34f}, new float[]{8.25f, 3.3f, 6f, 14f}, new float[]{10.55f, 5.1f, 7f, 34f}, new float[]{10.55f, 3.3f, 6f, GeometryRedBoxShiftRight}, new float[]{8f, 8.6f, 2f, 15f}};
+		plane.TextPos = new float[][]{new float[]{5.45f, 5.1f, 7f, 34f}, new float[]{5.45f, 3.3f, 6f, 14f}, new float[]{6.85f, 5.4f, 2f, 44f}, new float[]{8.25f, 5.1f, 7f, 34f}, new float[]{8.25f, 3.3f, 6f, 14f}, new float[]{10.55f, 5.1f, 7f, 34f}, new float[]{10.55f, 3.3f, 6f, 12f}, new float[]{8f, 8.6f, 2f, 15f}};
 		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(stepText, question, caption, plane, new string[]{"2 places, denominator 100", "1 place, denominator 10", "3 places, denominator 1000"}, 0, "Two decimal places means the denominator is 100.", "Count the digits after the decimal point to find the denominators power of 10.");
 	}
 
@@ -183,7 +183,7 @@ public partial class SlimeBlobClickHandler : global::UnityEngine.MonoBehaviour
 		plane.TextValues = new string[]{"0", "ones", ".", "1", "tenths", "2", "hundredths", "5", "thousandths", "Count the decimal places"};
 		// Each label x is its box midpoint, for example (3.21 + 5.39) / 2 = 4.3. The point at 5.7
 		// sits in the gap between the first and second boxes.
-		plane.TextPos = new float[][]{new float[]{4.3f, 5.1f, 7f, 34f}, new float[]{4.3f, 3.3f, 6f, 14f}, new float[]{5.7f, 5.4f, 2f, 44f}, new float[]{7.1f, 5.1f, 7f, 34f}, new float[]{7.1f, 3.3f, 6f, 14f}, new float[]{9.4f, 5.1f, 7f, 34f}, new float[]{9.4f, 3.3f, 6f, GeometryRedBoxShiftRight}, new float[]{11.7f, 5.1f, 7f, 34f}, new float[]{11.7f, 3.3f, 6f, GeometryRedBoxShiftRight}, new float[]{8f, 8.6f, 2f, 15f}};
+		plane.TextPos = new float[][]{new float[]{4.3f, 5.1f, 7f, 34f}, new float[]{4.3f, 3.3f, 6f, 14f}, new float[]{5.7f, 5.4f, 2f, 44f}, new float[]{7.1f, 5.1f, 7f, 34f}, new float[]{7.1f, 3.3f, 6f, 14f}, new float[]{9.4f, 5.1f, 7f, 34f}, new float[]{9.4f, 3.3f, 6f, 12f}, new float[]{11.7f, 5.1f, 7f, 34f}, new float[]{11.7f, 3.3f, 6f, 12f}, new float[]{8f, 8.6f, 2f, 15f}};
 		// This question asks for the fraction before simplifying, so "125/1000" is correct at
 		// index 0 even though it reduces further.
 		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(stepText, question, caption, plane, new string[]{"125/1000", "125/100", "125/10"}, 0, "Three decimal places means the denominator is 1000.", "Count three decimal places, giving a denominator of 1000.");

@@ -43,8 +43,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     /// <summary>
     /// Draws 9/9 as one bar of nine cells, each about 0.89 units wide starting at x = 4. The right
-    /// edge, closing line and polygon all use GeometryRedBoxShiftRight, so they move together when
-    /// that constant changes. The dividers near it do not move with it.
+    /// edge, closing line and polygon all end at x = 12.
     /// </summary>
     private static LessonStageData Frac5_4()
     {
@@ -54,10 +53,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
             Segments = new[]
             {
-                new[]{4f,4.4f,4f,5.8f,7f,0,0,0,0,0f}, new[]{4.89f,4.4f,4.89f,5.8f,7f,0,0,0,0,0f}, new[]{5.78f,4.4f,5.78f,5.8f,7f,0,0,0,0,0f}, new[]{6.67f,4.4f,6.67f,5.8f,7f,0,0,0,0,0f}, new[]{7.56f,4.4f,7.56f,5.8f,7f,0,0,0,0,0f}, new[]{8.44f,4.4f,8.44f,5.8f,7f,0,0,0,0,0f}, new[]{9.33f,4.4f,9.33f,5.8f,7f,0,0,0,0,0f}, new[]{10.22f,4.4f,10.22f,5.8f,7f,0,0,0,0,0f}, new[]{11.11f,4.4f,11.11f,5.8f,7f,0,0,0,0,0f}, new[]{GeometryRedBoxShiftRight,4.4f,GeometryRedBoxShiftRight,5.8f,7f,0,0,0,0,0f},
-                new[]{4f,4.4f,GeometryRedBoxShiftRight,4.4f,7f,0,0,0,0,0f}, new[]{4f,5.8f,GeometryRedBoxShiftRight,5.8f,7f,0,0,0,0,0f}
+                new[]{4f,4.4f,4f,5.8f,7f,0,0,0,0,0f}, new[]{4.89f,4.4f,4.89f,5.8f,7f,0,0,0,0,0f}, new[]{5.78f,4.4f,5.78f,5.8f,7f,0,0,0,0,0f}, new[]{6.67f,4.4f,6.67f,5.8f,7f,0,0,0,0,0f}, new[]{7.56f,4.4f,7.56f,5.8f,7f,0,0,0,0,0f}, new[]{8.44f,4.4f,8.44f,5.8f,7f,0,0,0,0,0f}, new[]{9.33f,4.4f,9.33f,5.8f,7f,0,0,0,0,0f}, new[]{10.22f,4.4f,10.22f,5.8f,7f,0,0,0,0,0f}, new[]{11.11f,4.4f,11.11f,5.8f,7f,0,0,0,0,0f}, new[]{12f,4.4f,12f,5.8f,7f,0,0,0,0,0f},
+                new[]{4f,4.4f,12f,4.4f,7f,0,0,0,0,0f}, new[]{4f,5.8f,12f,5.8f,7f,0,0,0,0,0f}
             },
-            Polys = new[]{new[]{0f,0.5f, 4f,4.4f, GeometryRedBoxShiftRight,4.4f, GeometryRedBoxShiftRight,5.8f, 4f,5.8f}},
+            Polys = new[]{new[]{0f,0.5f, 4f,4.4f, 12f,4.4f, 12f,5.8f, 4f,5.8f}},
             TextValues=new[]{"9/9"},TextPos=new[]{new[]{8f,9f,2f,15f}}
         };
         // The first choice is correct because improper means numerator ≥ denominator, and equality

@@ -38,7 +38,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The third value of each label entry matches the first value of the strip it names: 0 for
         // width, 5 for height, 2 for overlap. This keeps a label and its shape tied together when
         // either is edited.
-        plane.TextPos = new float[][] { new float[] { GeometryRedBoxShiftRight, 7.2f, 0, 20 }, new float[] { GeometryRedBoxShiftRight, 5.8f, 5, 20 }, new float[] { GeometryRedBoxShiftRight, 4.4f, 2, 20 }, new float[] { 8, 9.4f, 2, 15 } };
+        plane.TextPos = new float[][] { new float[] { 12f, 7.2f, 0, 20 }, new float[] { 12f, 5.8f, 5, 20 }, new float[] { 12f, 4.4f, 2, 20 }, new float[] { 8, 9.4f, 2, 15 } };
         // The correct answer index is 0, so the right answer must stay first in the choices array.
         // Reordering the choices without updating the index marks a wrong answer as correct.
         return LessonStageData.AlGraphChoice(lesson, title, teach, plane, new string[] { "0.10", "0.7", "1.0" }, 0, "2×5=10 out of 100 cells gives 0.10.", "Multiply the digits, then count total decimal places in both factors.");
@@ -61,7 +61,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // edge. Otherwise the drawn area no longer matches 6 × 3 = 18.
         plane.Polys = new float[][] { new float[] { 0, 0.35f, 1.8f, 1.6f, 5.64f, 1.6f, 5.64f, 8, 1.8f, 8 }, new float[] { 5, 0.35f, 1.8f, 1.6f, 8.2f, 1.6f, 8.2f, 3.52f, 1.8f, 3.52f }, new float[] { 2, 0.7f, 1.8f, 1.6f, 5.64f, 1.6f, 5.64f, 3.52f, 1.8f, 3.52f } };
         plane.TextValues = new string[] { "0.6 wide", "0.3 tall", "overlap = product", "0.6 × 0.3 on a 10 by 10 grid" };
-        plane.TextPos = new float[][] { new float[] { GeometryRedBoxShiftRight, 7.2f, 0, 20 }, new float[] { GeometryRedBoxShiftRight, 5.8f, 5, 20 }, new float[] { GeometryRedBoxShiftRight, 4.4f, 2, 20 }, new float[] { 8, 9.4f, 2, 15 } };
+        plane.TextPos = new float[][] { new float[] { 12f, 7.2f, 0, 20 }, new float[] { 12f, 5.8f, 5, 20 }, new float[] { 12f, 4.4f, 2, 20 }, new float[] { 8, 9.4f, 2, 15 } };
         return LessonStageData.AlGraphChoice(lesson, title, teach, plane, new string[] { "0.18", "0.9", "1.8" }, 0, "6×3=18 out of 100 cells gives 0.18.", "Multiply the digits, then count total decimal places in both factors.");
     }
 
@@ -80,7 +80,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         plane.Segments = new float[][] { new float[] { 1.8f, 1.6f, 1.8f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 2.44f, 1.6f, 2.44f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 3.08f, 1.6f, 3.08f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 3.72f, 1.6f, 3.72f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 4.36f, 1.6f, 4.36f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 5, 1.6f, 5, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 5.64f, 1.6f, 5.64f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 6.28f, 1.6f, 6.28f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 6.92f, 1.6f, 6.92f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 7.56f, 1.6f, 7.56f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 8.2f, 1.6f, 8.2f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 1.6f, 8.2f, 1.6f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 2.24f, 8.2f, 2.24f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 2.88f, 8.2f, 2.88f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 3.52f, 8.2f, 3.52f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 4.16f, 8.2f, 4.16f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 4.8f, 8.2f, 4.8f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 5.44f, 8.2f, 5.44f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 6.08f, 8.2f, 6.08f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 6.72f, 8.2f, 6.72f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 7.36f, 8.2f, 7.36f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 8, 8.2f, 8, 7, 0, 0, 0, 0, 0 } };
         plane.Polys = new float[][] { new float[] { 0, 0.35f, 1.8f, 1.6f, 3.72f, 1.6f, 3.72f, 8, 1.8f, 8 }, new float[] { 5, 0.35f, 1.8f, 1.6f, 8.2f, 1.6f, 8.2f, 4.16f, 1.8f, 4.16f }, new float[] { 2, 0.7f, 1.8f, 1.6f, 3.72f, 1.6f, 3.72f, 4.16f, 1.8f, 4.16f } };
         plane.TextValues = new string[] { "0.3 wide", "0.4 tall", "overlap = product", "0.3 × 0.4 on a 10 by 10 grid" };
-        plane.TextPos = new float[][] { new float[] { GeometryRedBoxShiftRight, 7.2f, 0, 20 }, new float[] { GeometryRedBoxShiftRight, 5.8f, 5, 20 }, new float[] { GeometryRedBoxShiftRight, 4.4f, 2, 20 }, new float[] { 8, 9.4f, 2, 15 } };
+        plane.TextPos = new float[][] { new float[] { 12f, 7.2f, 0, 20 }, new float[] { 12f, 5.8f, 5, 20 }, new float[] { 12f, 4.4f, 2, 20 }, new float[] { 8, 9.4f, 2, 15 } };
         // The first choice is the correct one, matching index 0. The distractors stay wrong only
         // as long as each factor has one decimal place.
         return LessonStageData.AlGraphChoice(lesson, title, teach, plane, new string[] { "1 and 1, totaling 2 decimal places", "2 and 2, totaling 4", "0 and 0, totaling 0" }, 0, "Each factor has 1 decimal place, so the product has 1+1=2 decimal places.", "Count the digits after the decimal point in each factor, then add those counts together.");
@@ -101,7 +101,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         plane.Segments = new float[][] { new float[] { 1.8f, 1.6f, 1.8f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 2.44f, 1.6f, 2.44f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 3.08f, 1.6f, 3.08f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 3.72f, 1.6f, 3.72f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 4.36f, 1.6f, 4.36f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 5, 1.6f, 5, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 5.64f, 1.6f, 5.64f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 6.28f, 1.6f, 6.28f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 6.92f, 1.6f, 6.92f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 7.56f, 1.6f, 7.56f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 8.2f, 1.6f, 8.2f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 1.6f, 8.2f, 1.6f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 2.24f, 8.2f, 2.24f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 2.88f, 8.2f, 2.88f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 3.52f, 8.2f, 3.52f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 4.16f, 8.2f, 4.16f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 4.8f, 8.2f, 4.8f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 5.44f, 8.2f, 5.44f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 6.08f, 8.2f, 6.08f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 6.72f, 8.2f, 6.72f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 7.36f, 8.2f, 7.36f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 8, 8.2f, 8, 7, 0, 0, 0, 0, 0 } };
         plane.Polys = new float[][] { new float[] { 0, 0.35f, 1.8f, 1.6f, 6.28f, 1.6f, 6.28f, 8, 1.8f, 8 }, new float[] { 5, 0.35f, 1.8f, 1.6f, 8.2f, 1.6f, 8.2f, 2.88f, 1.8f, 2.88f }, new float[] { 2, 0.7f, 1.8f, 1.6f, 6.28f, 1.6f, 6.28f, 2.88f, 1.8f, 2.88f } };
         plane.TextValues = new string[] { "0.7 wide", "0.2 tall", "overlap = product", "0.7 × 0.2 on a 10 by 10 grid" };
-        plane.TextPos = new float[][] { new float[] { GeometryRedBoxShiftRight, 7.2f, 0, 20 }, new float[] { GeometryRedBoxShiftRight, 5.8f, 5, 20 }, new float[] { GeometryRedBoxShiftRight, 4.4f, 2, 20 }, new float[] { 8, 9.4f, 2, 15 } };
+        plane.TextPos = new float[][] { new float[] { 12f, 7.2f, 0, 20 }, new float[] { 12f, 5.8f, 5, 20 }, new float[] { 12f, 4.4f, 2, 20 }, new float[] { 8, 9.4f, 2, 15 } };
         return LessonStageData.AlGraphChoice(lesson, title, teach, plane, new string[] { "0.14", "0.9", "1.4" }, 0, "7×2=14 out of 100 cells gives 0.14.", "Multiply the digits, then count total decimal places in both factors.");
     }
 
@@ -120,7 +120,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         plane.Segments = new float[][] { new float[] { 1.8f, 1.6f, 1.8f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 2.44f, 1.6f, 2.44f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 3.08f, 1.6f, 3.08f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 3.72f, 1.6f, 3.72f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 4.36f, 1.6f, 4.36f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 5, 1.6f, 5, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 5.64f, 1.6f, 5.64f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 6.28f, 1.6f, 6.28f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 6.92f, 1.6f, 6.92f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 7.56f, 1.6f, 7.56f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 8.2f, 1.6f, 8.2f, 8, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 1.6f, 8.2f, 1.6f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 2.24f, 8.2f, 2.24f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 2.88f, 8.2f, 2.88f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 3.52f, 8.2f, 3.52f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 4.16f, 8.2f, 4.16f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 4.8f, 8.2f, 4.8f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 5.44f, 8.2f, 5.44f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 6.08f, 8.2f, 6.08f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 6.72f, 8.2f, 6.72f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 7.36f, 8.2f, 7.36f, 7, 0, 0, 0, 0, 0 }, new float[] { 1.8f, 8, 8.2f, 8, 7, 0, 0, 0, 0, 0 } };
         plane.Polys = new float[][] { new float[] { 0, 0.35f, 1.8f, 1.6f, 3.72f, 1.6f, 3.72f, 8, 1.8f, 8 }, new float[] { 5, 0.35f, 1.8f, 1.6f, 8.2f, 1.6f, 8.2f, 4.16f, 1.8f, 4.16f }, new float[] { 2, 0.7f, 1.8f, 1.6f, 3.72f, 1.6f, 3.72f, 4.16f, 1.8f, 4.16f } };
         plane.TextValues = new string[] { "0.3 wide", "0.4 tall", "overlap = product", "0.3 × 0.4 on a 10 by 10 grid" };
-        plane.TextPos = new float[][] { new float[] { GeometryRedBoxShiftRight, 7.2f, 0, 20 }, new float[] { GeometryRedBoxShiftRight, 5.8f, 5, 20 }, new float[] { GeometryRedBoxShiftRight, 4.4f, 2, 20 }, new float[] { 8, 9.4f, 2, 15 } };
+        plane.TextPos = new float[][] { new float[] { 12f, 7.2f, 0, 20 }, new float[] { 12f, 5.8f, 5, 20 }, new float[] { 12f, 4.4f, 2, 20 }, new float[] { 8, 9.4f, 2, 15 } };
         // The answer index 0 points at the "10 rows times 10 columns" choice. That choice holds
         // only while the grid above keeps 11 lines in each direction.
         return LessonStageData.AlGraphChoice(lesson, title, teach, plane, new string[] { "Because 10 rows times 10 columns creates 100 total cells", "The grid size is arbitrary", "It should be a 10-cell grid instead" }, 0, "Splitting into 10 rows and 10 columns naturally creates 100 total cells — hundredths.", "Multiplying tenths by tenths naturally produces a 10×10 = 100 cell grid.");
@@ -227,9 +227,8 @@ private static LessonStageData Frac30_3()
     plane.XMin = 0; plane.XMax = 16; plane.YMin = 0; plane.YMax = 10;
     plane.Width = 520; plane.Height = 325; plane.Zoom = 1.35f; plane.Geo = true;
     plane.TextValues = new string[] { "4.8 ÷ 2", "how many times does 2 fit?" };
-    // The first label uses AlLineY as its fourth value, where the other labels use a literal
-    // number. Changing that field changes this label alone.
-    plane.TextPos = new float[][] { new float[] { 8f, 6f, 7f, AlLineY }, new float[] { 8f, 3.8f, 2f, 20f } };
+    // The first label has font size 40 (its fourth value), the second 20.
+    plane.TextPos = new float[][] { new float[] { 8f, 6f, 7f, 40f }, new float[] { 8f, 3.8f, 2f, 20f } };
     // The correct answer is at index 0. Unlike the 0.6 stage, the divisor 2 is already whole, so
     // the hint skips scaling by 10.
     return LessonStageData.AlGraphChoice(lesson, title, teach, plane, new string[] { "2.4", "24", "0.24" }, 0, "4.8 split into 2 equal groups is 2.4 each.", "Divide 4.8 by 2 directly.");

@@ -40,8 +40,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             Circles = new float[][] { new float[]{6f, 5f, 3.2f, 7f} },
             TextValues = new string[]{"5","8","8 equal parts, 5 selected"},
             TextPos = new float[][] {
-                new float[]{12.4f, 6.1f, 0f, AlLineY},
-                new float[]{12.4f, 4.3f, 5f, AlLineY},
+                new float[]{12.4f, 6.1f, 0f, 40f},
+                new float[]{12.4f, 4.3f, 5f, 40f},
                 new float[]{8f, 9.4f, 2f, 15f},
             }
         }, new string[] { "5/8", "8/5", "3/8" }, 0,

@@ -29,8 +29,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         // There are three identical strips, and each spans x = 3 to x = 13. That makes 10 units
         // equal one whole, so each internal tick marks one tenth. The end ticks and the top and
-        // bottom edges use 7.0 in the fifth slot, while the inner ticks use 6.0. The tick after 11
-        // uses GeometryRedBoxShiftRight where the other ticks use a literal x.
+        // bottom edges use 7.0 in the fifth slot, while the inner ticks use 6.0.
         plane.Segments = new float[][]
         {
             new float[] { 3.0f, 6.85f, 3.0f, 7.95f, 7.0f, 0f, 0f, 0f, 0f, 0f },
@@ -42,7 +41,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 9.0f, 6.85f, 9.0f, 7.95f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 10.0f, 6.85f, 10.0f, 7.95f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 11.0f, 6.85f, 11.0f, 7.95f, 6.0f, 0f, 0f, 0f, 0f, 0f },
-            new float[] { GeometryRedBoxShiftRight, 6.85f, GeometryRedBoxShiftRight, 7.95f, 6.0f, 0f, 0f, 0f, 0f, 0f },
+            new float[] { 12f, 6.85f, 12f, 7.95f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 13.0f, 6.85f, 13.0f, 7.95f, 7.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 3.0f, 6.85f, 13.0f, 6.85f, 7.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 3.0f, 7.95f, 13.0f, 7.95f, 7.0f, 0f, 0f, 0f, 0f, 0f },
@@ -55,7 +54,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 9.0f, 4.78f, 9.0f, 5.88f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 10.0f, 4.78f, 10.0f, 5.88f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 11.0f, 4.78f, 11.0f, 5.88f, 6.0f, 0f, 0f, 0f, 0f, 0f },
-            new float[] { GeometryRedBoxShiftRight, 4.78f, GeometryRedBoxShiftRight, 5.88f, 6.0f, 0f, 0f, 0f, 0f, 0f },
+            new float[] { 12f, 4.78f, 12f, 5.88f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 13.0f, 4.78f, 13.0f, 5.88f, 7.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 3.0f, 4.78f, 13.0f, 4.78f, 7.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 3.0f, 5.88f, 13.0f, 5.88f, 7.0f, 0f, 0f, 0f, 0f, 0f },
@@ -68,7 +67,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 9.0f, 2.72f, 9.0f, 3.82f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 10.0f, 2.72f, 10.0f, 3.82f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 11.0f, 2.72f, 11.0f, 3.82f, 6.0f, 0f, 0f, 0f, 0f, 0f },
-            new float[] { GeometryRedBoxShiftRight, 2.72f, GeometryRedBoxShiftRight, 3.82f, 6.0f, 0f, 0f, 0f, 0f, 0f },
+            new float[] { 12f, 2.72f, 12f, 3.82f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 13.0f, 2.72f, 13.0f, 3.82f, 7.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 3.0f, 2.72f, 13.0f, 2.72f, 7.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 3.0f, 3.82f, 13.0f, 3.82f, 7.0f, 0f, 0f, 0f, 0f, 0f }
@@ -144,7 +143,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 9.0f, 6.85f, 9.0f, 7.95f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 10.0f, 6.85f, 10.0f, 7.95f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 11.0f, 6.85f, 11.0f, 7.95f, 6.0f, 0f, 0f, 0f, 0f, 0f },
-            new float[] { GeometryRedBoxShiftRight, 6.85f, GeometryRedBoxShiftRight, 7.95f, 6.0f, 0f, 0f, 0f, 0f, 0f },
+            new float[] { 12f, 6.85f, 12f, 7.95f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 13.0f, 6.85f, 13.0f, 7.95f, 7.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 3.0f, 6.85f, 13.0f, 6.85f, 7.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 3.0f, 7.95f, 13.0f, 7.95f, 7.0f, 0f, 0f, 0f, 0f, 0f },
@@ -157,7 +156,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 9.0f, 5.3f, 9.0f, 6.4f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 10.0f, 5.3f, 10.0f, 6.4f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 11.0f, 5.3f, 11.0f, 6.4f, 6.0f, 0f, 0f, 0f, 0f, 0f },
-            new float[] { GeometryRedBoxShiftRight, 5.3f, GeometryRedBoxShiftRight, 6.4f, 6.0f, 0f, 0f, 0f, 0f, 0f },
+            new float[] { 12f, 5.3f, 12f, 6.4f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 13.0f, 5.3f, 13.0f, 6.4f, 7.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 3.0f, 5.3f, 13.0f, 5.3f, 7.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 3.0f, 6.4f, 13.0f, 6.4f, 7.0f, 0f, 0f, 0f, 0f, 0f },
@@ -170,7 +169,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 9.0f, 3.75f, 9.0f, 4.85f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 10.0f, 3.75f, 10.0f, 4.85f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 11.0f, 3.75f, 11.0f, 4.85f, 6.0f, 0f, 0f, 0f, 0f, 0f },
-            new float[] { GeometryRedBoxShiftRight, 3.75f, GeometryRedBoxShiftRight, 4.85f, 6.0f, 0f, 0f, 0f, 0f, 0f },
+            new float[] { 12f, 3.75f, 12f, 4.85f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 13.0f, 3.75f, 13.0f, 4.85f, 7.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 3.0f, 3.75f, 13.0f, 3.75f, 7.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 3.0f, 4.85f, 13.0f, 4.85f, 7.0f, 0f, 0f, 0f, 0f, 0f },
@@ -183,7 +182,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 9.0f, 2.2f, 9.0f, 3.3f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 10.0f, 2.2f, 10.0f, 3.3f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 11.0f, 2.2f, 11.0f, 3.3f, 6.0f, 0f, 0f, 0f, 0f, 0f },
-            new float[] { GeometryRedBoxShiftRight, 2.2f, GeometryRedBoxShiftRight, 3.3f, 6.0f, 0f, 0f, 0f, 0f, 0f },
+            new float[] { 12f, 2.2f, 12f, 3.3f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 13.0f, 2.2f, 13.0f, 3.3f, 7.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 3.0f, 2.2f, 13.0f, 2.2f, 7.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 3.0f, 3.3f, 13.0f, 3.3f, 7.0f, 0f, 0f, 0f, 0f, 0f }
@@ -256,7 +255,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 9.0f, 6.85f, 9.0f, 7.95f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 10.0f, 6.85f, 10.0f, 7.95f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 11.0f, 6.85f, 11.0f, 7.95f, 6.0f, 0f, 0f, 0f, 0f, 0f },
-            new float[] { GeometryRedBoxShiftRight, 6.85f, GeometryRedBoxShiftRight, 7.95f, 6.0f, 0f, 0f, 0f, 0f, 0f },
+            new float[] { 12f, 6.85f, 12f, 7.95f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 13.0f, 6.85f, 13.0f, 7.95f, 7.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 3.0f, 6.85f, 13.0f, 6.85f, 7.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 3.0f, 7.95f, 13.0f, 7.95f, 7.0f, 0f, 0f, 0f, 0f, 0f },
@@ -269,7 +268,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 9.0f, 4.78f, 9.0f, 5.88f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 10.0f, 4.78f, 10.0f, 5.88f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 11.0f, 4.78f, 11.0f, 5.88f, 6.0f, 0f, 0f, 0f, 0f, 0f },
-            new float[] { GeometryRedBoxShiftRight, 4.78f, GeometryRedBoxShiftRight, 5.88f, 6.0f, 0f, 0f, 0f, 0f, 0f },
+            new float[] { 12f, 4.78f, 12f, 5.88f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 13.0f, 4.78f, 13.0f, 5.88f, 7.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 3.0f, 4.78f, 13.0f, 4.78f, 7.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 3.0f, 5.88f, 13.0f, 5.88f, 7.0f, 0f, 0f, 0f, 0f, 0f },
@@ -282,7 +281,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 9.0f, 2.72f, 9.0f, 3.82f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 10.0f, 2.72f, 10.0f, 3.82f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 11.0f, 2.72f, 11.0f, 3.82f, 6.0f, 0f, 0f, 0f, 0f, 0f },
-            new float[] { GeometryRedBoxShiftRight, 2.72f, GeometryRedBoxShiftRight, 3.82f, 6.0f, 0f, 0f, 0f, 0f, 0f },
+            new float[] { 12f, 2.72f, 12f, 3.82f, 6.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 13.0f, 2.72f, 13.0f, 3.82f, 7.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 3.0f, 2.72f, 13.0f, 2.72f, 7.0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 3.0f, 3.82f, 13.0f, 3.82f, 7.0f, 0f, 0f, 0f, 0f, 0f }

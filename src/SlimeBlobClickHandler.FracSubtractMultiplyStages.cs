@@ -398,9 +398,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextValues = new string[]{ "2/3 (blue rows)", "3/4 (coral columns)", "overlap = product", "2/3 of 3/4" },
             TextPos = new float[][]{
 
-                new float[]{ GeometryRedBoxShiftRight, 7.2f, 5f, 20f },
-                new float[]{ GeometryRedBoxShiftRight, 5.8f, 0f, 20f },
-                new float[]{ GeometryRedBoxShiftRight, 4.4f, 2f, 20f },
+                new float[]{ 12f, 7.2f, 5f, 20f },
+                new float[]{ 12f, 5.8f, 0f, 20f },
+                new float[]{ 12f, 4.4f, 2f, 20f },
                 new float[]{ 8.0f, 9.4f, 2f, 15f },
             },
         };
@@ -447,9 +447,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextValues = new string[]{ "1/2 (blue rows)", "2/3 (coral columns)", "overlap = product", "1/2 of 2/3" },
             TextPos = new float[][]{
 
-                new float[]{ GeometryRedBoxShiftRight, 7.2f, 5f, 20f },
-                new float[]{ GeometryRedBoxShiftRight, 5.8f, 0f, 20f },
-                new float[]{ GeometryRedBoxShiftRight, 4.4f, 2f, 20f },
+                new float[]{ 12f, 7.2f, 5f, 20f },
+                new float[]{ 12f, 5.8f, 0f, 20f },
+                new float[]{ 12f, 4.4f, 2f, 20f },
                 new float[]{ 8.0f, 9.4f, 2f, 15f },
             },
         };
@@ -493,9 +493,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextValues = new string[]{ "3/4 (blue rows)", "1/2 (coral columns)", "overlap = product", "3/4 of 1/2" },
             TextPos = new float[][]{
 
-                new float[]{ GeometryRedBoxShiftRight, 7.2f, 5f, 20f },
-                new float[]{ GeometryRedBoxShiftRight, 5.8f, 0f, 20f },
-                new float[]{ GeometryRedBoxShiftRight, 4.4f, 2f, 20f },
+                new float[]{ 12f, 7.2f, 5f, 20f },
+                new float[]{ 12f, 5.8f, 0f, 20f },
+                new float[]{ 12f, 4.4f, 2f, 20f },
                 new float[]{ 8.0f, 9.4f, 2f, 15f },
             },
         };

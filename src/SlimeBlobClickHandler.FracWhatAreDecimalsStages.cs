@@ -196,9 +196,9 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
         a.TextValues = new string[]{"7", "ones", ".", "3", "tenths", "4", "hundredths", "6", "thousandths", "Every digit has an address"};
         // Digits and names are centred on their box: (3.21 + 5.39) / 2 = 4.3 for the ones box.
         // Digits sit at y 5.1 and names at 3.3, below the box. The decimal point sits at 5.7,
-        // inside the gap. The hundredths and thousandths names use GeometryRedBoxShiftRight in
-        // place of 14. The highlighted box's name uses 2f in third place where the others use 6f.
-        a.TextPos = new float[][]{new float[]{4.3f, 5.1f, 7f, 34f}, new float[]{4.3f, 3.3f, 6f, 14f}, new float[]{5.7f, 5.4f, 2f, 44f}, new float[]{7.1f, 5.1f, 7f, 34f}, new float[]{7.1f, 3.3f, 6f, 14f}, new float[]{9.4f, 5.1f, 7f, 34f}, new float[]{9.4f, 3.3f, 2f, GeometryRedBoxShiftRight}, new float[]{11.7f, 5.1f, 7f, 34f}, new float[]{11.7f, 3.3f, 6f, GeometryRedBoxShiftRight}, new float[]{8f, 8.6f, 2f, 15f}};
+        // inside the gap. The hundredths and thousandths names use font size 12 where the
+        // others use 14. The highlighted box's name uses 2f in third place where the others use 6f.
+        a.TextPos = new float[][]{new float[]{4.3f, 5.1f, 7f, 34f}, new float[]{4.3f, 3.3f, 6f, 14f}, new float[]{5.7f, 5.4f, 2f, 44f}, new float[]{7.1f, 5.1f, 7f, 34f}, new float[]{7.1f, 3.3f, 6f, 14f}, new float[]{9.4f, 5.1f, 7f, 34f}, new float[]{9.4f, 3.3f, 2f, 12f}, new float[]{11.7f, 5.1f, 7f, 34f}, new float[]{11.7f, 3.3f, 6f, 12f}, new float[]{8f, 8.6f, 2f, 15f}};
         // The answer at index 0 is hundredths, matching the highlighted third box.
         return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(b, c, d, a, new string[]{"Hundredths", "Tenths", "Thousandths"}, 0, "The second digit after the decimal point is the hundredths place.", "Count positions after the decimal point: first is tenths, second is hundredths.");
     }
@@ -225,7 +225,7 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
         a.TextValues = new string[]{"3", "ones", ".", "1", "tenths", "4", "hundredths", "Every digit has an address"};
         // The centres follow the shifted boxes: (4.36 + 6.54) / 2 = 5.45 for the ones box. The
         // tenths name carries the 2f highlight value.
-        a.TextPos = new float[][]{new float[]{5.45f, 5.1f, 7f, 34f}, new float[]{5.45f, 3.3f, 6f, 14f}, new float[]{6.85f, 5.4f, 2f, 44f}, new float[]{8.25f, 5.1f, 7f, 34f}, new float[]{8.25f, 3.3f, 2f, 14f}, new float[]{10.55f, 5.1f, 7f, 34f}, new float[]{10.55f, 3.3f, 6f, GeometryRedBoxShiftRight}, new float[]{8f, 8.6f, 2f, 15f}};
+        a.TextPos = new float[][]{new float[]{5.45f, 5.1f, 7f, 34f}, new float[]{5.45f, 3.3f, 6f, 14f}, new float[]{6.85f, 5.4f, 2f, 44f}, new float[]{8.25f, 5.1f, 7f, 34f}, new float[]{8.25f, 3.3f, 2f, 14f}, new float[]{10.55f, 5.1f, 7f, 34f}, new float[]{10.55f, 3.3f, 6f, 12f}, new float[]{8f, 8.6f, 2f, 15f}};
         return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(b, c, d, a, new string[]{"Tenths", "Hundredths", "Ones"}, 0, "The first digit after the decimal point is tenths.", "The digit immediately after the decimal point is the tenths place.");
     }
     private static SlimeBlobClickHandler.LessonStageData Frac21_4() {
@@ -251,7 +251,7 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
         a.TextValues = new string[]{"9", "ones", ".", "2", "tenths", "0", "hundredths", "5", "thousandths", "Every digit has an address"};
         // The thousandths name now carries the 2f highlight value, and the hundredths name goes
         // back to 6f.
-        a.TextPos = new float[][]{new float[]{4.3f, 5.1f, 7f, 34f}, new float[]{4.3f, 3.3f, 6f, 14f}, new float[]{5.7f, 5.4f, 2f, 44f}, new float[]{7.1f, 5.1f, 7f, 34f}, new float[]{7.1f, 3.3f, 6f, 14f}, new float[]{9.4f, 5.1f, 7f, 34f}, new float[]{9.4f, 3.3f, 6f, GeometryRedBoxShiftRight}, new float[]{11.7f, 5.1f, 7f, 34f}, new float[]{11.7f, 3.3f, 2f, GeometryRedBoxShiftRight}, new float[]{8f, 8.6f, 2f, 15f}};
+        a.TextPos = new float[][]{new float[]{4.3f, 5.1f, 7f, 34f}, new float[]{4.3f, 3.3f, 6f, 14f}, new float[]{5.7f, 5.4f, 2f, 44f}, new float[]{7.1f, 5.1f, 7f, 34f}, new float[]{7.1f, 3.3f, 6f, 14f}, new float[]{9.4f, 5.1f, 7f, 34f}, new float[]{9.4f, 3.3f, 6f, 12f}, new float[]{11.7f, 5.1f, 7f, 34f}, new float[]{11.7f, 3.3f, 2f, 12f}, new float[]{8f, 8.6f, 2f, 15f}};
         return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(b, c, d, a, new string[]{"Thousandths", "Hundredths", "Tenths"}, 0, "The third digit after the decimal point is thousandths.", "Count three positions after the decimal point for thousandths.");
     }
 }

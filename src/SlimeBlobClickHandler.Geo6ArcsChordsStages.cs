@@ -365,7 +365,7 @@ public partial class SlimeBlobClickHandler
         // Starts lesson 6.19 with a hands-on step. The learner drags Q and is expected to find
         // that the longest chord is a diameter, which the closing message states. It uses the same
         // plane as the other screens, but passes no points, segments or circles here.
-        return LessonStageData.AlGeoLab("TRY IT", "Drag point Q until chord PQ is as long as it can possibly be.", new AlgPlaneSpec { XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true }, 1, 5, 0, new float[] { BottomBarCircleSpacing, -999f, 3f }, new int[] { 10, 350, 80, 0, 0, 0 }, "The longest chord passes through the center — a diameter!");
+        return LessonStageData.AlGeoLab("TRY IT", "Drag point Q until chord PQ is as long as it can possibly be.", new AlgPlaneSpec { XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true }, 1, 5, 0, new float[] { 180f, -999f, 3f }, new int[] { 10, 350, 80, 0, 0, 0 }, "The longest chord passes through the center — a diameter!");
     }
 
     /// <summary>

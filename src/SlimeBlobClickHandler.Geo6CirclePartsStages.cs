@@ -143,7 +143,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         new AlgPlaneSpec { XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f,
                     Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true },
         3, 0, 3,
-        new float[] { GeometryRedBoxShiftRight, 0f, 0.01f },
+        new float[] { 12f, 0f, 0.01f },
         new[] { 1, 8, 3, 0, 0, 0 },
         "The diameter is always twice the radius: 2 × 6 = 12.");
 

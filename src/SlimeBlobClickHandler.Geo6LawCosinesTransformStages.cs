@@ -307,7 +307,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 1f, 1f, 3f, 1f, 0, 0, 0, 0, 0, 0 }, new float[] { 3f, 1f, 1f, 2.5f, 0, 0, 0, 0, 0, 0 }, new float[] { 1f, 2.5f, 1f, 1f, 0, 0, 0, 0, 0, 0 },
                 new float[] { 2f, 2f, 6f, 2f, 2, 0, 0, 0, 0, 0 }, new float[] { 6f, 2f, 2f, 5f, 2, 0, 0, 0, 0, 0 }, new float[] { 2f, 5f, 2f, 2f, 2, 0, 0, 0, 0, 0 }
             },
-            Polys = new float[][] { new float[] { 1f, CloseDebounceSeconds, 1f, 1f, 3f, 1f, 1f, 2.5f }, new float[] { 2f, 0.25f, 2f, 2f, 6f, 2f, 2f, 5f } },
+            Polys = new float[][] { new float[] { 1f, 0.3f, 1f, 1f, 3f, 1f, 1f, 2.5f }, new float[] { 2f, 0.25f, 2f, 2f, 6f, 2f, 2f, 5f } },
             TextValues = new string[] { "only one of the moves makes it bigger" },
             TextPos = new float[][] { new float[] { -3.6f, -2.4f, 6f, 13f } }
         };
@@ -332,7 +332,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { -2f, 1f, -5f, 1f, 2, 0, 0, 0, 0, 0 }, new float[] { -5f, 1f, -2f, 4f, 2, 0, 0, 0, 0, 0 }, new float[] { -2f, 4f, -2f, 1f, 2, 0, 0, 0, 0, 0 },
                 new float[] { 0f, -5.5f, 0f, 5.5f, 3, 0, 0, 0, 0, 1 }
             },
-            Polys = new float[][] { new float[] { 1f, CloseDebounceSeconds, 2f, 1f, 5f, 1f, 2f, 4f }, new float[] { 2f, 0.25f, -2f, 1f, -5f, 1f, -2f, 4f } }
+            Polys = new float[][] { new float[] { 1f, 0.3f, 2f, 1f, 5f, 1f, 2f, 4f }, new float[] { 2f, 0.25f, -2f, 1f, -5f, 1f, -2f, 4f } }
         };
         return LessonStageData.AlGraphChoice(badge, question, "", alg,
             choices: new[] { "Reflection", "Rotation", "Dilation" }, correct: 0,

@@ -102,7 +102,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         var spec = new AlgPlaneSpec
         {
             XMin = -2f, XMax = 10f, YMin = -2f, YMax = 8f,
-            Width = AlLineWidth, Height = 400f,
+            Width = 480f, Height = 400f,
             Zoom = 1.35f, ColoredAxes = true,
             Points = new[] {
                 new[] { 0f, 0f, 2f, 1f },

@@ -82,7 +82,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 15.62f, 6.75f, 7f, 13f },
                 new float[] { 8.38f, 6.75f, 7f, 13f },
                 new float[] { 4f, 9.3f, 2f, 15f },
-                new float[] { GeometryRedBoxShiftRight, 9.3f, 2f, 15f },
+                new float[] { 12f, 9.3f, 2f, 15f },
             }
         };
         // Index 0 marks "True" as the correct choice; reordering the choices array means updating

@@ -55,7 +55,7 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
             TextPos = new float[][] {
                 new float[] {0.42f, 2.83f, 7f, 16f}, new float[] {6.61f, 2.89f, 7f, 16f}, new float[] {2.31f, 7f, 7f, 16f},
                 new float[] {13.85f, 1.42f, 7f, 16f}, new float[] {13.79f, 8.01f, 7f, 16f}, new float[] {9.42f, 3.43f, 7f, 16f},
-                new float[] {3.4f, 1.4f, 0f, 16f}, new float[] {GeometryRedBoxShiftRight, 1f, 2f, 16f}
+                new float[] {3.4f, 1.4f, 0f, 16f}, new float[] {12f, 1f, 2f, 16f}
             }
         };
         // Index 0 points at "7", the first entry. If the options are reordered, this index must

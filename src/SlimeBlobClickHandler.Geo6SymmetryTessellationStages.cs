@@ -38,12 +38,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new AlgPlaneSpec { XMax = 16f, YMax = 10f, Width = 520, Height = 325, Zoom = 1.35f, Geo = true,
                 Points = new[] { new[] { 8f, 5f, 6f, 0f } },
                 Segments = new[] {
-        new[]{4f,3f,GeometryRedBoxShiftRight,3f,0f,0f,0f,0f,0f,0f},
-        new[]{GeometryRedBoxShiftRight,3f,GeometryRedBoxShiftRight,7f,0f,0f,0f,0f,0f,0f},
-        new[]{GeometryRedBoxShiftRight,7f,4f,7f,0f,0f,0f,0f,0f,0f},
+        new[]{4f,3f,12f,3f,0f,0f,0f,0f,0f,0f},
+        new[]{12f,3f,12f,7f,0f,0f,0f,0f,0f,0f},
+        new[]{12f,7f,4f,7f,0f,0f,0f,0f,0f,0f},
         new[]{4f,7f,4f,3f,0f,0f,0f,0f,0f,0f},
         new[]{3.4f,5f,12.6f,5f,2f,0f,0f,0f,0f,1f} },
-                Polys = new[] { new[] { 1f, 0.25f, 4f, 3f, GeometryRedBoxShiftRight, 3f, GeometryRedBoxShiftRight, 7f, 4f, 7f } } },
+                Polys = new[] { new[] { 1f, 0.25f, 4f, 3f, 12f, 3f, 12f, 7f, 4f, 7f } } },
             new[] { "2", "4", "1" }, 0, "Correct — one through each pair of opposite sides.", "Fold it lengthwise and widthwise.");
     }
     private static LessonStageData Geo6_38_4()

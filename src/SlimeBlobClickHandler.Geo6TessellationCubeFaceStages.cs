@@ -187,9 +187,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The three rows are the front, top and right faces, in that order. The hints for the
         // tasks describe these faces.
         spec.Polys = new float[][] {
-    new float[] { 1f, CloseDebounceSeconds, 4.53f, 1.6f, 9.32f, 1.6f, 9.32f, 6.38f, 4.53f, 6.38f },
+    new float[] { 1f, 0.3f, 4.53f, 1.6f, 9.32f, 1.6f, 9.32f, 6.38f, 4.53f, 6.38f },
     new float[] { 2f, 0.35f, 4.53f, 6.38f, 9.32f, 6.38f, 11.47f, 8.2f, 6.68f, 8.2f },
-    new float[] { 0f, CloseDebounceSeconds, 9.32f, 1.6f, 11.47f, 3.42f, 11.47f, 8.2f, 9.32f, 6.38f }
+    new float[] { 0f, 0.3f, 9.32f, 1.6f, 11.47f, 3.42f, 11.47f, 8.2f, 9.32f, 6.38f }
 };
         tasks[0] = AlTask(11, "Click the TOP face of the cube.", "The top face is the gold parallelogram at the top.", 1f, 1f, 0f, spec);
 
@@ -220,9 +220,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     new float[] { 4.53f, 1.6f, 6.68f, 3.42f, 6f, 0f, 0f, 0f, 0f, 1f }
 };
         spec.Polys = new float[][] {
-    new float[] { 1f, CloseDebounceSeconds, 4.53f, 1.6f, 9.32f, 1.6f, 9.32f, 6.38f, 4.53f, 6.38f },
+    new float[] { 1f, 0.3f, 4.53f, 1.6f, 9.32f, 1.6f, 9.32f, 6.38f, 4.53f, 6.38f },
     new float[] { 2f, 0.35f, 4.53f, 6.38f, 9.32f, 6.38f, 11.47f, 8.2f, 6.68f, 8.2f },
-    new float[] { 0f, CloseDebounceSeconds, 9.32f, 1.6f, 11.47f, 3.42f, 11.47f, 8.2f, 9.32f, 6.38f }
+    new float[] { 0f, 0.3f, 9.32f, 1.6f, 11.47f, 3.42f, 11.47f, 8.2f, 9.32f, 6.38f }
 };
         tasks[1] = AlTask(11, "Click the FRONT face of the cube.", "The front face is the large square facing you.", 0f, 1f, 0f, spec);
 
@@ -251,9 +251,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     new float[] { 4.53f, 1.6f, 6.68f, 3.42f, 6f, 0f, 0f, 0f, 0f, 1f }
 };
         spec.Polys = new float[][] {
-    new float[] { 1f, CloseDebounceSeconds, 4.53f, 1.6f, 9.32f, 1.6f, 9.32f, 6.38f, 4.53f, 6.38f },
+    new float[] { 1f, 0.3f, 4.53f, 1.6f, 9.32f, 1.6f, 9.32f, 6.38f, 4.53f, 6.38f },
     new float[] { 2f, 0.35f, 4.53f, 6.38f, 9.32f, 6.38f, 11.47f, 8.2f, 6.68f, 8.2f },
-    new float[] { 0f, CloseDebounceSeconds, 9.32f, 1.6f, 11.47f, 3.42f, 11.47f, 8.2f, 9.32f, 6.38f }
+    new float[] { 0f, 0.3f, 9.32f, 1.6f, 11.47f, 3.42f, 11.47f, 8.2f, 9.32f, 6.38f }
 };
         tasks[2] = AlTask(11, "Click the RIGHT face of the cube.", "The right face is the coral one on the right-hand side.", 2f, 1f, 0f, spec);
 

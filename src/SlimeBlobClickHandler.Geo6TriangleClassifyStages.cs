@@ -176,25 +176,24 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             Geo = true,
             Segments = new[]
             {
-                new[] { 4f, 1.5f, GeometryRedBoxShiftRight, 1.5f, 0f, 0f, 0f, 0f, 0f, 0f },
+                new[] { 4f, 1.5f, 12f, 1.5f, 0f, 0f, 0f, 0f, 0f, 0f },
                 new[] { 4f, 1.5f, 4f, 8.2f, 1f, 0f, 0f, 0f, 0f, 1f },
-                new[] { GeometryRedBoxShiftRight, 1.5f, GeometryRedBoxShiftRight, 8.2f, 1f, 0f, 0f, 0f, 0f, 1f },
+                new[] { 12f, 1.5f, 12f, 8.2f, 1f, 0f, 0f, 0f, 0f, 1f },
                 new[] { 4.7f, 1.5f, 4.7f, 2.2f, 2f, 0f, 0f, 0f, 0f, 0f },
                 new[] { 4f, 2.2f, 4.7f, 2.2f, 2f, 0f, 0f, 0f, 0f, 0f },
                 new[] { 11.3f, 1.5f, 11.3f, 2.2f, 2f, 0f, 0f, 0f, 0f, 0f },
-                new[] { GeometryRedBoxShiftRight, 2.2f, 11.3f, 2.2f, 2f, 0f, 0f, 0f, 0f, 0f }
+                new[] { 12f, 2.2f, 11.3f, 2.2f, 2f, 0f, 0f, 0f, 0f, 0f }
             },
             TextValues = new[] { "these sides never meet", "90°", "90°" },
             TextPos = new[]
             {
                 new[] { 8f, 5.5f, 2f, 15f },
                 new[] { 4f, 9f, 2f, 16f },
-                new[] { GeometryRedBoxShiftRight, 9f, 2f, 16f }
+                new[] { 12f, 9f, 2f, 16f }
             },
         };
-        // The right-angle boxes are hard-coded at x = 4.7 and x = 11.3. The two vertical sides,
-        // and the "90°" label on the right side, use GeometryRedBoxShiftRight instead. The
-        // right-hand box only lines up with its side if that constant stays in step with 11.3.
+        // The right-angle boxes at x = 4.7 and x = 11.3 sit 0.7 inside the two vertical sides
+        // at x = 4 and x = 12; the "90°" labels sit above those sides.
         return LessonStageData.AlGraphChoice(title, question, caption, plane, new[] { "No — the angles would use up 180°", "Yes", "Only a tiny one" }, 0, "Correct — two right angles already total 180°.", "Two 90° angles use all 180° with no room for a third.");
     }
 

@@ -442,9 +442,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Geo6_43_4()
     {
-        // The vertex C position comes from GeometryRedBoxShiftRight. It is used in the points, the
-        // segments and the shaded polygon, so all three stay consistent only while that same
-        // constant is used in each place.
+        // Vertex C, at (12, 2.5), appears in the points, the segments and the shaded polygon, so a
+        // move of C has to be made in all three.
         LessonStageData d = LessonStageData.AlGraphChoice(
             "PRACTICE 2 OF 5",
             "\"AB = AB\" is justified by which property?",
@@ -452,15 +451,15 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new AlgPlaneSpec
             {
                 XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
-                Points = new[] { new[] { 4f, 2.5f, 2f, 0f }, new[] { GeometryRedBoxShiftRight, 2.5f, 2f, 0f }, new[] { 8f, 7.5f, 2f, 0f }, new[] { 8f, 2.5f, 2f, 0f } },
+                Points = new[] { new[] { 4f, 2.5f, 2f, 0f }, new[] { 12f, 2.5f, 2f, 0f }, new[] { 8f, 7.5f, 2f, 0f }, new[] { 8f, 2.5f, 2f, 0f } },
                 Segments = new[]
                 {
-                    new[] { 4f, 2.5f, GeometryRedBoxShiftRight, 2.5f, 0f, 0f, 0f, 0f, 0f, 0f },
-                    new[] { GeometryRedBoxShiftRight, 2.5f, 8f, 7.5f, 0f, 0f, 0f, 0f, 0f, 0f },
+                    new[] { 4f, 2.5f, 12f, 2.5f, 0f, 0f, 0f, 0f, 0f, 0f },
+                    new[] { 12f, 2.5f, 8f, 7.5f, 0f, 0f, 0f, 0f, 0f, 0f },
                     new[] { 8f, 7.5f, 4f, 2.5f, 0f, 0f, 0f, 0f, 0f, 0f },
                     new[] { 8f, 2.5f, 8f, 7.5f, 2, 0, 0, 0, 0, 0f }
                 },
-                Polys = new[] { new[] { 1f, 0.15f, 4f, 2.5f, GeometryRedBoxShiftRight, 2.5f, 8f, 7.5f } },
+                Polys = new[] { new[] { 1f, 0.15f, 4f, 2.5f, 12f, 2.5f, 8f, 7.5f } },
                 TextValues = new[] { "B", "C", "A", "D", "AD", "AD is a side of both triangles: AD = AD" },
                 TextPos = new[]
                 {

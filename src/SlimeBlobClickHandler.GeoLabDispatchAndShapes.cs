@@ -126,7 +126,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             float check = spec.Height + 8f;
             AlLabel(2, "", OuzoGoldBright, 0f, check + 92f, 540f, 110f, 24f, true);
             AlShowAction(s.AlTexts.Length > 1 ? s.AlTexts[1] : "Start", check);
-            RatioPlace(algAction.Rect, 0f, check, AlLineWidth, 66f);
+            RatioPlace(algAction.Rect, 0f, check, 480f, 66f);
             algAction.Label.fontSize = 27f;
             algInts[0] = 0;
             AlRefreshGeoLab(s, false);
@@ -370,10 +370,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             Vector2 lp = GeoPol(c2.x, c2.y, 4.5f, 30f), lq = GeoPol(c2.x, c2.y, 4.5f, 30f + a);
             GeoText(lp.x, lp.y, "P", 7, 16f);
             GeoText(lq.x, lq.y, "Q", 7, 16f);
-            GeoText(c2.x, c2.y - 0.6f, "center", 6, GeometryRedBoxShiftRight);
-            // Chord length is 2R·sin(θ/2). This takes GeometryRedBoxShiftRight as 2R, the same
-            // constant used for the font size of the "center" label above.
-            float cp = GeometryRedBoxShiftRight * Mathf.Sin(a * Mathf.Deg2Rad / 2f);
+            GeoText(c2.x, c2.y - 0.6f, "center", 6, 12f);
+            // Chord length is 2R·sin(θ/2). This takes 2R as 12, the
+            // diameter named in the status text.
+            float cp = 12f * Mathf.Sin(a * Mathf.Deg2Rad / 2f);
             status = "Chord PQ = " + GeoNum(Mathf.Round(cp * 10f) / 10f)
                 + (a == 180 ? "  —  it passes through the center: a diameter!" : "  (the diameter is 12)");
         }

@@ -81,10 +81,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         float radC=third*Mathf.Deg2Rad, sinC=Mathf.Sin(radC), c=8f*Mathf.Sin(b*Mathf.Deg2Rad)/sinC;
         Vector2 A0=new Vector2(0f,0f),B0=new Vector2(8f,0f),C0=GeoPol(0f,0f,c,ai);
         float wminX=Mathf.Min(0f,C0.x), wmaxX=Mathf.Max(8f,C0.x);
-        // The drawing is scaled down so it fits in GeometryRedBoxShiftRight units across and 6.6
+        // The drawing is scaled down so it fits in 12 units across and 6.6
         // units up, and it is never enlarged. The Max guard keeps the height ratio finite when C
         // sits on or near the base line.
-        float fitX=Mathf.Min(1f,GeometryRedBoxShiftRight/(wmaxX-wminX),6.6f/Mathf.Max(0.1f,C0.y));
+        float fitX=Mathf.Min(1f,12f/(wmaxX-wminX),6.6f/Mathf.Max(0.1f,C0.y));
         // This moves the middle of the scaled triangle to x = 8. For example, with wminX = 0,
         // wmaxX = 8 and fitX = 1, the shift is 8 − 4 = 4.
         float shift=8f-(wminX+wmaxX)/2f*fitX;
@@ -99,7 +99,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         GeoArc(pa,0.9f,0f,ai,2);
         // The arc at B sweeps from 180 − B up to 180, because the interior angle at B opens toward
         // A along the negative x direction.
-        GeoArc(pb,0.9f,BottomBarCircleSpacing-bi,BottomBarCircleSpacing,2);
+        GeoArc(pb,0.9f,180f-bi,180f,2);
         Vector2 toA=(pa-pc).normalized, toB=(pb-pc).normalized;
         float aC=Mathf.Atan2(toA.y,toA.x)*Mathf.Rad2Deg, bC=Mathf.Atan2(toB.y,toB.x)*Mathf.Rad2Deg;
         // The arc at C runs between the directions to B and to A. Both are measured with Atan2

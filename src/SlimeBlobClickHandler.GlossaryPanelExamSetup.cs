@@ -48,14 +48,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             24f, OuzoSageBright, TextAlignmentOptions.TopLeft, FontStyles.Bold);
         eyebrow.rectTransform.anchorMin = eyebrow.rectTransform.anchorMax = new Vector2(0f, 1f);
         eyebrow.rectTransform.pivot = new Vector2(0f, 1f);
-        eyebrow.rectTransform.anchoredPosition = new Vector2(AlLineY, -28f);
+        eyebrow.rectTransform.anchoredPosition = new Vector2(40f, -28f);
         eyebrow.rectTransform.sizeDelta = new Vector2(400f, 32f);
 
         TextMeshProUGUI title = GlossText(glossaryRoot.transform, "Title",
             "Bookmarked Problems & Lessons", 44f, OuzoText, TextAlignmentOptions.TopLeft, FontStyles.Bold);
         title.rectTransform.anchorMin = title.rectTransform.anchorMax = new Vector2(0f, 1f);
         title.rectTransform.pivot = new Vector2(0f, 1f);
-        title.rectTransform.anchoredPosition = new Vector2(AlLineY, -62f);
+        title.rectTransform.anchoredPosition = new Vector2(40f, -62f);
         title.rectTransform.sizeDelta = new Vector2(900f, 60f);
 
         string[] filterLabels = new string[] { "All", "Lessons", "Problems" };
@@ -125,7 +125,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         scroll.horizontal = false;
         scroll.vertical = true;
         scroll.movementType = ScrollRect.MovementType.Clamped;
-        scroll.scrollSensitivity = AlLineY;
+        scroll.scrollSensitivity = 40f;
 
         glossaryEmptyLabel = GlossText(glossaryRoot.transform, "Empty",
             "No bookmarks yet — press Save while you are in a lesson, or on a practice question, to keep it here for review.",
@@ -240,7 +240,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         TextMeshProUGUI tagLabel = GlossText(card.transform, "Tag", tag, 20f, tagColor,
             TextAlignmentOptions.TopLeft, FontStyles.Bold);
-        GlossStretch(tagLabel.rectTransform, 22f, 0f, AlLineHeight, 16f);
+        GlossStretch(tagLabel.rectTransform, 22f, 0f, 70f, 16f);
         // The stretch above sets the sides and top; this overrides the bottom edge so the tag sits
         // in a strip 195 up from the card's bottom.
         tagLabel.rectTransform.offsetMin = new Vector2(22f, 195f);
@@ -363,7 +363,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
             glossaryPopupQuestion = GlossText(card.transform, "Question", "", 34f, OuzoText,
                 TextAlignmentOptions.TopLeft, FontStyles.Bold);
-            GlossStretch(glossaryPopupQuestion.rectTransform, 36f, 0f, 36f, AlLineHeight);
+            GlossStretch(glossaryPopupQuestion.rectTransform, 36f, 0f, 36f, 70f);
             glossaryPopupQuestion.rectTransform.offsetMin = new Vector2(36f, 200f);
 
             GameObject answerBg = new GameObject("AnswerBox",
@@ -577,7 +577,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         RectTransform lr = labelObj.GetComponent<RectTransform>();
         lr.anchorMin = Vector2.zero;
         lr.anchorMax = Vector2.one;
-        lr.offsetMin = new Vector2(GeometryRedBoxShiftRight, 2f);
+        lr.offsetMin = new Vector2(12f, 2f);
         lr.offsetMax = new Vector2(-12f, -2f);
         TextMeshProUGUI tm = labelObj.GetComponent<TextMeshProUGUI>();
         tm.text = text;

@@ -32,7 +32,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             }
             GeoPoly(i < falls ? 2 : 5, i < falls ? 0.600f : 0.5f, quad);
             GeoOutline(i < falls ? 2 : 5, quad);
-            GeoText(px + 0.25f, 1.9f, (i + 1).ToString(), 6, GeometryRedBoxShiftRight);
+            GeoText(px + 0.25f, 1.9f, (i + 1).ToString(), 6, 12f);
         }
         GeoText(8f, 8.6f, "Base case (the first domino falls): " + (a == 1 ? "proven" : "not yet"), a == 1 ? 4 : 0, 15f);
         GeoText(8f, 7.7f, "Inductive step (each domino knocks the next): " + (b == 1 ? "proven" : "not yet"), b == 1 ? 4 : 0, 15f);

@@ -50,7 +50,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The last eight numbers are the same four corners as the outline segments. Keep them
         // identical to the segments when the shape moves.
-        spec.Polys = new float[][] { new float[] { 1f, CloseDebounceSeconds, 5.5f, 2.2f, 10.5f, 2.2f, 10.5f, 7.2f, 5.5f, 7.2f } };
+        spec.Polys = new float[][] { new float[] { 1f, 0.3f, 5.5f, 2.2f, 10.5f, 2.2f, 10.5f, 7.2f, 5.5f, 7.2f } };
         // TextValues and TextPos are matched by index, so both arrays must have the same length.
         spec.TextValues = new string[] { "5", "5", "Area = ?" };
         // Each position begins with x, y in plane units. y = 9.35 puts the question line near the
@@ -92,7 +92,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 10f, 6.2f, 6f, 6.2f, 0, 0, 0, 0, 0, 0 },
             new float[] { 6f, 6.2f, 6f, 3.2f, 0, 0, 0, 0, 0, 0 }
         };
-        spec.Polys = new float[][] { new float[] { 1f, CloseDebounceSeconds, 6f, 3.2f, 10f, 3.2f, 10f, 6.2f, 6f, 6.2f } };
+        spec.Polys = new float[][] { new float[] { 1f, 0.3f, 6f, 3.2f, 10f, 3.2f, 10f, 6.2f, 6f, 6.2f } };
         // This item has one text and one position.
         spec.TextValues = new string[] { "Area is counted in ___ units" };
         spec.TextPos = new float[][] { new float[] { 8f, 9.35f, 2f, 17f } };
@@ -133,7 +133,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 11f, 5.7f, 5f, 5.7f, 0, 0, 0, 0, 0, 0 },
             new float[] { 5f, 5.7f, 5f, 3.7f, 0, 0, 0, 0, 0, 0 }
         };
-        spec.Polys = new float[][] { new float[] { 1f, CloseDebounceSeconds, 5f, 3.7f, 11f, 3.7f, 11f, 5.7f, 5f, 5.7f } };
+        spec.Polys = new float[][] { new float[] { 1f, 0.3f, 5f, 3.7f, 11f, 3.7f, 11f, 5.7f, 5f, 5.7f } };
         spec.TextValues = new string[] { "length 6", "width 2", "Area = ?" };
         // "length 6" is placed below the box at y 3.05, and "width 2" is placed to its right at x
         // 12.2.
@@ -179,7 +179,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 10.14f, 3.57f, 10.14f, 6.05f, 6, 0, 0, 0, 0, 0 },
             new float[] { 10.76f, 3.57f, 10.76f, 6.05f, 6, 0, 0, 0, 0, 0 },
             new float[] { 11.38f, 3.57f, 11.38f, 6.05f, 6, 0, 0, 0, 0, 0 },
-            new float[] { GeometryRedBoxShiftRight, 3.57f, GeometryRedBoxShiftRight, 6.05f, 6, 0, 0, 0, 0, 0 },
+            new float[] { 12f, 3.57f, 12f, 6.05f, 6, 0, 0, 0, 0, 0 },
             new float[] { 12.62f, 3.57f, 12.62f, 6.05f, 6, 0, 0, 0, 0, 0 },
             new float[] { 13.24f, 3.57f, 13.24f, 6.05f, 6, 0, 0, 0, 0, 0 },
             new float[] { 13.86f, 3.57f, 13.86f, 6.05f, 6, 0, 0, 0, 0, 0 },
@@ -196,13 +196,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // There is one polygon per box, listed in the same corner order as that box's outline.
         spec.Polys = new float[][] {
-            new float[] { 1f, CloseDebounceSeconds, 3.07f, 4.19f, 4.93f, 4.19f, 4.93f, 5.43f, 3.07f, 5.43f },
-            new float[] { 1f, CloseDebounceSeconds, 10.14f, 3.57f, 13.86f, 3.57f, 13.86f, 6.05f, 10.14f, 6.05f }
+            new float[] { 1f, 0.3f, 3.07f, 4.19f, 4.93f, 4.19f, 4.93f, 5.43f, 3.07f, 5.43f },
+            new float[] { 1f, 0.3f, 10.14f, 3.57f, 13.86f, 3.57f, 13.86f, 6.05f, 10.14f, 6.05f }
         };
         spec.TextValues = new string[] { "3 × 2", "6 × 4 (both doubled)" };
-        // The second label shares its x with the large box's shifted grid line through
-        // GeometryRedBoxShiftRight. Changing that constant moves the label as well.
-        spec.TextPos = new float[][] { new float[] { 4f, 8.6f, 2f, 15f }, new float[] { GeometryRedBoxShiftRight, 8.6f, 2f, 15f } };
+        // The second label shares its x = 12 with one of the large box's grid lines.
+        spec.TextPos = new float[][] { new float[] { 4f, 8.6f, 2f, 15f }, new float[] { 12f, 8.6f, 2f, 15f } };
         return LessonStageData.AlGraphChoice(pt, expl, fc, spec,
             new string[] { "Quadruples", "Doubles", "Triples" }, 0,
             "Doubling both dimensions multiplies area by 2 × 2 = 4.",
@@ -238,7 +237,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 10f, 6.2f, 6f, 6.2f, 0, 0, 0, 0, 0, 0 },
             new float[] { 6f, 6.2f, 6f, 3.2f, 0, 0, 0, 0, 0, 0 }
         };
-        spec.Polys = new float[][] { new float[] { 1f, CloseDebounceSeconds, 6f, 3.2f, 10f, 3.2f, 10f, 6.2f, 6f, 6.2f } };
+        spec.Polys = new float[][] { new float[] { 1f, 0.3f, 6f, 3.2f, 10f, 3.2f, 10f, 6.2f, 6f, 6.2f } };
         spec.TextValues = new string[] { "length 4", "width 3", "Area of a rectangle = length × ?" };
         // "length 4" is placed below the box at y 2.55, and "width 3" is placed to the right of
         // its edge at x 11.2.

@@ -46,7 +46,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour {
             Segments = new float[][] { new float[]{5.2f,8.2f,5.2f,1.6f,7,0,0,0,0,0}, new float[]{5.2f,1.6f,7.8f,1.6f,7,0,0,0,0,0}, new float[]{7.8f,1.6f,7.8f,8.2f,7,0,0,0,0,0}, new float[]{7.8f,1.6f,7.1f,1.6f,6,0,0,0,0,0}, new float[]{7.8f,2.88f,7.3f,2.88f,6,0,0,0,0,0}, new float[]{7.8f,4.16f,7.3f,4.16f,6,0,0,0,0,0}, new float[]{7.8f,5.44f,7.3f,5.44f,6,0,0,0,0,0}, new float[]{7.8f,6.72f,7.3f,6.72f,6,0,0,0,0,0}, new float[]{7.8f,8f,7.1f,8f,6,0,0,0,0,0} },
             Polys = new float[][] { new float[]{5.0f,0.45f,5.2f,1.6f,7.8f,1.6f,7.8f,8f,5.2f,8f} },
             TextValues = new string[] { "0", "2000 mL", "2 L", "2 L = ? mL" },
-            TextPos = new float[][] { new float[]{8.9f,1.6f,6f,GeometryRedBoxShiftRight},new float[]{9.3f,8f,6f,GeometryRedBoxShiftRight},new float[]{6.5f,8.55f,2f,15},new float[]{11,5,2f,18} } };
+            TextPos = new float[][] { new float[]{8.9f,1.6f,6f,12f},new float[]{9.3f,8f,6f,12f},new float[]{6.5f,8.55f,2f,15},new float[]{11,5,2f,18} } };
         // Index 0 is the correct choice here, as on every screen in this file, so the first option
         // must stay the right one.
         return LessonStageData.AlGraphChoice(practiceLabel, body, artifacts, plane, new[]{ "2000 mL", "20 mL", "200 mL" }, 0, "Correct!", "Not quite — think about it again.");
@@ -86,7 +86,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour {
             Segments = new float[][] { new float[]{5.2f,8.2f,5.2f,1.6f,7,0,0,0,0,0}, new float[]{5.2f,1.6f,7.8f,1.6f,7,0,0,0,0,0}, new float[]{7.8f,1.6f,7.8f,8.2f,7,0,0,0,0,0}, new float[]{7.8f,1.6f,7.1f,1.6f,6,0,0,0,0,0}, new float[]{7.8f,2.88f,7.3f,2.88f,6,0,0,0,0,0}, new float[]{7.8f,4.16f,7.3f,4.16f,6,0,0,0,0,0}, new float[]{7.8f,5.44f,7.3f,5.44f,6,0,0,0,0,0}, new float[]{7.8f,6.72f,7.3f,6.72f,6,0,0,0,0,0}, new float[]{7.8f,8f,7.1f,8f,6,0,0,0,0,0} },
             Polys = new float[][] { new float[]{5.0f,0.45f,5.2f,1.6f,7.8f,1.6f,7.8f,8f,5.2f,8f} },
             TextValues = new string[] { "0", "3000 mL", "3000 mL", "3000 mL = ? L" },
-            TextPos = new float[][] { new float[]{8.9f,1.6f,6f,GeometryRedBoxShiftRight},new float[]{9.3f,8f,6f,GeometryRedBoxShiftRight},new float[]{6.5f,8.55f,2f,15},new float[]{11,5,2f,18} } };
+            TextPos = new float[][] { new float[]{8.9f,1.6f,6f,12f},new float[]{9.3f,8f,6f,12f},new float[]{6.5f,8.55f,2f,15},new float[]{11,5,2f,18} } };
         return LessonStageData.AlGraphChoice(practiceLabel, body, artifacts, plane, new[]{ "3 L", "30 L", "300 L" }, 0, "1000 mL = 1 L, so 3000 mL = 3 L.", "Not quite — 1000 mL = 1 L, so 3000 mL = 3 L.");
     }
 
@@ -99,7 +99,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour {
             Segments = new float[][] { new float[]{3.7f,8.2f,3.7f,1.6f,7,0,0,0,0,0}, new float[]{3.7f,1.6f,6.3f,1.6f,7,0,0,0,0,0}, new float[]{6.3f,1.6f,6.3f,8.2f,7,0,0,0,0,0}, new float[]{6.3f,1.6f,5.6f,1.6f,6,0,0,0,0,0}, new float[]{6.3f,2.88f,5.8f,2.88f,6,0,0,0,0,0}, new float[]{6.3f,4.16f,5.8f,4.16f,6,0,0,0,0,0}, new float[]{6.3f,5.44f,5.8f,5.44f,6,0,0,0,0,0}, new float[]{6.3f,6.72f,5.8f,6.72f,6,0,0,0,0,0}, new float[]{6.3f,8f,5.6f,8f,6,0,0,0,0,0}, new float[]{9.7f,8.2f,9.7f,1.6f,7,0,0,0,0,0}, new float[]{9.7f,1.6f,12.3f,1.6f,7,0,0,0,0,0}, new float[]{12.3f,1.6f,12.3f,8.2f,7,0,0,0,0,0}, new float[]{12.3f,1.6f,11.6f,1.6f,6,0,0,0,0,0}, new float[]{12.3f,2.88f,11.8f,2.88f,6,0,0,0,0,0}, new float[]{12.3f,4.16f,11.8f,4.16f,6,0,0,0,0,0}, new float[]{12.3f,5.44f,11.8f,5.44f,6,0,0,0,0,0}, new float[]{12.3f,6.72f,11.8f,6.72f,6,0,0,0,0,0}, new float[]{12.3f,8f,11.6f,8f,6,0,0,0,0,0} },
             Polys = new float[][] { new float[]{5,0.45f,3.7f,1.6f,6.3f,1.6f,6.3f,4.8f,3.7f,4.8f}, new float[]{5,0.45f,9.7f,1.6f,12.3f,1.6f,12.3f,8f,9.7f,8f} },
             TextValues = new string[] { "0", "1000 mL", "500 mL", "0", "1000 mL", "1 L", "which holds more?" },
-            TextPos = new float[][] { new float[]{7.4f,1.6f,6f,GeometryRedBoxShiftRight},new float[]{7.8f,8f,6f,GeometryRedBoxShiftRight},new float[]{5,5.35f,2f,15},new float[]{13.4f,1.6f,6f,GeometryRedBoxShiftRight},new float[]{13.8f,8f,6f,GeometryRedBoxShiftRight},new float[]{11,8.55f,2f,15},new float[]{8,9.2f,2f,16} } };
+            TextPos = new float[][] { new float[]{7.4f,1.6f,6f,12f},new float[]{7.8f,8f,6f,12f},new float[]{5,5.35f,2f,15},new float[]{13.4f,1.6f,6f,12f},new float[]{13.8f,8f,6f,12f},new float[]{11,8.55f,2f,15},new float[]{8,9.2f,2f,16} } };
         return LessonStageData.AlGraphChoice(practiceLabel, body, artifacts, plane, new[]{ "1 L", "500 mL", "They're equal" }, 0, "1 L equals 1000 mL, which is more than 500 mL.", "Not quite — 1 L equals 1000 mL, which is more than 500 mL.");
     }
 }

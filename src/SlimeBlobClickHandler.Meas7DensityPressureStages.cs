@@ -192,9 +192,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 12.78f, 3.66f, 12.78f, 5f, 2, 0, 0, 0, 0, 0 },
                 new float[] { 12.78f, 5f, 11.22f, 5f, 2, 0, 0, 0, 0, 0 },
                 new float[] { 11.22f, 5f, 11.22f, 3.66f, 2, 0, 0, 0, 0, 0 },
-                new float[] { GeometryRedBoxShiftRight, 6.9f, GeometryRedBoxShiftRight, 5.22f, 0, 0, 0, 0, 0, 0 },
-                new float[] { GeometryRedBoxShiftRight, 5.22f, 11.78f, 5.5f, 0, 0, 0, 0, 0, 0 },
-                new float[] { GeometryRedBoxShiftRight, 5.22f, 12.22f, 5.5f, 0, 0, 0, 0, 0, 0 },
+                new float[] { 12f, 6.9f, 12f, 5.22f, 0, 0, 0, 0, 0, 0 },
+                new float[] { 12f, 5.22f, 11.78f, 5.5f, 0, 0, 0, 0, 0, 0 },
+                new float[] { 12f, 5.22f, 12.22f, 5.5f, 0, 0, 0, 0, 0, 0 },
                 new float[] { 8, 0.8f, 8, 9.2f, 6, 0, 0, 0, 0, 1 }
             },
             Polys = new float[][] {
@@ -206,11 +206,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextValues = new string[] { "same force", "small area", "same force", "large area", "A", "B" },
             TextPos = new float[][] {
                 new float[] { 5.46f, 6.23f, 0, 13 },
-                new float[] { 4f, 2.98f, 1, GeometryRedBoxShiftRight },
+                new float[] { 4f, 2.98f, 1, 12f },
                 new float[] { 13.46f, 6.23f, 0, 13 },
-                new float[] { GeometryRedBoxShiftRight, 2.98f, 1, GeometryRedBoxShiftRight },
+                new float[] { 12f, 2.98f, 1, 12f },
                 new float[] { 4f, 9.3f, 2, 15 },
-                new float[] { GeometryRedBoxShiftRight, 9.3f, 2, 15 }
+                new float[] { 12f, 9.3f, 2, 15 }
             }
         };
 
@@ -300,9 +300,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 12.78f, 3.66f, 12.78f, 5f, 2, 0, 0, 0, 0, 0 },
                 new float[] { 12.78f, 5f, 11.22f, 5f, 2, 0, 0, 0, 0, 0 },
                 new float[] { 11.22f, 5f, 11.22f, 3.66f, 2, 0, 0, 0, 0, 0 },
-                new float[] { GeometryRedBoxShiftRight, 6.9f, GeometryRedBoxShiftRight, 5.22f, 0, 0, 0, 0, 0, 0 },
-                new float[] { GeometryRedBoxShiftRight, 5.22f, 11.78f, 5.5f, 0, 0, 0, 0, 0, 0 },
-                new float[] { GeometryRedBoxShiftRight, 5.22f, 12.22f, 5.5f, 0, 0, 0, 0, 0, 0 },
+                new float[] { 12f, 6.9f, 12f, 5.22f, 0, 0, 0, 0, 0, 0 },
+                new float[] { 12f, 5.22f, 11.78f, 5.5f, 0, 0, 0, 0, 0, 0 },
+                new float[] { 12f, 5.22f, 12.22f, 5.5f, 0, 0, 0, 0, 0, 0 },
                 new float[] { 8, 0.8f, 8, 9.2f, 6, 0, 0, 0, 0, 1 }
             },
             Polys = new float[][] {
@@ -314,11 +314,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextValues = new string[] { "same force", "boot", "same force", "snowshoe", "boots", "snowshoes" },
             TextPos = new float[][] {
                 new float[] { 5.46f, 6.23f, 0, 13 },
-                new float[] { 4f, 2.98f, 1, GeometryRedBoxShiftRight },
+                new float[] { 4f, 2.98f, 1, 12f },
                 new float[] { 13.46f, 6.23f, 0, 13 },
-                new float[] { GeometryRedBoxShiftRight, 2.98f, 1, GeometryRedBoxShiftRight },
+                new float[] { 12f, 2.98f, 1, 12f },
                 new float[] { 4f, 9.3f, 2, 15 },
-                new float[] { GeometryRedBoxShiftRight, 9.3f, 2, 15 }
+                new float[] { 12f, 9.3f, 2, 15 }
             }
         };
 
@@ -369,9 +369,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 12.78f, 3.66f, 12.78f, 5f, 2, 0, 0, 0, 0, 0 },
                 new float[] { 12.78f, 5f, 11.22f, 5f, 2, 0, 0, 0, 0, 0 },
                 new float[] { 11.22f, 5f, 11.22f, 3.66f, 2, 0, 0, 0, 0, 0 },
-                new float[] { GeometryRedBoxShiftRight, 6.9f, GeometryRedBoxShiftRight, 5.22f, 0, 0, 0, 0, 0, 0 },
-                new float[] { GeometryRedBoxShiftRight, 5.22f, 11.78f, 5.5f, 0, 0, 0, 0, 0, 0 },
-                new float[] { GeometryRedBoxShiftRight, 5.22f, 12.22f, 5.5f, 0, 0, 0, 0, 0, 0 },
+                new float[] { 12f, 6.9f, 12f, 5.22f, 0, 0, 0, 0, 0, 0 },
+                new float[] { 12f, 5.22f, 11.78f, 5.5f, 0, 0, 0, 0, 0, 0 },
+                new float[] { 12f, 5.22f, 12.22f, 5.5f, 0, 0, 0, 0, 0, 0 },
                 new float[] { 8, 0.8f, 8, 9.2f, 6, 0, 0, 0, 0, 1 }
             },
             Polys = new float[][] {
@@ -383,11 +383,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextValues = new string[] { "same force", "fingertip", "same force", "palm", "finger", "palm" },
             TextPos = new float[][] {
                 new float[] { 5.46f, 6.23f, 0, 13 },
-                new float[] { 4f, 2.98f, 1, GeometryRedBoxShiftRight },
+                new float[] { 4f, 2.98f, 1, 12f },
                 new float[] { 13.46f, 6.23f, 0, 13 },
-                new float[] { GeometryRedBoxShiftRight, 2.98f, 1, GeometryRedBoxShiftRight },
+                new float[] { 12f, 2.98f, 1, 12f },
                 new float[] { 4f, 9.3f, 2, 15 },
-                new float[] { GeometryRedBoxShiftRight, 9.3f, 2, 15 }
+                new float[] { 12f, 9.3f, 2, 15 }
             }
         };
 

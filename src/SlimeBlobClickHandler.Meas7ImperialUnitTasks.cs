@@ -138,7 +138,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         AddOutline(fieldSegments, 7f, centreCircle);
         List<float[]> fieldPolys = new List<float[]>
         {
-            Poly(4f, CloseDebounceSeconds, field),
+            Poly(4f, 0.3f, field),
             Poly(4f, 0f, centreCircle),
         };
         tasks[2] = AlTask(11, "Click the unit that fits a football field's length.", wrongHint, 2f, 1f, 0f,

@@ -221,7 +221,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new[] { 9f, 4.5f, 9f, 5.1f, 7f, 0f, 0f, 0f, 0f, 0f },
                 new[] { 10f, 4.5f, 10f, 5.1f, 7f, 0f, 0f, 0f, 0f, 0f },
                 new[] { 11f, 4.5f, 11f, 5.1f, 7f, 0f, 0f, 0f, 0f, 0f },
-                new[] { GeometryRedBoxShiftRight, 4.5f, GeometryRedBoxShiftRight, 5.1f, 7f, 0f, 0f, 0f, 0f, 0f },
+                new[] { 12f, 4.5f, 12f, 5.1f, 7f, 0f, 0f, 0f, 0f, 0f },
                 new[] { 13f, 4.5f, 13f, 5.6f, 7f, 0f, 0f, 0f, 0f, 0f }
             },
             TextValues = new[] { "0", "1 cm", "1 cm = ? mm" },

@@ -105,10 +105,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 13.0f, 3.3f, 13.0f, 2f, 6f, 0f, 0f, 0f, 0f, 0f }
         };
         pl.Polys = new float[][] {
-            new float[] { 2f, CloseDebounceSeconds, 4.5f, 7.2f, 11.5f, 7.2f, 11.5f, 8.6f, 4.5f, 8.6f },
-            new float[] { 2f, CloseDebounceSeconds, 4.5f, 5.1f, 11.5f, 5.1f, 11.5f, 6.5f, 4.5f, 6.5f },
-            new float[] { 1f, CloseDebounceSeconds, 4.5f, 3f, 11.5f, 3f, 11.5f, 4.4f, 4.5f, 4.4f },
-            new float[] { 1f, CloseDebounceSeconds, 4.5f, 0.9f, 11.5f, 0.9f, 11.5f, 2.3f, 4.5f, 2.3f }
+            new float[] { 2f, 0.3f, 4.5f, 7.2f, 11.5f, 7.2f, 11.5f, 8.6f, 4.5f, 8.6f },
+            new float[] { 2f, 0.3f, 4.5f, 5.1f, 11.5f, 5.1f, 11.5f, 6.5f, 4.5f, 6.5f },
+            new float[] { 1f, 0.3f, 4.5f, 3f, 11.5f, 3f, 11.5f, 4.4f, 4.5f, 4.4f },
+            new float[] { 1f, 0.3f, 4.5f, 0.9f, 11.5f, 0.9f, 11.5f, 2.3f, 4.5f, 2.3f }
         };
         // Eight labels, in the same order as the eight TextPos entries: four unit names, three
         // factors, then a heading above the top box at y = 9.6.

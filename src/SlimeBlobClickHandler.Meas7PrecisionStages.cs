@@ -31,8 +31,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             Zoom = 1.35f, Geo = true,
             Segments = segs.ToArray(),
             Polys = new[] {
-                new float[] { 1f, CloseDebounceSeconds, 2.5f, 4f, 6.5f, 4f, 6.5f, 6f, 2.5f, 6f },
-                new float[] { 2f, CloseDebounceSeconds, 9.5f, 4f, 13.5f, 4f, 13.5f, 6f, 9.5f, 6f }
+                new float[] { 1f, 0.3f, 2.5f, 4f, 6.5f, 4f, 6.5f, 6f, 2.5f, 6f },
+                new float[] { 2f, 0.3f, 9.5f, 4f, 13.5f, 4f, 13.5f, 6f, 9.5f, 6f }
             },
             TextValues = new[] { "g", "kg", "small unit → large unit: multiply or divide?" },
             TextPos = new[] { new[] { 4.5f, 5f, 7f, 24f }, new[] { 11.5f, 5f, 7f, 24f },

@@ -228,8 +228,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         string T = "Convert 2000 mL to liters.";
         string S = "";
         // The ends of the scale at 1.6 and 8 use longer ticks reaching x = 7.1, while the inner
-        // ticks stop at 7.3. Their two labels take GeometryRedBoxShiftRight as the fourth TextPos
-        // value, in place of the literal sizes used by the other labels.
+        // ticks stop at 7.3. Their two labels use font size 12.
         var plane = new AlgPlaneSpec
         {
             XMin = 0f,XMax = 16f,YMin = 0f,YMax = 10f,Width = 520f,Height = 325f,Zoom = 1.35f,Geo = true,
@@ -240,7 +239,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             },
             Polys = new [] { new float[] { 5f, 0.45f, 5.2f, 1.6f, 7.8f, 1.6f, 7.8f, 8f, 5.2f, 8f } },
             TextValues = new string[] { "0", "2000 mL", "2000 mL", "2000 mL = ? L" },
-            TextPos = new [] { new float[] { 8.9f, 1.6f, 6f, GeometryRedBoxShiftRight }, new float[] { 9.3f, 8f, 6f, GeometryRedBoxShiftRight }, new float[] { 6.5f, 8.55f, 2f, 15f }, new float[] { 11f, 5f, 2f, 18f } }
+            TextPos = new [] { new float[] { 8.9f, 1.6f, 6f, 12f }, new float[] { 9.3f, 8f, 6f, 12f }, new float[] { 6.5f, 8.55f, 2f, 15f }, new float[] { 11f, 5f, 2f, 18f } }
         };
         // The answer index 0 refers to "2 L". The feedback works the sum: 2000 / 1000 = 2 L.
         return LessonStageData.AlGraphChoice(L, T, S, plane, new[] { "2 L", "0.2 L", "20 L" }, 0, "1000 mL = 1 L, so 2000 mL = 2 L.", "Not quite — 1000 mL = 1 L, so 2000 mL = 2 L.");

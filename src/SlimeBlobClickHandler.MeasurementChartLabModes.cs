@@ -125,8 +125,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             GeoOutline(1, new Vector2[] { new Vector2(2f, 6.4f), new Vector2(11f, 6.4f), new Vector2(11f, 7.6f), new Vector2(2f, 7.6f) });
             GeoText(6.5f, 8.3f, "4.5 m", 1, 18f);
             // The red bar uses 2 units per metre, so 450 cm gives 9 units, the same as the 2→11
-            // blue bar. It is capped at GeometryRedBoxShiftRight.
-            float redLen = Mathf.Min(GeometryRedBoxShiftRight, cm / 100f * 2f);
+            // blue bar. It is capped at 12.
+            float redLen = Mathf.Min(12f, cm / 100f * 2f);
             if (redLen > 0.01f)
                 GeoPoly(2, 0.4f, new Vector2[] { new Vector2(2f, 3.4f), new Vector2(2f + redLen, 3.4f), new Vector2(2f + redLen, 4.6f), new Vector2(2f, 4.6f) });
             // The outline keeps a minimum width of 0.02 so an empty bar still shows its edge.
@@ -144,7 +144,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         GeoPoly(1, 0.4f, new Vector2[] { new Vector2(2f, 6.4f), new Vector2(2f + cc * 1.2f, 6.4f), new Vector2(2f + cc * 1.2f, 7.6f), new Vector2(2f, 7.6f) });
         GeoOutline(1, new Vector2[] { new Vector2(2f, 6.4f), new Vector2(2f + Mathf.Max(cc * 1.2f, 0.02f), 6.4f), new Vector2(2f + Mathf.Max(cc * 1.2f, 0.02f), 7.6f), new Vector2(2f, 7.6f) });
         GeoText(2f + Mathf.Max(cc * 0.6f, 1.2f), 8.3f, cc + " cm on the map", 1, 17f);
-        float redW = Mathf.Min(GeometryRedBoxShiftRight, cc * 1.2f);
+        float redW = Mathf.Min(12f, cc * 1.2f);
         GeoPoly(2, 0.4f, new Vector2[] { new Vector2(2f, 3f), new Vector2(2f + redW, 3f), new Vector2(2f + redW, 4.2f), new Vector2(2f, 4.2f) });
         GeoOutline(2, new Vector2[] { new Vector2(2f, 3f), new Vector2(2f + Mathf.Max(redW, 0.02f), 3f), new Vector2(2f + Mathf.Max(redW, 0.02f), 4.2f), new Vector2(2f, 4.2f) });
         GeoText(2f + Mathf.Max(redW / 2f, 1.5f), 2.1f, km + " km in real life", 2, 17f);

@@ -85,7 +85,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             labelObject.transform.SetParent(row.transform, false);
             RectTransform labelRt = labelObject.GetComponent<RectTransform>();
             labelRt.anchorMin = Vector2.zero; labelRt.anchorMax = Vector2.one;
-            labelRt.offsetMin = new Vector2(GeometryRedBoxShiftRight, 2f); labelRt.offsetMax = new Vector2(-12f, -2f);
+            labelRt.offsetMin = new Vector2(12f, 2f); labelRt.offsetMax = new Vector2(-12f, -2f);
             TextMeshProUGUI labelTmp = labelObject.GetComponent<TextMeshProUGUI>();
             labelTmp.text = PathwayNames[i];
             labelTmp.fontSize = 20f;

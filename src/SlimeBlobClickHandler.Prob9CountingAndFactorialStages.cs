@@ -49,11 +49,11 @@ TextValues=new string[]{
 "10","choices","D",
 "A license plate: 2 letters, then 3 digits"},
 TextPos=new float[][]{
-new float[]{2.9f,4.9f,7f,28f},new float[]{2.9f,3.9f,6f,GeometryRedBoxShiftRight},new float[]{2.9f,6.3f,2f,15f},new float[]{4.1f,4.5f,2f,24},
-new float[]{5.3f,4.9f,7f,28f},new float[]{5.3f,3.9f,6f,GeometryRedBoxShiftRight},new float[]{5.3f,6.3f,2f,15f},new float[]{6.5f,4.5f,2f,24},
-new float[]{7.7f,4.9f,7f,28f},new float[]{7.7f,3.9f,6f,GeometryRedBoxShiftRight},new float[]{7.7f,6.3f,2f,15f},new float[]{8.9f,4.5f,2f,24},
-new float[]{10.1f,4.9f,7f,28f},new float[]{10.1f,3.9f,6f,GeometryRedBoxShiftRight},new float[]{10.1f,6.3f,2f,15f},new float[]{11.3f,4.5f,2f,24},
-new float[]{12.5f,4.9f,7f,28f},new float[]{12.5f,3.9f,6f,GeometryRedBoxShiftRight},new float[]{12.5f,6.3f,2f,15f},
+new float[]{2.9f,4.9f,7f,28f},new float[]{2.9f,3.9f,6f,12f},new float[]{2.9f,6.3f,2f,15f},new float[]{4.1f,4.5f,2f,24},
+new float[]{5.3f,4.9f,7f,28f},new float[]{5.3f,3.9f,6f,12f},new float[]{5.3f,6.3f,2f,15f},new float[]{6.5f,4.5f,2f,24},
+new float[]{7.7f,4.9f,7f,28f},new float[]{7.7f,3.9f,6f,12f},new float[]{7.7f,6.3f,2f,15f},new float[]{8.9f,4.5f,2f,24},
+new float[]{10.1f,4.9f,7f,28f},new float[]{10.1f,3.9f,6f,12f},new float[]{10.1f,6.3f,2f,15f},new float[]{11.3f,4.5f,2f,24},
+new float[]{12.5f,4.9f,7f,28f},new float[]{12.5f,3.9f,6f,12f},new float[]{12.5f,6.3f,2f,15f},
 new float[]{8f,9f,2f,15f}}};
       return LessonStageData.AlGraphChoice(progress,question,instruction,gs,new string[]{"26 × 26 × 10 × 10 × 10","26 + 26 + 10 + 10 + 10","26 × 10"},0,"Multiply the choices at every one of the 5 positions.","Every position needs to be multiplied together, not added.");
    }
@@ -81,9 +81,9 @@ new float[]{2f,.25f,6f,3.4f,9.4f,3.4f,9.4f,5.6f,6f,5.6f},
 new float[]{2f,.25f,10f,3.4f,13.4f,3.4f,13.4f,5.6f,10f,5.6f}},
 TextValues=new string[]{"3","choices","hats","×","1","choices","shields","×","2","choices","boots","One stage has only 1 choice"},
 TextPos=new float[][]{
-new float[]{3.7f,4.9f,7f,28f},new float[]{3.7f,3.9f,6f,GeometryRedBoxShiftRight},new float[]{3.7f,6.3f,2f,15f},new float[]{5.7f,4.5f,2f,24},
-new float[]{7.7f,4.9f,7f,28f},new float[]{7.7f,3.9f,6f,GeometryRedBoxShiftRight},new float[]{7.7f,6.3f,2f,15f},new float[]{9.7f,4.5f,2f,24},
-new float[]{11.7f,4.9f,7f,28f},new float[]{11.7f,3.9f,6f,GeometryRedBoxShiftRight},new float[]{11.7f,6.3f,2f,15f},
+new float[]{3.7f,4.9f,7f,28f},new float[]{3.7f,3.9f,6f,12f},new float[]{3.7f,6.3f,2f,15f},new float[]{5.7f,4.5f,2f,24},
+new float[]{7.7f,4.9f,7f,28f},new float[]{7.7f,3.9f,6f,12f},new float[]{7.7f,6.3f,2f,15f},new float[]{9.7f,4.5f,2f,24},
+new float[]{11.7f,4.9f,7f,28f},new float[]{11.7f,3.9f,6f,12f},new float[]{11.7f,6.3f,2f,15f},
 new float[]{8f,9f,2f,15f}}};
       return LessonStageData.AlGraphChoice(progress,question,instruction,gs,new string[]{"It does not reduce the total, since multiplying by 1 changes nothing","It cuts the total in half","It makes the total zero"},0,"Multiplying by 1 leaves the total unchanged.","Multiplying by 1 never changes a total.");
    }
@@ -106,8 +106,8 @@ new float[]{2f,.25f,2f,3.4f,7.4f,3.4f,7.4f,5.6f,2f,5.6f},
 new float[]{2f,.25f,8f,3.4f,13.4f,3.4f,13.4f,5.6f,8f,5.6f}},
 TextValues=new string[]{"3","choices","hats","×","2","choices","boots","3 × 2 = 6","Each hat pairs with every boot"},
 TextPos=new float[][]{
-new float[]{4.7f,4.9f,7f,28f},new float[]{4.7f,3.9f,6f,GeometryRedBoxShiftRight},new float[]{4.7f,6.3f,2f,15f},new float[]{7.7f,4.5f,2f,24},
-new float[]{10.7f,4.9f,7f,28f},new float[]{10.7f,3.9f,6f,GeometryRedBoxShiftRight},new float[]{10.7f,6.3f,2f,15f},
+new float[]{4.7f,4.9f,7f,28f},new float[]{4.7f,3.9f,6f,12f},new float[]{4.7f,6.3f,2f,15f},new float[]{7.7f,4.5f,2f,24},
+new float[]{10.7f,4.9f,7f,28f},new float[]{10.7f,3.9f,6f,12f},new float[]{10.7f,6.3f,2f,15f},
 new float[]{8f,2f,2f,20},
 new float[]{8f,9f,2f,15f}}};
       return LessonStageData.AlGraphChoice(progress,question,instruction,gs,new string[]{"Because each choice at one stage pairs with every choice at the next stage","Because multiplication is always bigger","Because addition is only for probabilities"},0,"Every option at one stage can combine with every option at the next, which is exactly what multiplication counts.","The real reason is about how each choice pairs with every other choice, not just about which operation gives a bigger number.");

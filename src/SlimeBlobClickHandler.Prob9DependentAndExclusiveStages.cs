@@ -16,8 +16,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Prob9_9_3()
     {
         // Practices 1, 3 and 4 share one layout: two equal boxes, with the right-hand box labelled
-        // at GeometryRedBoxShiftRight. If that constant moves, every right-hand caption moves with
-        // it.
+        // at x = 12.
         string panelTitle = "PRACTICE 1 OF 5";
         string converseLine = "What makes two events dependent?";
         string panelBody = "";
@@ -29,7 +28,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             Segments = new float[][] { new float[] { 1.30f, 3.20f, 6.70f, 3.20f, 6f, 0f, 0f, 0f, 0f, 0f }, new float[] { 6.70f, 3.20f, 6.70f, 6.56f, 6f, 0f, 0f, 0f, 0f, 0f }, new float[] { 6.70f, 6.56f, 1.30f, 6.56f, 6f, 0f, 0f, 0f, 0f, 0f }, new float[] { 1.30f, 6.56f, 1.30f, 3.20f, 6f, 0f, 0f, 0f, 0f, 0f }, new float[] { 9.30f, 3.20f, 14.70f, 3.20f, 6f, 0f, 0f, 0f, 0f, 0f }, new float[] { 14.70f, 3.20f, 14.70f, 6.56f, 6f, 0f, 0f, 0f, 0f, 0f }, new float[] { 14.70f, 6.56f, 9.30f, 6.56f, 6f, 0f, 0f, 0f, 0f, 0f }, new float[] { 9.30f, 6.56f, 9.30f, 3.20f, 6f, 0f, 0f, 0f, 0f, 0f }, new float[] { 8.00f, 0.80f, 8.00f, 9.20f, 6f, 0f, 0f, 0f, 0f, 1f } },
             Polys = new float[][] { new float[] { 6f, 0.10f, 1.30f, 3.20f, 6.70f, 3.20f, 6.70f, 6.56f, 1.30f, 6.56f }, new float[] { 6f, 0.10f, 9.30f, 3.20f, 14.70f, 3.20f, 14.70f, 6.56f, 9.30f, 6.56f } },
             TextValues = new string[] { "the bag", "the bag", "before the draw", "after: one red gone" },
-            TextPos = new float[][] { new float[] { 4.00f, 7.04f, 6f, 11f }, new float[] { GeometryRedBoxShiftRight, 7.04f, 6f, 11f }, new float[] { 4.00f, 9.30f, 2f, 14f }, new float[] { GeometryRedBoxShiftRight, 9.30f, 2f, 14f } } };
+            TextPos = new float[][] { new float[] { 4.00f, 7.04f, 6f, 11f }, new float[] { 12f, 7.04f, 6f, 11f }, new float[] { 4.00f, 9.30f, 2f, 14f }, new float[] { 12f, 9.30f, 2f, 14f } } };
 
         // Every choice step here lists the answer the feedback praises first and passes 0 after
         // the choices. Reordering the choices means changing that index too.
@@ -89,7 +88,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             Segments = new float[][] { new float[] { 1.30f, 3.20f, 6.70f, 3.20f, 6f, 0f, 0f, 0f, 0f, 0f }, new float[] { 6.70f, 3.20f, 6.70f, 6.56f, 6f, 0f, 0f, 0f, 0f, 0f }, new float[] { 6.70f, 6.56f, 1.30f, 6.56f, 6f, 0f, 0f, 0f, 0f, 0f }, new float[] { 1.30f, 6.56f, 1.30f, 3.20f, 6f, 0f, 0f, 0f, 0f, 0f }, new float[] { 9.30f, 3.20f, 14.70f, 3.20f, 6f, 0f, 0f, 0f, 0f, 0f }, new float[] { 14.70f, 3.20f, 14.70f, 6.56f, 6f, 0f, 0f, 0f, 0f, 0f }, new float[] { 14.70f, 6.56f, 9.30f, 6.56f, 6f, 0f, 0f, 0f, 0f, 0f }, new float[] { 9.30f, 6.56f, 9.30f, 3.20f, 6f, 0f, 0f, 0f, 0f, 0f }, new float[] { 8.00f, 0.80f, 8.00f, 9.20f, 6f, 0f, 0f, 0f, 0f, 1f } },
             Polys = new float[][] { new float[] { 6f, 0.10f, 1.30f, 3.20f, 6.70f, 3.20f, 6.70f, 6.56f, 1.30f, 6.56f }, new float[] { 6f, 0.10f, 9.30f, 3.20f, 14.70f, 3.20f, 14.70f, 6.56f, 9.30f, 6.56f } },
             TextValues = new string[] { "the bag", "the bag", "draw a gem…", "…put it back: same bag" },
-            TextPos = new float[][] { new float[] { 4.00f, 7.04f, 6f, 11f }, new float[] { GeometryRedBoxShiftRight, 7.04f, 6f, 11f }, new float[] { 4.00f, 9.30f, 2f, 14f }, new float[] { GeometryRedBoxShiftRight, 9.30f, 2f, 14f } } };
+            TextPos = new float[][] { new float[] { 4.00f, 7.04f, 6f, 11f }, new float[] { 12f, 7.04f, 6f, 11f }, new float[] { 4.00f, 9.30f, 2f, 14f }, new float[] { 12f, 9.30f, 2f, 14f } } };
 
         return LessonStageData.AlGraphChoice(
             panelTitle,
@@ -118,7 +117,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             Segments = new float[][] { new float[] { 1.30f, 3.20f, 6.70f, 3.20f, 6f, 0f, 0f, 0f, 0f, 0f }, new float[] { 6.70f, 3.20f, 6.70f, 6.56f, 6f, 0f, 0f, 0f, 0f, 0f }, new float[] { 6.70f, 6.56f, 1.30f, 6.56f, 6f, 0f, 0f, 0f, 0f, 0f }, new float[] { 1.30f, 6.56f, 1.30f, 3.20f, 6f, 0f, 0f, 0f, 0f, 0f }, new float[] { 9.30f, 3.20f, 14.70f, 3.20f, 6f, 0f, 0f, 0f, 0f, 0f }, new float[] { 14.70f, 3.20f, 14.70f, 6.56f, 6f, 0f, 0f, 0f, 0f, 0f }, new float[] { 14.70f, 6.56f, 9.30f, 6.56f, 6f, 0f, 0f, 0f, 0f, 0f }, new float[] { 9.30f, 6.56f, 9.30f, 3.20f, 6f, 0f, 0f, 0f, 0f, 0f }, new float[] { 8.00f, 0.80f, 8.00f, 9.20f, 6f, 0f, 0f, 0f, 0f, 1f } },
             Polys = new float[][] { new float[] { 6f, 0.10f, 1.30f, 3.20f, 6.70f, 3.20f, 6.70f, 6.56f, 1.30f, 6.56f }, new float[] { 6f, 0.10f, 9.30f, 3.20f, 14.70f, 3.20f, 14.70f, 6.56f, 9.30f, 6.56f } },
             TextValues = new string[] { "the bag", "the bag", "draw a gem…", "…keep it out: smaller bag" },
-            TextPos = new float[][] { new float[] { 4.00f, 7.04f, 6f, 11f }, new float[] { GeometryRedBoxShiftRight, 7.04f, 6f, 11f }, new float[] { 4.00f, 9.30f, 2f, 14f }, new float[] { GeometryRedBoxShiftRight, 9.30f, 2f, 14f } } };
+            TextPos = new float[][] { new float[] { 4.00f, 7.04f, 6f, 11f }, new float[] { 12f, 7.04f, 6f, 11f }, new float[] { 4.00f, 9.30f, 2f, 14f }, new float[] { 12f, 9.30f, 2f, 14f } } };
 
         // "Dependent" is listed first here, unlike the previous step, so the correct answer stays
         // at index 0.

@@ -350,11 +350,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // 9.7. Each box has three labels: the count, "choices" and the stage name, in the same
         // order as TextValues.
         alg.TextPos = new[] {
-            new[] { 3.7f, 4.9f, 7f, 28f }, new[] { 3.7f, 3.9f, 6f, GeometryRedBoxShiftRight }, new[] { 3.7f, 6.3f, 2f, 15f },
+            new[] { 3.7f, 4.9f, 7f, 28f }, new[] { 3.7f, 3.9f, 6f, 12f }, new[] { 3.7f, 6.3f, 2f, 15f },
             new[] { 5.7f, 4.5f, 2f, 24f },
-            new[] { 7.7f, 4.9f, 7f, 28f }, new[] { 7.7f, 3.9f, 6f, GeometryRedBoxShiftRight }, new[] { 7.7f, 6.3f, 2f, 15f },
+            new[] { 7.7f, 4.9f, 7f, 28f }, new[] { 7.7f, 3.9f, 6f, 12f }, new[] { 7.7f, 6.3f, 2f, 15f },
             new[] { 9.7f, 4.5f, 2f, 24f },
-            new[] { 11.7f, 4.9f, 7f, 28f }, new[] { 11.7f, 3.9f, 6f, GeometryRedBoxShiftRight }, new[] { 11.7f, 6.3f, 2f, 15f },
+            new[] { 11.7f, 4.9f, 7f, 28f }, new[] { 11.7f, 3.9f, 6f, 12f }, new[] { 11.7f, 6.3f, 2f, 15f },
             new[] { 8f, 2f, 2f, 20f }
         };
         return LessonStageData.AlGraphChoice(
@@ -400,9 +400,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The box centres are 4.7 and 10.7, and the "×" sits at the gap centre, 7.7.
         alg.TextPos = new[] {
-            new[] { 4.7f, 4.9f, 7f, 28f }, new[] { 4.7f, 3.9f, 6f, GeometryRedBoxShiftRight }, new[] { 4.7f, 6.3f, 2f, 15f },
+            new[] { 4.7f, 4.9f, 7f, 28f }, new[] { 4.7f, 3.9f, 6f, 12f }, new[] { 4.7f, 6.3f, 2f, 15f },
             new[] { 7.7f, 4.5f, 2f, 24f },
-            new[] { 10.7f, 4.9f, 7f, 28f }, new[] { 10.7f, 3.9f, 6f, GeometryRedBoxShiftRight }, new[] { 10.7f, 6.3f, 2f, 15f },
+            new[] { 10.7f, 4.9f, 7f, 28f }, new[] { 10.7f, 3.9f, 6f, 12f }, new[] { 10.7f, 6.3f, 2f, 15f },
             new[] { 8f, 2f, 2f, 20f },
             new[] { 8f, 9f, 2f, 15f }
         };
@@ -455,11 +455,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             "meals = ?"
         };
         alg.TextPos = new[] {
-            new[] { 3.7f, 4.9f, 7f, 28f }, new[] { 3.7f, 3.9f, 6f, GeometryRedBoxShiftRight }, new[] { 3.7f, 6.3f, 2f, 15f },
+            new[] { 3.7f, 4.9f, 7f, 28f }, new[] { 3.7f, 3.9f, 6f, 12f }, new[] { 3.7f, 6.3f, 2f, 15f },
             new[] { 5.7f, 4.5f, 2f, 24f },
-            new[] { 7.7f, 4.9f, 7f, 28f }, new[] { 7.7f, 3.9f, 6f, GeometryRedBoxShiftRight }, new[] { 7.7f, 6.3f, 2f, 15f },
+            new[] { 7.7f, 4.9f, 7f, 28f }, new[] { 7.7f, 3.9f, 6f, 12f }, new[] { 7.7f, 6.3f, 2f, 15f },
             new[] { 9.7f, 4.5f, 2f, 24f },
-            new[] { 11.7f, 4.9f, 7f, 28f }, new[] { 11.7f, 3.9f, 6f, GeometryRedBoxShiftRight }, new[] { 11.7f, 6.3f, 2f, 15f },
+            new[] { 11.7f, 4.9f, 7f, 28f }, new[] { 11.7f, 3.9f, 6f, 12f }, new[] { 11.7f, 6.3f, 2f, 15f },
             new[] { 8f, 2f, 2f, 20f }
         };
         return LessonStageData.AlGraphChoice(

@@ -214,7 +214,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             /* s8_10: x,y,size,cps — "3rd" */ new float[] { 14.59f, 3.74f, 6f, 11f },
             /* s8_11: x,y,size,cps — "Knight" */ new float[] { 14.59f, 4.72f, 7f, 17f },
             /* s8_12: x,y,size,cps — "Wizard 1st, Archer 2nd" */ new float[] { 4f, 9.3f, 2f, 14f },
-            /* s8_13: x,y,size,cps — "Archer 1st, Wizard 2nd" */ new float[] { GeometryRedBoxShiftRight, 9.3f, 2f, 14f },
+            /* s8_13: x,y,size,cps — "Archer 1st, Wizard 2nd" */ new float[] { 12f, 9.3f, 2f, 14f },
         };
         return LessonStageData.AlGraphChoice(unit, q, body, algeo, new string[] { "No, different arrangements", "Yes, same people" }, 0, "Since the positions changed, these are two different permutations.", "Even with the same three people, swapping their positions creates a different permutation.");
     }
@@ -337,15 +337,15 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // though the question only asks whether it is a permutation.
         algeo.TextPos = new float[][] {
             /* s8_0: x,y,size,cps — "6" */ new float[] { 3.7f, 4.9f, 7f, 28f },
-            /* s8_1: x,y,size,cps — "choices" */ new float[] { 3.7f, 3.9f, 6f, GeometryRedBoxShiftRight },
+            /* s8_1: x,y,size,cps — "choices" */ new float[] { 3.7f, 3.9f, 6f, 12f },
             /* s8_2: x,y,size,cps — "president" */ new float[] { 3.7f, 6.3f, 2f, 15f },
             /* s8_3: x,y,size,cps — "×" */ new float[] { 5.7f, 4.5f, 2f, 24f },
             /* s8_4: x,y,size,cps — "5" */ new float[] { 7.7f, 4.9f, 7f, 28f },
-            /* s8_5: x,y,size,cps — "choices" */ new float[] { 7.7f, 3.9f, 6f, GeometryRedBoxShiftRight },
+            /* s8_5: x,y,size,cps — "choices" */ new float[] { 7.7f, 3.9f, 6f, 12f },
             /* s8_6: x,y,size,cps — "vice president" */ new float[] { 7.7f, 6.3f, 2f, 15f },
             /* s8_7: x,y,size,cps — "×" */ new float[] { 9.7f, 4.5f, 2f, 24f },
             /* s8_8: x,y,size,cps — "4" */ new float[] { 11.7f, 4.9f, 7f, 28f },
-            /* s8_9: x,y,size,cps — "choices" */ new float[] { 11.7f, 3.9f, 6f, GeometryRedBoxShiftRight },
+            /* s8_9: x,y,size,cps — "choices" */ new float[] { 11.7f, 3.9f, 6f, 12f },
             /* s8_10: x,y,size,cps — "secretary" */ new float[] { 11.7f, 6.3f, 2f, 15f },
             /* s8_11: x,y,size,cps — "6 candidates, 3 different roles" */ new float[] { 8f, 9f, 2f, 15f },
         };

@@ -190,7 +190,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         plane.TextPos = new float[][] {
             new float[] { 4f, 5f, 7f, 19f },
             new float[] { 4f, 9.3f, 2f, 14f },
-            new float[] { GeometryRedBoxShiftRight, 9.3f, 2f, 14f },
+            new float[] { 12f, 9.3f, 2f, 14f },
         };
         return LessonStageData.AlGraphChoice(
             cat, q, d, plane,

@@ -308,7 +308,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             31,
             1,
             0,
-            new float[] { AlLineY, 35f, 0f },
+            new float[] { 40f, 35f, 0f },
             new int[] { 0, 20, 8, 0, 20, 7 },
             "40% + 35% + 25% = 100% — a valid probability model!",
             null);

@@ -181,7 +181,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextPos = new[] {
                 new[] {5.2f,8.6f,0f,18f}, new[] {10.8f,8.6f,1f,18f}, new[] {5.3f,6.4f,7f,18f}, new[] {5.3f,5.55f,7f,18f},
                 new[] {8f,6.4f,2f,18f}, new[] {8f,5.55f,2f,18f}, new[] {8f,4.7f,2f,18f}, new[] {10.7f,6.4f,7f,18f}, new[] {10.7f,5.55f,7f,18f},
-                new[] {2.2f,1.5f,6f,16f}, new[] {3.2f,1.5f,6f,16f}, new[] {4.2f,1.5f,6f,16f}, new[] {1f,1.5f,6f,GeometryRedBoxShiftRight}, new[] {8f,9.4f,2f,15f}
+                new[] {2.2f,1.5f,6f,16f}, new[] {3.2f,1.5f,6f,16f}, new[] {4.2f,1.5f,6f,16f}, new[] {1f,1.5f,6f,12f}, new[] {8f,9.4f,2f,15f}
             }
         };
         // The correct option must match the layout: 6, 8 and 10 are the labels drawn at x = 8, the

@@ -76,12 +76,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             GeoText(5.5f, 8.3f, "the bag", 6, 15f);
             if (geoState[4] >= 0)
             {
-                GeoDot(GeometryRedBoxShiftRight, 5.2f, geoState[4] == 1 ? 0 : 5);
-                GeoText(GeometryRedBoxShiftRight, 3.8f, geoState[4] == 1 ? "you drew red" : "you drew blue", 7, 15f);
+                GeoDot(12f, 5.2f, geoState[4] == 1 ? 0 : 5);
+                GeoText(12f, 3.8f, geoState[4] == 1 ? "you drew red" : "you drew blue", 7, 15f);
             }
             else
             {
-                GeoText(GeometryRedBoxShiftRight, 5.2f, "draw a gem", 6, 15f);
+                GeoText(12f, 5.2f, "draw a gem", 6, 15f);
             }
             string frac = (red + blue) == 0 ? "empty" : red + "/" + (red + blue);
             status = "P(red on the next draw) = " + frac + "   ·   gems in the bag: " + (red + blue);
@@ -525,7 +525,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         AlLabel(0, s.AlA.ToString() + "x + " + s.AlB, OuzoText, 0f, 0f, 540f, 46f, 34f);
         var labels = new string[s.AlNums.Length];
         for (int i = 0; i < labels.Length; i++) labels[i] = "x = " + s.AlNums[i];
-        AlChipRow(0, labels, 0f, 54f, AlLineHeight, 20f);
+        AlChipRow(0, labels, 0f, 54f, 70f, 20f);
         // The height 92 leaves room for multi-line feedback; 158 + 92 plus a small gap gives the
         // 254 returned.
         AlLabel(3, "", OuzoGoldBright, 0f, 158f, 540f, 92f, 18f, false);

@@ -272,7 +272,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 // These values are all zero; the array only sets how many cells appear, and each
                 // label is then overwritten with the unit price.
                 int[] dots = new int[count];
-                RatioShowNumRow(ratioNumsA, dots, "", 0f, 120f, AlLineHeight, 8f);
+                RatioShowNumRow(ratioNumsA, dots, "", 0f, 120f, 70f, 8f);
                 foreach (var cell in ratioNumsA)
                     if (cell.Rect.gameObject.activeSelf)
                     {

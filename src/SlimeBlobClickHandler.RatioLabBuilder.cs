@@ -14,9 +14,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         switch (name)
         {
-            case "sapphire": return new Color(CloseDebounceSeconds, 0.55f, 0.95f);
+            case "sapphire": return new Color(0.3f, 0.55f, 0.95f);
             case "gold": return new Color(0.96f, 0.78f, 0.25f);
-            case "ruby": return new Color(0.88f, 0.2f, CloseDebounceSeconds);
+            case "ruby": return new Color(0.88f, 0.2f, 0.3f);
             case "emerald": return new Color(0.25f, 0.75f, 0.45f);
             default: return OuzoGemBlue;
         }
@@ -33,8 +33,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         RectTransform wrap = lessonRedInteractiveWrapper.GetComponent<RectTransform>();
         float width = wrap.rect.width;
         // A wrapper narrower than 200 is taken as not laid out yet, so the width falls back to the
-        // content root less AlLineY, and then to a fixed 1100.
-        if (width < 200f) { width = lessonRedContentRoot.rect.width - AlLineY; }
+        // content root less 40, and then to a fixed 1100.
+        if (width < 200f) { width = lessonRedContentRoot.rect.width - 40f; }
         if (width < 200f) { width = 1100f; }
         Vector2 root = lessonRedInteractiveRootRect.sizeDelta;
         // The root is drawn scaled by lessonRedInteractiveScale, so its unscaled width is the
@@ -174,7 +174,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // offsets are added below.
         RatioCell cell = MakeRatioCell(parent, name, 220f, 120f, 16f, () => OnRatioCardTapped(capturedIndex), false);
         cell.Label = MakeRatioCardLabel(cell.Rect, "Title", 20f, OuzoText, true, 8f, 30f);
-        cell.Detail = MakeRatioCardLabel(cell.Rect, "Detail", 16f, OuzoTextDim, false, AlLineY, 46f);
+        cell.Detail = MakeRatioCardLabel(cell.Rect, "Detail", 16f, OuzoTextDim, false, 40f, 46f);
         cell.Result = MakeRatioCardLabel(cell.Rect, "Result", 20f, OuzoGoldBright, true, 88f, 28f);
         return cell;
     }
@@ -335,7 +335,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         axisYRect.anchorMin = new Vector2(0f, 0f);
         axisYRect.anchorMax = new Vector2(0f, 1f);
         axisYRect.offsetMin = new Vector2(10f, 10f);
-        axisYRect.offsetMax = new Vector2(GeometryRedBoxShiftRight, -10f);
+        axisYRect.offsetMax = new Vector2(12f, -10f);
         ratioGraphAxisY = axisYGo.GetComponent<Image>();
         ratioGraphAxisY.raycastTarget = false;
         GameObject axisXGo = new GameObject("AxisX", typeof(RectTransform), typeof(Image));
@@ -344,7 +344,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         axisXRect.anchorMin = new Vector2(0f, 0f);
         axisXRect.anchorMax = new Vector2(1f, 0f);
         axisXRect.offsetMin = new Vector2(10f, 10f);
-        axisXRect.offsetMax = new Vector2(-10f, GeometryRedBoxShiftRight);
+        axisXRect.offsetMax = new Vector2(-10f, 12f);
         ratioGraphAxisX = axisXGo.GetComponent<Image>();
         ratioGraphAxisX.raycastTarget = false;
         for (int i = 0; i < 6; i++)
@@ -500,7 +500,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         if (withColon)
         {
             // The colon is centred between the groups, at the height of the first gem row.
-            RatioShowLabel(ratioColonLabel, ":", OuzoText, 0f, top + 24f + 14f, AlLineY, AlLineY);
+            RatioShowLabel(ratioColonLabel, ":", OuzoText, 0f, top + 24f + 14f, 40f, 40f);
         }
         return height;
     }

@@ -210,14 +210,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 float lineY = rowY + 42f;
                 RatioShowNumRow(ratioNumsA, stage.RlChoices, "", -145f, lineY, 56f, 6f);
                 RatioShowNumRow(ratioNumsB, stage.RlChoicesB, "", 145f, lineY, 56f, 6f);
-                RatioShowLabel(ratioColonLabel, ":", OuzoText, 0f, lineY, AlLineY, 44f, -1f);
+                RatioShowLabel(ratioColonLabel, ":", OuzoText, 0f, lineY, 40f, 44f, -1f);
                 RatioShowLabel(ratioFeedbackLabel, "", OuzoGreen, 0f, lineY + 54f, 540f, 28f, -1f);
                 requiredHeight = lineY + 54f + 28f;
                 break;
             }
             case "RL_GemFiller":
             {
-                RatioShowLabel(ratioTopLabel, stage.RlA + " : " + stage.RlB, OuzoText, 0f, 0f, 540f, AlLineY, 34f);
+                RatioShowLabel(ratioTopLabel, stage.RlA + " : " + stage.RlB, OuzoText, 0f, 0f, 540f, 40f, 34f);
                 float rowY = RatioShowGroups(stage, 46f, false, false, true, true, stage.RlA, stage.RlB);
                 RatioShowLabel(ratioResultLabel, "Click the empty slots to fill each group.", OuzoTextDim, 0f, 46f + rowY + 8f, 540f, 28f, 17f);
                 requiredHeight = 46f + rowY + 8f + 28f;
@@ -229,7 +229,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 ratioCountLabels[0].text = stage.RlA.ToString();
                 ratioCountLabels[1].text = stage.RlB.ToString();
                 RatioShowLabel(ratioResultLabel, "What number divides evenly into both " + stage.RlA + " and " + stage.RlB + "?", OuzoText, 0f, rowY + 6f, 540f, 28f, 18f);
-                float lineY = rowY + AlLineY;
+                float lineY = rowY + 40f;
                 RatioShowNumRow(ratioNumsA, stage.RlChoices, "÷", 0f, lineY, 64f, 10f);
                 RatioShowLabel(ratioLogLabel, "", OuzoGoldBright, 0f, lineY + 54f, 540f, 84f, 20f);
                 requiredHeight = lineY + 54f + 84f;
@@ -260,7 +260,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 RatioCell missing = ratioTableCells[(stage.RlD + 1) * 2 + 1];
                 missing.Outline.effectColor = OuzoCoralBright;
                 missing.Image.color = new Color(OuzoCoralBright.r, OuzoCoralBright.g, OuzoCoralBright.b, 0.18f);
-                float lineY = (stage.RlC + 1) * 37f + GeometryRedBoxShiftRight;
+                float lineY = (stage.RlC + 1) * 37f + 12f;
                 RatioShowNumRow(ratioNumsA, stage.RlChoices, "", 0f, lineY, 64f, 10f);
                 RatioShowLabel(ratioFeedbackLabel, "", OuzoGreen, 0f, lineY + 54f, 540f, 26f, -1f);
                 requiredHeight = lineY + 54f + 26f;
@@ -314,7 +314,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 RatioSetRoad(0f, false);
                 RatioShowLabel(ratioRoadLeftLabel, "Castle", OuzoTextDim, -215f, 4f, 110f, 24f, -1f);
                 RatioShowLabel(ratioRoadRightLabel, "Forest", OuzoTextDim, 215f, 4f, 110f, 24f, -1f);
-                RatioShowLabel(ratioResultLabel, "Map distance: ? cm", OuzoText, 0f, AlLineY, 540f, 32f, 22f);
+                RatioShowLabel(ratioResultLabel, "Map distance: ? cm", OuzoText, 0f, 40f, 540f, 32f, 22f);
                 RatioShowAction("Measure the Map →", 80f);
                 RatioShowLabel(ratioLogLabel, "", OuzoGoldBright, 0f, 132f, 540f, 30f, 20f);
                 requiredHeight = 168f;
@@ -354,7 +354,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             }
             case "RL_WorkerTime":
             {
-                RatioShowLabel(ratioTopLabel, "Workers: 1", OuzoText, 0f, 0f, 540f, AlLineY, 30f);
+                RatioShowLabel(ratioTopLabel, "Workers: 1", OuzoText, 0f, 0f, 540f, 40f, 30f);
                 RatioShowLabel(ratioResultLabel, "Time: " + stage.RlA + " hours", OuzoGoldBright, 0f, 44f, 540f, 32f, 22f);
                 RatioShowAction("Add a Worker →", 84f);
                 RatioShowLabel(ratioLogLabel, "", OuzoTextDim, 0f, 136f, 540f, 120f, 17f);
@@ -366,9 +366,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 RatioSetRoad(0f, true);
                 RatioShowLabel(ratioRoadLeftLabel, "Start", OuzoTextDim, -215f, 4f, 110f, 24f, -1f);
                 RatioShowLabel(ratioRoadRightLabel, "Finish", OuzoTextDim, 215f, 4f, 110f, 24f, -1f);
-                RatioShowLabel(ratioResultLabel, "", OuzoGoldBright, 0f, AlLineY, 540f, 32f, 22f);
+                RatioShowLabel(ratioResultLabel, "", OuzoGoldBright, 0f, 40f, 540f, 32f, 22f);
                 // Slider A starts at RlA / 10. For example, RlA 40 starts it at 4.
-                RatioSetSlider(ratioSliderA, ratioSliderLabelA, 2f, GeometryRedBoxShiftRight, stage.RlA / 10f, 84f, 108f);
+                RatioSetSlider(ratioSliderA, ratioSliderLabelA, 2f, 12f, stage.RlA / 10f, 84f, 108f);
                 RatioSetSlider(ratioSliderB, ratioSliderLabelB, 1f, 5f, stage.RlB, 144f, 168f);
                 // The labels and road are refreshed once here, because setting the values above
                 // did not notify any listener.
@@ -389,7 +389,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                     ratioCards[i].Result.color = OuzoTextDim;
                 }
                 RatioShowLabel(ratioResultLabel, "", OuzoGoldBright, 0f, 128f, 540f, 48f, 17f);
-                requiredHeight = BottomBarCircleSpacing;
+                requiredHeight = 180f;
                 break;
             }
             case "RL_Population":
@@ -403,7 +403,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                     ratioCards[i].Result.color = OuzoTextDim;
                 }
                 RatioShowLabel(ratioResultLabel, "", OuzoGoldBright, 0f, 128f, 540f, 48f, 17f);
-                requiredHeight = BottomBarCircleSpacing;
+                requiredHeight = 180f;
                 break;
             }
             case "RL_Recipe":
@@ -412,7 +412,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 RatioShowLabel(ratioTopLabel, "Recipe serves " + stage.RlA + ". We need to feed " + stage.RlB + ".", OuzoText, 0f, 0f, 540f, 30f, 21f);
                 // One body row is made per ingredient. More than 5 ingredients exceed the table
                 // cap while the fill loop below still writes them.
-                RatioShowTable(count, 0f, 36f, BottomBarCircleSpacing, 140f, 34f, "Ingredient", "Amount");
+                RatioShowTable(count, 0f, 36f, 180f, 140f, 34f, "Ingredient", "Amount");
                 for (int i = 0; i < count; i++)
                 {
                     ratioTableCells[(i + 1) * 2].Label.text = stage.RlTexts[i];
@@ -469,7 +469,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             cell.Value = 1;
             // Turning off raycasts stops the gem from receiving any more taps.
             cell.Image.raycastTarget = false;
-            cell.Gem.color = new Color(color.r, color.g, color.b, CloseDebounceSeconds);
+            cell.Gem.color = new Color(color.r, color.g, color.b, 0.3f);
             if (isGroupA) ratioCountedA++; else ratioCountedB++;
             ratioCountLabels[isGroupA ? 0 : 1].text = (isGroupA ? ratioCountedA : ratioCountedB).ToString();
             // The stage completes only when both tallies match RlA and RlB exactly.
