@@ -13,8 +13,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The integrand is a constant, so the expected answer is 5x + C, not a power-rule result
         // on x.
         const string question = "∫ 5 dx = ?";
-        // The prompt is left empty because the question and the graph labels carry the whole task.
-        const string prompt = "";
+        // The body is left empty because the question and the graph labels carry the whole task.
+        const string body = "";
         // Graph scale: the x origin is at 2.4 and each x unit is 2.24 wide, so the ticks at 4.64,
         // 9.12 and 13.6 are labelled 1, 3 and 5. The y origin is at 1.4 and each y unit is 0.875
         // tall, so the ticks at 3.15, 4.9 and 6.65 are labelled 2, 4 and 6. The flat run at 5.78
@@ -86,7 +86,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The correct index 0 points at "5x + C". If the choices are reordered, this index must
         // move with them, or the right answer will be marked wrong.
-        return LessonStageData.AlGraphChoice(tag, question, prompt, plane,
+        return LessonStageData.AlGraphChoice(tag, question, body, plane,
             new string[] { "5x + C", "5 + C", "x + C" }, 0,
             "Correct!",
             "Try reversing the power rule: raise the exponent by 1, then divide by that new exponent.");
@@ -115,8 +115,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         const string tag = "CHECK";
         // The question ends in an ellipsis because each choice completes the sentence.
         const string question = "To find the area under a curve using an antiderivative, you...";
-        // The prompt is empty for the same reason as the other choice stages.
-        const string prompt = "";
+        // The body is empty for the same reason as the other choice stages.
+        const string body = "";
         // Graph scale: the x origin is at 2.4 and each x unit is 2.24 wide, so 4.64 is 1 and 9.12
         // is 3. The y origin is at 1.4 and each y unit is about 1.165 tall, so 3.73 is 2 and 6.07
         // is 4. The line starts at 2.57 (y = 1) and reaches 6.07 at x = 3 (y = 4), which matches y
@@ -198,7 +198,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The correct index 0 is the evaluate-top-minus-bottom choice, and the right-answer
         // feedback repeats that rule. Keep both in step if the choices change.
-        return LessonStageData.AlGraphChoice(tag, question, prompt, plane,
+        return LessonStageData.AlGraphChoice(tag, question, body, plane,
             new string[] { "Evaluate it at the upper bound, then subtract its value at the lower bound", "Just plug in the upper bound", "Multiply the two bounds together" }, 0,
             "Correct! Evaluate the antiderivative at the top, subtract its value at the bottom.",
             "Think back to the bracket notation stage.");
@@ -211,8 +211,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         const string tag = "PRACTICE 1 OF 5";
         // The question refers to the bracket text drawn on the plane, so the two must agree.
         const string question = "What do the square brackets with bounds on them mean?";
-        // The prompt is empty. The bracket label inside the box carries the content.
-        const string prompt = "";
+        // The body is empty. The bracket label inside the box carries the content.
+        const string body = "";
         // This plane has no axes. The four segments outline the box from (2, 2.4) to (14, 7.4),
         // and the single poly fills that same rectangle. If the box is moved or resized, both must
         // be edited together.
@@ -246,7 +246,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             }
         };
         // Index 0 is correct, and both feedback strings restate the same rule.
-        return LessonStageData.AlGraphChoice(tag, question, prompt, plane,
+        return LessonStageData.AlGraphChoice(tag, question, body, plane,
             new string[] { "Evaluate the antiderivative at both bounds, then subtract", "Multiply the antiderivative by the bounds", "Add the bounds to the antiderivative" }, 0,
             "Correct! Plug in the top number, plug in the bottom number, then subtract.",
             "Plug in the top bound, plug in the bottom bound, then subtract.");
@@ -259,8 +259,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         const string tag = "PRACTICE 2 OF 5";
         // The expected answer is the thin rectangles drawn under the curve.
         const string question = "A curved region's exact area is really the limit of what simpler shape's area formula?";
-        // The prompt is empty, like the other choice stages.
-        const string prompt = "";
+        // The body is empty, like the other choice stages.
+        const string body = "";
         // There are eight rectangles, each about 1.22 wide, laid edge to edge from x 2.4 to 12.14.
         // Each one is drawn twice: as four outline segments and as one filled poly with the same
         // corners. The heights of the two must stay equal. The rectangles rise under a curve drawn
@@ -358,7 +358,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0, "Thin rectangles", is correct. The hint names the progression of earlier stages
         // that leads to this answer.
-        return LessonStageData.AlGraphChoice(tag, question, prompt, plane,
+        return LessonStageData.AlGraphChoice(tag, question, body, plane,
             new string[] { "Thin rectangles", "Circles", "Triangles only" }, 0,
             "Correct! An integral is the limit of a Riemann sum built from thin rectangles.",
             "Think back to the progression: rectangle → trapezoid → many rectangles → integral.");

@@ -18,7 +18,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // redone by hand.
         string eyebrow  = "PRACTICE 3 OF 5";
         string question = "x² + y² = 25 describes a...";
-        string hint     = "";
+        string body     = "";
         // The y ticks at 2.27 and 7.33 are 4.8 ± 2.53, the same spacing as the x ticks. That keeps
         // the circle round on screen rather than drawn as an ellipse.
         AlgPlaneSpec spec = new AlgPlaneSpec {
@@ -81,7 +81,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The correct choice is placed first so that the answer index stays 0 here and in the
         // other choice stages.
-        return LessonStageData.AlGraphChoice(eyebrow, question, hint, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new string[] { "Circle", "Ellipse", "Parabola" }, 0,
             "Correct!", "Compare the equation form to the table from the Core Rule stage.");
     }
@@ -97,7 +97,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // scale. Tick labels therefore cannot be copied between the two stages.
         string eyebrow  = "PRACTICE 4 OF 5";
         string question = "x²/16 + y²/4 = 1 describes a...";
-        string hint     = "";
+        string body     = "";
         // TextValues and TextPos are paired by index: seven labels and seven positions. Adding or
         // removing one without the other shifts every later label onto the wrong spot.
         AlgPlaneSpec spec = new AlgPlaneSpec {
@@ -161,7 +161,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             }
         };
         // Answer index 0 refers to "Ellipse". Reordering the choices requires updating the index.
-        return LessonStageData.AlGraphChoice(eyebrow, question, hint, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new string[] { "Ellipse", "Circle", "Hyperbola" }, 0,
             "Correct!", "Compare the equation form to the table from the Core Rule stage.");
     }
@@ -177,7 +177,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // to give the left one.
         string eyebrow  = "PRACTICE 5 OF 5";
         string question = "x²/9 − y²/4 = 1 describes a...";
-        string hint     = "";
+        string body     = "";
         // The y ticks for ±2 are at 4.8 ± 1.52, which is 2 × 0.76. The vertical scale therefore
         // matches the horizontal one, and the asymptote slope of 2/3 is shown undistorted.
         AlgPlaneSpec spec = new AlgPlaneSpec {
@@ -259,7 +259,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Answer index 0 refers to "Hyperbola". The wrong choices are the other conic names used
         // in this chapter.
-        return LessonStageData.AlGraphChoice(eyebrow, question, hint, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new string[] { "Hyperbola", "Ellipse", "Parabola" }, 0,
             "Correct!", "Compare the equation form to the table from the Core Rule stage.");
     }
@@ -292,7 +292,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // follows the same order entry for entry.
         string eyebrow  = "CHECK";
         string question = "Pascal's triangle gives the coefficients for expanding...";
-        string hint     = "";
+        string body     = "";
         AlgPlaneSpec spec = new AlgPlaneSpec {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f,
             Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
@@ -317,7 +317,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Only the text changes between the right and wrong feedback. The first choice is the
         // correct one, matching answer index 0.
-        return LessonStageData.AlGraphChoice(eyebrow, question, hint, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new string[] { "A binomial raised to a whole-number power", "Any polynomial at all", "Only squares" }, 0,
             "Correct! Pascal's triangle is specifically for expanding a two-term expression raised to a whole-number power.",
             "Think back to what \"bi\" in \"binomial\" means.");
@@ -334,7 +334,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // both.
         string eyebrow  = "PRACTICE 1 OF 5";
         string question = "The 3rd coefficient (counting from 0) in row 5 of Pascal's triangle equals which combination?";
-        string hint     = "";
+        string body     = "";
         // The text and position lists are longer here because each of row 5's six numbers is
         // followed by its k label, which gives 28 labels in all. The index pairing between the two
         // lists still has to hold.
@@ -376,7 +376,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Answer index 0 refers to "C(5, 3)". The hint and the correct feedback both state the
         // C(row, position) rule that this choice depends on.
-        return LessonStageData.AlGraphChoice(eyebrow, question, hint, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new string[] { "C(5, 3)", "C(3, 5)", "C(5, 5)" }, 0,
             "Correct! The coefficient at position k in row n always equals C(n, k).",
             "The pattern is C(row, position) — row 5, position 3.");

@@ -9,9 +9,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// Builds a graph where the filled point and the open gap in the curve sit at the same x but
     /// different heights. Each call creates a new spec and new arrays, so callers never share them.
     /// </summary>
-    private static LessonStageData Adv10_6_3() { string text = "PRACTICE 1 OF 5";
-        string text2 = "If f(3) exists and lim (x→3) f(x) exists, but they are different numbers, is f continuous at x = 3?";
-        string text3 = "";
+    private static LessonStageData Adv10_6_3() { string eyebrow = "PRACTICE 1 OF 5";
+        string question = "If f(3) exists and lim (x→3) f(x) exists, but they are different numbers, is f continuous at x = 3?";
+        string body = "";
         AlgPlaneSpec algPlaneSpec = new AlgPlaneSpec();
         algPlaneSpec.XMin = 0f;
         algPlaneSpec.XMax = 16f;
@@ -94,12 +94,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The success text describes the first option. If the options are reordered, check the 0
         // that follows the array against it.
-        return LessonStageData.AlGraphChoice(text, text2, text3, algPlaneSpec, new string[] { "No — all three conditions must hold", "Yes" }, 0, "Correct! Even if the first two conditions hold, condition 3 must also hold — the values must match.", "All three conditions are required together, not just the first two.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, algPlaneSpec, new string[] { "No — all three conditions must hold", "Yes" }, 0, "Correct! Even if the first two conditions hold, condition 3 must also hold — the values must match.", "All three conditions are required together, not just the first two.");
     }
 
-    private static LessonStageData Adv10_6_4() { string text = "PRACTICE 2 OF 5";
-        string text2 = "Which condition fails at a jump discontinuity?";
-        string text3 = "";
+    private static LessonStageData Adv10_6_4() { string eyebrow = "PRACTICE 2 OF 5";
+        string question = "Which condition fails at a jump discontinuity?";
+        string body = "";
         AlgPlaneSpec algPlaneSpec = new AlgPlaneSpec();
         algPlaneSpec.XMin = 0f;
         algPlaneSpec.XMax = 16f;
@@ -145,12 +145,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 10.8f, 6.77f, 5f, 14f },
             new float[] { 8f, 9.4f, 2f, 15f }
         };
-        return LessonStageData.AlGraphChoice(text, text2, text3, algPlaneSpec, new string[] { "Condition 2 — the limit does not exist", "Condition 1 — f(a) does not exist", "All functions with jumps are continuous" }, 0, "Correct! The left and right sides disagree, so the limit does not exist — condition 2 fails.", "Compare this to the previous lesson: what happens when left and right values disagree?");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, algPlaneSpec, new string[] { "Condition 2 — the limit does not exist", "Condition 1 — f(a) does not exist", "All functions with jumps are continuous" }, 0, "Correct! The left and right sides disagree, so the limit does not exist — condition 2 fails.", "Compare this to the previous lesson: what happens when left and right values disagree?");
     }
 
-    private static LessonStageData Adv10_6_5() { string text = "PRACTICE 3 OF 5";
-        string text2 = "f(4) = 9, and lim (x→4) f(x) = 9. Is f continuous at x = 4?";
-        string text3 = "";
+    private static LessonStageData Adv10_6_5() { string eyebrow = "PRACTICE 3 OF 5";
+        string question = "f(4) = 9, and lim (x→4) f(x) = 9. Is f continuous at x = 4?";
+        string body = "";
         AlgPlaneSpec algPlaneSpec = new AlgPlaneSpec();
         algPlaneSpec.XMin = 0f;
         algPlaneSpec.XMax = 16f;
@@ -213,12 +213,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 12.29f, 4.53f, 0f, 14f },
             new float[] { 8f, 9.4f, 2f, 15f }
         };
-        return LessonStageData.AlGraphChoice(text, text2, text3, algPlaneSpec, new string[] { "Yes", "No", "Not enough information" }, 0, "Correct!", "Check all three conditions in order — the first one that fails breaks continuity.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, algPlaneSpec, new string[] { "Yes", "No", "Not enough information" }, 0, "Correct!", "Check all three conditions in order — the first one that fails breaks continuity.");
     }
 
-    private static LessonStageData Adv10_6_6() { string text = "PRACTICE 4 OF 5";
-        string text2 = "h(1) does not exist. Is h continuous at x = 1?";
-        string text3 = "";
+    private static LessonStageData Adv10_6_6() { string eyebrow = "PRACTICE 4 OF 5";
+        string question = "h(1) does not exist. Is h continuous at x = 1?";
+        string body = "";
         AlgPlaneSpec algPlaneSpec = new AlgPlaneSpec();
         algPlaneSpec.XMin = 0f;
         algPlaneSpec.XMax = 16f;
@@ -286,12 +286,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 9.4f, 4.32f, 2f, 14f },
             new float[] { 8f, 9.4f, 2f, 15f }
         };
-        return LessonStageData.AlGraphChoice(text, text2, text3, algPlaneSpec, new string[] { "No", "Yes", "Only if the limit exists" }, 0, "Correct!", "Check all three conditions in order — the first one that fails breaks continuity.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, algPlaneSpec, new string[] { "No", "Yes", "Only if the limit exists" }, 0, "Correct!", "Check all three conditions in order — the first one that fails breaks continuity.");
     }
 
-    private static LessonStageData Adv10_6_7() { string text = "PRACTICE 5 OF 5";
-        string text2 = "k(5) = 3, but lim (x→5) k(x) = 7. Is k continuous at x = 5?";
-        string text3 = "";
+    private static LessonStageData Adv10_6_7() { string eyebrow = "PRACTICE 5 OF 5";
+        string question = "k(5) = 3, but lim (x→5) k(x) = 7. Is k continuous at x = 5?";
+        string body = "";
         AlgPlaneSpec algPlaneSpec = new AlgPlaneSpec();
         algPlaneSpec.XMin = 0f;
         algPlaneSpec.XMax = 16f;
@@ -367,7 +367,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 10.8f, 5.95f, 2f, 14f },
             new float[] { 8f, 9.4f, 2f, 15f }
         };
-        return LessonStageData.AlGraphChoice(text, text2, text3, algPlaneSpec, new string[] { "No", "Yes", "Not enough information" }, 0, "Correct!", "Check all three conditions in order — the first one that fails breaks continuity.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, algPlaneSpec, new string[] { "No", "Yes", "Not enough information" }, 0, "Correct!", "Check all three conditions in order — the first one that fails breaks continuity.");
     }
 
     /// <summary>

@@ -14,10 +14,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 #region Lesson data builders
     private static LessonStageData Adv10_9_7()
     {
-        var g = new AlgPlaneSpec();
-        g.XMin = 0f; g.XMax = 16f; g.YMin = 0f; g.YMax = 10f; g.Width = 520f; g.Height = 325f; g.Zoom = 1.35f; g.Geo = true;
-        g.Points = new float[][] { new float[] { 8f, 7.13f, 0f, 0f } };
-        g.Segments = new float[][] {
+        var plane = new AlgPlaneSpec();
+        plane.XMin = 0f; plane.XMax = 16f; plane.YMin = 0f; plane.YMax = 10f; plane.Width = 520f; plane.Height = 325f; plane.Zoom = 1.35f; plane.Geo = true;
+        plane.Points = new float[][] { new float[] { 8f, 7.13f, 0f, 0f } };
+        plane.Segments = new float[][] {
             new float[] { 2.4f, 4.58f, 13.6f, 4.58f, 0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 8f, 1.4f, 8f, 8.4f, 5f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 4.27f, 4.46f, 4.27f, 4.7f, 7f, 0f, 0f, 0f, 0f, 0f },
@@ -65,13 +65,13 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 6.13f, 7.13f, 9.87f, 7.13f, 1f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 8f, 1.4f, 8f, 7.13f, 6f, 0f, 0f, 0f, 0f, 1f },
         };
-        g.TextValues = new string[] { "−2", "2", "f'(0) = 0: a flat tangent at the top" };
-        g.TextPos = new float[][] {
+        plane.TextValues = new string[] { "−2", "2", "f'(0) = 0: a flat tangent at the top" };
+        plane.TextPos = new float[][] {
             new float[] { 4.27f, 4.08f, 6f, 12f },
             new float[] { 11.73f, 4.08f, 6f, 12f },
             new float[] { 8f, 9.4f, 2f, 15f },
         };
-        return LessonStageData.AlGraphChoice("PRACTICE 5 OF 5", "f'(0) = 0. What is x = 0 called?", "", g,
+        return LessonStageData.AlGraphChoice("PRACTICE 5 OF 5", "f'(0) = 0. What is x = 0 called?", "", plane,
             new string[] { "Critical point", "Increasing point", "Decreasing point" }, 0,
             "Correct!", "Positive means rising, negative means falling, zero means a critical point.");
     }
@@ -87,10 +87,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Adv10_10_2()
     {
-        var g = new AlgPlaneSpec();
-        g.XMin = 0f; g.XMax = 16f; g.YMin = 0f; g.YMax = 10f; g.Width = 520f; g.Height = 325f; g.Zoom = 1.35f; g.Geo = true;
-        g.Points = new float[][] { new float[] { 8f, 7.76f, 2f, 0f } };
-        g.Segments = new float[][] {
+        var plane = new AlgPlaneSpec();
+        plane.XMin = 0f; plane.XMax = 16f; plane.YMin = 0f; plane.YMax = 10f; plane.Width = 520f; plane.Height = 325f; plane.Zoom = 1.35f; plane.Geo = true;
+        plane.Points = new float[][] { new float[] { 8f, 7.76f, 2f, 0f } };
+        plane.Segments = new float[][] {
             new float[] { 2.4f, 1.4f, 13.6f, 1.4f, 0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 2.4f, 1.4f, 2.4f, 8.4f, 5f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 5.2f, 1.28f, 5.2f, 1.52f, 7f, 0f, 0f, 0f, 0f, 0f },
@@ -142,8 +142,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 13.32f, 2.02f, 13.6f, 1.4f, 2f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 5.76f, 7.76f, 10.24f, 7.76f, 1f, 0f, 0f, 0f, 0f, 1f },
         };
-        g.TextValues = new string[] { "5", "10", "15", "25", "50", "75", "100", "A(x) = 20x − x²: the tangent at the peak is flat" };
-        g.TextPos = new float[][] {
+        plane.TextValues = new string[] { "5", "10", "15", "25", "50", "75", "100", "A(x) = 20x − x²: the tangent at the peak is flat" };
+        plane.TextPos = new float[][] {
             new float[] { 5.2f, 0.9f, 6f, 12f },
             new float[] { 8f, 0.9f, 6f, 12f },
             new float[] { 10.8f, 0.9f, 6f, 12f },
@@ -155,40 +155,40 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         return LessonStageData.AlGraphChoice("CHECK",
             "To find a maximum or minimum using derivatives, you set the derivative equal to...",
-            "", g, new string[] { "Zero", "The original function", "Infinity" }, 0,
+            "", plane, new string[] { "Zero", "The original function", "Infinity" }, 0,
             "Correct! Setting the derivative to zero finds the flat points — the candidates for a maximum or minimum.",
             "Think back to the fencing problem — what did we set A'(x) equal to?");
     }
 
     private static LessonStageData Adv10_10_3()
     {
-        var g = new AlgPlaneSpec();
-        g.XMin = 0f; g.XMax = 16f; g.YMin = 0f; g.YMax = 10f; g.Width = 520f; g.Height = 325f; g.Zoom = 1.35f; g.Geo = true;
-        g.Segments = new float[][] {
+        var plane = new AlgPlaneSpec();
+        plane.XMin = 0f; plane.XMax = 16f; plane.YMin = 0f; plane.YMax = 10f; plane.Width = 520f; plane.Height = 325f; plane.Zoom = 1.35f; plane.Geo = true;
+        plane.Segments = new float[][] {
             new float[] { 2f, 2.6f, 10.5f, 2.6f, 1f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 10.5f, 2.6f, 10.5f, 7.4f, 1f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 10.5f, 7.4f, 2f, 7.4f, 1f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 2f, 7.4f, 2f, 2.6f, 1f, 0f, 0f, 0f, 0f, 0f },
         };
-        g.Polys = new float[][] {
+        plane.Polys = new float[][] {
             new float[] { 1f, 0.3f, 2f, 2.6f, 10.5f, 2.6f, 10.5f, 7.4f, 2f, 7.4f },
         };
-        g.TextValues = new string[] { "width x = 6", "y = ?", "A 40 m fence: 2x + 2y = 40" };
-        g.TextPos = new float[][] {
+        plane.TextValues = new string[] { "width x = 6", "y = ?", "A 40 m fence: 2x + 2y = 40" };
+        plane.TextPos = new float[][] {
             new float[] { 6.25f, 2f, 0f, 20f },
             new float[] { 13.1f, 5f, 5f, 20f },
             new float[] { 8f, 8.8f, 2f, 15f },
         };
-        return LessonStageData.AlGraphChoice("PRACTICE 1 OF 5", "If width x = 6, what is the length y?", "", g,
+        return LessonStageData.AlGraphChoice("PRACTICE 1 OF 5", "If width x = 6, what is the length y?", "", plane,
             new string[] { "14", "6", "34" }, 0,
             "Correct! y = 20 − x = 20 − 6 = 14.", "Use y = 20 − x with x = 6.");
     }
 
     private static LessonStageData Adv10_10_4()
     {
-        var g = new AlgPlaneSpec();
-        g.XMin = 0f; g.XMax = 16f; g.YMin = 0f; g.YMax = 10f; g.Width = 520f; g.Height = 325f; g.Zoom = 1.35f; g.Geo = true;
-        g.Segments = new float[][] {
+        var plane = new AlgPlaneSpec();
+        plane.XMin = 0f; plane.XMax = 16f; plane.YMin = 0f; plane.YMax = 10f; plane.Width = 520f; plane.Height = 325f; plane.Zoom = 1.35f; plane.Geo = true;
+        plane.Segments = new float[][] {
             new float[] { 2f, 4.5f, 14f, 4.5f, 7f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 2f, 4.3f, 2f, 4.7f, 7f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 4f, 4.3f, 4f, 4.7f, 7f, 0f, 0f, 0f, 0f, 0f },
@@ -206,12 +206,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 14f, 5.6f, 6f, 5.6f, 4f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 6f, 5.6f, 6f, 4.55f, 4f, 0f, 0f, 0f, 0f, 0f },
         };
-        g.Polys = new float[][] {
+        plane.Polys = new float[][] {
             new float[] { 3f, 0.45f, 2f, 4.55f, 6f, 4.55f, 6f, 5.6f, 2f, 5.6f },
             new float[] { 4f, 0.25f, 6f, 4.55f, 14f, 4.55f, 14f, 5.6f, 6f, 5.6f },
         };
-        g.TextValues = new string[] { "−4", "−2", "0", "2", "4", "6", "8", "x < 0: impossible", "a real width", "A candidate gives a negative width" };
-        g.TextPos = new float[][] {
+        plane.TextValues = new string[] { "−4", "−2", "0", "2", "4", "6", "8", "x < 0: impossible", "a real width", "A candidate gives a negative width" };
+        plane.TextPos = new float[][] {
             new float[] { 2f, 3.8f, 6f, 13f },
             new float[] { 4f, 3.8f, 6f, 13f },
             new float[] { 6f, 3.8f, 6f, 13f },
@@ -223,7 +223,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 10f, 6.2f, 4f, 16f },
             new float[] { 8f, 8.6f, 2f, 15f },
         };
-        return LessonStageData.AlGraphChoice("PRACTICE 2 OF 5", "A candidate x-value gives a negative width, which is impossible for a real fence. What should you do?", "", g,
+        return LessonStageData.AlGraphChoice("PRACTICE 2 OF 5", "A candidate x-value gives a negative width, which is impossible for a real fence. What should you do?", "", plane,
             new string[] { "Discard it — it is outside the valid domain", "Use it anyway, since the math says so" }, 0,
             "Correct! Always check that a candidate makes sense for the real problem before using it.",
             "A negative width is not physically possible — the math needs to match reality.");
@@ -231,9 +231,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Adv10_10_5()
     {
-        var g = new AlgPlaneSpec();
-        g.XMin = 0f; g.XMax = 16f; g.YMin = 0f; g.YMax = 10f; g.Width = 520f; g.Height = 325f; g.Zoom = 1.35f; g.Geo = true;
-        g.Segments = new float[][] {
+        var plane = new AlgPlaneSpec();
+        plane.XMin = 0f; plane.XMax = 16f; plane.YMin = 0f; plane.YMax = 10f; plane.Width = 520f; plane.Height = 325f; plane.Zoom = 1.35f; plane.Geo = true;
+        plane.Segments = new float[][] {
             new float[] { 2.4f, 1.4f, 13.6f, 1.4f, 0f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 2.4f, 1.4f, 2.4f, 8.4f, 5f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 6.13f, 1.28f, 6.13f, 1.52f, 7f, 0f, 0f, 0f, 0f, 0f },
@@ -284,8 +284,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 13.04f, 2.65f, 13.32f, 2.04f, 2f, 0f, 0f, 0f, 0f, 0f },
             new float[] { 13.32f, 2.04f, 13.6f, 1.4f, 2f, 0f, 0f, 0f, 0f, 0f },
         };
-        g.TextValues = new string[] { "10", "20", "30", "60", "120", "180", "240", "A(x) = 30x − x²" };
-        g.TextPos = new float[][] {
+        plane.TextValues = new string[] { "10", "20", "30", "60", "120", "180", "240", "A(x) = 30x − x²" };
+        plane.TextPos = new float[][] {
             new float[] { 6.13f, 0.9f, 6f, 12f },
             new float[] { 9.87f, 0.9f, 6f, 12f },
             new float[] { 13.6f, 0.9f, 6f, 12f },
@@ -295,7 +295,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 1.85f, 8.4f, 6f, 12f },
             new float[] { 8f, 9.4f, 2f, 15f },
         };
-        return LessonStageData.AlGraphChoice("PRACTICE 3 OF 5", "For A(x) = 30x − x², where is the maximum?", "", g,
+        return LessonStageData.AlGraphChoice("PRACTICE 3 OF 5", "For A(x) = 30x − x², where is the maximum?", "", plane,
             new string[] { "15", "30", "10" }, 0,
             "Correct!", "Find the derivative, set it to 0, and solve for x.");
     }

@@ -15,7 +15,7 @@ public partial class SlimeBlobClickHandler
     {
         const string phase = "PRACTICE 3 OF 5";
         const string prompt = "∫[0→2] (x + 3) dx = ?";
-        const string algebraHint = "";
+        const string body = "";
 
         // Every plane in this file uses the same 0–16 by 0–10 frame, size and zoom, so graph
         // coordinates can be laid out alike across stages. Changing one plane's bounds would shift
@@ -88,7 +88,7 @@ public partial class SlimeBlobClickHandler
         // The answer is 8, since x²/2 + 3x at 2 gives 2 + 6 = 8. The 0 passed below is the index
         // of the correct choice, so it must be updated if the choices are reordered.
         string[] choices = new[] { "8", "10", "6" };
-        return LessonStageData.AlGraphChoice(phase, prompt, algebraHint, plane, choices, 0, "Correct!", "Find the antiderivative, evaluate at both bounds, then subtract.");
+        return LessonStageData.AlGraphChoice(phase, prompt, body, plane, choices, 0, "Correct!", "Find the antiderivative, evaluate at both bounds, then subtract.");
     }
 
     /// <summary>
@@ -99,7 +99,7 @@ public partial class SlimeBlobClickHandler
     {
         const string phase = "PRACTICE 4 OF 5";
         const string prompt = "∫[1→3] 4 dx = ?";
-        const string algebraHint = "";
+        const string body = "";
 
         AlgPlaneSpec plane = new AlgPlaneSpec
         {
@@ -166,7 +166,7 @@ public partial class SlimeBlobClickHandler
 
         // The answer is 4 × (3 − 1) = 8, and it sits at index 0 to match the 0 passed below.
         string[] choices = new[] { "8", "4", "12" };
-        return LessonStageData.AlGraphChoice(phase, prompt, algebraHint, plane, choices, 0, "Correct!", "Find the antiderivative, evaluate at both bounds, then subtract.");
+        return LessonStageData.AlGraphChoice(phase, prompt, body, plane, choices, 0, "Correct!", "Find the antiderivative, evaluate at both bounds, then subtract.");
     }
 
     /// <summary>
@@ -177,7 +177,7 @@ public partial class SlimeBlobClickHandler
     {
         const string phase = "PRACTICE 5 OF 5";
         const string prompt = "What is the area under f(x) = x from x = 0 to x = 6?";
-        const string algebraHint = "";
+        const string body = "";
 
         AlgPlaneSpec plane = new AlgPlaneSpec
         {
@@ -257,7 +257,7 @@ public partial class SlimeBlobClickHandler
         return LessonStageData.AlGraphChoice(
             phase,
             prompt,
-            algebraHint,
+            body,
             plane,
             choices,
             0,
@@ -288,7 +288,7 @@ public partial class SlimeBlobClickHandler
     {
         const string phase = "CHECK";
         const string prompt = "A differential equation is best described as an equation involving...";
-        const string algebraHint = "";
+        const string body = "";
 
         // The four segments trace the border of the box from 2.0 to 14.0 by 2.4 to 7.4. The single
         // poly fills that same rectangle behind the text, so both must change together.
@@ -323,7 +323,7 @@ public partial class SlimeBlobClickHandler
 
         // The correct definition is listed first, to match index 0.
         string[] choices = new[] { "A function and one or more of its derivatives", "Only constants", "Only integrals" };
-        return LessonStageData.AlGraphChoice(phase, prompt, algebraHint, plane, choices, 0,
+        return LessonStageData.AlGraphChoice(phase, prompt, body, plane, choices, 0,
             "Correct! A differential equation ties a function to its own derivative(s).",
             "Think back to dy/dt = ky — what two things does it connect?");
     }
@@ -332,7 +332,7 @@ public partial class SlimeBlobClickHandler
     {
         const string phase = "PRACTICE 1 OF 5";
         const string prompt = "dy/dt = ky is an equation relating y to...";
-        const string algebraHint = "";
+        const string body = "";
 
         // This stage uses the same boxed layout as the previous check; only the text differs.
         AlgPlaneSpec plane = new AlgPlaneSpec
@@ -366,7 +366,7 @@ public partial class SlimeBlobClickHandler
 
         // "Its own rate of change" is at index 0, the index passed below.
         string[] choices = new[] { "Its own rate of change", "A completely unrelated variable", "Its integral" };
-        return LessonStageData.AlGraphChoice(phase, prompt, algebraHint, plane, choices, 0,
+        return LessonStageData.AlGraphChoice(phase, prompt, body, plane, choices, 0,
             "Correct! dy/dt is the derivative of y, so this equation ties y to its own rate of change.",
             "Remember: dy/dt is notation for a derivative.");
     }
@@ -375,7 +375,7 @@ public partial class SlimeBlobClickHandler
     {
         const string phase = "PRACTICE 2 OF 5";
         const string prompt = "At the point (1.1, 1.0), what is the slope for dy/dx = x − y?";
-        const string algebraHint = "";
+        const string body = "";
 
         // This stage uses the same boxed layout as well. The first two TextPos rows use slightly
         // smaller fourth values than the other boxed stages, which fits the longer equation text.
@@ -411,7 +411,7 @@ public partial class SlimeBlobClickHandler
         // The slope is x − y = 1.1 − 1.0 = 0.1. The distractor 2.1 comes from adding the two
         // values instead, and 1.1 is x alone. The correct choice stays at index 0.
         string[] choices = new[] { "0.1", "2.1", "1.1" };
-        return LessonStageData.AlGraphChoice(phase, prompt, algebraHint, plane, choices, 0,
+        return LessonStageData.AlGraphChoice(phase, prompt, body, plane, choices, 0,
             "Correct! 1.1 − 1.0 = 0.1.",
             "Use slope = x − y with x = 1.1 and y = 1.0.");
     }

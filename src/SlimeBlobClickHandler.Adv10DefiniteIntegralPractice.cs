@@ -12,29 +12,29 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Adv10_12_3()
     {
-        string strA1203 = "PRACTICE 1 OF 5";
-        string strA1204 = "In ∫[2→7] f(x) dx, what is the lower bound?";
+        string eyebrow = "PRACTICE 1 OF 5";
+        string question = "In ∫[2→7] f(x) dx, what is the lower bound?";
         // This slot is left empty in every practice step shown here.
-        string strA1205 = "";
+        string body = "";
         // All four steps in this file use the same plane: 16 × 10 units drawn at 520 × 325. Both
         // ratios are 1.6, so one plane unit is 32.5 along either axis before zoom. Change width
         // and height together to keep circles and slopes from stretching.
-        SlimeBlobClickHandler.AlgPlaneSpec algG1206 = new SlimeBlobClickHandler.AlgPlaneSpec();
-        algG1206.XMin = 0f;
-        algG1206.XMax = 16f;
-        algG1206.YMin = 0f;
-        algG1206.YMax = 10f;
-        algG1206.Width = 520f;
-        algG1206.Height = 325f;
-        algG1206.Zoom = 1.35f;
-        algG1206.Geo = true;
+        SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
         // Each segment row is x1, y1, x2, y2, then a fifth value that stays the same within a
         // role. In this graph the axis uses 0, the vertical axis 5, the ticks 7 and the curve 2.
         // The other five slots are always zero, so every row stays ten values wide.
-        float[][] numArrayA1209 = new float[46][];
+        float[][] segments = new float[46][];
         // The horizontal axis runs from 2.4 to 13.6 at y = 1.4. The x ticks and labels are placed
         // relative to this line.
-        numArrayA1209[0] = new float[10]
+        segments[0] = new float[10]
         {
       2.4f,
       1.4f,
@@ -47,7 +47,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[1] = new float[10]
+        segments[1] = new float[10]
         {
       2.4f,
       1.4f,
@@ -63,7 +63,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The ticks sit at 5.04, 7.67, 10.31 and 11.62. These match the labels 2, 4, 6 and 7 with
         // about 1.317 plane units per graph unit and 2.4 as graph zero. For example, 2.4 + 2 ×
         // 1.32 = 5.04. Moving one tick means moving its label and the shaded strips as well.
-        numArrayA1209[2] = new float[10]
+        segments[2] = new float[10]
         {
       5.04f,
       1.28f,
@@ -76,7 +76,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[3] = new float[10]
+        segments[3] = new float[10]
         {
       7.67f,
       1.28f,
@@ -89,7 +89,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[4] = new float[10]
+        segments[4] = new float[10]
         {
       10.31f,
       1.28f,
@@ -102,7 +102,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[5] = new float[10]
+        segments[5] = new float[10]
         {
       11.62f,
       1.28f,
@@ -118,7 +118,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The curve is 40 short chords, each 0.28 wide, running from x = 2.4 to 13.6. Each chord
         // starts where the previous one ends, so the line has no gaps. They rise about 0.11 per
         // step.
-        numArrayA1209[6] = new float[10]
+        segments[6] = new float[10]
         {
       2.4f,
       3.15f,
@@ -131,7 +131,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[7] = new float[10]
+        segments[7] = new float[10]
         {
       2.68f,
       3.26f,
@@ -144,7 +144,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[8] = new float[10]
+        segments[8] = new float[10]
         {
       2.96f,
       3.37f,
@@ -157,7 +157,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[9] = new float[10]
+        segments[9] = new float[10]
         {
       3.24f,
       3.48f,
@@ -170,7 +170,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[10] = new float[10]
+        segments[10] = new float[10]
         {
       3.52f,
       3.6f,
@@ -183,7 +183,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[11] = new float[10]
+        segments[11] = new float[10]
         {
       3.8f,
       3.71f,
@@ -196,7 +196,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[12] = new float[10]
+        segments[12] = new float[10]
         {
       4.08f,
       3.82f,
@@ -209,7 +209,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[13] = new float[10]
+        segments[13] = new float[10]
         {
       4.36f,
       3.93f,
@@ -222,7 +222,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[14] = new float[10]
+        segments[14] = new float[10]
         {
       4.64f,
       4.04f,
@@ -235,7 +235,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[15] = new float[10]
+        segments[15] = new float[10]
         {
       4.92f,
       4.15f,
@@ -248,7 +248,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[16] = new float[10]
+        segments[16] = new float[10]
         {
       5.2f,
       4.27f,
@@ -261,7 +261,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[17] = new float[10]
+        segments[17] = new float[10]
         {
       5.48f,
       4.38f,
@@ -274,7 +274,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[18] = new float[10]
+        segments[18] = new float[10]
         {
       5.76f,
       4.49f,
@@ -287,7 +287,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[19] = new float[10]
+        segments[19] = new float[10]
         {
       6.04f,
       4.6f,
@@ -300,7 +300,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[20] = new float[10]
+        segments[20] = new float[10]
         {
       6.32f,
       4.71f,
@@ -313,7 +313,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[21] = new float[10]
+        segments[21] = new float[10]
         {
       6.6f,
       4.82f,
@@ -326,7 +326,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[22] = new float[10]
+        segments[22] = new float[10]
         {
       6.88f,
       4.94f,
@@ -339,7 +339,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[23] = new float[10]
+        segments[23] = new float[10]
         {
       7.16f,
       5.05f,
@@ -352,7 +352,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[24] = new float[10]
+        segments[24] = new float[10]
         {
       7.44f,
       5.16f,
@@ -365,7 +365,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[25] = new float[10]
+        segments[25] = new float[10]
         {
       7.72f,
       5.27f,
@@ -378,7 +378,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[26] = new float[10]
+        segments[26] = new float[10]
         {
       8f,
       5.38f,
@@ -391,7 +391,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[27] = new float[10]
+        segments[27] = new float[10]
         {
       8.28f,
       5.49f,
@@ -404,7 +404,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[28] = new float[10]
+        segments[28] = new float[10]
         {
       8.56f,
       5.6f,
@@ -417,7 +417,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[29] = new float[10]
+        segments[29] = new float[10]
         {
       8.84f,
       5.72f,
@@ -430,7 +430,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[30] = new float[10]
+        segments[30] = new float[10]
         {
       9.12f,
       5.83f,
@@ -443,7 +443,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[31] = new float[10]
+        segments[31] = new float[10]
         {
       9.4f,
       5.94f,
@@ -456,7 +456,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[32] = new float[10]
+        segments[32] = new float[10]
         {
       9.68f,
       6.05f,
@@ -469,7 +469,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[33] = new float[10]
+        segments[33] = new float[10]
         {
       9.96f,
       6.16f,
@@ -482,7 +482,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[34] = new float[10]
+        segments[34] = new float[10]
         {
       10.24f,
       6.27f,
@@ -495,7 +495,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[35] = new float[10]
+        segments[35] = new float[10]
         {
       10.52f,
       6.39f,
@@ -508,7 +508,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[36] = new float[10]
+        segments[36] = new float[10]
         {
       10.8f,
       6.5f,
@@ -521,7 +521,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[37] = new float[10]
+        segments[37] = new float[10]
         {
       11.08f,
       6.61f,
@@ -534,7 +534,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[38] = new float[10]
+        segments[38] = new float[10]
         {
       11.36f,
       6.72f,
@@ -547,7 +547,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[39] = new float[10]
+        segments[39] = new float[10]
         {
       11.64f,
       6.83f,
@@ -560,7 +560,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[40] = new float[10]
+        segments[40] = new float[10]
         {
       11.92f,
       6.94f,
@@ -573,7 +573,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[41] = new float[10]
+        segments[41] = new float[10]
         {
       12.2f,
       7.05f,
@@ -586,7 +586,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[42] = new float[10]
+        segments[42] = new float[10]
         {
       12.48f,
       7.17f,
@@ -599,7 +599,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[43] = new float[10]
+        segments[43] = new float[10]
         {
       12.76f,
       7.28f,
@@ -612,7 +612,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[44] = new float[10]
+        segments[44] = new float[10]
         {
       13.04f,
       7.39f,
@@ -625,7 +625,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1209[45] = new float[10]
+        segments[45] = new float[10]
         {
       13.32f,
       7.5f,
@@ -638,14 +638,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        algG1206.Segments = numArrayA1209;
+        plane.Segments = segments;
         // Ten shaded strips fill the band from 5.04 (x = 2) to 11.62 (x = 7), each about 0.66
         // wide, which is half a graph unit. Each row has two leading values that are the same for
         // every strip, then four corners. The corners go bottom-left, bottom-right, top-right,
         // top-left. The top corners lie on the curve, so at 5.04 the top is 4.2, between the chord
         // points 4.15 and 4.27.
-        float[][] numArrayA1211 = new float[10][];
-        numArrayA1211[0] = new float[10]
+        float[][] polys = new float[10][];
+        polys[0] = new float[10]
         {
       2f,
       0.35f,
@@ -658,7 +658,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       5.04f,
       4.2f
         };
-        numArrayA1211[1] = new float[10]
+        polys[1] = new float[10]
         {
       2f,
       0.35f,
@@ -671,7 +671,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       5.69f,
       4.46f
         };
-        numArrayA1211[2] = new float[10]
+        polys[2] = new float[10]
         {
       2f,
       0.35f,
@@ -684,7 +684,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       6.35f,
       4.72f
         };
-        numArrayA1211[3] = new float[10]
+        polys[3] = new float[10]
         {
       2f,
       0.35f,
@@ -697,7 +697,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       7.01f,
       4.99f
         };
-        numArrayA1211[4] = new float[10]
+        polys[4] = new float[10]
         {
       2f,
       0.35f,
@@ -710,7 +710,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       7.67f,
       5.25f
         };
-        numArrayA1211[5] = new float[10]
+        polys[5] = new float[10]
         {
       2f,
       0.35f,
@@ -723,7 +723,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       8.33f,
       5.51f
         };
-        numArrayA1211[6] = new float[10]
+        polys[6] = new float[10]
         {
       2f,
       0.35f,
@@ -736,7 +736,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       8.99f,
       5.78f
         };
-        numArrayA1211[7] = new float[10]
+        polys[7] = new float[10]
         {
       2f,
       0.35f,
@@ -749,7 +749,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       9.65f,
       6.04f
         };
-        numArrayA1211[8] = new float[10]
+        polys[8] = new float[10]
         {
       2f,
       0.35f,
@@ -762,7 +762,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       10.31f,
       6.3f
         };
-        numArrayA1211[9] = new float[10]
+        polys[9] = new float[10]
         {
       2f,
       0.35f,
@@ -775,10 +775,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       10.96f,
       6.56f
         };
-        algG1206.Polys = numArrayA1211;
+        plane.Polys = polys;
         // Entries here pair by index with the TextPos rows below, five and five. Keep both lists
         // the same length and order.
-        algG1206.TextValues = new string[5]
+        plane.TextValues = new string[5]
         {
       "2",
       "4",
@@ -789,7 +789,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Each text row is x, y, then two more values. Tick labels sit at y = 0.9, just under the
         // axis at 1.4, at the same x as their tick. The last row places the caption at x = 8, half
         // of XMax, near the top edge.
-        float[][] numArrayA1212 = new float[5][]
+        float[][] textPos = new float[5][]
         {
       new float[4]
       {
@@ -803,15 +803,15 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       new float[4]{ 11.62f, 0.9f, 6f, 12f },
       new float[4]{ 8f, 9.4f, 2f, 15f }
         };
-        algG1206.TextPos = numArrayA1212;
-        string strA1213 = "Correct! The bottom number, 2, is the lower bound where accumulation starts.";
+        plane.TextPos = textPos;
+        string correctMsg = "Correct! The bottom number, 2, is the lower bound where accumulation starts.";
         // The correct choice is always put first, and it is passed as index 0 below. If the
         // choices are reordered, that index must change with them.
-        string[] strArrayA1214 = new string[3]{ "2", "7", "5" };
-        string strA1215 = "The lower bound sits at the bottom of the integral sign.";
+        string[] choices = new string[3]{ "2", "7", "5" };
+        string wrongMsg = "The lower bound sits at the bottom of the integral sign.";
         // Arguments run: header, question, empty slot, graph, choices, index of the correct
         // choice, text shown on a right answer, text shown on a wrong one.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(strA1203, strA1204, strA1205, algG1206, strArrayA1214, 0, strA1213, strA1215);
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, plane, choices, 0, correctMsg, wrongMsg);
     }
 
     /// <summary>
@@ -820,23 +820,23 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Adv10_12_4()
     {
-        string strA1216 = "PRACTICE 2 OF 5";
-        string strA1217 = "If ∫[1→5] f(x) dx = 12, what is ∫[5→1] f(x) dx?";
-        string strA1218 = "";
-        SlimeBlobClickHandler.AlgPlaneSpec algG1219 = new SlimeBlobClickHandler.AlgPlaneSpec();
-        algG1219.XMin = 0f;
-        algG1219.XMax = 16f;
-        algG1219.YMin = 0f;
-        algG1219.YMax = 10f;
-        algG1219.Width = 520f;
-        algG1219.Height = 325f;
-        algG1219.Zoom = 1.35f;
-        algG1219.Geo = true;
-        float[][] numArrayA1222 = new float[16][];
+        string eyebrow = "PRACTICE 2 OF 5";
+        string question = "If ∫[1→5] f(x) dx = 12, what is ∫[5→1] f(x) dx?";
+        string body = "";
+        SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
+        float[][] segments = new float[16][];
         // The line runs from 2 to 14 at y = 4. There are nine ticks, 1.5 apart, for the labels 0
         // to 8, so graph value v sits at 2 + 1.5v. That puts x = 1 at 3.5 and x = 5 at 9.5, where
         // both arrows begin and end.
-        numArrayA1222[0] = new float[10]
+        segments[0] = new float[10]
         {
       2f,
       4f,
@@ -849,7 +849,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1222[1] = new float[10]
+        segments[1] = new float[10]
         {
       2f,
       3.85f,
@@ -862,7 +862,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1222[2] = new float[10]
+        segments[2] = new float[10]
         {
       3.5f,
       3.85f,
@@ -875,7 +875,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1222[3] = new float[10]
+        segments[3] = new float[10]
         {
       5f,
       3.85f,
@@ -888,7 +888,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1222[4] = new float[10]
+        segments[4] = new float[10]
         {
       6.5f,
       3.85f,
@@ -901,7 +901,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1222[5] = new float[10]
+        segments[5] = new float[10]
         {
       8f,
       3.85f,
@@ -914,7 +914,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1222[6] = new float[10]
+        segments[6] = new float[10]
         {
       9.5f,
       3.85f,
@@ -927,7 +927,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1222[7] = new float[10]
+        segments[7] = new float[10]
         {
       11f,
       3.85f,
@@ -940,7 +940,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1222[8] = new float[10]
+        segments[8] = new float[10]
         {
       12.5f,
       3.85f,
@@ -953,7 +953,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1222[9] = new float[10]
+        segments[9] = new float[10]
         {
       14f,
       3.85f,
@@ -968,7 +968,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // This is the forward arrow, from 3.5 to 9.5 at y = 5.2. The next two rows are its head at
         // the 9.5 end, 0.19 back and 0.11 up or down.
-        numArrayA1222[10] = new float[10]
+        segments[10] = new float[10]
         {
       3.5f,
       5.2f,
@@ -981,7 +981,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1222[11] = new float[10]
+        segments[11] = new float[10]
         {
       9.5f,
       5.2f,
@@ -994,7 +994,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1222[12] = new float[10]
+        segments[12] = new float[10]
         {
       9.5f,
       5.2f,
@@ -1009,7 +1009,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // This is the return arrow, drawn from 9.5 to 3.5 at y = 7. Its head rows point at 3.5, so
         // it reads in the opposite direction to the arrow below it.
-        numArrayA1222[13] = new float[10]
+        segments[13] = new float[10]
         {
       9.5f,
       7f,
@@ -1022,7 +1022,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1222[14] = new float[10]
+        segments[14] = new float[10]
         {
       3.5f,
       7f,
@@ -1035,7 +1035,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1222[15] = new float[10]
+        segments[15] = new float[10]
         {
       3.5f,
       7f,
@@ -1048,10 +1048,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        algG1219.Segments = numArrayA1222;
+        plane.Segments = segments;
         // The nine tick labels come first, then the two arrow captions and the title. That is
         // twelve entries, paired by index with the twelve TextPos rows.
-        algG1219.TextValues = new string[12]
+        plane.TextValues = new string[12]
         {
       "0",
       "1",
@@ -1069,7 +1069,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The tick labels sit at y = 3.3, below the line at 4. The arrow captions are centred at x
         // = 6.5, halfway between 3.5 and 9.5. They are placed at y = 5.9 and 7.7, just above their
         // arrows at 5.2 and 7.
-        float[][] numArrayA1224 = new float[12][]
+        float[][] textPos = new float[12][]
         {
       new float[4]
       {
@@ -1150,13 +1150,13 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       },
       new float[4]{ 8f, 9.4f, 2f, 15f }
         };
-        algG1219.TextPos = numArrayA1224;
-        string strA1225 = "Correct! Swapping the bounds always flips the sign of the result.";
+        plane.TextPos = textPos;
+        string correctMsg = "Correct! Swapping the bounds always flips the sign of the result.";
         // −12 is first and is the correct index 0. The minus is U+2212, not a hyphen, so text
         // compared against it must use the same character.
-        string[] strArrayA1226 = new string[3]{ "−12", "12", "0" };
-        string strA1227 = "Swapping the bounds negates the integral.";
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(strA1216, strA1217, strA1218, algG1219, strArrayA1226, 0, strA1225, strA1227);
+        string[] choices = new string[3]{ "−12", "12", "0" };
+        string wrongMsg = "Swapping the bounds negates the integral.";
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, plane, choices, 0, correctMsg, wrongMsg);
     }
 
     /// <summary>
@@ -1164,22 +1164,22 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Adv10_12_5()
     {
-        string strA1228 = "PRACTICE 3 OF 5";
-        string strA1229 = "∫[0→4] 3 dx = ? (a constant function forms a rectangle)";
-        string strA1230 = "";
-        SlimeBlobClickHandler.AlgPlaneSpec algG1231 = new SlimeBlobClickHandler.AlgPlaneSpec();
-        algG1231.XMin = 0f;
-        algG1231.XMax = 16f;
-        algG1231.YMin = 0f;
-        algG1231.YMax = 10f;
-        algG1231.Width = 520f;
-        algG1231.Height = 325f;
-        algG1231.Zoom = 1.35f;
-        algG1231.Geo = true;
-        float[][] numArrayA1234 = new float[49][];
+        string eyebrow = "PRACTICE 3 OF 5";
+        string question = "∫[0→4] 3 dx = ? (a constant function forms a rectangle)";
+        string body = "";
+        SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
+        float[][] segments = new float[49][];
         // The x axis runs from 2.4 to 13.6 at y = 1.4, with 2.24 plane units per graph unit. Ticks
         // at 4.64, 6.88, 9.12 and 11.36 mark x = 1 to 4.
-        numArrayA1234[0] = new float[10]
+        segments[0] = new float[10]
         {
       2.4f,
       1.4f,
@@ -1192,7 +1192,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[1] = new float[10]
+        segments[1] = new float[10]
         {
       2.4f,
       1.4f,
@@ -1205,7 +1205,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[2] = new float[10]
+        segments[2] = new float[10]
         {
       4.64f,
       1.28f,
@@ -1218,7 +1218,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[3] = new float[10]
+        segments[3] = new float[10]
         {
       6.88f,
       1.28f,
@@ -1231,7 +1231,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[4] = new float[10]
+        segments[4] = new float[10]
         {
       9.12f,
       1.28f,
@@ -1244,7 +1244,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[5] = new float[10]
+        segments[5] = new float[10]
         {
       11.36f,
       1.28f,
@@ -1260,7 +1260,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // These short horizontal ticks on the vertical axis sit at y = 2.8, 4.2 and 5.6, for y =
         // 1, 2 and 3. That is 1.4 plane units per graph unit upward, so this graph is not scaled
         // the same on both axes.
-        numArrayA1234[6] = new float[10]
+        segments[6] = new float[10]
         {
       2.28f,
       2.8f,
@@ -1273,7 +1273,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[7] = new float[10]
+        segments[7] = new float[10]
         {
       2.28f,
       4.2f,
@@ -1286,7 +1286,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[8] = new float[10]
+        segments[8] = new float[10]
         {
       2.28f,
       5.6f,
@@ -1301,7 +1301,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The flat line f(x) = 3 sits at y = 5.6, which is 1.4 + 3 × 1.4. It is drawn as 40 chords
         // 0.28 wide, the same way the curved graphs are drawn, even though it is straight.
-        numArrayA1234[9] = new float[10]
+        segments[9] = new float[10]
         {
       2.4f,
       5.6f,
@@ -1314,7 +1314,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[10] = new float[10]
+        segments[10] = new float[10]
         {
       2.68f,
       5.6f,
@@ -1327,7 +1327,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[11] = new float[10]
+        segments[11] = new float[10]
         {
       2.96f,
       5.6f,
@@ -1340,7 +1340,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[12] = new float[10]
+        segments[12] = new float[10]
         {
       3.24f,
       5.6f,
@@ -1353,7 +1353,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[13] = new float[10]
+        segments[13] = new float[10]
         {
       3.52f,
       5.6f,
@@ -1366,7 +1366,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[14] = new float[10]
+        segments[14] = new float[10]
         {
       3.8f,
       5.6f,
@@ -1379,7 +1379,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[15] = new float[10]
+        segments[15] = new float[10]
         {
       4.08f,
       5.6f,
@@ -1392,7 +1392,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[16] = new float[10]
+        segments[16] = new float[10]
         {
       4.36f,
       5.6f,
@@ -1405,7 +1405,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[17] = new float[10]
+        segments[17] = new float[10]
         {
       4.64f,
       5.6f,
@@ -1418,7 +1418,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[18] = new float[10]
+        segments[18] = new float[10]
         {
       4.92f,
       5.6f,
@@ -1431,7 +1431,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[19] = new float[10]
+        segments[19] = new float[10]
         {
       5.2f,
       5.6f,
@@ -1444,7 +1444,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[20] = new float[10]
+        segments[20] = new float[10]
         {
       5.48f,
       5.6f,
@@ -1457,7 +1457,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[21] = new float[10]
+        segments[21] = new float[10]
         {
       5.76f,
       5.6f,
@@ -1470,7 +1470,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[22] = new float[10]
+        segments[22] = new float[10]
         {
       6.04f,
       5.6f,
@@ -1483,7 +1483,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[23] = new float[10]
+        segments[23] = new float[10]
         {
       6.32f,
       5.6f,
@@ -1496,7 +1496,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[24] = new float[10]
+        segments[24] = new float[10]
         {
       6.6f,
       5.6f,
@@ -1509,7 +1509,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[25] = new float[10]
+        segments[25] = new float[10]
         {
       6.88f,
       5.6f,
@@ -1522,7 +1522,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[26] = new float[10]
+        segments[26] = new float[10]
         {
       7.16f,
       5.6f,
@@ -1535,7 +1535,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[27] = new float[10]
+        segments[27] = new float[10]
         {
       7.44f,
       5.6f,
@@ -1548,7 +1548,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[28] = new float[10]
+        segments[28] = new float[10]
         {
       7.72f,
       5.6f,
@@ -1561,7 +1561,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[29] = new float[10]
+        segments[29] = new float[10]
         {
       8f,
       5.6f,
@@ -1574,7 +1574,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[30] = new float[10]
+        segments[30] = new float[10]
         {
       8.28f,
       5.6f,
@@ -1587,7 +1587,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[31] = new float[10]
+        segments[31] = new float[10]
         {
       8.56f,
       5.6f,
@@ -1600,7 +1600,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[32] = new float[10]
+        segments[32] = new float[10]
         {
       8.84f,
       5.6f,
@@ -1613,7 +1613,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[33] = new float[10]
+        segments[33] = new float[10]
         {
       9.12f,
       5.6f,
@@ -1626,7 +1626,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[34] = new float[10]
+        segments[34] = new float[10]
         {
       9.4f,
       5.6f,
@@ -1639,7 +1639,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[35] = new float[10]
+        segments[35] = new float[10]
         {
       9.68f,
       5.6f,
@@ -1652,7 +1652,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[36] = new float[10]
+        segments[36] = new float[10]
         {
       9.96f,
       5.6f,
@@ -1665,7 +1665,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[37] = new float[10]
+        segments[37] = new float[10]
         {
       10.24f,
       5.6f,
@@ -1678,7 +1678,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[38] = new float[10]
+        segments[38] = new float[10]
         {
       10.52f,
       5.6f,
@@ -1691,7 +1691,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[39] = new float[10]
+        segments[39] = new float[10]
         {
       10.8f,
       5.6f,
@@ -1704,7 +1704,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[40] = new float[10]
+        segments[40] = new float[10]
         {
       11.08f,
       5.6f,
@@ -1717,7 +1717,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[41] = new float[10]
+        segments[41] = new float[10]
         {
       11.36f,
       5.6f,
@@ -1730,7 +1730,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[42] = new float[10]
+        segments[42] = new float[10]
         {
       11.64f,
       5.6f,
@@ -1743,7 +1743,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[43] = new float[10]
+        segments[43] = new float[10]
         {
       11.92f,
       5.6f,
@@ -1756,7 +1756,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[44] = new float[10]
+        segments[44] = new float[10]
         {
       12.2f,
       5.6f,
@@ -1769,7 +1769,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[45] = new float[10]
+        segments[45] = new float[10]
         {
       12.48f,
       5.6f,
@@ -1782,7 +1782,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[46] = new float[10]
+        segments[46] = new float[10]
         {
       12.76f,
       5.6f,
@@ -1795,7 +1795,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[47] = new float[10]
+        segments[47] = new float[10]
         {
       13.04f,
       5.6f,
@@ -1808,7 +1808,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1234[48] = new float[10]
+        segments[48] = new float[10]
         {
       13.32f,
       5.6f,
@@ -1821,11 +1821,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        algG1231.Segments = numArrayA1234;
+        plane.Segments = segments;
         // Four columns, each one graph unit wide, run from 2.4 to 11.36, which is 4 × 2.24. Their
         // height is 4.2, from 1.4 to 5.6, which is 3 × 1.4. The area is 4 × 3 = 12, the first
         // choice.
-        float[][] numArrayA1236 = new float[4][]
+        float[][] polys = new float[4][]
         {
       new float[10]
       {
@@ -1880,8 +1880,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         5.6f
       }
         };
-        algG1231.Polys = numArrayA1236;
-        algG1231.TextValues = new string[8]
+        plane.Polys = polys;
+        plane.TextValues = new string[8]
         {
       "1",
       "2",
@@ -1894,7 +1894,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The first four rows label the x ticks at y = 0.9. The next three label the y ticks, at x
         // = 1.85, left of the vertical axis at 2.4. The last row is the caption.
-        float[][] numArrayA1237 = new float[8][]
+        float[][] textPos = new float[8][]
         {
       new float[4]
       {
@@ -1947,13 +1947,13 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       },
       new float[4]{ 8f, 9.4f, 2f, 15f }
         };
-        algG1231.TextPos = numArrayA1237;
-        string strA1238 = "Correct!";
-        string[] strArrayA1239 = new string[3]{ "12", "3", "4" };
+        plane.TextPos = textPos;
+        string correctMsg = "Correct!";
+        string[] choices = new string[3]{ "12", "3", "4" };
         // The wrong-answer text here is the same as in practice 4, so it refers to both a shape
         // and symmetry.
-        string strA1240 = "Think about the shape of the region, or the symmetry of the function.";
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(strA1228, strA1229, strA1230, algG1231, strArrayA1239, 0, strA1238, strA1240);
+        string wrongMsg = "Think about the shape of the region, or the symmetry of the function.";
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, plane, choices, 0, correctMsg, wrongMsg);
     }
 
     /// <summary>
@@ -1962,23 +1962,23 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Adv10_12_6()
     {
-        string strA1241 = "PRACTICE 4 OF 5";
-        string strA1242 = "∫[−3→3] x³ dx = ? (an odd function over symmetric bounds)";
-        string strA1243 = "";
-        SlimeBlobClickHandler.AlgPlaneSpec algG1244 = new SlimeBlobClickHandler.AlgPlaneSpec();
-        algG1244.XMin = 0f;
-        algG1244.XMax = 16f;
-        algG1244.YMin = 0f;
-        algG1244.YMax = 10f;
-        algG1244.Width = 520f;
-        algG1244.Height = 325f;
-        algG1244.Zoom = 1.35f;
-        algG1244.Geo = true;
-        float[][] numArrayA1247 = new float[44][];
+        string eyebrow = "PRACTICE 4 OF 5";
+        string question = "∫[−3→3] x³ dx = ? (an odd function over symmetric bounds)";
+        string body = "";
+        SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
+        float[][] segments = new float[44][];
         // The axes cross in the middle of the plane. The x axis is at y = 4.9 and the vertical
         // axis is at x = 8, which is x = 0. Ticks at 3.06 to 12.94 are 1.645 apart and stand for
         // −3 to 3, so x = v sits at 8 + 1.645v.
-        numArrayA1247[0] = new float[10]
+        segments[0] = new float[10]
         {
       2.4f,
       4.9f,
@@ -1991,7 +1991,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[1] = new float[10]
+        segments[1] = new float[10]
         {
       8f,
       1.4f,
@@ -2004,7 +2004,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[2] = new float[10]
+        segments[2] = new float[10]
         {
       3.06f,
       4.78f,
@@ -2017,7 +2017,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[3] = new float[10]
+        segments[3] = new float[10]
         {
       4.71f,
       4.78f,
@@ -2030,7 +2030,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[4] = new float[10]
+        segments[4] = new float[10]
         {
       6.35f,
       4.78f,
@@ -2043,7 +2043,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[5] = new float[10]
+        segments[5] = new float[10]
         {
       9.65f,
       4.78f,
@@ -2056,7 +2056,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[6] = new float[10]
+        segments[6] = new float[10]
         {
       11.29f,
       4.78f,
@@ -2069,7 +2069,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[7] = new float[10]
+        segments[7] = new float[10]
         {
       12.94f,
       4.78f,
@@ -2084,7 +2084,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The curve is 36 chords 0.28 wide from 2.96 to 13.04. These ends go slightly past the ±3
         // ticks. It is flat near x = 8, which matches the zero slope of x³ at 0.
-        numArrayA1247[8] = new float[10]
+        segments[8] = new float[10]
         {
       2.96f,
       1.56f,
@@ -2097,7 +2097,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[9] = new float[10]
+        segments[9] = new float[10]
         {
       3.24f,
       2.08f,
@@ -2110,7 +2110,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[10] = new float[10]
+        segments[10] = new float[10]
         {
       3.52f,
       2.55f,
@@ -2123,7 +2123,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[11] = new float[10]
+        segments[11] = new float[10]
         {
       3.8f,
       2.97f,
@@ -2136,7 +2136,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[12] = new float[10]
+        segments[12] = new float[10]
         {
       4.08f,
       3.33f,
@@ -2149,7 +2149,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[13] = new float[10]
+        segments[13] = new float[10]
         {
       4.36f,
       3.64f,
@@ -2162,7 +2162,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[14] = new float[10]
+        segments[14] = new float[10]
         {
       4.64f,
       3.91f,
@@ -2175,7 +2175,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[15] = new float[10]
+        segments[15] = new float[10]
         {
       4.92f,
       4.14f,
@@ -2188,7 +2188,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[16] = new float[10]
+        segments[16] = new float[10]
         {
       5.2f,
       4.33f,
@@ -2201,7 +2201,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[17] = new float[10]
+        segments[17] = new float[10]
         {
       5.48f,
       4.48f,
@@ -2214,7 +2214,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[18] = new float[10]
+        segments[18] = new float[10]
         {
       5.76f,
       4.61f,
@@ -2227,7 +2227,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[19] = new float[10]
+        segments[19] = new float[10]
         {
       6.04f,
       4.7f,
@@ -2240,7 +2240,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[20] = new float[10]
+        segments[20] = new float[10]
         {
       6.32f,
       4.78f,
@@ -2253,7 +2253,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[21] = new float[10]
+        segments[21] = new float[10]
         {
       6.6f,
       4.83f,
@@ -2266,7 +2266,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[22] = new float[10]
+        segments[22] = new float[10]
         {
       6.88f,
       4.86f,
@@ -2279,7 +2279,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[23] = new float[10]
+        segments[23] = new float[10]
         {
       7.16f,
       4.88f,
@@ -2292,7 +2292,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[24] = new float[10]
+        segments[24] = new float[10]
         {
       7.44f,
       4.9f,
@@ -2305,7 +2305,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[25] = new float[10]
+        segments[25] = new float[10]
         {
       7.72f,
       4.9f,
@@ -2318,7 +2318,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[26] = new float[10]
+        segments[26] = new float[10]
         {
       8f,
       4.9f,
@@ -2331,7 +2331,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[27] = new float[10]
+        segments[27] = new float[10]
         {
       8.28f,
       4.9f,
@@ -2344,7 +2344,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[28] = new float[10]
+        segments[28] = new float[10]
         {
       8.56f,
       4.9f,
@@ -2357,7 +2357,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[29] = new float[10]
+        segments[29] = new float[10]
         {
       8.84f,
       4.92f,
@@ -2370,7 +2370,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[30] = new float[10]
+        segments[30] = new float[10]
         {
       9.12f,
       4.94f,
@@ -2383,7 +2383,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[31] = new float[10]
+        segments[31] = new float[10]
         {
       9.4f,
       4.97f,
@@ -2396,7 +2396,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[32] = new float[10]
+        segments[32] = new float[10]
         {
       9.68f,
       5.02f,
@@ -2409,7 +2409,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[33] = new float[10]
+        segments[33] = new float[10]
         {
       9.96f,
       5.1f,
@@ -2422,7 +2422,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[34] = new float[10]
+        segments[34] = new float[10]
         {
       10.24f,
       5.19f,
@@ -2435,7 +2435,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[35] = new float[10]
+        segments[35] = new float[10]
         {
       10.52f,
       5.32f,
@@ -2448,7 +2448,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[36] = new float[10]
+        segments[36] = new float[10]
         {
       10.8f,
       5.47f,
@@ -2461,7 +2461,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[37] = new float[10]
+        segments[37] = new float[10]
         {
       11.08f,
       5.66f,
@@ -2474,7 +2474,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[38] = new float[10]
+        segments[38] = new float[10]
         {
       11.36f,
       5.89f,
@@ -2487,7 +2487,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[39] = new float[10]
+        segments[39] = new float[10]
         {
       11.64f,
       6.16f,
@@ -2500,7 +2500,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[40] = new float[10]
+        segments[40] = new float[10]
         {
       11.92f,
       6.47f,
@@ -2513,7 +2513,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[41] = new float[10]
+        segments[41] = new float[10]
         {
       12.2f,
       6.83f,
@@ -2526,7 +2526,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[42] = new float[10]
+        segments[42] = new float[10]
         {
       12.48f,
       7.25f,
@@ -2539,7 +2539,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        numArrayA1247[43] = new float[10]
+        segments[43] = new float[10]
         {
       12.76f,
       7.72f,
@@ -2552,15 +2552,15 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       0.0f,
       0.0f
         };
-        algG1244.Segments = numArrayA1247;
+        plane.Segments = segments;
         // Twenty strips, each about 0.49 wide, which is 0.3 of a graph unit. The first ten cover 8
         // to 12.94, above the axis. The last ten cover 3.06 to 8, below it. The two halves differ
         // only in the first value of each row, 2 for the upper half and 3 for the lower. The
         // second value, 0.35, is the same for all twenty.
-        float[][] numArrayA1249 = new float[20][];
+        float[][] polys = new float[20][];
         // The strips nearest x = 0 have zero height, with both top corners at 4.9. They still keep
         // all four corners so that every row has the same layout.
-        numArrayA1249[0] = new float[10]
+        polys[0] = new float[10]
         {
       2f,
       0.35f,
@@ -2573,7 +2573,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       8f,
       4.9f
         };
-        numArrayA1249[1] = new float[10]
+        polys[1] = new float[10]
         {
       2f,
       0.35f,
@@ -2586,7 +2586,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       8.49f,
       4.9f
         };
-        numArrayA1249[2] = new float[10]
+        polys[2] = new float[10]
         {
       2f,
       0.35f,
@@ -2599,7 +2599,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       8.99f,
       4.93f
         };
-        numArrayA1249[3] = new float[10]
+        polys[3] = new float[10]
         {
       2f,
       0.35f,
@@ -2612,7 +2612,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       9.48f,
       4.99f
         };
-        numArrayA1249[4] = new float[10]
+        polys[4] = new float[10]
         {
       2f,
       0.35f,
@@ -2625,7 +2625,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       9.98f,
       5.1f
         };
-        numArrayA1249[5] = new float[10]
+        polys[5] = new float[10]
         {
       2f,
       0.35f,
@@ -2638,7 +2638,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       10.47f,
       5.29f
         };
-        numArrayA1249[6] = new float[10]
+        polys[6] = new float[10]
         {
       2f,
       0.35f,
@@ -2651,7 +2651,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       10.96f,
       5.58f
         };
-        numArrayA1249[7] = new float[10]
+        polys[7] = new float[10]
         {
       2f,
       0.35f,
@@ -2664,7 +2664,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       11.46f,
       5.98f
         };
-        numArrayA1249[8] = new float[10]
+        polys[8] = new float[10]
         {
       2f,
       0.35f,
@@ -2680,7 +2680,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The outer strips mirror each other about the axis. This one's top at 8.05 is 3.15 above
         // 4.9, and the lower half's bottom at 1.75 is 3.15 below it. Equal areas with opposite
         // signs are what make the first choice, 0, correct.
-        numArrayA1249[9] = new float[10]
+        polys[9] = new float[10]
         {
       2f,
       0.35f,
@@ -2693,7 +2693,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       12.45f,
       7.2f
         };
-        numArrayA1249[10] = new float[10]
+        polys[10] = new float[10]
         {
       3f,
       0.35f,
@@ -2706,7 +2706,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       3.06f,
       1.75f
         };
-        numArrayA1249[11] = new float[10]
+        polys[11] = new float[10]
         {
       3f,
       0.35f,
@@ -2719,7 +2719,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       3.55f,
       2.6f
         };
-        numArrayA1249[12] = new float[10]
+        polys[12] = new float[10]
         {
       3f,
       0.35f,
@@ -2732,7 +2732,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       4.05f,
       3.29f
         };
-        numArrayA1249[13] = new float[10]
+        polys[13] = new float[10]
         {
       3f,
       0.35f,
@@ -2745,7 +2745,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       4.54f,
       3.82f
         };
-        numArrayA1249[14] = new float[10]
+        polys[14] = new float[10]
         {
       3f,
       0.35f,
@@ -2758,7 +2758,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       5.04f,
       4.22f
         };
-        numArrayA1249[15] = new float[10]
+        polys[15] = new float[10]
         {
       3f,
       0.35f,
@@ -2771,7 +2771,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       5.53f,
       4.51f
         };
-        numArrayA1249[16] = new float[10]
+        polys[16] = new float[10]
         {
       3f,
       0.35f,
@@ -2784,7 +2784,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       6.02f,
       4.7f
         };
-        numArrayA1249[17] = new float[10]
+        polys[17] = new float[10]
         {
       3f,
       0.35f,
@@ -2797,7 +2797,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       6.52f,
       4.81f
         };
-        numArrayA1249[18] = new float[10]
+        polys[18] = new float[10]
         {
       3f,
       0.35f,
@@ -2810,7 +2810,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       7.01f,
       4.87f
         };
-        numArrayA1249[19] = new float[10]
+        polys[19] = new float[10]
         {
       3f,
       0.35f,
@@ -2823,8 +2823,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       7.51f,
       4.9f
         };
-        algG1244.Polys = numArrayA1249;
-        algG1244.TextValues = new string[7]
+        plane.Polys = polys;
+        plane.TextValues = new string[7]
         {
       "−3",
       "−2",
@@ -2836,7 +2836,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Tick labels go at y = 4.4, just under the centre axis. There is no label for 0 because
         // the vertical axis passes through that point.
-        float[][] numArrayA1250 = new float[7][]
+        float[][] textPos = new float[7][]
         {
       new float[4]
       {
@@ -2882,10 +2882,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       },
       new float[4]{ 8f, 9.4f, 2f, 15f }
         };
-        algG1244.TextPos = numArrayA1250;
-        string strA1251 = "Correct!";
-        string[] strArrayA1252 = new string[3]{ "0", "81", "−81" };
-        string strA1253 = "Think about the shape of the region, or the symmetry of the function.";
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(strA1241, strA1242, strA1243, algG1244, strArrayA1252, 0, strA1251, strA1253);
+        plane.TextPos = textPos;
+        string correctMsg = "Correct!";
+        string[] choices = new string[3]{ "0", "81", "−81" };
+        string wrongMsg = "Think about the shape of the region, or the symmetry of the function.";
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, plane, choices, 0, correctMsg, wrongMsg);
     }
 }

@@ -15,23 +15,23 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Adv10_9_2()
     {
-        string headline = "CHECK";
+        string eyebrow = "CHECK";
         string prompt = "If f'(x) < 0 across an interval, the function is...";
-        string preMathText = "";
+        string body = "";
         // Every stage in this file uses the same 0–16 by 0–10 plane and size, so the hand-placed
         // coordinates below are only valid on this plane. Changing any bound moves every drawn
         // item.
-        AlgPlaneSpec p = new AlgPlaneSpec(); p.XMin = 0; p.XMax = 16; p.YMin = 0; p.YMax = 10; p.Width = 520; p.Height = 325; p.Zoom = 1.35f; p.Geo = true;
+        AlgPlaneSpec plane = new AlgPlaneSpec(); plane.XMin = 0; plane.XMax = 16; plane.YMin = 0; plane.YMax = 10; plane.Width = 520; plane.Height = 325; plane.Zoom = 1.35f; plane.Geo = true;
         // The point (9.17, 3.3) lies on the falling part of the curve, between the vertices (9.12,
         // 3.35) and (9.4, 3.05), so it sits on the drawn line.
-        p.Points = new[]{
+        plane.Points = new[]{
             new[]{9.17f,3.3f,0f,0f}
         };
         // The horizontal axis is at y = 4.9 and the vertical axis at x = 8, so math x = 0 is at
         // plane x = 8. The ticks at 3.33, 5.67, 10.33 and 12.67 are 2.33 plane units apart, one
         // per math unit. For example, 8 + 2.33 = 10.33 is labelled "1". The curve is a chain of
         // segments 0.28 wide, and each one starts where the previous one ends.
-        p.Segments = new[]{
+        plane.Segments = new[]{
             new[]{2.4f,4.9f,13.6f,4.9f,0f,0f,0f,0f,0f,0f}, 
             new[]{8f,1.4f,8f,8.4f,5f,0f,0f,0f,0f,0f}, 
             new[]{3.33f,4.78f,3.33f,5.02f,7f,0f,0f,0f,0f,0f},
@@ -74,11 +74,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new[]{12.48f,6.44f,12.76f,7.66f,2f,0f,0f,0f,0f,0f}, new[]{7.53f,5.13f,10.8f,1.46f,1f,0f,0f,0f,0f,0f}, new[]{9.17f,1.4f,9.17f,3.3f,6f,0f,0f,0f,0f,1f} };
         // Labels pair with TextPos by index: the four tick labels first, then the caption. Both
         // arrays must stay the same length and in the same order.
-        p.TextValues = new[]{"−2","−1","1","2","f'(x) < 0 across this stretch"};
+        plane.TextValues = new[]{"−2","−1","1","2","f'(x) < 0 across this stretch"};
         // Tick labels sit 0.5 below the axis (4.9 − 0.5 = 4.4). The caption is centred at x = 8
         // near the top of the 0–10 range.
-        p.TextPos = new[]{new[]{3.33f,4.4f,6f,12f}, new[]{5.67f,4.4f,6f,12f}, new[]{10.33f,4.4f,6f,12f}, new[]{12.67f,4.4f,6f,12f}, new[]{8f,9.4f,2f,15f} };
-        return LessonStageData.AlGraphChoice(headline, prompt, preMathText, p, new[]{"Decreasing", "Increasing", "Undefined"}, 0, "Correct! A negative derivative across an interval means the function is falling — decreasing.", "A negative slope means the function is going down as x increases.");
+        plane.TextPos = new[]{new[]{3.33f,4.4f,6f,12f}, new[]{5.67f,4.4f,6f,12f}, new[]{10.33f,4.4f,6f,12f}, new[]{12.67f,4.4f,6f,12f}, new[]{8f,9.4f,2f,15f} };
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, plane, new[]{"Decreasing", "Increasing", "Undefined"}, 0, "Correct! A negative derivative across an interval means the function is falling — decreasing.", "A negative slope means the function is going down as x increases.");
     }
 
     /// <summary>
@@ -87,25 +87,25 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Adv10_9_3()
     {
-        string headline = "PRACTICE 1 OF 5";
+        string eyebrow = "PRACTICE 1 OF 5";
         string prompt = "Acceleration is the derivative of which quantity?";
-        string preMathText = "";
-        AlgPlaneSpec p = new AlgPlaneSpec(); p.XMin = 0; p.XMax = 16; p.YMin = 0; p.YMax = 10; p.Width = 520; p.Height = 325; p.Zoom = 1.35f; p.Geo = true;
+        string body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec(); plane.XMin = 0; plane.XMax = 16; plane.YMin = 0; plane.YMax = 10; plane.Width = 520; plane.Height = 325; plane.Zoom = 1.35f; plane.Geo = true;
         // Each box is drawn as four edges. The outlines must match the corners repeated in Polys,
         // or the fill and the border will not line up.
-        p.Segments = new[]{
+        plane.Segments = new[]{
             new[]{2.1f,4.1f,5.7f,4.1f,1f,0f,0f,0f,0f,0f}, new[]{5.7f,4.1f,5.7f,5.9f,1f,0f,0f,0f,0f,0f}, new[]{5.7f,5.9f,2.1f,5.9f,1f,0f,0f,0f,0f,0f}, new[]{2.1f,5.9f,2.1f,4.1f,1f,0f,0f,0f,0f,0f},
             new[]{6.2f,4.1f,9.8f,4.1f,1f,0f,0f,0f,0f,0f}, new[]{9.8f,4.1f,9.8f,5.9f,1f,0f,0f,0f,0f,0f}, new[]{9.8f,5.9f,6.2f,5.9f,1f,0f,0f,0f,0f,0f}, new[]{6.2f,5.9f,6.2f,4.1f,1f,0f,0f,0f,0f,0f},
             new[]{10.3f,4.1f,13.9f,4.1f,1f,0f,0f,0f,0f,0f}, new[]{13.9f,4.1f,13.9f,5.9f,1f,0f,0f,0f,0f,0f}, new[]{13.9f,5.9f,10.3f,5.9f,1f,0f,0f,0f,0f,0f}, new[]{10.3f,5.9f,10.3f,4.1f,1f,0f,0f,0f,0f,0f}
         };
         // After the two leading values, each entry lists the same four corners as the outline
         // above, in the same order.
-        p.Polys = new[]{ new[]{1f,0.25f,2.1f,4.1f,5.7f,4.1f,5.7f,5.9f,2.1f,5.9f}, new[]{1f,0.25f,6.2f,4.1f,9.8f,4.1f,9.8f,5.9f,6.2f,5.9f}, new[]{1f,0.25f,10.3f,4.1f,13.9f,4.1f,13.9f,5.9f,10.3f,5.9f} };
-        p.TextValues = new[]{"position","velocity","acceleration","Each is linked to another by a derivative"};
+        plane.Polys = new[]{ new[]{1f,0.25f,2.1f,4.1f,5.7f,4.1f,5.7f,5.9f,2.1f,5.9f}, new[]{1f,0.25f,6.2f,4.1f,9.8f,4.1f,9.8f,5.9f,6.2f,5.9f}, new[]{1f,0.25f,10.3f,4.1f,13.9f,4.1f,13.9f,5.9f,10.3f,5.9f} };
+        plane.TextValues = new[]{"position","velocity","acceleration","Each is linked to another by a derivative"};
         // Each label is centred in its box. For example, (2.1 + 5.7) / 2 = 3.9 and (4.1 + 5.9) / 2
         // = 5.
-        p.TextPos = new[]{new[]{3.9f,5f,7f,18f}, new[]{8f,5f,7f,18f}, new[]{12.1f,5f,7f,18f}, new[]{8f,8.6f,2f,15f}};
-        return LessonStageData.AlGraphChoice(headline, prompt, preMathText, p, new[]{"Velocity","Position","Time itself"}, 0, "Correct! Acceleration is the derivative of velocity, which is itself the derivative of position.", "Follow the chain: position → velocity → acceleration, each one a derivative of the last.");
+        plane.TextPos = new[]{new[]{3.9f,5f,7f,18f}, new[]{8f,5f,7f,18f}, new[]{12.1f,5f,7f,18f}, new[]{8f,8.6f,2f,15f}};
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, plane, new[]{"Velocity","Position","Time itself"}, 0, "Correct! Acceleration is the derivative of velocity, which is itself the derivative of position.", "Follow the chain: position → velocity → acceleration, each one a derivative of the last.");
     }
 
     /// <summary>
@@ -114,17 +114,17 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Adv10_9_4()
     {
-        string headline = "PRACTICE 2 OF 5";
+        string eyebrow = "PRACTICE 2 OF 5";
         string prompt = "For f'(x) = 3x² − 3, at which x-values are the critical points?";
-        string preMathText = "";
-        AlgPlaneSpec p = new AlgPlaneSpec(); p.XMin = 0; p.XMax = 16; p.YMin = 0; p.YMax = 10; p.Width = 520; p.Height = 325; p.Zoom = 1.35f; p.Geo = true;
+        string body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec(); plane.XMin = 0; plane.XMax = 16; plane.YMin = 0; plane.YMax = 10; plane.Width = 520; plane.Height = 325; plane.Zoom = 1.35f; plane.Geo = true;
         // The x-axis is at y = 3.73 and the y-axis at x = 8. There are 1.87 plane units per math
         // unit on x (8 + 1.87 ≈ 9.87, labelled "1") and about 0.583 per math unit on y (3.73 + 2 ×
         // 0.583 ≈ 4.9, labelled "2"). The curve's lowest vertex (8, 1.98) is f'(0) = −3: 3.73 − 3
         // × 0.583 ≈ 1.98. The curve crosses y = 3.73 near x = 6.13 and x = 9.87, which are the
         // ticks for −1 and 1. Its ends follow the same formula: at plane x = 4.64, math x ≈ −1.8
         // and f' ≈ 6.7, giving 3.73 + 6.7 × 0.583 ≈ 7.65.
-        p.Segments = new[]{
+        plane.Segments = new[]{
             new[]{2.4f,3.73f,13.6f,3.73f,0f,0f,0f,0f,0f,0f}, 
             new[]{8f,1.4f,8f,8.4f,5f,0f,0f,0f,0f,0f}, 
             new[]{4.27f,3.61f,4.27f,3.85f,7f,0f,0f,0f,0f,0f},
@@ -162,11 +162,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The first four labels are the x ticks and the next four are the y ticks at 2.57, 4.9,
         // 6.07 and 7.23, in that order. Their positions come from the matching entries in TextPos.
-        p.TextValues = new[]{"−2","−1","1","2","−2","2","4","6","The graph of f'(x) = 3x² − 3"};
+        plane.TextValues = new[]{"−2","−1","1","2","−2","2","4","6","The graph of f'(x) = 3x² − 3"};
         // The y-tick labels are shifted left of the vertical axis (7.45 versus 8), so they do not
         // overlap it.
-        p.TextPos = new[]{new[]{4.27f,3.23f,6f,12f}, new[]{6.13f,3.23f,6f,12f}, new[]{9.87f,3.23f,6f,12f}, new[]{11.73f,3.23f,6f,12f}, new[]{7.45f,2.57f,6f,12f}, new[]{7.45f,4.9f,6f,12f}, new[]{7.45f,6.07f,6f,12f}, new[]{7.45f,7.23f,6f,12f}, new[]{8f,9.4f,2f,15f} };
-        return LessonStageData.AlGraphChoice(headline, prompt, preMathText, p, new[]{"x = 1 and x = −1", "x = 0 only", "x = 3 only"}, 0, "Correct! 3x² − 3 = 0 gives x² = 1, so x = 1 or x = −1.", "Set 3x² − 3 equal to 0 and solve for x.");
+        plane.TextPos = new[]{new[]{4.27f,3.23f,6f,12f}, new[]{6.13f,3.23f,6f,12f}, new[]{9.87f,3.23f,6f,12f}, new[]{11.73f,3.23f,6f,12f}, new[]{7.45f,2.57f,6f,12f}, new[]{7.45f,4.9f,6f,12f}, new[]{7.45f,6.07f,6f,12f}, new[]{7.45f,7.23f,6f,12f}, new[]{8f,9.4f,2f,15f} };
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, plane, new[]{"x = 1 and x = −1", "x = 0 only", "x = 3 only"}, 0, "Correct! 3x² − 3 = 0 gives x² = 1, so x = 1 or x = −1.", "Set 3x² − 3 equal to 0 and solve for x.");
     }
 
     /// <summary>
@@ -176,17 +176,17 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Adv10_9_5()
     {
-        string headline = "PRACTICE 3 OF 5";
+        string eyebrow = "PRACTICE 3 OF 5";
         string prompt = "f'(2) = 5. Is f increasing or decreasing at x = 2?";
-        string preMathText = "";
-        AlgPlaneSpec p = new AlgPlaneSpec(); p.XMin = 0; p.XMax = 16; p.YMin = 0; p.YMax = 10; p.Width = 520; p.Height = 325; p.Zoom = 1.35f; p.Geo = true;
-        p.Points = new[]{
+        string body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec(); plane.XMin = 0; plane.XMax = 16; plane.YMin = 0; plane.YMax = 10; plane.Width = 520; plane.Height = 325; plane.Zoom = 1.35f; plane.Geo = true;
+        plane.Points = new[]{
             new[]{8f,3.5f,0f,0f}
         };
         // The short segment from (5.76, 2.1) to (10.24, 4.9) is the tangent at the marked point.
         // It rises to the right, which matches "Increasing". The last segment drops from the
         // bottom edge to the point and is the only one with its final value set.
-        p.Segments = new[]{
+        plane.Segments = new[]{
             new[]{2.4f,1.4f,13.6f,1.4f,0f,0f,0f,0f,0f,0f}, 
             new[]{2.4f,1.4f,2.4f,8.4f,5f,0f,0f,0f,0f,0f}, 
             new[]{5.2f,1.28f,5.2f,1.52f,7f,0f,0f,0f,0f,0f},
@@ -234,9 +234,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new[]{13.32f,8.09f,13.6f,8.4f,2f,0f,0f,0f,0f,0f}, new[]{5.76f,2.1f,10.24f,4.9f,1f,0f,0f,0f,0f,0f}, new[]{8f,1.4f,8f,3.5f,6f,0f,0f,0f,0f,1f} };
         // The caption gives the numeric slope, because the drawn tangent is not scaled so that its
         // slope reads as 5.
-        p.TextValues = new[]{"1","2","3","f'(2) = 5: a steep, rising tangent"};
-        p.TextPos = new[]{new[]{5.2f,0.9f,6f,12f}, new[]{8f,0.9f,6f,12f}, new[]{10.8f,0.9f,6f,12f}, new[]{8f,9.4f,2f,15f} };
-        return LessonStageData.AlGraphChoice(headline, prompt, preMathText, p, new[]{"Increasing", "Decreasing", "Critical point"}, 0, "Correct!", "Positive means rising, negative means falling, zero means a critical point.");
+        plane.TextValues = new[]{"1","2","3","f'(2) = 5: a steep, rising tangent"};
+        plane.TextPos = new[]{new[]{5.2f,0.9f,6f,12f}, new[]{8f,0.9f,6f,12f}, new[]{10.8f,0.9f,6f,12f}, new[]{8f,9.4f,2f,15f} };
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, plane, new[]{"Increasing", "Decreasing", "Critical point"}, 0, "Correct!", "Positive means rising, negative means falling, zero means a critical point.");
     }
 
     /// <summary>
@@ -246,16 +246,16 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Adv10_9_6()
     {
-        string headline = "PRACTICE 4 OF 5";
+        string eyebrow = "PRACTICE 4 OF 5";
         string prompt = "f'(−1) = −3. Is f increasing or decreasing at x = −1?";
-        string preMathText = "";
-        AlgPlaneSpec p = new AlgPlaneSpec(); p.XMin = 0; p.XMax = 16; p.YMin = 0; p.YMax = 10; p.Width = 520; p.Height = 325; p.Zoom = 1.35f; p.Geo = true;
-        p.Points = new[]{
+        string body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec(); plane.XMin = 0; plane.XMax = 16; plane.YMin = 0; plane.YMax = 10; plane.Width = 520; plane.Height = 325; plane.Zoom = 1.35f; plane.Geo = true;
+        plane.Points = new[]{
             new[]{8f,6.53f,0f,0f}
         };
         // The tangent from (6.51, 7.65) to (9.49, 5.41) falls to the right through the marked
         // point (8, 6.53). This is the same point where two curve segments meet.
-        p.Segments = new[]{
+        plane.Segments = new[]{
             new[]{2.4f,4.67f,13.6f,4.67f,0f,0f,0f,0f,0f,0f}, 
             new[]{9.87f,1.4f,9.87f,8.4f,5f,0f,0f,0f,0f,0f}, 
             new[]{4.27f,4.55f,4.27f,4.79f,7f,0f,0f,0f,0f,0f},
@@ -296,10 +296,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new[]{11.36f,2.5f,11.64f,2.03f,2f,0f,0f,0f,0f,0f},
             new[]{11.64f,2.03f,11.92f,1.54f,2f,0f,0f,0f,0f,0f}, new[]{6.51f,7.65f,9.49f,5.41f,1f,0f,0f,0f,0f,0f}, new[]{8f,1.4f,8f,6.53f,6f,0f,0f,0f,0f,1f} };
         // "−1" labels the tick at x = 8, directly under the marked point.
-        p.TextValues = new[]{"−3","−1","1","f'(−1) = −3: a falling tangent"};
-        p.TextPos = new[]{new[]{4.27f,4.17f,6f,12f}, new[]{8f,4.17f,6f,12f}, new[]{11.73f,4.17f,6f,12f}, new[]{8f,9.4f,2f,15f} };
+        plane.TextValues = new[]{"−3","−1","1","f'(−1) = −3: a falling tangent"};
+        plane.TextPos = new[]{new[]{4.27f,4.17f,6f,12f}, new[]{8f,4.17f,6f,12f}, new[]{11.73f,4.17f,6f,12f}, new[]{8f,9.4f,2f,15f} };
         // Feedback for a correct answer is only "Correct!", and the same hint text is shared with
         // the previous stage.
-        return LessonStageData.AlGraphChoice(headline, prompt, preMathText, p, new[]{"Decreasing", "Increasing", "Critical point"}, 0, "Correct!", "Positive means rising, negative means falling, zero means a critical point.");
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, plane, new[]{"Decreasing", "Increasing", "Critical point"}, 0, "Correct!", "Positive means rising, negative means falling, zero means a critical point.");
     }
 }

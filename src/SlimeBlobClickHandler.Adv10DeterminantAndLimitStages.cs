@@ -16,8 +16,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Adv10_4_4()
     {
         string badge = "PRACTICE 2 OF 5";
-        string q = "If det(A) = 0, what happened to the transformed square's area?";
-        string info = "";
+        string question = "If det(A) = 0, what happened to the transformed square's area?";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0f;
         plane.XMax = 16f;
@@ -54,7 +54,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The correct-answer index 0 points at "It collapsed to zero". Reordering the options
         // means changing this index too.
-        return LessonStageData.AlGraphChoice(badge, q, info, plane,
+        return LessonStageData.AlGraphChoice(badge, question, body, plane,
             new string[] { "It collapsed to zero", "It doubled", "It stayed the same" }, 0,
             "Correct! det = 0 means the parallelogram flattens — zero area remains.",
             "When det = 0, the area-scaling factor is 0, so no area remains.");
@@ -67,8 +67,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Adv10_4_5()
     {
         string badge = "PRACTICE 3 OF 5";
-        string q = "det([[2,3],[1,4]]) = ?";
-        string info = "";
+        string question = "det([[2,3],[1,4]]) = ?";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0f;
         plane.XMax = 16f;
@@ -103,7 +103,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 8f, 8.6f, 2f, 15f }
         };
         // Option 0 must stay the determinant computed from the question's matrix.
-        return LessonStageData.AlGraphChoice(badge, q, info, plane,
+        return LessonStageData.AlGraphChoice(badge, question, body, plane,
             new string[] { "5", "11", "8" }, 0,
             "Correct!", "Multiply the diagonals, then subtract.");
     }
@@ -116,8 +116,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Adv10_4_6()
     {
         string badge = "PRACTICE 4 OF 5";
-        string q = "det([[7,2],[3,5]]) = ?";
-        string info = "";
+        string question = "det([[7,2],[3,5]]) = ?";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0f;
         plane.XMax = 16f;
@@ -146,7 +146,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 8.8f, 4.2f, 7f, 26f },
             new float[] { 8f, 8.6f, 2f, 15f }
         };
-        return LessonStageData.AlGraphChoice(badge, q, info, plane,
+        return LessonStageData.AlGraphChoice(badge, question, body, plane,
             new string[] { "29", "35", "41" }, 0,
             "Correct!", "Multiply the diagonals, then subtract.");
     }
@@ -158,8 +158,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Adv10_4_7()
     {
         string badge = "PRACTICE 5 OF 5";
-        string q = "det([[1,0],[0,1]]) = ?";
-        string info = "";
+        string question = "det([[1,0],[0,1]]) = ?";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0f;
         plane.XMax = 16f;
@@ -200,7 +200,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 12.2f, 2.2f, 7f, 18f },
             new float[] { 13f, 2.2f, 7f, 18f }
         };
-        return LessonStageData.AlGraphChoice(badge, q, info, plane,
+        return LessonStageData.AlGraphChoice(badge, question, body, plane,
             new string[] { "1", "0", "2" }, 0,
             "Correct!", "Multiply the diagonals, then subtract.");
     }
@@ -229,8 +229,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Adv10_5_2()
     {
         string badge = "CHECK";
-        string q = "A limit describes what a function does as x...";
-        string info = "";
+        string question = "A limit describes what a function does as x...";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0f;
         plane.XMax = 16f;
@@ -315,7 +315,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Option 0 is correct. The wrong-answer feedback points back to the graph, where the
         // function is undefined at x = 2.
-        return LessonStageData.AlGraphChoice(badge, q, info, plane,
+        return LessonStageData.AlGraphChoice(badge, question, body, plane,
             new string[] { "Gets arbitrarily close to a value", "Equals a specific value exactly", "Becomes undefined" }, 0,
             "Correct! A limit is about the value a function approaches, not necessarily equals.",
             "Think back to the hole in the graph — the function was undefined, yet the limit still existed.");
@@ -328,8 +328,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Adv10_5_3()
     {
         string badge = "PRACTICE 1 OF 5";
-        string q = "What does \"lim (x→5) f(x) = 12\" mean?";
-        string info = "";
+        string question = "What does \"lim (x→5) f(x) = 12\" mean?";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0f;
         plane.XMax = 16f;
@@ -405,7 +405,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The distractor "x equals 12 when f(x) = 5" swaps input and output. Option 0 stays
         // correct only while the options keep this order.
-        return LessonStageData.AlGraphChoice(badge, q, info, plane,
+        return LessonStageData.AlGraphChoice(badge, question, body, plane,
             new string[] { "As x gets closer to 5, f(x) gets closer to 12", "f(5) is always exactly 12", "x equals 12 when f(x) = 5" }, 0,
             "Correct! A limit describes the approached value, not necessarily the value at that exact point.",
             "A limit is about what f(x) approaches, not a rule that redefines the input and output.");
@@ -418,8 +418,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Adv10_5_4()
     {
         string badge = "PRACTICE 2 OF 5";
-        string q = "Since the left and right values disagree, what can we say about the limit at the jump?";
-        string info = "";
+        string question = "Since the left and right values disagree, what can we say about the limit at the jump?";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0f;
         plane.XMax = 16f;
@@ -462,7 +462,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Option 0 is correct. Both distractors name a single value, which contradicts the
         // disagreeing one-sided values.
-        return LessonStageData.AlGraphChoice(badge, q, info, plane,
+        return LessonStageData.AlGraphChoice(badge, question, body, plane,
             new string[] { "The limit does not exist", "The limit is 2, the average", "The limit is always the left value" }, 0,
             "Correct! For a limit to exist, the left side and the right side must approach the same value.",
             "A limit needs the left and right approach values to agree — here they do not.");

@@ -7,13 +7,13 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 {
     private static LessonStageData Adv10_7_7()
     {
-        string text = "PRACTICE 5 OF 5";
-        string text2 = "What is f'(0.5)?";
-        string text3 = "";
+        string eyebrow = "PRACTICE 5 OF 5";
+        string question = "What is f'(0.5)?";
+        string body = "";
         // Horizontal scale is about 3.73 drawing units per x unit, with x = 0 at 6.13. So the
         // ticks at 2.4, 9.87 and 13.6 mark x = −1, 1 and 2, and x = 0.5 lands at 6.13 + 1.865 ≈ 8,
         // where the point and the dropped marker sit.
-        AlgPlaneSpec alDef = new AlgPlaneSpec
+        AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f,
             XMax = 16f,
@@ -88,7 +88,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The answer index 0 refers to "1", since f'(x) = 2x gives 2 · 0.5 = 1. Reordering the
         // choices means updating the index to match.
-        return LessonStageData.AlGraphChoice(text, text2, text3, alDef, new string[3] { "1", "0.5", "0.25" }, 0, "Correct!", "Substitute the given x into 2x.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[3] { "1", "0.5", "0.25" }, 0, "Correct!", "Substitute the given x into 2x.");
     }
 
     private static LessonStageData Adv10_8_1()
@@ -110,12 +110,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Adv10_8_2()
     {
-        string text = "CHECK";
-        string text2 = "What is d/dx of a plain constant, like 9?";
-        string text3 = "";
+        string eyebrow = "CHECK";
+        string question = "What is d/dx of a plain constant, like 9?";
+        string body = "";
         // Here x = 0 sits at 8 with about 1.865 drawing units per x unit, so the ticks at 4.27 and
         // 11.73 mark −2 and 2.
-        AlgPlaneSpec alDef = new AlgPlaneSpec
+        AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f,
             XMax = 16f,
@@ -186,18 +186,18 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             }
         };
         // Index 0 selects "0", the derivative of any constant.
-        return LessonStageData.AlGraphChoice(text, text2, text3, alDef, new string[3] { "0", "9", "1" }, 0, "Correct! A constant never changes, so its slope — and derivative — is always 0.", "Think about a flat horizontal line — what is its slope?");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[3] { "0", "9", "1" }, 0, "Correct! A constant never changes, so its slope — and derivative — is always 0.", "Think about a flat horizontal line — what is its slope?");
     }
 
     private static LessonStageData Adv10_8_3()
     {
-        string text = "PRACTICE 1 OF 5";
-        string text2 = "d/dx [x² + 4x] = ?";
-        string text3 = "";
+        string eyebrow = "PRACTICE 1 OF 5";
+        string question = "d/dx [x² + 4x] = ?";
+        string body = "";
         // The three boxes are 3 units wide, spaced 4 apart, and centred at x = 4, 8 and 12, which
         // is where the "x²", "+" and "4x" labels sit. Each Polys row repeats its box's corners so
         // the fill lines up with the outline.
-        AlgPlaneSpec alDef = new AlgPlaneSpec
+        AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f,
             XMax = 16f,
@@ -239,18 +239,18 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 selects "2x + 4". The other two choices are kept as common slips: leaving the x
         // on 4x, or dropping the power rule's factor of 2.
-        return LessonStageData.AlGraphChoice(text, text2, text3, alDef, new string[3] { "2x + 4", "2x + 4x", "x + 4" }, 0, "Correct! d/dx x² = 2x, and d/dx 4x = 4. Added together: 2x + 4.", "Differentiate each term on its own, then add the results.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[3] { "2x + 4", "2x + 4x", "x + 4" }, 0, "Correct! d/dx x² = 2x, and d/dx 4x = 4. Added together: 2x + 4.", "Differentiate each term on its own, then add the results.");
     }
 
     private static LessonStageData Adv10_8_4()
     {
-        string text = "PRACTICE 2 OF 5";
-        string text2 = "In y = (3x + 1)², what is the \"inside\" function?";
-        string text3 = "";
+        string eyebrow = "PRACTICE 2 OF 5";
+        string question = "In y = (3x + 1)², what is the \"inside\" function?";
+        string body = "";
         // The inner box (6..10, 3.6..6) lies fully inside the outer box (3..13, 2..7.6). The "?"
         // label at (8, 4.8) is centred in the inner box, so moving either box means moving the
         // labels too.
-        AlgPlaneSpec alDef = new AlgPlaneSpec
+        AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f,
             XMax = 16f,
@@ -287,17 +287,17 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 selects "3x + 1"; the other choices name the outer operation and the output
         // variable.
-        return LessonStageData.AlGraphChoice(text, text2, text3, alDef, new string[3] { "3x + 1", "( )²", "y" }, 0, "Correct! 3x + 1 sits inside the squaring operation.", "Look for the piece being squared — that is the inside function.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[3] { "3x + 1", "( )²", "y" }, 0, "Correct! 3x + 1 sits inside the squaring operation.", "Look for the piece being squared — that is the inside function.");
     }
 
     private static LessonStageData Adv10_8_5()
     {
-        string text = "PRACTICE 3 OF 5";
-        string text2 = "d/dx x³ = ?";
-        string text3 = "";
+        string eyebrow = "PRACTICE 3 OF 5";
+        string question = "d/dx x³ = ?";
+        string body = "";
         // One framed panel spans 2..14 by 2.4..7.4. The formula, explanation and title labels are
         // centred at x = 8, the middle of the plane.
-        AlgPlaneSpec alDef = new AlgPlaneSpec
+        AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f,
             XMax = 16f,
@@ -327,17 +327,17 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             }
         };
         // Index 0 selects "3x²", from 3 · x^(3−1).
-        return LessonStageData.AlGraphChoice(text, text2, text3, alDef, new string[3] { "3x²", "x²", "3x" }, 0, "Correct!", "Apply the power rule to each term, then combine with the sum rule.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[3] { "3x²", "x²", "3x" }, 0, "Correct!", "Apply the power rule to each term, then combine with the sum rule.");
     }
 
     private static LessonStageData Adv10_8_6()
     {
-        string text = "PRACTICE 4 OF 5";
-        string text2 = "d/dx (6x²) = ?";
-        string text3 = "";
+        string eyebrow = "PRACTICE 4 OF 5";
+        string question = "d/dx (6x²) = ?";
+        string body = "";
         // This uses the same frame and label layout as the power-rule screen; only the text and
         // font sizes differ.
-        AlgPlaneSpec alDef = new AlgPlaneSpec
+        AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f,
             XMax = 16f,
@@ -368,17 +368,17 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 selects "12x", from 6 · 2x. The distractors drop the factor 2 or keep the
         // original exponent.
-        return LessonStageData.AlGraphChoice(text, text2, text3, alDef, new string[3] { "12x", "6x", "12x²" }, 0, "Correct!", "Apply the power rule to each term, then combine with the sum rule.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[3] { "12x", "6x", "12x²" }, 0, "Correct!", "Apply the power rule to each term, then combine with the sum rule.");
     }
 
     private static LessonStageData Adv10_8_7()
     {
-        string text = "PRACTICE 5 OF 5";
-        string text2 = "d/dx (x⁴ − 2x) = ?";
-        string text3 = "";
+        string eyebrow = "PRACTICE 5 OF 5";
+        string question = "d/dx (x⁴ − 2x) = ?";
+        string body = "";
         // The box geometry is identical to the sum-rule screen, so the "x⁴", "−" and "2x" labels
         // use the same centres, 4, 8 and 12.
-        AlgPlaneSpec alDef = new AlgPlaneSpec
+        AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f,
             XMax = 16f,
@@ -419,7 +419,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             }
         };
         // Index 0 selects "4x³ − 2". The distractors keep the x on 2x, or drop the factor 4.
-        return LessonStageData.AlGraphChoice(text, text2, text3, alDef, new string[3] { "4x³ − 2", "4x³ − 2x", "x³ − 2" }, 0, "Correct!", "Apply the power rule to each term, then combine with the sum rule.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[3] { "4x³ − 2", "4x³ − 2x", "x³ − 2" }, 0, "Correct!", "Apply the power rule to each term, then combine with the sum rule.");
     }
 
     private static LessonStageData Adv10_9_1()

@@ -10,7 +10,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 {
     private static LessonStageData Adv10_21_6()
     {
-        string title = "PRACTICE 4 OF 5";
+        string eyebrow = "PRACTICE 4 OF 5";
         string prompt = "The inductive step assumes P(k) is true and then proves...";
         string detail = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
@@ -112,7 +112,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The right answer is listed first, and the 0 that follows the choices matches that
         // position. If the choices are reordered, this value has to move with it.
-        return LessonStageData.AlGraphChoice(title, prompt, detail, plane,
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, detail, plane,
             new string[] { "P(k+1) is true", "P(1) is true", "P(k) is false" }, 0,
             "Correct!", "Think back to the two-step structure of an induction proof.");
     }
@@ -124,7 +124,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Adv10_21_7()
     {
-        string title = "PRACTICE 5 OF 5";
+        string eyebrow = "PRACTICE 5 OF 5";
         string prompt = "If the base case fails, can we still conclude the statement is true for all n?";
         string detail = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
@@ -211,7 +211,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 8f, 8.6f, 2f, 15f }
         };
         // As before, the correct "No" comes first, which matches the 0.
-        return LessonStageData.AlGraphChoice(title, prompt, detail, plane,
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, detail, plane,
             new string[] { "No", "Yes", "Only for even n" }, 0,
             "Correct!", "Think back to the two-step structure of an induction proof.");
     }
@@ -245,7 +245,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Adv10_22_2()
     {
-        string title = "CHECK";
+        string eyebrow = "CHECK";
         string prompt = "A proof by contradiction works by...";
         string detail = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
@@ -306,7 +306,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 14.1f, 5f, 7f, 10f },
             new float[] { 8f, 8.6f, 2f, 15f }
         };
-        return LessonStageData.AlGraphChoice(title, prompt, detail, plane,
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, detail, plane,
             new string[] { "Assuming the opposite and showing it leads to an impossibility", "Directly calculating the answer", "Guessing and checking" }, 0,
             "Correct! Assume the opposite, follow the logic, and find where it breaks.",
             "Think back to the √2 proof — what did we assume first?");
@@ -318,7 +318,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Adv10_22_3()
     {
-        string title = "PRACTICE 1 OF 5";
+        string eyebrow = "PRACTICE 1 OF 5";
         string prompt = "The five-part pattern is Claim, Assume Opposite, Deduction, Contradiction, Conclusion. What comes right after \"Assume Opposite\"?";
         string detail = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
@@ -379,7 +379,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // "Deduction" is first and matches the 0. The wrong-answer text repeats the full order
         // from the prompt.
-        return LessonStageData.AlGraphChoice(title, prompt, detail, plane,
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, detail, plane,
             new string[] { "Deduction — following the logic forward", "Conclusion — immediately", "Restating the Claim" }, 0,
             "Correct! After assuming the opposite, you follow the logic forward step by step.",
             "The order is: Claim, Assume Opposite, Deduction, Contradiction, Conclusion.");
@@ -392,7 +392,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Adv10_22_4()
     {
-        string title = "PRACTICE 2 OF 5";
+        string eyebrow = "PRACTICE 2 OF 5";
         string prompt = "In the proof that √2 is irrational, we assume √2 = a/b in lowest terms and find that a and b are both even. What ultimately breaks the original assumption?";
         string detail = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
@@ -438,7 +438,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The correct option is first, matching the 0. The feedback texts give the lowest-terms
         // reason from the final label.
-        return LessonStageData.AlGraphChoice(title, prompt, detail, plane,
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, detail, plane,
             new string[] { "Both a and b turn out to be even, so they share a common factor", "a and b are both odd", "The square root sign disappears" }, 0,
             "Correct! Both being even contradicts \"no common factor,\" which was the whole assumption.",
             "Lowest terms means no common factor, but two even numbers share the factor 2.");

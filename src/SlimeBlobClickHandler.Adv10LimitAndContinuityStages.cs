@@ -13,9 +13,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Adv10_5_5()
     {
-        string selectedQuestion = "PRACTICE 3 OF 5";
-        string text = "lim (x→3) (x² + 1) = ?";
-        string text2 = "";
+        string eyebrow = "PRACTICE 3 OF 5";
+        string question = "lim (x→3) (x² + 1) = ?";
+        string body = "";
         AlgPlaneSpec algPlaneSpec = new AlgPlaneSpec();
         algPlaneSpec.XMin = 0f;
         algPlaneSpec.XMax = 16f;
@@ -105,7 +105,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The limit answer must agree with the question text and the marker. Changing the approach
         // value means updating the text, the ticks, the marker and the choices together.
         return LessonStageData.AlGraphChoice(
-            selectedQuestion, text, text2, algPlaneSpec,
+            eyebrow, question, body, algPlaneSpec,
             new string[]{ "10", "9", "4" }, 0,
             "Correct!",
             "If the function is defined and smooth there, substitute the value directly.");
@@ -117,9 +117,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Adv10_5_6()
     {
-        string selectedQuestion = "PRACTICE 4 OF 5";
-        string text = "lim (x→0) (5x − 2) = ?";
-        string text2 = "";
+        string eyebrow = "PRACTICE 4 OF 5";
+        string question = "lim (x→0) (5x − 2) = ?";
+        string body = "";
         AlgPlaneSpec algPlaneSpec = new AlgPlaneSpec();
         algPlaneSpec.XMin = 0f;
         algPlaneSpec.XMax = 16f;
@@ -200,7 +200,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         new float[]{ 8f, 1.82f, 6f, 13f }
         };
         return LessonStageData.AlGraphChoice(
-            selectedQuestion, text, text2, algPlaneSpec,
+            eyebrow, question, body, algPlaneSpec,
             new string[]{ "−2", "5", "0" }, 0,
             "Correct!",
             "If the function is defined and smooth there, substitute the value directly.");
@@ -212,9 +212,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Adv10_5_7()
     {
-        string selectedQuestion = "PRACTICE 5 OF 5";
-        string text = "lim (x→−1) (x² − x) = ?";
-        string text2 = "";
+        string eyebrow = "PRACTICE 5 OF 5";
+        string question = "lim (x→−1) (x² − x) = ?";
+        string body = "";
         AlgPlaneSpec algPlaneSpec = new AlgPlaneSpec();
         algPlaneSpec.XMin = 0f;
         algPlaneSpec.XMax = 16f;
@@ -295,7 +295,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         new float[]{ 6.88f, 1.82f, 6f, 13f }
         };
         return LessonStageData.AlGraphChoice(
-            selectedQuestion, text, text2, algPlaneSpec,
+            eyebrow, question, body, algPlaneSpec,
             new string[]{ "2", "0", "−2" }, 0,
             "Correct!",
             "If the function is defined and smooth there, substitute the value directly.");
@@ -327,9 +327,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Adv10_6_2()
     {
-        string selectedQuestion = "CHECK";
-        string text = "How many conditions must all be true for continuity at a point?";
-        string text2 = "";
+        string eyebrow = "CHECK";
+        string question = "How many conditions must all be true for continuity at a point?";
+        string body = "";
         AlgPlaneSpec algPlaneSpec = new AlgPlaneSpec();
         algPlaneSpec.XMin = 0f;
         algPlaneSpec.XMax = 16f;
@@ -386,7 +386,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         new float[]{ 12.1f, 5f, 7f, 15f },
         new float[]{ 8f, 8.6f, 2f, 15f }
         };
-        return LessonStageData.AlGraphChoice(selectedQuestion, text, text2, algPlaneSpec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, algPlaneSpec,
             new string[]{ "Three", "One", "Two" }, 0,
             "Correct! All three conditions must hold together.",
             "Look back at the lock chain from the core rule stage.");

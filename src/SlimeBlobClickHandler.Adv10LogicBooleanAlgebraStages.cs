@@ -10,7 +10,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string practiceTag = "PRACTICE 1 OF 5";
         string prompt = "P is TRUE and Q is FALSE. What is P AND Q?";
-        string underHint = "";
+        string body = "";
 
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0f; plane.XMax = 16f;
@@ -62,8 +62,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         int correctIndex = 0;
         string correctExpl = "Correct! AND needs both to be true — one false makes the whole thing false.";
         string hint = "Remember: AND requires BOTH statements to be true.";
-        // underHint is an empty string in every multiple-choice stage in this file.
-        return LessonStageData.AlGraphChoice(practiceTag, prompt, underHint, plane, options, correctIndex, correctExpl, hint);
+        // body is an empty string in every multiple-choice stage in this file.
+        return LessonStageData.AlGraphChoice(practiceTag, prompt, body, plane, options, correctIndex, correctExpl, hint);
     }
 
     /// <summary>
@@ -74,7 +74,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string practiceTag = "PRACTICE 2 OF 5";
         string prompt = "In the AND truth table (TT, TF, FT, FF), how many rows result in TRUE?";
-        string underHint = "";
+        string body = "";
 
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0f; plane.XMax = 16f;
@@ -115,7 +115,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         int correctIndex = 0;
         string correctExpl = "Correct! Only the T-T row produces TRUE for AND.";
         string hint = "AND is TRUE only when both P and Q are TRUE.";
-        return LessonStageData.AlGraphChoice(practiceTag, prompt, underHint, plane, options, correctIndex, correctExpl, hint);
+        return LessonStageData.AlGraphChoice(practiceTag, prompt, body, plane, options, correctIndex, correctExpl, hint);
     }
 
     /// <summary>
@@ -126,7 +126,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string practiceTag = "PRACTICE 3 OF 5";
         string prompt = "P = TRUE, Q = TRUE. What is P AND Q?";
-        string underHint = "";
+        string body = "";
 
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0f; plane.XMax = 16f;
@@ -167,7 +167,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         int correctIndex = 0;
         string correctExpl = "Correct!";
         string hint = "Apply the definition of the operator carefully.";
-        return LessonStageData.AlGraphChoice(practiceTag, prompt, underHint, plane, options, correctIndex, correctExpl, hint);
+        return LessonStageData.AlGraphChoice(practiceTag, prompt, body, plane, options, correctIndex, correctExpl, hint);
     }
 
     /// <summary>
@@ -178,7 +178,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string practiceTag = "PRACTICE 4 OF 5";
         string prompt = "P = FALSE, Q = TRUE. What is P OR Q?";
-        string underHint = "";
+        string body = "";
 
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0f; plane.XMax = 16f;
@@ -219,7 +219,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         int correctIndex = 0;
         string correctExpl = "Correct!";
         string hint = "Apply the definition of the operator carefully.";
-        return LessonStageData.AlGraphChoice(practiceTag, prompt, underHint, plane, options, correctIndex, correctExpl, hint);
+        return LessonStageData.AlGraphChoice(practiceTag, prompt, body, plane, options, correctIndex, correctExpl, hint);
     }
 
     /// <summary>
@@ -230,7 +230,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string practiceTag = "PRACTICE 5 OF 5";
         string prompt = "P = TRUE. What is ¬P?";
-        string underHint = "";
+        string body = "";
 
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0f; plane.XMax = 16f;
@@ -271,7 +271,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         int correctIndex = 0;
         string correctExpl = "Correct!";
         string hint = "Apply the definition of the operator carefully.";
-        return LessonStageData.AlGraphChoice(practiceTag, prompt, underHint, plane, options, correctIndex, correctExpl, hint);
+        return LessonStageData.AlGraphChoice(practiceTag, prompt, body, plane, options, correctIndex, correctExpl, hint);
     }
 
     /// <summary>
@@ -300,7 +300,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string practiceTag = "CHECK";
         string prompt = "Boolean algebra is used to...";
-        string underHint = "";
+        string body = "";
 
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0f; plane.XMax = 16f;
@@ -359,7 +359,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         int correctIndex = 0;
         string correctExpl = "Correct! Boolean algebra simplifies logic that maps directly onto real digital circuits.";
         string hint = "Think back to the circuit diagrams throughout this lesson.";
-        return LessonStageData.AlGraphChoice(practiceTag, prompt, underHint, plane, options, correctIndex, correctExpl, hint);
+        return LessonStageData.AlGraphChoice(practiceTag, prompt, body, plane, options, correctIndex, correctExpl, hint);
     }
 
     /// <summary>
@@ -370,7 +370,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string practiceTag = "PRACTICE 1 OF 5";
         string prompt = "What does A · 0 always equal?";
-        string underHint = "";
+        string body = "";
 
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0f; plane.XMax = 16f;
@@ -411,7 +411,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         int correctIndex = 0;
         string correctExpl = "Correct! The AND Null law says A · 0 always equals 0.";
         string hint = "AND Null: anything AND 0 is 0.";
-        return LessonStageData.AlGraphChoice(practiceTag, prompt, underHint, plane, options, correctIndex, correctExpl, hint);
+        return LessonStageData.AlGraphChoice(practiceTag, prompt, body, plane, options, correctIndex, correctExpl, hint);
     }
 
     /// <summary>
@@ -421,7 +421,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string practiceTag = "PRACTICE 2 OF 5";
         string prompt = "Why is it useful that both circuits give the same output?";
-        string underHint = "";
+        string body = "";
 
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0f; plane.XMax = 16f;
@@ -472,7 +472,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         int correctIndex = 0;
         string correctExpl = "Correct! Simpler circuits are cheaper and faster to build, with zero change in behavior.";
         string hint = "Think about what it means to build real physical circuits from these expressions.";
-        return LessonStageData.AlGraphChoice(practiceTag, prompt, underHint, plane, options, correctIndex, correctExpl, hint);
+        return LessonStageData.AlGraphChoice(practiceTag, prompt, body, plane, options, correctIndex, correctExpl, hint);
     }
 
     /// <summary>
@@ -483,7 +483,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string practiceTag = "PRACTICE 3 OF 5";
         string prompt = "Simplify: B · 1";
-        string underHint = "";
+        string body = "";
 
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0f; plane.XMax = 16f;
@@ -523,7 +523,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         int correctIndex = 0;
         string correctExpl = "Correct!";
         string hint = "Match the expression to one of the five laws from the Core Rule stage.";
-        return LessonStageData.AlGraphChoice(practiceTag, prompt, underHint, plane, options, correctIndex, correctExpl, hint);
+        return LessonStageData.AlGraphChoice(practiceTag, prompt, body, plane, options, correctIndex, correctExpl, hint);
     }
 
     /// <summary>
@@ -534,7 +534,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string practiceTag = "PRACTICE 4 OF 5";
         string prompt = "Simplify: C + 1";
-        string underHint = "";
+        string body = "";
 
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0f; plane.XMax = 16f;
@@ -574,7 +574,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         int correctIndex = 0;
         string correctExpl = "Correct!";
         string hint = "Match the expression to one of the five laws from the Core Rule stage.";
-        return LessonStageData.AlGraphChoice(practiceTag, prompt, underHint, plane, options, correctIndex, correctExpl, hint);
+        return LessonStageData.AlGraphChoice(practiceTag, prompt, body, plane, options, correctIndex, correctExpl, hint);
     }
 
     /// <summary>
@@ -584,7 +584,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string practiceTag = "PRACTICE 5 OF 5";
         string prompt = "Simplify: D · 0";
-        string underHint = "";
+        string body = "";
 
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0f; plane.XMax = 16f;
@@ -624,6 +624,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         int correctIndex = 0;
         string correctExpl = "Correct!";
         string hint = "Match the expression to one of the five laws from the Core Rule stage.";
-        return LessonStageData.AlGraphChoice(practiceTag, prompt, underHint, plane, options, correctIndex, correctExpl, hint);
+        return LessonStageData.AlGraphChoice(practiceTag, prompt, body, plane, options, correctIndex, correctExpl, hint);
     }
 }

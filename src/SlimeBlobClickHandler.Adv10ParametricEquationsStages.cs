@@ -14,24 +14,24 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Adv10_16_6()
     {
-        string adv10_16_PracticeLabel = "PRACTICE 4 OF 5";
-        string adv10_16_6Prompt = "r = 4, θ = 90°. What is (x, y)?";
-        string adv10_16_6FbWrongNote = "";
-        AlgPlaneSpec adv10_16_DemoCoordPlaneSpec = new AlgPlaneSpec();
-        adv10_16_DemoCoordPlaneSpec.XMin = 0f; adv10_16_DemoCoordPlaneSpec.XMax = 16f;
-        adv10_16_DemoCoordPlaneSpec.YMin = 0f; adv10_16_DemoCoordPlaneSpec.YMax = 10f;
-        adv10_16_DemoCoordPlaneSpec.Width = 520f; adv10_16_DemoCoordPlaneSpec.Height = 325f;
-        adv10_16_DemoCoordPlaneSpec.Zoom = 1.35f; adv10_16_DemoCoordPlaneSpec.Geo = true;
+        string eyebrow = "PRACTICE 4 OF 5";
+        string prompt = "r = 4, θ = 90°. What is (x, y)?";
+        string body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec();
+        plane.XMin = 0f; plane.XMax = 16f;
+        plane.YMin = 0f; plane.YMax = 10f;
+        plane.Width = 520f; plane.Height = 325f;
+        plane.Zoom = 1.35f; plane.Geo = true;
         // The point sits 3.36 above the pole because the rings put 2.5 polar units at 2.1 plane
         // units, so each polar unit is 0.84 plane units: 4 × 0.84 = 3.36, and 5 + 3.36 = 8.36.
-        adv10_16_DemoCoordPlaneSpec.Points = new[] {
+        plane.Points = new[] {
             new[]{6.2f, 8.36f, 2f, 0f}
         };
         // The first two segments are the polar axes through the pole. The next eight are spokes
         // every 30° out to the outer ring's radius 4.2, e.g. 6.2 + 4.2·cos 30° ≈ 9.84 and 5 +
         // 4.2·sin 30° = 7.1. After them comes the ray to the answer point, then a radius-0.9 arc
         // from 0° to 90° that marks θ.
-        adv10_16_DemoCoordPlaneSpec.Segments = new[] {
+        plane.Segments = new[] {
             new[]{1.7f, 5f, 10.7f, 5f, 0f, 0f, 0f, 0f, 0f, 0f},
             new[]{6.2f, 0.5f, 6.2f, 9.5f, 5f, 0f, 0f, 0f, 0f, 0f},
             new[]{6.2f, 5f, 9.84f, 7.1f, 6f, 0f, 0f, 0f, 0f, 0f},
@@ -60,19 +60,19 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Both rings are centred on the pole, and their radii of 2.1 and 4.2 set the scale that
         // the "2.5" and "5" labels below name. Changing a radius without moving the point and its
         // labels makes the figure disagree with the prompt.
-        adv10_16_DemoCoordPlaneSpec.Circles = new[] {
+        plane.Circles = new[] {
             new[]{6.2f, 5f, 2.1f, 6f},
             new[]{6.2f, 5f, 4.2f, 6f}
         };
         // The first two labels name the rings. They sit at x = 8.3 and 10.4, which is the pole's x
         // plus each ring's radius, so they must move if a radius changes.
-        adv10_16_DemoCoordPlaneSpec.TextValues = new[] { "2.5", "5", "r = 4", "θ = 90°", "r = 4, θ = 90°" };
+        plane.TextValues = new[] { "2.5", "5", "r = 4", "θ = 90°", "r = 4, θ = 90°" };
         // TextPos runs parallel to TextValues, one entry per string in the same order. A length
         // mismatch pairs labels with the wrong positions.
-        adv10_16_DemoCoordPlaneSpec.TextPos = new[] { new float[]{8.3f, 4.6f, 6f, 12f}, new float[]{10.4f, 4.6f, 6f, 12f}, new float[]{13f, 7.2f, 1f, 18f}, new float[]{13f, 6f, 2f, 18f}, new float[]{8f, 9.4f, 2f, 15f} };
+        plane.TextPos = new[] { new float[]{8.3f, 4.6f, 6f, 12f}, new float[]{10.4f, 4.6f, 6f, 12f}, new float[]{13f, 7.2f, 1f, 18f}, new float[]{13f, 6f, 2f, 18f}, new float[]{8f, 9.4f, 2f, 15f} };
         // correct must point at the right entry in choices. Reordering the choices
         // means updating the index too.
-        return LessonStageData.AlGraphChoice(adv10_16_PracticeLabel, adv10_16_6Prompt, adv10_16_6FbWrongNote, adv10_16_DemoCoordPlaneSpec,
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, plane,
             choices: new[] { "(0, 4)", "(4, 0)", "(4, 4)" },
             correct: 0,
             correctMsg: "Correct!",
@@ -84,22 +84,22 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Adv10_16_7()
     {
-        string adv10_16_PracticeLabel = "PRACTICE 5 OF 5";
-        string adv10_16_7Prompt = "r = 6, θ = 180°. What is (x, y)?";
-        string adv10_16_7FbWrongNote = "";
-        AlgPlaneSpec adv10_16_DemoCoordPlaneSpec = new AlgPlaneSpec();
-        adv10_16_DemoCoordPlaneSpec.XMin = 0f; adv10_16_DemoCoordPlaneSpec.XMax = 16f;
-        adv10_16_DemoCoordPlaneSpec.YMin = 0f; adv10_16_DemoCoordPlaneSpec.YMax = 10f;
-        adv10_16_DemoCoordPlaneSpec.Width = 520f; adv10_16_DemoCoordPlaneSpec.Height = 325f;
-        adv10_16_DemoCoordPlaneSpec.Zoom = 1.35f; adv10_16_DemoCoordPlaneSpec.Geo = true;
+        string eyebrow = "PRACTICE 5 OF 5";
+        string prompt = "r = 6, θ = 180°. What is (x, y)?";
+        string body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec();
+        plane.XMin = 0f; plane.XMax = 16f;
+        plane.YMin = 0f; plane.YMax = 10f;
+        plane.Width = 520f; plane.Height = 325f;
+        plane.Zoom = 1.35f; plane.Geo = true;
         // r = 6 at θ = 180° lies 6 × 0.7 = 4.2 left of the pole, so the point lands at 6.2 − 4.2 =
         // 2 on the pole's height y = 5.
-        adv10_16_DemoCoordPlaneSpec.Points = new[] {
+        plane.Points = new[] {
             new[]{2f, 5f, 2f, 0f}
         };
         // Spokes and axes match the previous stage. The ray now runs left to (2, 5), and the θ arc
         // is extended to a full half turn from (7.1, 5) to (5.3, 5).
-        adv10_16_DemoCoordPlaneSpec.Segments = new[] {
+        plane.Segments = new[] {
             new[]{1.7f, 5f, 10.7f, 5f, 0f, 0f, 0f, 0f, 0f, 0f},
             new[]{6.2f, 0.5f, 6.2f, 9.5f, 5f, 0f, 0f, 0f, 0f, 0f},
             new[]{6.2f, 5f, 9.84f, 7.1f, 6f, 0f, 0f, 0f, 0f, 0f},
@@ -140,16 +140,16 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The ring radii are unchanged from the previous stage. Only the labels change, so the
         // same drawing now represents a different scale.
-        adv10_16_DemoCoordPlaneSpec.Circles = new[] {
+        plane.Circles = new[] {
             new[]{6.2f, 5f, 2.1f, 6f},
             new[]{6.2f, 5f, 4.2f, 6f}
         };
         // The ring labels "3" and "6" must stay consistent with the 0.7 scale used to place the
         // point.
-        adv10_16_DemoCoordPlaneSpec.TextValues = new[] { "3", "6", "r = 6", "θ = 180°", "r = 6, θ = 180°" };
-        adv10_16_DemoCoordPlaneSpec.TextPos = new[] { new float[]{8.3f, 4.6f, 6f, 12f}, new float[]{10.4f, 4.6f, 6f, 12f}, new float[]{13f, 7.2f, 1f, 18f}, new float[]{13f, 6f, 2f, 18f}, new float[]{8f, 9.4f, 2f, 15f} };
+        plane.TextValues = new[] { "3", "6", "r = 6", "θ = 180°", "r = 6, θ = 180°" };
+        plane.TextPos = new[] { new float[]{8.3f, 4.6f, 6f, 12f}, new float[]{10.4f, 4.6f, 6f, 12f}, new float[]{13f, 7.2f, 1f, 18f}, new float[]{13f, 6f, 2f, 18f}, new float[]{8f, 9.4f, 2f, 15f} };
         // The answer is (−6, 0) since cos 180° = −1 and sin 180° = 0, and it sits at index 0.
-        return LessonStageData.AlGraphChoice(adv10_16_PracticeLabel, adv10_16_7Prompt, adv10_16_7FbWrongNote, adv10_16_DemoCoordPlaneSpec,
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, plane,
             choices: new[] { "(−6, 0)", "(6, 0)", "(0, −6)" },
             correct: 0,
             correctMsg: "Correct!",
@@ -175,23 +175,23 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Adv10_17_2()
     {
-        string adv10_17_AlgCurveLabPracticeLabel = "CHECK";
-        string adv10_17_2AlgCurveLabPrompt = "In a parametric curve, both x and y are written as functions of...";
-        string adv10_17_2AlgCurveLabFbWrongNote = "";
-        AlgPlaneSpec adv10_17_ParamCurvePlaneSpec = new AlgPlaneSpec();
-        adv10_17_ParamCurvePlaneSpec.XMin = 0f; adv10_17_ParamCurvePlaneSpec.XMax = 16f;
-        adv10_17_ParamCurvePlaneSpec.YMin = 0f; adv10_17_ParamCurvePlaneSpec.YMax = 10f;
-        adv10_17_ParamCurvePlaneSpec.Width = 520f; adv10_17_ParamCurvePlaneSpec.Height = 325f;
-        adv10_17_ParamCurvePlaneSpec.Zoom = 1.35f; adv10_17_ParamCurvePlaneSpec.Geo = true;
+        string eyebrow = "CHECK";
+        string prompt = "In a parametric curve, both x and y are written as functions of...";
+        string body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec();
+        plane.XMin = 0f; plane.XMax = 16f;
+        plane.YMin = 0f; plane.YMax = 10f;
+        plane.Width = 520f; plane.Height = 325f;
+        plane.Zoom = 1.35f; plane.Geo = true;
         // The point is at 5.6 + 3·cos 120° = 4.1 and 5 + 3·sin 120° ≈ 7.6.
-        adv10_17_ParamCurvePlaneSpec.Points = new[] {
+        plane.Points = new[] {
             new[]{4.1f, 7.6f, 2f, 0f}
         };
         // After the axes comes the arc from 0° to 120° in short chords, then two segments that
         // drop from the point to each axis. Last is a bar outline from x = 10.6 to 14.4 with a
         // filled part ending at 11.87, since (11.87 − 10.6) / 3.8 ≈ 120 / 360. The bar fill and
         // the "t = 120°" label must change together.
-        adv10_17_ParamCurvePlaneSpec.Segments = new[] {
+        plane.Segments = new[] {
             new[]{2f, 5f, 9.2f, 5f, 0f, 0f, 0f, 0f, 0f, 0f},
             new[]{5.6f, 1.4f, 5.6f, 8.6f, 5f, 0f, 0f, 0f, 0f, 0f},
             new[]{8.6f, 5f, 8.58f, 5.35f, 2f, 0f, 0f, 0f, 0f, 0f},
@@ -225,17 +225,17 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // These two polygons repeat the bar's outline and filled part as closed shapes. Their
         // corner coordinates must match the bar segments above.
-        adv10_17_ParamCurvePlaneSpec.Polys = new[] {
+        plane.Polys = new[] {
             new[] { 6f, 0.15f, 10.6f, 2.6f, 14.4f, 2.6f, 14.4f, 3.1f, 10.6f, 3.1f },
             new[] { 2f, 0.6f, 10.6f, 2.6f, 11.87f, 2.6f, 11.87f, 3.1f, 10.6f, 3.1f }
         };
-        adv10_17_ParamCurvePlaneSpec.Circles = new[] {
+        plane.Circles = new[] {
             new[]{5.6f, 5f, 3f, 6f}
         };
         // The "t = 120°" label must agree with the point, the arc and the bar fill.
-        adv10_17_ParamCurvePlaneSpec.TextValues = new[] { "t (the hidden clock)", "t = 120°", "x(t) = cos t and y(t) = sin t" };
-        adv10_17_ParamCurvePlaneSpec.TextPos = new[] { new float[]{12.5f, 2f, 6f, 13f}, new float[]{12.5f, 4.4f, 2f, 20f}, new float[]{8f, 9.4f, 2f, 15f} };
-        return LessonStageData.AlGraphChoice(adv10_17_AlgCurveLabPracticeLabel, adv10_17_2AlgCurveLabPrompt, adv10_17_2AlgCurveLabFbWrongNote, adv10_17_ParamCurvePlaneSpec,
+        plane.TextValues = new[] { "t (the hidden clock)", "t = 120°", "x(t) = cos t and y(t) = sin t" };
+        plane.TextPos = new[] { new float[]{12.5f, 2f, 6f, 13f}, new float[]{12.5f, 4.4f, 2f, 20f}, new float[]{8f, 9.4f, 2f, 15f} };
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, plane,
             choices: new[] { "A shared parameter, t", "Each other", "The origin" },
             correct: 0,
             correctMsg: "Correct! Both x and y are written as functions of a shared parameter, t.",
@@ -246,21 +246,21 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Adv10_17_3()
     {
-        string adv10_17_AlgCurveLabPracticeLabel = "PRACTICE 1 OF 5";
-        string adv10_17_3AlgCurveLabPrompt = "What is t in a parametric equation?";
-        string adv10_17_3AlgCurveLabFbWrongNote = "";
-        AlgPlaneSpec adv10_17_ParamCurvePlaneSpec = new AlgPlaneSpec();
-        adv10_17_ParamCurvePlaneSpec.XMin = 0f; adv10_17_ParamCurvePlaneSpec.XMax = 16f;
-        adv10_17_ParamCurvePlaneSpec.YMin = 0f; adv10_17_ParamCurvePlaneSpec.YMax = 10f;
-        adv10_17_ParamCurvePlaneSpec.Width = 520f; adv10_17_ParamCurvePlaneSpec.Height = 325f;
-        adv10_17_ParamCurvePlaneSpec.Zoom = 1.35f; adv10_17_ParamCurvePlaneSpec.Geo = true;
+        string eyebrow = "PRACTICE 1 OF 5";
+        string prompt = "What is t in a parametric equation?";
+        string body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec();
+        plane.XMin = 0f; plane.XMax = 16f;
+        plane.YMin = 0f; plane.YMax = 10f;
+        plane.Width = 520f; plane.Height = 325f;
+        plane.Zoom = 1.35f; plane.Geo = true;
         // 5.6 + 3·cos 200° ≈ 2.78 and 5 + 3·sin 200° ≈ 3.97, so the point sits below the x-axis.
-        adv10_17_ParamCurvePlaneSpec.Points = new[] {
+        plane.Points = new[] {
             new[]{2.78f, 3.97f, 2f, 0f}
         };
         // The arc now continues past 180° to end at the point. The bar fill stops at 12.71, since
         // (12.71 − 10.6) / 3.8 ≈ 200 / 360.
-        adv10_17_ParamCurvePlaneSpec.Segments = new[] {
+        plane.Segments = new[] {
             new[]{2f, 5f, 9.2f, 5f, 0f, 0f, 0f, 0f, 0f, 0f},
             new[]{5.6f, 1.4f, 5.6f, 8.6f, 5f, 0f, 0f, 0f, 0f, 0f},
             new[]{8.6f, 5f, 8.58f, 5.36f, 2f, 0f, 0f, 0f, 0f, 0f},
@@ -304,16 +304,16 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new[]{10.6f, 3.1f, 10.6f, 2.6f, 2f, 0f, 0f, 0f, 0f, 0f}
         };
         // The polygon corners at 12.71 must match the bar fill segments above.
-        adv10_17_ParamCurvePlaneSpec.Polys = new[] {
+        plane.Polys = new[] {
             new[] { 6f, 0.15f, 10.6f, 2.6f, 14.4f, 2.6f, 14.4f, 3.1f, 10.6f, 3.1f },
             new[] { 2f, 0.6f, 10.6f, 2.6f, 12.71f, 2.6f, 12.71f, 3.1f, 10.6f, 3.1f }
         };
-        adv10_17_ParamCurvePlaneSpec.Circles = new[] {
+        plane.Circles = new[] {
             new[]{5.6f, 5f, 3f, 6f}
         };
-        adv10_17_ParamCurvePlaneSpec.TextValues = new[] { "t (the hidden clock)", "t = 200°", "One clock t drives both coordinates" };
-        adv10_17_ParamCurvePlaneSpec.TextPos = new[] { new float[]{12.5f, 2f, 6f, 13f}, new float[]{12.5f, 4.4f, 2f, 20f}, new float[]{8f, 9.4f, 2f, 15f} };
-        return LessonStageData.AlGraphChoice(adv10_17_AlgCurveLabPracticeLabel, adv10_17_3AlgCurveLabPrompt, adv10_17_3AlgCurveLabFbWrongNote, adv10_17_ParamCurvePlaneSpec,
+        plane.TextValues = new[] { "t (the hidden clock)", "t = 200°", "One clock t drives both coordinates" };
+        plane.TextPos = new[] { new float[]{12.5f, 2f, 6f, 13f}, new float[]{12.5f, 4.4f, 2f, 20f}, new float[]{8f, 9.4f, 2f, 15f} };
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, plane,
             choices: new[] { "A shared input that produces both x and y", "The y-coordinate", "The slope of the path" },
             correct: 0,
             correctMsg: "Correct! t drives both x(t) and y(t) at once, but never appears on the graph itself.",
@@ -325,33 +325,33 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Adv10_17_4()
     {
-        string adv10_17_AlgCurveLabPracticeLabel = "PRACTICE 2 OF 5";
-        string adv10_17_4AlgCurveLabPrompt = "Why can parametric equations describe a full circle when y = f(x) cannot?";
-        string adv10_17_4AlgCurveLabFbWrongNote = "";
-        AlgPlaneSpec adv10_17_ParamCurvePlaneSpec = new AlgPlaneSpec();
-        adv10_17_ParamCurvePlaneSpec.XMin = 0f; adv10_17_ParamCurvePlaneSpec.XMax = 16f;
-        adv10_17_ParamCurvePlaneSpec.YMin = 0f; adv10_17_ParamCurvePlaneSpec.YMax = 10f;
-        adv10_17_ParamCurvePlaneSpec.Width = 520f; adv10_17_ParamCurvePlaneSpec.Height = 325f;
-        adv10_17_ParamCurvePlaneSpec.Zoom = 1.35f; adv10_17_ParamCurvePlaneSpec.Geo = true;
+        string eyebrow = "PRACTICE 2 OF 5";
+        string prompt = "Why can parametric equations describe a full circle when y = f(x) cannot?";
+        string body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec();
+        plane.XMin = 0f; plane.XMax = 16f;
+        plane.YMin = 0f; plane.YMax = 10f;
+        plane.Width = 520f; plane.Height = 325f;
+        plane.Zoom = 1.35f; plane.Geo = true;
         // Both points share x = 7.1, which is 1.5 right of centre. Each is 3·sin 60° ≈ 2.6 above
         // or below y = 5, giving 7.6 and 2.4.
-        adv10_17_ParamCurvePlaneSpec.Points = new[] {
+        plane.Points = new[] {
             new[]{7.1f, 7.6f, 0f, 0f},
             new[]{7.1f, 2.4f, 0f, 0f}
         };
         // The third segment is the vertical line. It runs from y = 1.2 to 8.8, past the circle's
         // top and bottom at 8 and 2, so both crossings are visible.
-        adv10_17_ParamCurvePlaneSpec.Segments = new[] {
+        plane.Segments = new[] {
             new[]{2f, 5f, 9.2f, 5f, 0f, 0f, 0f, 0f, 0f, 0f},
             new[]{5.6f, 1.4f, 5.6f, 8.6f, 5f, 0f, 0f, 0f, 0f, 0f},
             new[]{7.1f, 1.2f, 7.1f, 8.8f, 0f, 0f, 0f, 0f, 0f, 1f}
         };
-        adv10_17_ParamCurvePlaneSpec.Circles = new[] {
+        plane.Circles = new[] {
             new[]{5.6f, 5f, 3f, 6f}
         };
-        adv10_17_ParamCurvePlaneSpec.TextValues = new[] { "a vertical line", "A vertical line meets a circle twice" };
-        adv10_17_ParamCurvePlaneSpec.TextPos = new[] { new float[]{10.1f, 8.4f, 0f, 14f}, new float[]{8f, 9.4f, 2f, 15f} };
-        return LessonStageData.AlGraphChoice(adv10_17_AlgCurveLabPracticeLabel, adv10_17_4AlgCurveLabPrompt, adv10_17_4AlgCurveLabFbWrongNote, adv10_17_ParamCurvePlaneSpec,
+        plane.TextValues = new[] { "a vertical line", "A vertical line meets a circle twice" };
+        plane.TextPos = new[] { new float[]{10.1f, 8.4f, 0f, 14f}, new float[]{8f, 9.4f, 2f, 15f} };
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, plane,
             choices: new[] { "Each t gives one (x, y) pair, even if the same x repeats", "Circles are not real shapes", "Parametric equations avoid using x entirely" },
             correct: 0,
             correctMsg: "Correct! Different t values can share the same x — something a plain function y = f(x) can never do.",
@@ -363,28 +363,28 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Adv10_17_5()
     {
-        string adv10_17_AlgCurveLabPracticeLabel = "PRACTICE 3 OF 5";
-        string adv10_17_5AlgCurveLabPrompt = "x(t) = t + 1, y(t) = 2t. At t = 3, what is (x, y)?";
-        string adv10_17_5AlgCurveLabFbWrongNote = "";
-        AlgPlaneSpec adv10_17_ParamCurvePlaneSpec = new AlgPlaneSpec();
-        adv10_17_ParamCurvePlaneSpec.XMin = 0f; adv10_17_ParamCurvePlaneSpec.XMax = 16f;
-        adv10_17_ParamCurvePlaneSpec.YMin = 0f; adv10_17_ParamCurvePlaneSpec.YMax = 10f;
-        adv10_17_ParamCurvePlaneSpec.Width = 520f; adv10_17_ParamCurvePlaneSpec.Height = 325f;
-        adv10_17_ParamCurvePlaneSpec.Zoom = 1.35f; adv10_17_ParamCurvePlaneSpec.Geo = true;
-        adv10_17_ParamCurvePlaneSpec.Segments = new[] {
+        string eyebrow = "PRACTICE 3 OF 5";
+        string prompt = "x(t) = t + 1, y(t) = 2t. At t = 3, what is (x, y)?";
+        string body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec();
+        plane.XMin = 0f; plane.XMax = 16f;
+        plane.YMin = 0f; plane.YMax = 10f;
+        plane.Width = 520f; plane.Height = 325f;
+        plane.Zoom = 1.35f; plane.Geo = true;
+        plane.Segments = new[] {
             new[]{2f, 2.4f, 14f, 2.4f, 2f, 0f, 0f, 0f, 0f, 0f},
             new[]{14f, 2.4f, 14f, 7.4f, 2f, 0f, 0f, 0f, 0f, 0f},
             new[]{14f, 7.4f, 2f, 7.4f, 2f, 0f, 0f, 0f, 0f, 0f},
             new[]{2f, 7.4f, 2f, 2.4f, 2f, 0f, 0f, 0f, 0f, 0f}
         };
-        adv10_17_ParamCurvePlaneSpec.Polys = new[] {
+        plane.Polys = new[] {
             new[] { 2f, 0.1f, 2f, 2.4f, 14f, 2.4f, 14f, 7.4f, 2f, 7.4f }
         };
-        adv10_17_ParamCurvePlaneSpec.TextValues = new[] { "x(t) = t + 1", "y(t) = 2t", "Evaluate at t = 3" };
-        adv10_17_ParamCurvePlaneSpec.TextPos = new[] { new float[]{8f, 6.4f, 2f, 28f}, new float[]{8f, 4.9f, 7f, 24f}, new float[]{8f, 8.4f, 2f, 15f} };
+        plane.TextValues = new[] { "x(t) = t + 1", "y(t) = 2t", "Evaluate at t = 3" };
+        plane.TextPos = new[] { new float[]{8f, 6.4f, 2f, 28f}, new float[]{8f, 4.9f, 7f, 24f}, new float[]{8f, 8.4f, 2f, 15f} };
         // The distractors (3, 6) and (4, 3) each get one coordinate wrong, so a single slip shows
         // which substitution failed.
-        return LessonStageData.AlGraphChoice(adv10_17_AlgCurveLabPracticeLabel, adv10_17_5AlgCurveLabPrompt, adv10_17_5AlgCurveLabFbWrongNote, adv10_17_ParamCurvePlaneSpec,
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, plane,
             choices: new[] { "(4, 6)", "(3, 6)", "(4, 3)" },
             correct: 0,
             correctMsg: "Correct!",
@@ -395,27 +395,27 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Adv10_17_6()
     {
-        string adv10_17_AlgCurveLabPracticeLabel = "PRACTICE 4 OF 5";
-        string adv10_17_6AlgCurveLabPrompt = "x(t) = t², y(t) = t + 5. At t = 2, what is (x, y)?";
-        string adv10_17_6AlgCurveLabFbWrongNote = "";
-        AlgPlaneSpec adv10_17_ParamCurvePlaneSpec = new AlgPlaneSpec();
-        adv10_17_ParamCurvePlaneSpec.XMin = 0f; adv10_17_ParamCurvePlaneSpec.XMax = 16f;
-        adv10_17_ParamCurvePlaneSpec.YMin = 0f; adv10_17_ParamCurvePlaneSpec.YMax = 10f;
-        adv10_17_ParamCurvePlaneSpec.Width = 520f; adv10_17_ParamCurvePlaneSpec.Height = 325f;
-        adv10_17_ParamCurvePlaneSpec.Zoom = 1.35f; adv10_17_ParamCurvePlaneSpec.Geo = true;
-        adv10_17_ParamCurvePlaneSpec.Segments = new[] {
+        string eyebrow = "PRACTICE 4 OF 5";
+        string prompt = "x(t) = t², y(t) = t + 5. At t = 2, what is (x, y)?";
+        string body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec();
+        plane.XMin = 0f; plane.XMax = 16f;
+        plane.YMin = 0f; plane.YMax = 10f;
+        plane.Width = 520f; plane.Height = 325f;
+        plane.Zoom = 1.35f; plane.Geo = true;
+        plane.Segments = new[] {
             new[]{2f, 2.4f, 14f, 2.4f, 2f, 0f, 0f, 0f, 0f, 0f},
             new[]{14f, 2.4f, 14f, 7.4f, 2f, 0f, 0f, 0f, 0f, 0f},
             new[]{14f, 7.4f, 2f, 7.4f, 2f, 0f, 0f, 0f, 0f, 0f},
             new[]{2f, 7.4f, 2f, 2.4f, 2f, 0f, 0f, 0f, 0f, 0f}
         };
-        adv10_17_ParamCurvePlaneSpec.Polys = new[] {
+        plane.Polys = new[] {
             new[] { 2f, 0.1f, 2f, 2.4f, 14f, 2.4f, 14f, 7.4f, 2f, 7.4f }
         };
-        adv10_17_ParamCurvePlaneSpec.TextValues = new[] { "x(t) = t²", "y(t) = t + 5", "Evaluate at t = 2" };
-        adv10_17_ParamCurvePlaneSpec.TextPos = new[] { new float[]{8f, 6.4f, 2f, 28f}, new float[]{8f, 4.9f, 7f, 24f}, new float[]{8f, 8.4f, 2f, 15f} };
+        plane.TextValues = new[] { "x(t) = t²", "y(t) = t + 5", "Evaluate at t = 2" };
+        plane.TextPos = new[] { new float[]{8f, 6.4f, 2f, 28f}, new float[]{8f, 4.9f, 7f, 24f}, new float[]{8f, 8.4f, 2f, 15f} };
         // The correct answer stays at index 0. The distractors use t itself in place of x or y.
-        return LessonStageData.AlGraphChoice(adv10_17_AlgCurveLabPracticeLabel, adv10_17_6AlgCurveLabPrompt, adv10_17_6AlgCurveLabFbWrongNote, adv10_17_ParamCurvePlaneSpec,
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, plane,
             choices: new[] { "(4, 7)", "(2, 7)", "(4, 2)" },
             correct: 0,
             correctMsg: "Correct!",
@@ -427,26 +427,26 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Adv10_17_7()
     {
-        string adv10_17_AlgCurveLabPracticeLabel = "PRACTICE 5 OF 5";
-        string adv10_17_7AlgCurveLabPrompt = "x(t) = 3t, y(t) = t². At t = −2, what is (x, y)?";
-        string adv10_17_7AlgCurveLabFbWrongNote = "";
-        AlgPlaneSpec adv10_17_ParamCurvePlaneSpec = new AlgPlaneSpec();
-        adv10_17_ParamCurvePlaneSpec.XMin = 0f; adv10_17_ParamCurvePlaneSpec.XMax = 16f;
-        adv10_17_ParamCurvePlaneSpec.YMin = 0f; adv10_17_ParamCurvePlaneSpec.YMax = 10f;
-        adv10_17_ParamCurvePlaneSpec.Width = 520f; adv10_17_ParamCurvePlaneSpec.Height = 325f;
-        adv10_17_ParamCurvePlaneSpec.Zoom = 1.35f; adv10_17_ParamCurvePlaneSpec.Geo = true;
-        adv10_17_ParamCurvePlaneSpec.Segments = new[] {
+        string eyebrow = "PRACTICE 5 OF 5";
+        string prompt = "x(t) = 3t, y(t) = t². At t = −2, what is (x, y)?";
+        string body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec();
+        plane.XMin = 0f; plane.XMax = 16f;
+        plane.YMin = 0f; plane.YMax = 10f;
+        plane.Width = 520f; plane.Height = 325f;
+        plane.Zoom = 1.35f; plane.Geo = true;
+        plane.Segments = new[] {
             new[]{2f, 2.4f, 14f, 2.4f, 2f, 0f, 0f, 0f, 0f, 0f},
             new[]{14f, 2.4f, 14f, 7.4f, 2f, 0f, 0f, 0f, 0f, 0f},
             new[]{14f, 7.4f, 2f, 7.4f, 2f, 0f, 0f, 0f, 0f, 0f},
             new[]{2f, 7.4f, 2f, 2.4f, 2f, 0f, 0f, 0f, 0f, 0f}
         };
-        adv10_17_ParamCurvePlaneSpec.Polys = new[] {
+        plane.Polys = new[] {
             new[] { 2f, 0.1f, 2f, 2.4f, 14f, 2.4f, 14f, 7.4f, 2f, 7.4f }
         };
-        adv10_17_ParamCurvePlaneSpec.TextValues = new[] { "x(t) = 3t", "y(t) = t²", "Evaluate at t = −2" };
-        adv10_17_ParamCurvePlaneSpec.TextPos = new[] { new float[]{8f, 6.4f, 2f, 28f}, new float[]{8f, 4.9f, 7f, 24f}, new float[]{8f, 8.4f, 2f, 15f} };
-        return LessonStageData.AlGraphChoice(adv10_17_AlgCurveLabPracticeLabel, adv10_17_7AlgCurveLabPrompt, adv10_17_7AlgCurveLabFbWrongNote, adv10_17_ParamCurvePlaneSpec,
+        plane.TextValues = new[] { "x(t) = 3t", "y(t) = t²", "Evaluate at t = −2" };
+        plane.TextPos = new[] { new float[]{8f, 6.4f, 2f, 28f}, new float[]{8f, 4.9f, 7f, 24f}, new float[]{8f, 8.4f, 2f, 15f} };
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, plane,
             choices: new[] { "(−6, 4)", "(−6, −4)", "(6, 4)" },
             correct: 0,
             correctMsg: "Correct!",

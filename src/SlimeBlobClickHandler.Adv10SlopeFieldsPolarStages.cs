@@ -17,7 +17,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         const string label = "PRACTICE 3 OF 5";
         const string question = "For dy/dx = x − y, what is the slope at the point (3, 1)?";
-        const string formula = "";
+        const string body = "";
         // The correct answer is listed first because correct is 0. Reordering these options
         // means changing that index too.
         var opts = new[] { "2", "4", "−2" };
@@ -66,7 +66,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The same hint is shared by all three practice screens: 3 − 1 = 2, which is option 0.
         return LessonStageData.AlGraphChoice(
-            label, question, formula, spec, opts,
+            label, question, body, spec, opts,
             correct: 0,
             "Correct!",
             "Substitute the x and y values into x − y.");
@@ -80,7 +80,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         const string label = "PRACTICE 4 OF 5";
         const string question = "For dy/dx = x − y, what is the slope at the point (0, 0)?";
-        const string formula = "";
+        const string body = "";
         var opts = new[] { "0", "1", "−1" };
         var spec = new AlgPlaneSpec
         {
@@ -126,7 +126,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             },
         };
         return LessonStageData.AlGraphChoice(
-            label, question, formula, spec, opts,
+            label, question, body, spec, opts,
             correct: 0,
             "Correct!",
             "Substitute the x and y values into x − y.");
@@ -141,7 +141,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         const string label = "PRACTICE 5 OF 5";
         const string question = "For dy/dx = x − y, is the slope at (2, 5) positive or negative?";
-        const string formula = "";
+        const string body = "";
         var opts = new[] { "Negative", "Positive", "Zero" };
         var spec = new AlgPlaneSpec
         {
@@ -187,7 +187,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             },
         };
         return LessonStageData.AlGraphChoice(
-            label, question, formula, spec, opts,
+            label, question, body, spec, opts,
             correct: 0,
             "Correct!",
             "Substitute the x and y values into x − y.");
@@ -230,7 +230,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         const string label = "CHECK";
         const string question = "Polar coordinates locate a point using...";
-        const string formula = "";
+        const string body = "";
         string[] options = new[] {"A distance from the origin and an angle","Two perpendicular distances","Only an angle"};
         // The marked point is r = 4 and θ = 50° on the 0.7 scale. The radius is 2.8, giving 6.2 +
         // 2.8·cos 50° ≈ 8 and 5 + 2.8·sin 50° ≈ 7.14. Its position, the ray to it and the "r = 4,
@@ -282,7 +282,7 @@ new[] { 6.2f, 5f, 4.2f, 6f },
 },
         };
         return LessonStageData.AlGraphChoice(
-            label, question, formula,
+            label, question, body,
             spec,options,correct:0,
             correctMsg: "Correct! Polar coordinates use a distance from the origin, r, and an angle, θ.",
             wrongMsg: "Think back to the very first definition in this lesson.");
@@ -295,7 +295,7 @@ new[] { 6.2f, 5f, 4.2f, 6f },
     {
         const string label = "PRACTICE 1 OF 5";
         const string question = "A point has r = 5 and θ = 60°. Its Cartesian form is approximately...";
-        const string formula = "";
+        const string body = "";
         // "(4.33, 2.5)" is the swapped answer, the result of using sin for x and cos for y. The
         // right answer, "(2.5, 4.33)", stays at index 0.
         string[] options = new[] {"(2.5, 4.33)","(5, 60)","(4.33, 2.5)"};
@@ -347,7 +347,7 @@ new[] { 6.2f, 5f, 4.2f, 6f },
             },
         };
         return LessonStageData.AlGraphChoice(
-            label, question, formula,
+            label, question, body,
             spec,options,0,
             correctMsg: "Correct! x = 5cos(60°) = 2.5, y = 5sin(60°) ≈ 4.33.",
             wrongMsg: "Apply x = r·cos θ and y = r·sin θ with r = 5, θ = 60°.");
@@ -363,7 +363,7 @@ new[] { 6.2f, 5f, 4.2f, 6f },
     {
         const string label = "PRACTICE 2 OF 5";
         const string question = "What shape does r = 2sin θ trace?";
-        const string formula = "";
+        const string body = "";
         string[] options = new[] {"A circle","A straight line","A square"};
         var spec = new AlgPlaneSpec
         {
@@ -432,7 +432,7 @@ new[] { 6.2f, 5f, 4.2f, 6f },
             },
         };
         return LessonStageData.AlGraphChoice(
-            label, question, formula,
+            label, question, body,
             spec,options,correct:0,
             correctMsg: "Correct! r = 2sin θ traces a circle passing through the origin.",
             wrongMsg: "Sketch a few points of r = 2 sin θ: the path closes into a loop.");
@@ -446,7 +446,7 @@ new[] { 6.2f, 5f, 4.2f, 6f },
     {
         const string label = "PRACTICE 3 OF 5";
         const string question = "r = 10, θ = 0°. What is (x, y)?";
-        const string formula = "";
+        const string body = "";
         string[] options = new[] {"(10, 0)","(0, 10)","(0, 0)"};
         var spec = new AlgPlaneSpec
         {
@@ -486,7 +486,7 @@ new[] { 6.2f, 5f, 4.2f, 6f },
             },
         };
         return LessonStageData.AlGraphChoice(
-            label, question, formula,
+            label, question, body,
             spec,options,correct:0,
             correctMsg: "Correct!",
             wrongMsg: "Use x = r·cos θ and y = r·sin θ.");

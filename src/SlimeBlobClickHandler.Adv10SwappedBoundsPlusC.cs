@@ -9,9 +9,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Adv10_12_7()
     {
         string tag = "PRACTICE 5 OF 5";
-        string q = "If ∫[2→6] f(x) dx = 20, what is ∫[6→2] f(x) dx?";
+        string question = "If ∫[2→6] f(x) dx = 20, what is ∫[6→2] f(x) dx?";
 
-        string feedback = "";
+        string body = "";
 
         SlimeBlobClickHandler.AlgPlaneSpec ap = new SlimeBlobClickHandler.AlgPlaneSpec();
         ap.XMin = 0f;
@@ -79,8 +79,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         // The choices and the correct index 0 must move together. Reordering the strings without
         // updating the index marks a wrong answer as correct.
-        return LessonStageData.AlGraphChoice(tag, q,
-            feedback, ap,
+        return LessonStageData.AlGraphChoice(tag, question,
+            body, ap,
             new string[] { "−20", "20", "0" },
             0,
             "Correct!",
@@ -109,9 +109,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Adv10_13_2()
     {
         string tag = "CHECK";
-        string q = "An indefinite integral without any extra information represents...";
+        string question = "An indefinite integral without any extra information represents...";
 
-        string feedback = "";
+        string body = "";
 
         SlimeBlobClickHandler.AlgPlaneSpec ap = new SlimeBlobClickHandler.AlgPlaneSpec();
         ap.XMin = 0f;
@@ -242,8 +242,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         // Index 0 is the "family of functions" answer. The wrong-answer hint points back to the
         // slider stage, so it assumes Adv10_13_1 is shown before this one.
-        return LessonStageData.AlGraphChoice(tag, q,
-            feedback, ap,
+        return LessonStageData.AlGraphChoice(tag, question,
+            body, ap,
             new string[]
             {
                 "A whole family of functions, differing only by a constant",
@@ -259,9 +259,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Adv10_13_3()
     {
         string tag = "PRACTICE 1 OF 5";
-        string q = "Why do we add +C to an indefinite integral?";
+        string question = "Why do we add +C to an indefinite integral?";
 
-        string feedback = "";
+        string body = "";
 
         // The same three curves, each shifted by a different constant.
         SlimeBlobClickHandler.AlgPlaneSpec ap = new SlimeBlobClickHandler.AlgPlaneSpec();
@@ -393,8 +393,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         // Index 0 is the answer about a constant's derivative being 0. Keep it first or update the
         // index, because the success feedback explains that specific choice.
-        return LessonStageData.AlGraphChoice(tag, q,
-            feedback, ap,
+        return LessonStageData.AlGraphChoice(tag, question,
+            body, ap,
             new string[]
             {
                 "Because any constant's derivative is 0, so it could have been anything",

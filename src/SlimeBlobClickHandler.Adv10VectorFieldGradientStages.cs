@@ -12,27 +12,27 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Adv10_18_2()
     {
-        string warningText3 = "CHECK";
+        string eyebrow = "CHECK";
         // The "−" in the question, label and feedback is the Unicode minus sign, not a hyphen.
         // Keep the same character across all three strings so they read alike.
-        string questionText3 = "In the field F(x, y) = (−y, x), what is true about every vector's relationship to the radius at its point?";
-        string equationText3 = "";
-        AlgPlaneSpec spec3 = new AlgPlaneSpec();
-        spec3.XMin = 0f;
-        spec3.XMax = 16f;
-        spec3.YMin = 0f;
-        spec3.YMax = 10f;
+        string question = "In the field F(x, y) = (−y, x), what is true about every vector's relationship to the radius at its point?";
+        string body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
         // Width and Height keep the plane's 16:10 ratio, since 520 / 325 = 1.6 = 16 / 10, so one
         // unit spans 32.5 on both axes. If that ratio changed, right angles and rings would no
         // longer look true on screen, and this stage's question depends on seeing right angles.
-        spec3.Width = 520f;
-        spec3.Height = 325f;
-        spec3.Zoom = 1.35f;
-        spec3.Geo = true;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
         // The marked point (10, 5) is field point (2, 0), where F = (0, 2) points straight up,
         // perpendicular to the radius drawn to it. Its third value 2 matches the label and the
         // title entries in TextPos.
-        spec3.Points = new float[][]
+        plane.Points = new float[][]
         {
             new float[] { 10.00f, 5.00f, 2f, 0 }
         };
@@ -47,7 +47,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // reversed shaft. Moving a tip means recomputing both barbs. The final segment is the
         // radius to the marked point, and it differs from the spokes only in its fifth and last
         // values.
-        spec3.Segments = new float[][]
+        plane.Segments = new float[][]
         {
             // spoke from (5,2) to (5.84,1.16)
             new float[] { 5.00f, 2.00f, 5.84f, 1.16f, 1f, 0, 0, 0, 0, 0 },
@@ -222,7 +222,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Rows line up with TextPos: the field-coordinate name of the marked point comes first,
         // then the title.
-        spec3.TextValues = new string[]
+        plane.TextValues = new string[]
         {
             "(2, 0)",
             "F(x, y) = (−y, x)"
@@ -230,7 +230,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The "(2, 0)" label sits at (10.1, 5.55), just above and right of the point so it does
         // not cover it. The title sits at top center: x = 8 is half of XMax and y = 9.5 is just
         // under YMax.
-        spec3.TextPos = new float[][]
+        plane.TextPos = new float[][]
         {
             new float[] { 10.1f, 5.55f, 2, 14 },
             new float[] { 8.0f, 9.5f, 2, 15 }
@@ -238,7 +238,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Index 0 marks the first choice as correct, so reordering the choices means moving this
         // index with them. That answer holds at every point because (x, y) · (−y, x) = −xy + xy =
         // 0.
-        return LessonStageData.AlGraphChoice(warningText3, questionText3, equationText3, spec3, new string[] { "It is always perpendicular to the radius", "It always points toward the origin", "It is always the same length everywhere" }, 0, "Correct! Every vector in F(x, y) = (−y, x) is perpendicular to the radius, which is exactly what makes it rotate.", "Think back to the particle's circular path — what direction keeps something moving in a circle?");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[] { "It is always perpendicular to the radius", "It always points toward the origin", "It is always the same length everywhere" }, 0, "Correct! Every vector in F(x, y) = (−y, x) is perpendicular to the radius, which is exactly what makes it rotate.", "Think back to the particle's circular path — what direction keeps something moving in a circle?");
     }
 
     /// <summary>
@@ -249,21 +249,21 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // The counter is a literal, so inserting or reordering practice stages means renumbering
         // these strings by hand.
-        string warningText3 = "PRACTICE 1 OF 5";
-        string questionText3 = "What does a vector field assign to each point?";
-        string equationText3 = "";
-        AlgPlaneSpec spec3 = new AlgPlaneSpec();
-        spec3.XMin = 0f;
-        spec3.XMax = 16f;
-        spec3.YMin = 0f;
-        spec3.YMax = 10f;
-        spec3.Width = 520f;
-        spec3.Height = 325f;
-        spec3.Zoom = 1.35f;
-        spec3.Geo = true;
+        string eyebrow = "PRACTICE 1 OF 5";
+        string question = "What does a vector field assign to each point?";
+        string body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
         // These segments are copied unchanged from Adv10_18_2, so both stages show the same
         // picture. An edit to the arrows in one stage leaves the other showing the old field.
-        spec3.Segments = new float[][]
+        plane.Segments = new float[][]
         {
             // spoke from (5,2) to (5.84,1.16)
             new float[] { 5.00f, 2.00f, 5.84f, 1.16f, 1f, 0, 0, 0, 0, 0 },
@@ -434,16 +434,16 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 10.16f, 8.84f, 10.37f, 8.78f, 1f, 0, 0, 0, 0, 0 }
         };
         // This is one title at top center, and TextValues and TextPos must keep the same count.
-        spec3.TextValues = new string[]
+        plane.TextValues = new string[]
         {
             "Every point gets its own vector"
         };
-        spec3.TextPos = new float[][]
+        plane.TextPos = new float[][]
         {
             new float[] { 8.0f, 9.5f, 2, 15 }
         };
         // Index 0 marks the first choice as correct.
-        return LessonStageData.AlGraphChoice(warningText3, questionText3, equationText3, spec3, new string[] { "A vector, with both magnitude and direction", "A single number", "A color only" }, 0, "Correct! Every point in a vector field gets its own vector, not just a number.", "Every arrow in a vector field has both a length (magnitude) and a direction.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[] { "A vector, with both magnitude and direction", "A single number", "A color only" }, 0, "Correct! Every point in a vector field gets its own vector, not just a number.", "Every arrow in a vector field has both a length (magnitude) and a direction.");
     }
 
     /// <summary>
@@ -452,21 +452,21 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Adv10_18_4()
     {
-        string warningText3 = "PRACTICE 2 OF 5";
-        string questionText3 = "For f(x, y) = x² + y², the gradient arrow points toward...";
-        string equationText3 = "";
-        AlgPlaneSpec spec3 = new AlgPlaneSpec();
-        spec3.XMin = 0f;
-        spec3.XMax = 16f;
-        spec3.YMin = 0f;
-        spec3.YMax = 10f;
-        spec3.Width = 520f;
-        spec3.Height = 325f;
-        spec3.Zoom = 1.35f;
-        spec3.Geo = true;
+        string eyebrow = "PRACTICE 2 OF 5";
+        string question = "For f(x, y) = x² + y², the gradient arrow points toward...";
+        string body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
         // The point at (8, 5) marks the origin of f, where the gradient is zero. Its third value 6
         // matches the rings and their label.
-        spec3.Points = new float[][]
+        plane.Points = new float[][]
         {
             new float[] { 8.00f, 5.00f, 6, 0 }
         };
@@ -476,7 +476,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // tail (10.08, 5.86) is offset (2.08, 0.86), which has length 2.25, and the gradient (2x,
         // 2y) = (4.16, 1.72) there points the same way. All arrows share one length because |∇f| =
         // 2r is equal all round a circle. The barbs are built as in the rotation field.
-        spec3.Segments = new float[][]
+        plane.Segments = new float[][]
         {
             // spoke from (10.08,5.86) to (10.91,6.21)
             new float[] { 10.08f, 5.86f, 10.91f, 6.21f, 2, 0, 0, 0, 0, 0 },
@@ -537,26 +537,26 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Both rings are centered on (8, 5) with f's origin. Their third values, 1.5 and 3,
         // bracket the arrow tails at 2.25, so moving or resizing a ring means moving the arrows to
         // match.
-        spec3.Circles = new float[][]
+        plane.Circles = new float[][]
         {
             new float[] { 8.00f, 5.00f, 1.5f, 6 },
             new float[] { 8.00f, 5.00f, 3, 6 }
         };
         // Rows line up with TextPos: the ring label comes first, then the title.
-        spec3.TextValues = new string[]
+        plane.TextValues = new string[]
         {
             "level rings of x² + y²",
             "f(x, y) = x² + y²"
         };
         // The ring label at (8, 1) sits below the outer ring, whose lowest reach is 5 − 3 = 2, and
         // it shares code 6 with the rings.
-        spec3.TextPos = new float[][]
+        plane.TextPos = new float[][]
         {
             new float[] { 8.0f, 1.0f, 6, 14 },
             new float[] { 8.0f, 9.5f, 2, 15 }
         };
         // Index 0 is the correct choice. The wrong-answer feedback points back to the rings and
         // arrows drawn here rather than naming the answer.
-        return LessonStageData.AlGraphChoice(warningText3, questionText3, equationText3, spec3, new string[] { "The direction the function increases fastest", "The origin, always", "The direction the function decreases fastest" }, 0, "Correct! The gradient always points toward the steepest increase — here, straight outward.", "The gradient always points across the level rings toward the steepest increase.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[] { "The direction the function increases fastest", "The origin, always", "The direction the function decreases fastest" }, 0, "Correct! The gradient always points toward the steepest increase — here, straight outward.", "The gradient always points across the level rings toward the steepest increase.");
     }
 }

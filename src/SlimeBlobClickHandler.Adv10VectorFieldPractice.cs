@@ -24,7 +24,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The highlighted point, its label and both answer texts all repeat these coordinates, so
         // a new point needs all four changed together.
         string prompt = "In F(x, y) = (−y, x), what is the vector at the point (2, 0)?";
-        string hintText = "";
+        string body = "";
         // 520 / 16 and 325 / 10 both give 32.5 pixels per unit, so x and y share one scale and a
         // quarter-turned arrow really looks square to its radius. Keep that ratio if the bounds or
         // size change.
@@ -117,7 +117,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Only the first choice is F(2, 0) = (−0, 2) = (0, 2), and the 0 after the choices matches
         // that position. The other two are the point itself and a sign slip, so reordering the
         // choices means changing that index too.
-        return LessonStageData.AlGraphChoice(progressLabel, prompt, hintText, plane, new string[] { "(0, 2)", "(2, 0)", "(−2, 0)" }, 0, "Correct!", "Substitute the point's x and y into F(x, y) = (−y, x).");
+        return LessonStageData.AlGraphChoice(progressLabel, prompt, body, plane, new string[] { "(0, 2)", "(2, 0)", "(−2, 0)" }, 0, "Correct!", "Substitute the point's x and y into F(x, y) = (−y, x).");
     }
 
     /// <summary>
@@ -130,7 +130,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // the number of practice stages.
         string progressLabel = "PRACTICE 4 OF 5";
         string prompt = "In F(x, y) = (−y, x), what is the vector at the point (0, 3)?";
-        string hintText = "";
+        string body = "";
         // Each stage's first label sits at the highlighted point plus (0.1, 0.55), just above and
         // to the right of it. The second label is the caption at x = 8, the middle of the 0 to 16
         // span, near the top at y = 9.5.
@@ -222,7 +222,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Only the first choice is F(0, 3) = (−3, 0). Swapping the components or dropping the
         // minus sign gives the two wrong ones, so the 0 after the list points at the right answer.
-        return LessonStageData.AlGraphChoice(progressLabel, prompt, hintText, plane, new string[] { "(−3, 0)", "(3, 0)", "(0, −3)" }, 0, "Correct!", "Substitute the point's x and y into F(x, y) = (−y, x).");
+        return LessonStageData.AlGraphChoice(progressLabel, prompt, body, plane, new string[] { "(−3, 0)", "(3, 0)", "(0, −3)" }, 0, "Correct!", "Substitute the point's x and y into F(x, y) = (−y, x).");
     }
 
     /// <summary>
@@ -235,7 +235,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // For any (x, y), (−y, x) · (x, y) = −xy + yx = 0, so the vector is square to the radius
         // at every point except the origin, where it is zero.
         string prompt = "What is always true about a vector in this field, relative to the radius line from the origin to that point?";
-        string hintText = "";
+        string body = "";
         // The final segment runs from the centre (8, 5) to the highlighted point (9.5, 6.5), and
         // its flags differ from the arrow segments' pattern. The arrow there goes from (9.5, 6.5)
         // to (9.08, 6.92), and (−0.42, 0.42) · (1.5, 1.5) = −0.63 + 0.63 = 0, so the right angle
@@ -330,7 +330,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Only the first choice holds. The length of (−y, x) is √(x² + y²), which grows with
         // distance from the origin, and the vector is square to the radius rather than pointing
         // along it. The feedback line is the same substitution hint used by the two stages before.
-        return LessonStageData.AlGraphChoice(progressLabel, prompt, hintText, plane, new string[] { "It is always perpendicular to the radius", "It always points toward the origin", "It is always the same length everywhere" }, 0, "Correct!", "Substitute the point's x and y into F(x, y) = (−y, x).");
+        return LessonStageData.AlGraphChoice(progressLabel, prompt, body, plane, new string[] { "It is always perpendicular to the radius", "It always points toward the origin", "It is always the same length everywhere" }, 0, "Correct!", "Substitute the point's x and y into F(x, y) = (−y, x).");
     }
 
     /// <summary>

@@ -13,60 +13,60 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 {
     private partial struct LessonStageData
     {
-        public static LessonStageData AlValueChest(string eb, string title, string body, string label, int[] choices, int picksNeeded)
+        public static LessonStageData AlValueChest(string eyebrow, string title, string body, string label, int[] choices, int picksNeeded)
         {
-            LessonStageData d = AlBase(eb, title, body, "AL_ValueChest");
+            LessonStageData d = AlBase(eyebrow, title, body, "AL_ValueChest");
             d.AlTexts = new[] { label }; d.AlNums = choices; d.AlA = picksNeeded;
             return d;
         }
-        public static LessonStageData AlCardBuilder(string eb, string title, string body, string phrase, string[] cards, int[] order, string wrongMsg, string doneMsg, int expandGems, AlgPlaneSpec plane = null)
+        public static LessonStageData AlCardBuilder(string eyebrow, string title, string body, string phrase, string[] cards, int[] order, string wrongMsg, string doneMsg, int expandGems, AlgPlaneSpec plane = null)
         {
-            LessonStageData d = AlBase(eb, title, body, "AL_CardBuilder");
+            LessonStageData d = AlBase(eyebrow, title, body, "AL_CardBuilder");
             // The index order is fixed: phrase is 0, wrongMsg is 1, doneMsg is 2.
             d.AlTexts = new[] { phrase, wrongMsg, doneMsg }; d.AlTexts2 = cards; d.AlNums = order; d.AlA = expandGems; d.AlPlane = plane;
             return d;
         }
-        public static LessonStageData AlSubstitution(string eb, string title, string body, int coefficient, int constant, int[] xs)
+        public static LessonStageData AlSubstitution(string eyebrow, string title, string body, int coefficient, int constant, int[] xs)
         {
-            LessonStageData d = AlBase(eb, title, body, "AL_Substitution");
+            LessonStageData d = AlBase(eyebrow, title, body, "AL_Substitution");
             d.AlA = coefficient; d.AlB = constant; d.AlNums = xs;
             return d;
         }
-        public static LessonStageData AlTermSorter(string eb, string title, string body, string[] termLabels, int[] termBox, int[] termValues, string[] boxLabels, string[] boxSuffix)
+        public static LessonStageData AlTermSorter(string eyebrow, string title, string body, string[] termLabels, int[] termBox, int[] termValues, string[] boxLabels, string[] boxSuffix)
         {
-            LessonStageData d = AlBase(eb, title, body, "AL_TermSorter");
+            LessonStageData d = AlBase(eyebrow, title, body, "AL_TermSorter");
             d.AlTexts = termLabels; d.AlNums = termBox; d.AlNums2 = termValues; d.AlTexts2 = boxLabels; d.AlTexts3 = boxSuffix;
             return d;
         }
-        public static LessonStageData AlDistributor(string eb, string title, string body, int multiplier, string[] labels, int[] values, int[] isVar)
+        public static LessonStageData AlDistributor(string eyebrow, string title, string body, int multiplier, string[] labels, int[] values, int[] isVar)
         {
-            LessonStageData d = AlBase(eb, title, body, "AL_Distributor");
+            LessonStageData d = AlBase(eyebrow, title, body, "AL_Distributor");
             d.AlA = multiplier; d.AlTexts = labels; d.AlNums = values; d.AlNums2 = isVar;
             return d;
         }
-        public static LessonStageData AlBalance(string eb, string title, string body, int boxes, int coinsLeft, int coinsRight, string[] opLabels, int[] opTypes, int[] opAmounts)
+        public static LessonStageData AlBalance(string eyebrow, string title, string body, int boxes, int coinsLeft, int coinsRight, string[] opLabels, int[] opTypes, int[] opAmounts)
         {
-            LessonStageData d = AlBase(eb, title, body, "AL_Balance");
+            LessonStageData d = AlBase(eyebrow, title, body, "AL_Balance");
             d.AlA = boxes; d.AlB = coinsLeft; d.AlC = coinsRight; d.AlTexts = opLabels; d.AlNums = opTypes; d.AlNums2 = opAmounts;
             return d;
         }
-        public static LessonStageData AlFractionScale(string eb, string title, string body, int divisor, int coinsLeft, int coinsRight)
+        public static LessonStageData AlFractionScale(string eyebrow, string title, string body, int divisor, int coinsLeft, int coinsRight)
         {
-            LessonStageData d = AlBase(eb, title, body, "AL_FractionScale");
+            LessonStageData d = AlBase(eyebrow, title, body, "AL_FractionScale");
             d.AlA = divisor; d.AlB = coinsLeft; d.AlC = coinsRight;
             return d;
         }
-        public static LessonStageData AlDecimalSlider(string eb, string title, string body, float coefficient, float constant, float target, int min, int max)
+        public static LessonStageData AlDecimalSlider(string eyebrow, string title, string body, float coefficient, float constant, float target, int min, int max)
         {
-            LessonStageData d = AlBase(eb, title, body, "AL_DecimalSlider");
+            LessonStageData d = AlBase(eyebrow, title, body, "AL_DecimalSlider");
             // Slot 0 is the coefficient, 1 the constant, 2 the target. The integer slots carry the
             // slider range.
             d.AlFloats = new[] { coefficient, constant, target }; d.AlA = min; d.AlB = max; 
             return d;
         }
-        public static LessonStageData AlFormulaMachine(string eb, string title, string body, string[] parts, int targetIndex, string attachedOp, string[] inverseOptions, string correctInverse, string rearranged, string resultLabel)
+        public static LessonStageData AlFormulaMachine(string eyebrow, string title, string body, string[] parts, int targetIndex, string attachedOp, string[] inverseOptions, string correctInverse, string rearranged, string resultLabel)
         {
-            LessonStageData d = AlBase(eb, title, body, "AL_FormulaMachine");
+            LessonStageData d = AlBase(eyebrow, title, body, "AL_FormulaMachine");
             d.AlTexts = parts; d.AlA = targetIndex; d.AlTexts2 = inverseOptions;
             // The index order is fixed: attachedOp is 0, correctInverse is 1, rearranged is 2,
             // resultLabel is 3.
@@ -74,28 +74,28 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             return d;
         }
 
-        public static LessonStageData AlNumberLine(string eb, string title, string body, int min, int max, int[] tests, int[] bounds, string passMsg, string failMsg)
+        public static LessonStageData AlNumberLine(string eyebrow, string title, string body, int min, int max, int[] tests, int[] bounds, string passMsg, string failMsg)
         {
-            LessonStageData d = AlBase(eb, title, body, "AL_NumberLine");
+            LessonStageData d = AlBase(eyebrow, title, body, "AL_NumberLine");
             d.AlA = min; d.AlB = max; d.AlNums = tests; d.AlNums2 = bounds;
             d.AlTexts = new[] { passMsg, failMsg };
             return d;
         }
-        public static LessonStageData AlAbsPortal(string eb, string title, string body, int min, int max, int target)
+        public static LessonStageData AlAbsPortal(string eyebrow, string title, string body, int min, int max, int target)
         {
-            LessonStageData d = AlBase(eb, title, body, "AL_AbsPortal");
+            LessonStageData d = AlBase(eyebrow, title, body, "AL_AbsPortal");
             d.AlA = min; d.AlB = max; d.AlC = target;
             return d;
         }
-        public static LessonStageData AlCoordRoad(string eb, string title, string body, AlgPlaneSpec plane, int[] rows)
+        public static LessonStageData AlCoordRoad(string eyebrow, string title, string body, AlgPlaneSpec plane, int[] rows)
         {
-            LessonStageData d = AlBase(eb, title, body, "AL_CoordRoad");
+            LessonStageData d = AlBase(eyebrow, title, body, "AL_CoordRoad");
             d.AlPlane = plane; d.AlNums = rows;
             return d;
         }
-        public static LessonStageData AlPlaneTargets(string eb, string title, string body, AlgPlaneSpec plane, float tolX, float tolY, float[] targets, bool sequential, bool linesAtEnd, string initialStatus, params string[] hitMessages)
+        public static LessonStageData AlPlaneTargets(string eyebrow, string title, string body, AlgPlaneSpec plane, float tolX, float tolY, float[] targets, bool sequential, bool linesAtEnd, string initialStatus, params string[] hitMessages)
         {
-            LessonStageData d = AlBase(eb, title, body, "AL_PlaneTargets");
+            LessonStageData d = AlBase(eyebrow, title, body, "AL_PlaneTargets");
             // Slots 0 and 1 hold the X and Y tolerances, and the targets start at slot 2. Two
             // targets {1, 2, 3, 4} with tolerances 0.5 and 0.5 give {0.5, 0.5, 1, 2, 3, 4}.
             d.AlPlane = plane; d.AlFloats = new float[2 + targets.Length]; d.AlFloats[0] = tolX; d.AlFloats[1] = tolY;
@@ -105,71 +105,71 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             d.AlA = sequential ? 1 : 0; d.AlB = linesAtEnd ? 1 : 0; d.AlTexts = new[] { initialStatus }; d.AlTexts2 = hitMessages;
             return d;
         }
-        public static LessonStageData AlPlaneSlope(string eb, string title, string body, AlgPlaneSpec plane, string initialStatus, string buttonLabel, string measuredStatus)
+        public static LessonStageData AlPlaneSlope(string eyebrow, string title, string body, AlgPlaneSpec plane, string initialStatus, string buttonLabel, string measuredStatus)
         {
-            LessonStageData d = AlBase(eb, title, body, "AL_PlaneSlope");
+            LessonStageData d = AlBase(eyebrow, title, body, "AL_PlaneSlope");
             d.AlPlane = plane; d.AlTexts = new[] { initialStatus, buttonLabel, measuredStatus };
             return d;
         }
-        public static LessonStageData AlPlaneSliders(string eb, string title, string body, AlgPlaneSpec plane, int mMin, int mMax, int bMin, int bMax, int mStart, int bStart, int targetM, int targetB, string initialStatus, string successStatus)
+        public static LessonStageData AlPlaneSliders(string eyebrow, string title, string body, AlgPlaneSpec plane, int mMin, int mMax, int bMin, int bMax, int mStart, int bStart, int targetM, int targetB, string initialStatus, string successStatus)
         {
-            LessonStageData d = AlBase(eb, title, body, "AL_PlaneSliders");
+            LessonStageData d = AlBase(eyebrow, title, body, "AL_PlaneSliders");
             // Readers rely on this fixed order: m range, b range, start values, then target
             // values.
             d.AlPlane = plane; d.AlNums = new[] { mMin, mMax, bMin, bMax, mStart, bStart, targetM, targetB }; d.AlTexts = new[] { initialStatus, successStatus };
             return d;
         }
-        public static LessonStageData AlStepScript(string eb, string title, string body, string[] frames)
+        public static LessonStageData AlStepScript(string eyebrow, string title, string body, string[] frames)
         {
-            LessonStageData d = AlBase(eb, title, body, "AL_StepScript");
+            LessonStageData d = AlBase(eyebrow, title, body, "AL_StepScript");
             d.AlTexts = frames; 
             return d;
         }
-        public static LessonStageData AlAreaModel(string eb, string title, string body, string col0, string col1, string row0, string row1, string[] products, string combineText)
+        public static LessonStageData AlAreaModel(string eyebrow, string title, string body, string col0, string col1, string row0, string row1, string[] products, string combineText)
         {
-            LessonStageData d = AlBase(eb, title, body, "AL_AreaModel");
+            LessonStageData d = AlBase(eyebrow, title, body, "AL_AreaModel");
             d.AlTexts = new[] { col0, col1, row0, row1, combineText }; d.AlTexts2 = products; 
             return d;
         }
-        public static LessonStageData AlFactorFinder(string eb, string title, string body, string polynomial, string factored, int[] choices, int product, int sum)
+        public static LessonStageData AlFactorFinder(string eyebrow, string title, string body, string polynomial, string factored, int[] choices, int product, int sum)
         {
-            LessonStageData d = AlBase(eb, title, body, "AL_FactorFinder");
+            LessonStageData d = AlBase(eyebrow, title, body, "AL_FactorFinder");
             d.AlTexts = new[] { polynomial, factored }; d.AlNums = choices; d.AlA = product; d.AlB = sum;
             return d;
         }
-        public static LessonStageData AlSquareCompleter(string eb, string title, string body, string side, string xSquared, string sideTerm, int[] choices, int correct, string result)
+        public static LessonStageData AlSquareCompleter(string eyebrow, string title, string body, string side, string xSquared, string sideTerm, int[] choices, int correct, string result)
         {
-            LessonStageData d = AlBase(eb, title, body, "AL_SquareCompleter");
+            LessonStageData d = AlBase(eyebrow, title, body, "AL_SquareCompleter");
             d.AlTexts = new[] { side, xSquared, sideTerm, result }; d.AlNums = choices; d.AlA = correct; 
             return d;
         }
-        public static LessonStageData AlGrowth(string eb, string title, string body, int numBase, int maxExp, int linearSlope)
+        public static LessonStageData AlGrowth(string eyebrow, string title, string body, int numBase, int maxExp, int linearSlope)
         {
-            LessonStageData d = AlBase(eb, title, body, "AL_Growth");
+            LessonStageData d = AlBase(eyebrow, title, body, "AL_Growth");
             d.AlA = numBase; d.AlB = maxExp; d.AlC = linearSlope; 
             return d;
         }
-        public static LessonStageData AlExpTower(string eb, string title, string body, int numBase, int maxPower, int target)
+        public static LessonStageData AlExpTower(string eyebrow, string title, string body, int numBase, int maxPower, int target)
         {
-            LessonStageData d = AlBase(eb, title, body, "AL_ExpTower");
+            LessonStageData d = AlBase(eyebrow, title, body, "AL_ExpTower");
             d.AlA = numBase; d.AlB = maxPower; d.AlC = target; 
             return d;
         }
-        public static LessonStageData AlPathRule(string eb, string title, string body, int[] stones, string[] rules, int correctRule, int nextValue, string correctMsg, string wrongMsg)
+        public static LessonStageData AlPathRule(string eyebrow, string title, string body, int[] stones, string[] rules, int correctRule, int nextValue, string correctMsg, string wrongMsg)
         {
-            LessonStageData d = AlBase(eb, title, body, "AL_PathRule");
+            LessonStageData d = AlBase(eyebrow, title, body, "AL_PathRule");
             d.AlNums = stones; d.AlTexts = rules; d.AlA = correctRule; d.AlB = nextValue; d.AlTexts2 = new[] { correctMsg, wrongMsg };
             return d;
         }
-        public static LessonStageData AlPathFormula(string eb, string title, string body, int[] stones, string info, string buttonLabel, string result)
+        public static LessonStageData AlPathFormula(string eyebrow, string title, string body, int[] stones, string info, string buttonLabel, string result)
         {
-            LessonStageData d = AlBase(eb, title, body, "AL_PathFormula");
+            LessonStageData d = AlBase(eyebrow, title, body, "AL_PathFormula");
             d.AlNums = stones; d.AlTexts = new[] { info, buttonLabel, result }; 
             return d;
         }
-        public static LessonStageData AlSigma(string eb, string title, string body, int start, int end, int multiplier, string exprLabel)
+        public static LessonStageData AlSigma(string eyebrow, string title, string body, int start, int end, int multiplier, string exprLabel)
         {
-            LessonStageData d = AlBase(eb, title, body, "AL_Sigma");
+            LessonStageData d = AlBase(eyebrow, title, body, "AL_Sigma");
             d.AlA = start; d.AlB = end; d.AlC = multiplier; d.AlTexts = new[] {exprLabel}; 
             return d;
         }

@@ -16,7 +16,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         {
                 string heading = "PRACTICE 2 OF 5";
                 string prompt = "What does the x-axis of this graph show?";
-                string measureText = "";
+                string body = "";
 
                 // The plane's settings match across every item in this file (0–16 by 0–10 units,
                 // 520 by 325, zoom 1.35). The hard-coded coordinates below depend on that range,
@@ -99,7 +99,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 return LessonStageData.AlGraphChoice(
                         heading,
                         prompt,
-                        measureText,
+                        body,
                         plane,
                         new string[]
                         {
@@ -120,7 +120,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 // now stands for 2, not 1.
                 string heading = "PRACTICE 3 OF 5";
                 string prompt = "This graph shows Apple = 4. The table says Apple = 6. What's wrong?";
-                string measureText = "";
+                string body = "";
 
                 AlgPlaneSpec plane = new AlgPlaneSpec();
                 plane.XMin = 0f;
@@ -197,7 +197,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 return LessonStageData.AlGraphChoice(
                         heading,
                         prompt,
-                        measureText,
+                        body,
                         plane,
                         new string[]
                         {
@@ -218,7 +218,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         {
                 string heading = "PRACTICE 4 OF 5";
                 string prompt = "Class A chose Orange 5 times, Class B chose it 3 times. How many more for Class A?";
-                string measureText = "";
+                string body = "";
 
                 AlgPlaneSpec plane = new AlgPlaneSpec();
                 plane.XMin = 0f;
@@ -306,7 +306,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 return LessonStageData.AlGraphChoice(
                         heading,
                         prompt,
-                        measureText,
+                        body,
                         plane,
                         new string[]
                         {
@@ -327,7 +327,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 // labelled 5, so the tick labels read 0, 5, 10, 15, 20.
                 string heading = "PRACTICE 5 OF 5";
                 string prompt = "On a graph where each gridline = 5, a bar reaches 3 gridlines up. What value is that?";
-                string measureText = "";
+                string body = "";
 
                 AlgPlaneSpec plane = new AlgPlaneSpec();
                 plane.XMin = 0f;
@@ -383,7 +383,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 return LessonStageData.AlGraphChoice(
                         heading,
                         prompt,
-                        measureText,
+                        body,
                         plane,
                         new string[]
                         {
@@ -435,7 +435,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         {
                 string heading = "CHECK";
                 string prompt = "Class A voted for soccer 8 times, and Class B voted 5 times. How many Class A students chose soccer?";
-                string measureText = "";
+                string body = "";
 
                 AlgPlaneSpec plane = new AlgPlaneSpec();
                 plane.XMin = 0f;
@@ -549,7 +549,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 return LessonStageData.AlGraphChoice(
                         heading,
                         prompt,
-                        measureText,
+                        body,
                         plane,
                         new string[]
                         {

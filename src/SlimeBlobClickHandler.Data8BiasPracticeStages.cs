@@ -12,8 +12,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Data8_4_3()
     {
-        // tut is passed to AlGraphChoice as an empty string in all three steps.
-        string title = "PRACTICE 1 OF 5", q = "Which question is biased?", tut = "";
+        // body is passed to AlGraphChoice as an empty string in all three steps.
+        string eyebrow = "PRACTICE 1 OF 5", question = "Which question is biased?", body = "";
         // Width 520 over 16 units and Height 325 over 10 units both give 32.5 pixels per unit.
         // Keeping that ratio keeps the round head round; change the range and the size together.
         AlgPlaneSpec plane = new AlgPlaneSpec
@@ -63,7 +63,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The speech box text above repeats choice 0 word for word. Editing one without the other
         // makes the scene disagree with the answer. If the choices are reordered, the 0 must
         // follow the matching entry.
-        return LessonStageData.AlGraphChoice(title, q, tut, plane,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane,
             new[]
             {
                 "Don't you think walking to school is exhausting?",
@@ -79,9 +79,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Data8_4_4()
     {
-        string title = "PRACTICE 2 OF 5";
-        string q = "A survey about a new video game is only given to people in the game's fan club. Is the sample biased?";
-        string tut = "";
+        string eyebrow = "PRACTICE 2 OF 5";
+        string question = "A survey about a new video game is only given to people in the game's fan club. Is the sample biased?";
+        string body = "";
         // Each person is a point at (x, y) plus a 0.5 by 0.51 square whose top sits 0.23 below it,
         // e.g. point y 6.85 over square top 6.62. The rows are 1.5 apart, at 6.85 and 5.35, so the
         // same offsets hold in both.
@@ -155,7 +155,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The first feedback line explains why choice 0 is right, and the second answers the other
         // choice. Keep them paired with the order of the choices.
-        return LessonStageData.AlGraphChoice(title, q, tut, plane,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane,
             new[]
             {
                 "Yes, it only includes people who already like the game",
@@ -172,9 +172,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Data8_4_5()
     {
-        string title = "PRACTICE 3 OF 5";
-        string q = "Which question is the fairest way to ask about lunch options?";
-        string tut = "";
+        string eyebrow = "PRACTICE 3 OF 5";
+        string question = "Which question is the fairest way to ask about lunch options?";
+        string body = "";
         // The first TextPos entry (9.8, 5.9) is the centre of the speech box: (5.2 + 14.4) / 2 and
         // (4.2 + 7.6) / 2. Moving the box means recomputing it. The second entry's x of 8 is the
         // middle of the 0 to 16 range.
@@ -225,7 +225,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Choice 0 is the neutral question and is also what the speech box shows, so the scene
         // pictures the correct answer. Both other choices suggest pizza, which the second feedback
         // line describes.
-        return LessonStageData.AlGraphChoice(title, q, tut, plane,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane,
             new[]
             {
                 "What is your favorite lunch option?",

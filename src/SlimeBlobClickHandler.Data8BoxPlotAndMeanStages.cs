@@ -13,9 +13,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Data8_15_5()
     {
-        string title = "PRACTICE 3 OF 5";
+        string eyebrow = "PRACTICE 3 OF 5";
         string prompt = "Box Plot A has median 15. Box Plot B has median 22. Which dataset has the greater median?";
-        string lessonExplanation = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec();
         // The spec is 16 by 10 plot units. Box-plot stages map data value v to x = 2 + 0.3v, so
         // the tick labels 0, 10, 20, 30 and 40 sit at x = 2, 5, 8, 11 and 14.
@@ -46,16 +46,16 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         int correctIndex = 0;
         string successMessage = "22 is greater than 15.";
         string incorrectMessage = "Compare the two median values directly.";
-        // lessonExplanation is empty in the practice stages; only the prompt and choices carry the
+        // The body is empty in the practice stages; only the prompt and choices carry the
         // question.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(title, prompt, lessonExplanation, spec, choices, correctIndex, successMessage, incorrectMessage);
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, prompt, body, spec, choices, correctIndex, successMessage, incorrectMessage);
     }
 
     private static SlimeBlobClickHandler.LessonStageData Data8_15_6()
     {
-        string title = "PRACTICE 4 OF 5";
+        string eyebrow = "PRACTICE 4 OF 5";
         string prompt = "Box Plot A spans from 5 to 40. Box Plot B spans from 10 to 20. Which has the greater spread?";
-        string lessonExplanation = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec();
         // This stage uses the same x = 2 + 0.3v mapping as the previous stage.
         spec.XMin = 0.0f; spec.XMax = 16f; spec.YMin = 0f; spec.YMax = 10f; spec.Width = 520f; spec.Height = 325f; spec.Zoom = 1.35f; spec.Geo = true;
@@ -78,14 +78,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // change.
         string successMessage = "A range of 35 (5 to 40) is wider than a range of 10 (10 to 20).";
         string incorrectMessage = "Compare the distance from minimum to maximum in each plot.";
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(title, prompt, lessonExplanation, spec, choices, correctIndex, successMessage, incorrectMessage);
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, prompt, body, spec, choices, correctIndex, successMessage, incorrectMessage);
     }
 
     private static SlimeBlobClickHandler.LessonStageData Data8_15_7()
     {
-        string title = "PRACTICE 5 OF 5";
+        string eyebrow = "PRACTICE 5 OF 5";
         string prompt = "What five values make up the five-number summary?";
-        string lessonExplanation = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec();
         spec.XMin = 0.0f; spec.XMax = 16f; spec.YMin = 0f; spec.YMax = 10f; spec.Width = 520f; spec.Height = 325f; spec.Zoom = 1.35f; spec.Geo = true;
         // This single plot is centred at y 5.2. Its five marks are at x 5, 6.5, 8, 9.5 and 11,
@@ -105,23 +105,23 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         int correctIndex = 0;
         string successMessage = "The five-number summary is Min, Q1, Median, Q3, and Max.";
         string incorrectMessage = "That is not the correct set of five values.";
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(title, prompt, lessonExplanation, spec, choices, correctIndex, successMessage, incorrectMessage);
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, prompt, body, spec, choices, correctIndex, successMessage, incorrectMessage);
     }
 
     private static SlimeBlobClickHandler.LessonStageData Data8_16_1()
     {
-        string title = "TRY IT";
+        string eyebrow = "TRY IT";
         string prompt = "Data: 4, 6 and a third value. Drag the third value until the mean is exactly 8.";
         // (4 + 6 + x) ÷ 3 = 8 gives x = 24 − 10 = 14. The success text hardcodes that 14, so it
         // must change if the 8 or the data in the prompt changes.
-        return SlimeBlobClickHandler.LessonStageData.AlGeoLab(title, prompt, new SlimeBlobClickHandler.AlgPlaneSpec { XMin=0, XMax=16, YMin=0, YMax=10, Width=520, Height=325, Zoom=1.35f, Geo=true }, 32, 0, 0, new float[]{8f,0,0}, new int[]{0, 20, 8, 0, 0, 0}, "(4 + 6 + 14) ÷ 3 = 8 — the balance point!", null);
+        return SlimeBlobClickHandler.LessonStageData.AlGeoLab(eyebrow, prompt, new SlimeBlobClickHandler.AlgPlaneSpec { XMin=0, XMax=16, YMin=0, YMax=10, Width=520, Height=325, Zoom=1.35f, Geo=true }, 32, 0, 0, new float[]{8f,0,0}, new int[]{0, 20, 8, 0, 0, 0}, "(4 + 6 + 14) ÷ 3 = 8 — the balance point!", null);
     }
 
     private static SlimeBlobClickHandler.LessonStageData Data8_16_2()
     {
-        string title = "CHECK";
+        string eyebrow = "CHECK";
         string prompt = "Data: 5, 5, 6, 8, 16 has a mean of 8. If the point at 16 is dragged down to 6, what happens to the mean?";
-        string lessonExplanation = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec();
         // The number lines in the mean stages use their own scale, set by each stage's tick
         // spacing.
@@ -148,14 +148,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // matches choice 0.
         string successMessage = "The new total is 30, and 30 ÷ 5 = 6, so the mean drops.";
         string incorrectMessage = "Recalculate: add the new values, then divide by 5.";
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(title, prompt, lessonExplanation, spec, choices, correctIndex, successMessage, incorrectMessage);
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, prompt, body, spec, choices, correctIndex, successMessage, incorrectMessage);
     }
 
     private static SlimeBlobClickHandler.LessonStageData Data8_16_3()
     {
-        string title = "PRACTICE 1 OF 5";
+        string eyebrow = "PRACTICE 1 OF 5";
         string prompt = "Data: 4, 6, 8. What is the mean?";
-        string lessonExplanation = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec();
         spec.XMin = 0.0f; spec.XMax = 16f; spec.YMin = 0f; spec.YMax = 10f; spec.Width = 520f; spec.Height = 325f; spec.Zoom = 1.35f; spec.Geo = true;
         // Ticks are 1.2 apart and labelled 0 to 10, so v sits at x = 2 + 1.2v. The values 4, 6 and
@@ -173,14 +173,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         int correctIndex = 0;
         string successMessage = "4 + 6 + 8 = 18, and 18 ÷ 3 = 6.";
         string incorrectMessage = "Add all the values, then divide by how many there are.";
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(title, prompt, lessonExplanation, spec, choices, correctIndex, successMessage, incorrectMessage);
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, prompt, body, spec, choices, correctIndex, successMessage, incorrectMessage);
     }
 
     private static SlimeBlobClickHandler.LessonStageData Data8_16_4()
     {
-        string title = "PRACTICE 2 OF 5";
+        string eyebrow = "PRACTICE 2 OF 5";
         string prompt = "Data: 5, 7, 8, 10. What is the mean?";
-        string lessonExplanation = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec();
         spec.XMin = 0.0f; spec.XMax = 16f; spec.YMin = 0f; spec.YMax = 10f; spec.Width = 520f; spec.Height = 325f; spec.Zoom = 1.35f; spec.Geo = true;
         // Ticks are 2 apart and labelled 0 to 12, so v sits at x = 2 + v. The values 5, 7 and 8
@@ -200,14 +200,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         int correctIndex = 0;
         string successMessage = "5 + 7 + 8 + 10 = 30, and 30 ÷ 4 = 7.5.";
         string incorrectMessage = "Add all four values, then divide by 4.";
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(title, prompt, lessonExplanation, spec, choices, correctIndex, successMessage, incorrectMessage);
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, prompt, body, spec, choices, correctIndex, successMessage, incorrectMessage);
     }
 
     private static SlimeBlobClickHandler.LessonStageData Data8_16_5()
     {
-        string title = "PRACTICE 3 OF 5";
+        string eyebrow = "PRACTICE 3 OF 5";
         string prompt = "What is the formula for the mean?";
-        string lessonExplanation = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec();
         spec.XMin = 0.0f; spec.XMax = 16f; spec.YMin = 0f; spec.YMax = 10f; spec.Width = 520f; spec.Height = 325f; spec.Zoom = 1.35f; spec.Geo = true;
         // This stage reuses the 4, 6, 8 data line from the first practice, with the mean formula
@@ -225,14 +225,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         string successMessage = "Mean equals the sum of the values divided by how many values there are.";
         // One message covers both wrong choices, so it names both range and median.
         string incorrectMessage = "That describes range or median, not the mean.";
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(title, prompt, lessonExplanation, spec, choices, correctIndex, successMessage, incorrectMessage);
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, prompt, body, spec, choices, correctIndex, successMessage, incorrectMessage);
     }
 
     private static SlimeBlobClickHandler.LessonStageData Data8_16_6()
     {
-        string title = "PRACTICE 4 OF 5";
+        string eyebrow = "PRACTICE 4 OF 5";
         string prompt = "Data: 2, 4, 6. Balanced without changing the total, what would each become?";
-        string lessonExplanation = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec();
         spec.XMin = 0.0f; spec.XMax = 16f; spec.YMin = 0f; spec.YMax = 10f; spec.Width = 520f; spec.Height = 325f; spec.Zoom = 1.35f; spec.Geo = true;
         // Ticks are 1.5 apart and labelled 0 to 8, so v sits at x = 2 + 1.5v. The values 2, 4 and
@@ -251,6 +251,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // matching choice 0.
         string successMessage = "2 + 4 + 6 = 12, and 12 ÷ 3 = 4 — the mean.";
         string incorrectMessage = "Add the values and divide by 3 to find the balanced height.";
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(title, prompt, lessonExplanation, spec, choices, correctIndex, successMessage, incorrectMessage);
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, prompt, body, spec, choices, correctIndex, successMessage, incorrectMessage);
     }
 }

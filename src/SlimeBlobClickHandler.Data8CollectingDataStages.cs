@@ -18,17 +18,17 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // The lesson banner counts stages by hand ("5 OF 5"), so adding or removing a practice
         // stage means renumbering the other banners too.
-        var lesson = "PRACTICE 5 OF 5";
+        var eyebrow = "PRACTICE 5 OF 5";
         var question = "If you double the area while force stays the same, pressure:";
         // Left empty here. The feedback for this stage comes from the two strings passed last to
         // AlGraphChoice.
-        var explanation = "";
+        var body = "";
         // Each Polys row lists the same corners as a closed run of Segments, in the same order,
         // after two leading values. Move a rectangle in one list and the other must move with it,
         // or the fill and its outline drift apart. The right arrow's shaft and label sit at x = 12.
         // TextValues and TextPos are matched
         // by index and must stay the same length: six labels, six positions.
-        var expl = new AlgPlaneSpec
+        var plane = new AlgPlaneSpec
         {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
             Segments = new[] {
@@ -78,10 +78,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // means updating this index, since the shown code does not link the two. Example: with
         // force F, pressure goes from F/A to F/(2A), which is half.
         return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(
-            lesson,
+            eyebrow,
             question,
-            explanation,
-            expl,
+            body,
+            plane,
             new[]
             {
                 "Is cut in half",
@@ -102,16 +102,16 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Data8_1_1()
     {
-        var lesson = "TRY IT";
+        var eyebrow = "TRY IT";
         var question = "Click the right answer on the figure.";
-        var explanation = "";
+        var body = "";
         // Each AlTask carries its own prompt, hint and figure. The card texts differ between the
         // two tasks, so the answer card changes position: "12 kg" is in the middle in the first
         // task, and "Sunny" is in the middle in the second.
         return SlimeBlobClickHandler.LessonStageData.AlClickTasks(
-            lesson,
+            eyebrow,
             question,
-            explanation,
+            body,
             new[]
             {
                 AlTask(11, "Click the card that is QUANTITATIVE data.", "Quantitative data uses numbers.", 1f, 1f, 0f, new AlgPlaneSpec
@@ -188,16 +188,16 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Data8_1_2()
     {
-        var lesson = "CHECK";
+        var eyebrow = "CHECK";
         var question = "Which of these is data? Think about what can actually be recorded and compared.";
-        var explanation = "";
+        var body = "";
         // Correct index 0 is "The apple weighs 150 g". The wrong-answer text covers both
         // distractors at once, one a description and one an opinion, so it has to stay general if
         // the options are reordered.
         return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(
-            lesson,
+            eyebrow,
             question,
-            explanation,
+            body,
             new AlgPlaneSpec
             {
                 XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
@@ -265,15 +265,15 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Data8_1_3()
     {
-        var lesson = "PRACTICE 1 OF 5";
+        var eyebrow = "PRACTICE 1 OF 5";
         var question = "Which of these is an example of data?";
-        var explanation = "";
+        var body = "";
         // TextValues holds eleven entries: four axis labels, then a name and value pair for each
         // bar, then the caption. TextPos follows the same order, entry for entry.
         return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(
-            lesson,
+            eyebrow,
             question,
-            explanation,
+            body,
             new AlgPlaneSpec
             {
                 XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
@@ -342,14 +342,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Data8_1_4()
     {
-        var lesson = "PRACTICE 2 OF 5";
+        var eyebrow = "PRACTICE 2 OF 5";
         var question = "Is blue qualitative or quantitative data?";
-        var explanation = "";
+        var body = "";
         // There are only two options here, so the correct index 0 means "Qualitative".
         return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(
-            lesson,
+            eyebrow,
             question,
-            explanation,
+            body,
             new AlgPlaneSpec
             {
                 XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
@@ -379,16 +379,16 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Data8_1_5()
     {
-        var lesson = "PRACTICE 3 OF 5";
+        var eyebrow = "PRACTICE 3 OF 5";
         var question = "Is 12 kg qualitative or quantitative data?";
-        var explanation = "";
+        var body = "";
         // The option order is swapped compared with the previous stage, so index 0 here is
         // "Quantitative". Both feedback strings state the correct answer, since there is only one
         // wrong choice.
         return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(
-            lesson,
+            eyebrow,
             question,
-            explanation,
+            body,
             new AlgPlaneSpec
             {
                 XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
@@ -421,15 +421,15 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Data8_1_6()
     {
-        var lesson = "PRACTICE 4 OF 5";
+        var eyebrow = "PRACTICE 4 OF 5";
         var question = "A researcher wants to know how many hours students spend reading each week. Which information answers that?";
-        var explanation = "";
+        var body = "";
         // Correct index 0 is the hours option, the only option with a number. The label's "\n"
         // splits it across two lines, so TextPos gives a single anchor for both lines.
         return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(
-            lesson,
+            eyebrow,
             question,
-            explanation,
+            body,
             new AlgPlaneSpec
             {
                 XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,

@@ -15,11 +15,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Data8_13_7()
     {
-        // The id is the header text and also the step counter, so "PRACTICE 5 OF 5" has to stay
+        // The eyebrow is the header text and also the step counter, so "PRACTICE 5 OF 5" has to stay
         // consistent with the other practice stages in this set.
-        string id = "PRACTICE 5 OF 5";
+        string eyebrow = "PRACTICE 5 OF 5";
         string question = "A dot plot has no dots above the value 5. What does that tell you?";
-        string second = "";
+        string body = "";
         // The dots at x = 4, 6, 6, 8, 8, 10 stand for the values 1, 2, 2, 3, 3 and 4. Repeated
         // values are stacked at y = 2.9 and 3.65, a step of 0.75. No dot uses the value-5 column,
         // which is what the question relies on, so adding a dot there would make the correct
@@ -70,7 +70,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The correct answer index is 0, so the right option must stay first in the array. The
         // first feedback string follows a right answer and the second follows a wrong one.
-        return LessonStageData.AlGraphChoice(id, question, second, spec, new string[] { "5 appeared zero times in the data", "5 is the mean", "5 is impossible to measure" }, 0, "An empty column means that value never appeared in the data.", "An empty column simply means that value has a frequency of zero.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[] { "5 appeared zero times in the data", "5 is the mean", "5 is impossible to measure" }, 0, "An empty column means that value never appeared in the data.", "An empty column simply means that value has a frequency of zero.");
     }
 
     /// <summary>
@@ -80,17 +80,17 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Data8_14_1()
     {
-        string id = "TRY IT";
+        string eyebrow = "TRY IT";
         string question = "Click the right answer on the figure.";
-        string second = "";
+        string body = "";
         // The array size has to match the number of AlTask entries assigned below. A slot left
         // unset would be passed on as null.
-        AlgClickTask[] p = new AlgClickTask[3];
+        AlgClickTask[] tasks = new AlgClickTask[3];
         // The 0f here lines up with Plot A, the first entry in Polys and TextValues. Its points
         // rise from (1.54, 2.68) to (4.62, 6.34), which matches the POSITIVE prompt. Each box is
         // outlined by four Segments and filled by one Poly with the same corners, such as 0.8–5.2
         // by 1.5–7.4 for Plot A. Every point lies inside its own box.
-        p[0] = AlTask(
+        tasks[0] = AlTask(
             11,
             "Click the plot with a POSITIVE relationship.",
             "Check which way the points trend as you move right.",
@@ -166,7 +166,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         );
         // The 1f selects Plot B, the box from 5.9 to 10.3. Its points fall from 6.26 to 2.78 as x
         // increases, which matches the NEGATIVE prompt.
-        p[1] = AlTask(
+        tasks[1] = AlTask(
             11,
             "Click the plot with a NEGATIVE relationship.",
             "Check which way the points trend as you move right.",
@@ -242,7 +242,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         );
         // The 2f selects Plot C, the box from 11 to 15.4. Its y values alternate up and down
         // between 2.74 and 6.16, which gives the NO relationship case.
-        p[2] = AlTask(
+        tasks[2] = AlTask(
             11,
             "Click the plot with NO relationship.",
             "Check which way the points trend as you move right.",
@@ -316,9 +316,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 }
             }
         );
-        // The tasks are handed over in array order, so p[0] to p[2] set the sequence in which the
+        // The tasks are handed over in array order, so tasks[0] to tasks[2] set the sequence in which the
         // prompts appear.
-        return LessonStageData.AlClickTasks(id, question, second, p);
+        return LessonStageData.AlClickTasks(eyebrow, question, body, tasks);
     }
 
     /// <summary>
@@ -330,9 +330,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // TextValues and TextPos are parallel arrays, so entry i of one positions entry i of the
         // other. Their lengths must match.
-        string id = "CHECK";
+        string eyebrow = "CHECK";
         string question = "As hours studied goes up, test scores go up too. What kind of relationship is this?";
-        string second = "";
+        string body = "";
         // The five points rise steadily, for example from y 3.84 to 6.97, so that "Positive", at
         // index 0, stays the correct answer.
         AlgPlaneSpec spec = new AlgPlaneSpec
@@ -363,7 +363,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The correct answer index is 0, which points at "Positive". Reordering the options means
         // this index has to change as well.
-        return LessonStageData.AlGraphChoice(id, question, second, spec, new string[] { "Positive", "Negative", "No relationship" }, 0, "Both variables increase together, which is a positive relationship.", "Think about whether both values are moving in the same direction.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[] { "Positive", "Negative", "No relationship" }, 0, "Both variables increase together, which is a positive relationship.", "Think about whether both values are moving in the same direction.");
     }
 
     /// <summary>
@@ -371,9 +371,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Data8_14_3()
     {
-        string id = "PRACTICE 1 OF 5";
+        string eyebrow = "PRACTICE 1 OF 5";
         string question = "A scatter plot shows points trending downward from left to right. What relationship is this?";
-        string second = "";
+        string body = "";
         // A third text entry at (8, 9.4) places a caption near the top of the 0–10 y range, above
         // the plotted area.
         AlgPlaneSpec spec = new AlgPlaneSpec
@@ -407,7 +407,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             }
         };
         // The correct index 0 refers to "Negative", so that option must stay first.
-        return LessonStageData.AlGraphChoice(id, question, second, spec, new string[] { "Negative", "Positive", "No relationship" }, 0, "As one variable increases, the other decreases — a negative relationship.", "Look at the direction the points trend as you move right.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[] { "Negative", "Positive", "No relationship" }, 0, "As one variable increases, the other decreases — a negative relationship.", "Look at the direction the points trend as you move right.");
     }
 
     /// <summary>
@@ -416,9 +416,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Data8_14_4()
     {
-        string id = "PRACTICE 2 OF 5";
+        string eyebrow = "PRACTICE 2 OF 5";
         string question = "A scatter plot shows points scattered with no clear pattern. What relationship is this?";
-        string second = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec
         {
             XMin = 0f,
@@ -450,7 +450,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             }
         };
         // The correct index 0 refers to "No relationship".
-        return LessonStageData.AlGraphChoice(id, question, second, spec, new string[] { "No relationship", "Positive", "Negative" }, 0, "Points with no clear trend show no relationship.", "A clear upward or downward trend is needed for a positive or negative relationship.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[] { "No relationship", "Positive", "Negative" }, 0, "Points with no clear trend show no relationship.", "A clear upward or downward trend is needed for a positive or negative relationship.");
     }
 
     /// <summary>
@@ -459,9 +459,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Data8_14_5()
     {
-        string id = "PRACTICE 3 OF 5";
+        string eyebrow = "PRACTICE 3 OF 5";
         string question = "In a scatter plot of Hours Studied vs. Test Score, what does each point represent?";
-        string second = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec
         {
             XMin = 0f,
@@ -490,7 +490,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             }
         };
         // The correct index 0 refers to the option about one pair of values.
-        return LessonStageData.AlGraphChoice(id, question, second, spec, new string[] { "One pair of values, hours and score", "The average score", "The total number of students" }, 0, "Every point pairs one hours-studied value with one test-score value.", "Each point represents a single pair of matched values, not a summary.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[] { "One pair of values, hours and score", "The average score", "The total number of students" }, 0, "Every point pairs one hours-studied value with one test-score value.", "Each point represents a single pair of matched values, not a summary.");
     }
 
     /// <summary>
@@ -498,9 +498,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Data8_14_6()
     {
-        string id = "PRACTICE 4 OF 5";
+        string eyebrow = "PRACTICE 4 OF 5";
         string question = "A scatter plot of ice cream sales vs. temperature trends upward. What relationship is shown?";
-        string second = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec
         {
             XMin = 0f,
@@ -531,7 +531,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             }
         };
         // The correct index 0 refers to "Positive".
-        return LessonStageData.AlGraphChoice(id, question, second, spec, new string[] { "Positive", "Negative", "No relationship" }, 0, "As temperature rises, sales rise too — a positive relationship.", "Consider whether both variables increase together.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[] { "Positive", "Negative", "No relationship" }, 0, "As temperature rises, sales rise too — a positive relationship.", "Consider whether both variables increase together.");
     }
 
     /// <summary>
@@ -540,9 +540,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Data8_14_7()
     {
-        string id = "PRACTICE 5 OF 5";
+        string eyebrow = "PRACTICE 5 OF 5";
         string question = "A scatter plot of hours of TV watched vs. test score trends downward. What relationship is shown?";
-        string second = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec
         {
             XMin = 0f,
@@ -573,6 +573,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             }
         };
         // The correct index 0 refers to "Negative", so that option must stay first.
-        return LessonStageData.AlGraphChoice(id, question, second, spec, new string[] { "Negative", "Positive", "No relationship" }, 0, "As TV hours increase, scores decrease — a negative relationship.", "Consider whether the variables move in opposite directions.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[] { "Negative", "Positive", "No relationship" }, 0, "As TV hours increase, scores decrease — a negative relationship.", "Consider whether the variables move in opposite directions.");
     }
 }

@@ -14,9 +14,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Data8_8_3()
     {
-        // The subtitle is left empty; only the level tag and question text are shown.
-        string level = "PRACTICE 1 OF 5", q = "Which class had more students choose basketball?", sub = "";
-        var ar = new AlgPlaneSpec
+        // The body is left empty; only the eyebrow and question text are shown.
+        string eyebrow = "PRACTICE 1 OF 5", question = "Which class had more students choose basketball?", body = "";
+        var plane = new AlgPlaneSpec
         {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
             Segments = new[] {
@@ -83,7 +83,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // feedback text quotes the bar values, 9 and 6, so it must match the Class B and Class A
         // basketball bars.
         return LessonStageData.AlGraphChoice(
-            level, q, sub, ar,
+            eyebrow, question, body, plane,
             new[] { "Class B", "Class A", "They are equal" }, 0,
             "Class B chose basketball 9 times, more than Class As 6.",
             "Compare the two basketball bars again."
@@ -96,8 +96,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Data8_8_4()
     {
-        string level = "PRACTICE 2 OF 5", q = "Which sport shows the biggest difference between the two classes?", sub = "";
-        var ar = new AlgPlaneSpec
+        string eyebrow = "PRACTICE 2 OF 5", question = "Which sport shows the biggest difference between the two classes?", body = "";
+        var plane = new AlgPlaneSpec
         {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
             Segments = new[] {
@@ -164,7 +164,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // options array carries the answer. The feedback text states a gap of 3, which comes from
         // the basketball bars: 9 − 6 = 3, and the soccer bars: 8 − 5 = 3.
         return LessonStageData.AlGraphChoice(
-            level, q, sub, ar,
+            eyebrow, question, body, plane,
             new[] { "Basketball and Soccer", "Tennis", "They are all equal" }, 0,
             "Basketball and Soccer both have a difference of 3, the largest gap.",
             "Compare the size of the gap between bars for each sport."
@@ -177,8 +177,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Data8_8_5()
     {
-        string level = "PRACTICE 3 OF 5", q = "Which sport is closest to equal between the two classes?", sub = "";
-        var ar = new AlgPlaneSpec
+        string eyebrow = "PRACTICE 3 OF 5", question = "Which sport is closest to equal between the two classes?", body = "";
+        var plane = new AlgPlaneSpec
         {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
             Segments = new[] {
@@ -245,7 +245,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // from the tennis bars: 4 − 3 = 1. The other two sports each differ by 3 (8 − 5 and 9 −
         // 6), so tennis is the only answer that fits.
         return LessonStageData.AlGraphChoice(
-            level, q, sub, ar,
+            eyebrow, question, body, plane,
             new[] { "Tennis", "Soccer", "Basketball" }, 0,
             "Tennis is closest, with only a difference of 1.",
             "Look for the sport where both bars are nearly the same height."

@@ -9,9 +9,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Data8_5_3()
     {
-        const string prog = "PRACTICE 1 OF 5";
+        const string eyebrow = "PRACTICE 1 OF 5";
         const string question = "Table: Apple 4, Banana 2, Orange 5 — which fruit has the highest frequency?";
-        const string checkUi = "";
+        const string body = "";
         // The plane spans 16 by 10 units on a 520 by 325 panel. Both 520 / 16 and 325 / 10 give
         // 32.5 per unit, so x and y share one scale and the cells keep their shape. Each row is
         // 1.2 units tall: the header spans 7.4 to 8.6, then the rows below span 6.2 to 7.4, 5 to
@@ -95,9 +95,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Index 0 must name the correct entry in the options array, here "Orange". Reordering the
         // options needs this index changed too.
         return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(
-            prog,
+            eyebrow,
             question,
-            checkUi,
+            body,
             spec,
             new[] { "Orange", "Apple", "Banana" },
             0,
@@ -111,10 +111,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Data8_5_4()
     {
-        const string prog = "PRACTICE 2 OF 5";
+        const string eyebrow = "PRACTICE 2 OF 5";
         const string question =
             "A table shows Cats 6, Dogs 9, Birds ?, with 20 total observations. What is the frequency of Birds?";
-        const string checkUi = "";
+        const string body = "";
         // Same cells as Data8_5_3. The ninth text entry sits at y 9.4, above the header top at
         // 8.6, so TextValues and TextPos each hold nine items here.
         SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec
@@ -190,9 +190,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Index 0 selects "5", which is 20 − 6 − 9. It has to stay in step with the total and the
         // known counts given in both the question and the table.
         return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(
-            prog,
+            eyebrow,
             question,
-            checkUi,
+            body,
             spec,
             new[] { "5", "3", "6" },
             0,

@@ -31,9 +31,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Data8_18_2()
     {
-        string hud = "CHECK";
-        string q = "Data: 2, 2, 3, 3, 4. How many modes does this dataset have?";
-        string img = "";
+        string eyebrow = "CHECK";
+        string question = "Data: 2, 2, 3, 3, 4. How many modes does this dataset have?";
+        string body = "";
         // Dots stack upward from y = 2.9 in steps of 0.75 (2.9, 3.65), just above the axis line at
         // y = 2.4. A third dot in a stack would sit at 4.4.
         AlgPlaneSpec spec = new AlgPlaneSpec
@@ -65,7 +65,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The correct answer is kept at index 0, matching the 0 passed below. If the labels are
         // reordered, that index must move with them.
         string[] labels = { "Two", "Zero", "One" };
-        return LessonStageData.AlGraphChoice(hud, q, img, spec, labels, 0,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, labels, 0,
             "Both 2 and 3 occur twice, so there are two modes.",
             "Look for every value that occurs the most times — there may be more than one.");
     }
@@ -76,9 +76,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Data8_18_3()
     {
-        string hud = "PRACTICE 1 OF 5";
-        string q = "Data: 2, 3, 3, 4, 4, 4, 5. What is the mode?";
-        string img = "";
+        string eyebrow = "PRACTICE 1 OF 5";
+        string question = "Data: 2, 3, 3, 4, 4, 4, 5. What is the mode?";
+        string body = "";
         // The stack at 9.2 has three dots (2.9, 3.65, 4.4), which makes it the tallest and agrees
         // with the answer "4".
         AlgPlaneSpec spec = new AlgPlaneSpec
@@ -111,7 +111,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The correct answer "4" is at index 0, matching the argument below.
         string[] labels = { "4", "3", "5" };
-        return LessonStageData.AlGraphChoice(hud, q, img, spec, labels, 0,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, labels, 0,
             "4 occurs three times, more than any other value.",
             "Find the value that occurs the most often.");
     }
@@ -122,9 +122,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Data8_18_4()
     {
-        string hud = "PRACTICE 2 OF 5";
-        string q = "Data: 1, 2, 3, 4, 5. What is the mode?";
-        string img = "";
+        string eyebrow = "PRACTICE 2 OF 5";
+        string question = "Data: 1, 2, 3, 4, 5. What is the mode?";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec
         {
             XMin = 0, XMax = 16, YMin = 0, YMax = 10, Width = 520, Height = 325, Zoom = 1.35f, Geo = true,
@@ -157,7 +157,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // "There is no mode" is the correct choice and sits at index 0, matching the argument
         // below.
         string[] labels = { "There is no mode", "1", "3" };
-        return LessonStageData.AlGraphChoice(hud, q, img, spec, labels, 0,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, labels, 0,
             "Every value occurs exactly once, so there is no mode.",
             "A mode requires a value to repeat more than the others.");
     }
@@ -168,9 +168,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Data8_18_5()
     {
-        string hud = "PRACTICE 3 OF 5";
-        string q = "Data: 7, 7, 8, 9, 9. How many modes does this dataset have?";
-        string img = "";
+        string eyebrow = "PRACTICE 3 OF 5";
+        string question = "Data: 7, 7, 8, 9, 9. How many modes does this dataset have?";
+        string body = "";
         // This uses the same 3-unit tick layout as Data8_18_2, but the labels run from 6 to 10.
         AlgPlaneSpec spec = new AlgPlaneSpec
         {
@@ -200,7 +200,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // "Two" is correct and sits at index 0, matching the argument below.
         string[] labels = { "Two", "One", "Three" };
-        return LessonStageData.AlGraphChoice(hud, q, img, spec, labels, 0,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, labels, 0,
             "Both 7 and 9 occur twice, giving two modes.",
             "Check every values frequency — more than one may tie for the highest.");
     }
@@ -211,9 +211,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Data8_18_6()
     {
-        string hud = "PRACTICE 4 OF 5";
-        string q = "Which measure specifically describes the most frequent value?";
-        string img = "";
+        string eyebrow = "PRACTICE 4 OF 5";
+        string question = "Which measure specifically describes the most frequent value?";
+        string body = "";
         // TextValues and TextPos are paired by index. The caption is the last value and is placed
         // at (8, 9.4), near the top of the 0–10 plane.
         AlgPlaneSpec spec = new AlgPlaneSpec
@@ -247,7 +247,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // "Mode" is correct and sits at index 0, matching the argument below.
         string[] labels = { "Mode", "Mean", "Median" };
-        return LessonStageData.AlGraphChoice(hud, q, img, spec, labels, 0,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, labels, 0,
             "The mode is the value that occurs most often.",
             "That describes the average or the middle value, not the most frequent one.");
     }
@@ -257,9 +257,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Data8_18_7()
     {
-        string hud = "PRACTICE 5 OF 5";
-        string q = "Data: 5, 5, 5, 6, 7. What is the mode?";
-        string img = "";
+        string eyebrow = "PRACTICE 5 OF 5";
+        string question = "Data: 5, 5, 5, 6, 7. What is the mode?";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec
         {
             XMin = 0, XMax = 16, YMin = 0, YMax = 10, Width = 520, Height = 325, Zoom = 1.35f, Geo = true,
@@ -288,7 +288,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // "5" is correct and sits at index 0, matching the argument below.
         string[] labels = { "5", "6", "7" };
-        return LessonStageData.AlGraphChoice(hud, q, img, spec, labels, 0,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, labels, 0,
             "5 occurs three times, more than any other value.",
             "Find the value that appears the most times in the data.");
     }
@@ -298,14 +298,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     static LessonStageData Data8_19_1()
     {
         // Two click tasks on one figure: first the minimum, then the maximum of 12, 5, 18, 7, 9.
-        string hud = "TRY IT";
-        string domain = "Click the right answer on the figure.";
-        string flags = "";
+        string eyebrow = "TRY IT";
+        string title = "Click the right answer on the figure.";
+        string body = "";
 
         // The boxes are listed in ascending order, 5, 7, 9, 12, 18. The 0f here lines up with the
         // first box (5, the smallest), and the 4f in the next task lines up with the fifth (18,
         // the largest).
-        AlgClickTask explore = AlTask(11,
+        AlgClickTask minTask = AlTask(11,
             "Click the SMALLEST number.", "Look for the minimum — the smallest value.",
             0f, 1f, 0f,
             new AlgPlaneSpec
@@ -360,7 +360,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         // This figure matches the one above entry for entry. Only the prompt, the hint and the
         // leading 4f differ, so an edit to one figure must be copied to the other.
-        AlgClickTask find = AlTask(11,
+        AlgClickTask maxTask = AlTask(11,
             "Click the LARGEST number.", "Look for the maximum — the biggest value.",
             4f, 1f, 0f,
             new AlgPlaneSpec
@@ -415,8 +415,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         // Tasks run in array order, so the smallest-value task comes before the largest-value
         // task.
-        AlgClickTask[] tasks = { explore, find };
-        return LessonStageData.AlClickTasks(hud, domain, flags, tasks);
+        AlgClickTask[] tasks = { minTask, maxTask };
+        return LessonStageData.AlClickTasks(eyebrow, title, body, tasks);
     }
 
     // ---- range practice (8.19 later stages) ----
@@ -425,9 +425,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // Two number lines side by side, each spanning 0–20 over 7.3 plane units with ticks 1.74
         // apart. That gives 0.348 plane units per data unit.
-        string hud = "CHECK";
-        string q = "Dataset A: 8, 9, 10, 11, 12. Dataset B: 2, 5, 10, 17, 20. Which has a greater range?";
-        string img = "";
+        string eyebrow = "CHECK";
+        string question = "Dataset A: 8, 9, 10, 11, 12. Dataset B: 2, 5, 10, 17, 20. Which has a greater range?";
+        string body = "";
         // Dataset A's line starts at 0.52, so 8 maps to 0.52 + 8 * 0.348 ≈ 3.30. Dataset B's line
         // starts at 8.52, so 2 maps to about 9.22 and 20 maps to 15.48.
         AlgPlaneSpec spec = new AlgPlaneSpec
@@ -469,7 +469,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // "Dataset B" is correct and sits at index 0, matching the argument below. The ranges are
         // 20 − 2 = 18 for B and 12 − 8 = 4 for A.
         string[] labels = { "Dataset B", "Dataset A", "They are equal" };
-        return LessonStageData.AlGraphChoice(hud, q, img, spec, labels, 0,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, labels, 0,
             "Dataset B spans from 2 to 20 — a range of 18, much wider than As range of 4.",
             "Calculate max minus min for each dataset and compare.");
     }

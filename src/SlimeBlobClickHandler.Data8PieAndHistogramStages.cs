@@ -8,7 +8,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// <summary>Pie: least popular activity is the smallest slice.</summary>
     private static LessonStageData Data8_10_7()
     {
-        const string modeTag = "PRACTICE 5 OF 5";
+        const string eyebrow = "PRACTICE 5 OF 5";
         const string prompt = "A pie chart shows Reading 40%, Games 35%, Sports 25%. Which activity is least popular?";
         const string explainBody =
             "";
@@ -63,7 +63,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // the chips are reordered, that index must move with them.
         string[] chips = { "Sports", "Reading", "Games" };
         return LessonStageData.AlGraphChoice(
-            modeTag,
+            eyebrow,
             prompt,
             explainBody,
             spec,
@@ -94,7 +94,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // This check uses the same interval grouping and bar heights as the practice item in
         // Data8_11_6. Keep the two drawings consistent if either one changes.
-        const string modeTag = "CHECK";
+        const string eyebrow = "CHECK";
         // The counts are 3, 4, 5 → 3 values in 1–5; 7, 8, 9 → 3 values in 6–10; and 11, 12, 13, 15
         // → 4 values in 11–15. The chart, the chips and the feedback all depend on 11–15 being the
         // only maximum.
@@ -162,7 +162,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The 0 passed below matches chips[0], "11–15", the tallest bar.
         string[] chips = { "11–15", "1–5", "6–10" };
         return LessonStageData.AlGraphChoice(
-            modeTag,
+            eyebrow,
             prompt,
             explainBody,
             spec,
@@ -178,7 +178,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // This chart puts a histogram on the left and a bar graph on the right, divided by the
         // vertical segment at x = 8. Both sides use the same y scale: base 3.21, about 0.89 per
         // count, with 3 at 5.9 and 4 at 6.79. That keeps the two sides directly comparable.
-        const string modeTag = "PRACTICE 1 OF 5";
+        const string eyebrow = "PRACTICE 1 OF 5";
         const string prompt = "Why do histogram bars touch while bar graph bars have gaps?";
         const string explainBody =
             "";
@@ -277,7 +277,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The 0 passed below matches chips[0], the continuous-ranges answer.
         string[] chips = { "Histograms represent continuous numerical ranges", "It just looks nicer", "Bar graphs are always taller" };
         return LessonStageData.AlGraphChoice(
-            modeTag,
+            eyebrow,
             prompt,
             explainBody,
             spec,
@@ -293,7 +293,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Counting 2, 3, 3, 5 gives 4 values in 1–5, and 6, 7, 9, 10 gives 4 values in 6–10. Both
         // bars are therefore the same height. The drawing is shared with Data8_11_5, whose prompt
         // says "the same data", so the two specs must stay identical.
-        const string modeTag = "PRACTICE 2 OF 5";
+        const string eyebrow = "PRACTICE 2 OF 5";
         const string prompt = "Data: 2, 3, 3, 5, 6, 7, 9, 10. How many values fall in 1–5?";
         const string explainBody =
             "";
@@ -353,7 +353,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // where 4 is also the answer.
         string[] chips = { "4", "3", "5" };
         return LessonStageData.AlGraphChoice(
-            modeTag,
+            eyebrow,
             prompt,
             explainBody,
             spec,
@@ -368,7 +368,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // The prompt points back to the data in Data8_11_4, so this item depends on that item's
         // data and drawing staying the same.
-        const string modeTag = "PRACTICE 3 OF 5";
+        const string eyebrow = "PRACTICE 3 OF 5";
         const string prompt = "Using the same data, how many values fall in 6–10?";
         const string explainBody =
             "";
@@ -427,7 +427,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The 0 passed below matches chips[0], "4": the values 6, 7, 9 and 10 make four.
         string[] chips = { "4", "3", "5" };
         return LessonStageData.AlGraphChoice(
-            modeTag,
+            eyebrow,
             prompt,
             explainBody,
             spec,
@@ -442,7 +442,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // The frequencies stated in the prompt (4 and 3) must agree with the bar heights drawn
         // below and with the caption in TextValues.
-        const string modeTag = "PRACTICE 4 OF 5";
+        const string eyebrow = "PRACTICE 4 OF 5";
         const string prompt = "Interval 11–15 has frequency 4, and 6–10 has frequency 3. Which bar is taller?";
         const string explainBody =
             "";
@@ -501,7 +501,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The 0 passed below matches chips[0], "11–15".
         string[] chips = { "11–15", "6–10", "They are equal" };
         return LessonStageData.AlGraphChoice(
-            modeTag,
+            eyebrow,
             prompt,
             explainBody,
             spec,

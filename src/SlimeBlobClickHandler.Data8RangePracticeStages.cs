@@ -8,9 +8,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 {
     private static LessonStageData Data8_19_3()
     {
-        string question = "PRACTICE 1 OF 5";
-        string statement = "Data: 4, 6, 8, 10, 15. What is the range?";
-        string caption = "";
+        string eyebrow = "PRACTICE 1 OF 5";
+        string question = "Data: 4, 6, 8, 10, 15. What is the range?";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f;
         spec.XMax = 16f;
@@ -63,14 +63,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 marks "11" as correct, matching 15 − 4. Reordering the choices requires updating
         // this index.
-        return LessonStageData.AlGraphChoice(question, statement, caption, spec, new string[3] { "11", "9", "15" }, 0, "15 − 4 = 11.", "Subtract the minimum from the maximum.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[3] { "11", "9", "15" }, 0, "15 − 4 = 11.", "Subtract the minimum from the maximum.");
     }
 
     private static LessonStageData Data8_19_4()
     {
-        string question = "PRACTICE 2 OF 5";
-        string statement = "Data: 3, 3, 3, 3. What is the range?";
-        string caption = "";
+        string eyebrow = "PRACTICE 2 OF 5";
+        string question = "Data: 3, 3, 3, 3. What is the range?";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f;
         spec.XMax = 16f;
@@ -121,14 +121,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Choice "0" at index 0 is correct. "3" is the repeated value itself and "12" is the sum,
         // both plausible wrong answers.
-        return LessonStageData.AlGraphChoice(question, statement, caption, spec, new string[3] { "0", "3", "12" }, 0, "With every value equal, the maximum minus the minimum is 0.", "If every value is the same, there is no spread at all.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[3] { "0", "3", "12" }, 0, "With every value equal, the maximum minus the minimum is 0.", "If every value is the same, there is no spread at all.");
     }
 
     private static LessonStageData Data8_19_5()
     {
-        string question = "PRACTICE 3 OF 5";
-        string statement = "What is the formula for range?";
-        string caption = "";
+        string eyebrow = "PRACTICE 3 OF 5";
+        string question = "What is the formula for range?";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f;
         spec.XMax = 16f;
@@ -172,14 +172,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The wrong choices describe the mean and the mode, which the hint names explicitly. Keep
         // the hint in line if they change.
-        return LessonStageData.AlGraphChoice(question, statement, caption, spec, new string[3] { "Maximum minus Minimum", "Sum divided by Count", "The largest frequency" }, 0, "Range equals the maximum value minus the minimum value.", "That describes the mean or the mode, not the range.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[3] { "Maximum minus Minimum", "Sum divided by Count", "The largest frequency" }, 0, "Range equals the maximum value minus the minimum value.", "That describes the mean or the mode, not the range.");
     }
 
     private static LessonStageData Data8_19_6()
     {
-        string question = "PRACTICE 4 OF 5";
-        string statement = "Data: 20, 45, 10, 35. What is the range?";
-        string caption = "";
+        string eyebrow = "PRACTICE 4 OF 5";
+        string question = "Data: 20, 45, 10, 35. What is the range?";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f;
         spec.XMax = 16f;
@@ -226,14 +226,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[4] { 8.6f, 6.6f, 2f, 16f }
         };
         // "45" is the maximum alone, a likely slip; the correct answer at index 0 is 45 − 10 = 35.
-        return LessonStageData.AlGraphChoice(question, statement, caption, spec, new string[3] { "35", "25", "45" }, 0, "45 − 10 = 35.", "Find the maximum and minimum first, then subtract.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[3] { "35", "25", "45" }, 0, "45 − 10 = 35.", "Find the maximum and minimum first, then subtract.");
     }
 
     private static LessonStageData Data8_19_7()
     {
-        string question = "PRACTICE 5 OF 5";
-        string statement = "A small range tells you what about a dataset?";
-        string caption = "";
+        string eyebrow = "PRACTICE 5 OF 5";
+        string question = "A small range tells you what about a dataset?";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f;
         spec.XMax = 16f;
@@ -279,6 +279,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The correct choice is at index 0. The hint speaks to a learner who chose "spread far
         // apart".
-        return LessonStageData.AlGraphChoice(question, statement, caption, spec, new string[3] { "The values are close together", "The values are spread far apart", "The dataset has no mode" }, 0, "A small range means the values are clustered close together.", "A small range actually signals the opposite — tightly clustered values.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[3] { "The values are close together", "The values are spread far apart", "The dataset has no mode" }, 0, "A small range means the values are clustered close together.", "A small range actually signals the opposite — tightly clustered values.");
     }
 }

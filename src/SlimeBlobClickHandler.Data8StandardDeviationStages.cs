@@ -17,7 +17,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // The question text quotes both datasets, so these numbers must stay in step with the dots
         // plotted below. For example, 10 on the right line maps to 8.52 + 10 × 0.0696 ≈ 9.22.
-        string payoff = "CHECK", qt = "Dataset A: 48,49,50,51,52 (mean 50). Dataset B: 10,30,50,70,90 (mean 50). Which has the larger standard deviation?", qs = "";
+        string eyebrow = "CHECK", question = "Dataset A: 48,49,50,51,52 (mean 50). Dataset B: 10,30,50,70,90 (mean 50). Which has the larger standard deviation?", body = "";
         // Every x here is derived from the tick scale. If an axis end or tick spacing changes, the
         // points, ticks, labels and arrows all have to be recomputed, or the dots stop lining up
         // with the values in the question.
@@ -66,7 +66,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 selects the first option, "Dataset B", which is the option the right-answer
         // feedback describes. Reordering the options means changing this index too.
-        return LessonStageData.AlGraphChoice(payoff, qt, qs, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new[] { "Dataset B", "Dataset A", "They are equal" }, 0,
             "Dataset Bs values are far more spread out from the mean, giving it a larger standard deviation.", "Compare how far each datasets values sit from their shared mean of 50.");
     }
@@ -78,9 +78,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Data8_23_3()
     {
-        // The payoff counts "1 OF 5" through "5 OF 5" across Data8_23_3..7. Adding or removing a
+        // The eyebrow counts "1 OF 5" through "5 OF 5" across Data8_23_3..7. Adding or removing a
         // practice item means renumbering all five.
-        string payoff = "PRACTICE 1 OF 5", qt = "What does a small standard deviation tell you?", qs = "";
+        string eyebrow = "PRACTICE 1 OF 5", question = "What does a small standard deviation tell you?", body = "";
         // The single-line items share this axis, tick and label layout, with the arrow drawn under
         // x 8 to mark the mean. Only the dots and the caption differ between them.
         AlgPlaneSpec spec = new AlgPlaneSpec
@@ -113,7 +113,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 is the correct answer "tightly grouped". The wrong-answer text speaks of a large
         // spread, so it fits the second option best and reads oddly after the third.
-        return LessonStageData.AlGraphChoice(payoff, qt, qs, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new[] { "Data points are tightly grouped near the mean", "Data points are widely spread out", "The mean is incorrect" }, 0,
             "A small standard deviation means the data sits close to the mean.", "That describes a large standard deviation, not a small one.");
     }
@@ -125,7 +125,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Data8_23_4()
     {
         // This is the second of the five numbered practice items.
-        string payoff = "PRACTICE 2 OF 5", qt = "What does a large standard deviation tell you?", qs = "";
+        string eyebrow = "PRACTICE 2 OF 5", question = "What does a large standard deviation tell you?", body = "";
         // The layout matches Data8_23_3, so that the small-spread and large-spread pictures can be
         // compared tick for tick.
         AlgPlaneSpec spec = new AlgPlaneSpec
@@ -159,7 +159,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 is "widely spread out". The wrong-answer feedback assumes the learner picked the
         // tight-grouping option.
-        return LessonStageData.AlGraphChoice(payoff, qt, qs, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new[] { "Data points are widely spread out", "Data points are tightly grouped near the mean", "There is no mean" }, 0,
             "A large standard deviation means the data is spread far from the mean.", "That describes a small standard deviation, not a large one.");
     }
@@ -173,7 +173,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // Unlike Data8_23_2, the question does not list the values, so only the plot has to keep
         // both means at 50.
-        string payoff = "PRACTICE 3 OF 5", qt = "Two datasets share the same mean. What can still differ between them?", qs = "";
+        string eyebrow = "PRACTICE 3 OF 5", question = "Two datasets share the same mean. What can still differ between them?", body = "";
         // TextValues and TextPos are paired by index, so both arrays must keep the same length and
         // order. There are 26 entries here: eleven ticks and a mean caption for each line, then
         // one top label per line.
@@ -219,7 +219,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 is "Their standard deviation". The other options are the misconceptions that the
         // wrong-answer feedback answers.
-        return LessonStageData.AlGraphChoice(payoff, qt, qs, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new[] { "Their standard deviation", "Nothing, they must be identical", "Their number of values must be equal" }, 0,
             "Datasets can share a mean while having very different amounts of spread.", "Sharing a mean does not make two datasets identical — their spread can differ.");
     }
@@ -231,7 +231,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Data8_23_6()
     {
         // This is the fourth of the five numbered practice items.
-        string payoff = "PRACTICE 4 OF 5", qt = "What is the first step in calculating standard deviation?", qs = "";
+        string eyebrow = "PRACTICE 4 OF 5", question = "What is the first step in calculating standard deviation?", body = "";
         // The arrow polygon has its tip at (8, 4.05) and its base from 7.6 to 8.4 at y 3.3. It
         // points up at the 50 tick on the axis at y 4, so moving the axis means moving the arrow
         // with it.
@@ -266,7 +266,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 is "Find the mean". The wrong-answer feedback names the correct step, so it
         // reads right whichever wrong option was chosen.
-        return LessonStageData.AlGraphChoice(payoff, qt, qs, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new[] { "Find the mean", "Find the mode", "Find the range" }, 0,
             "Standard deviation calculations start by finding the mean.", "That is not the first step — start by finding the mean.");
     }
@@ -278,7 +278,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Data8_23_7()
     {
         // This is the last of the five, matching "PRACTICE 5 OF 5".
-        string payoff = "PRACTICE 5 OF 5", qt = "In general terms, what does standard deviation describe?", qs = "";
+        string eyebrow = "PRACTICE 5 OF 5", question = "In general terms, what does standard deviation describe?", body = "";
         // The caption sits at (8, 9.4) above the mean label at (8, 6.4), both centred on the
         // mean's x so they line up with the arrow.
         AlgPlaneSpec spec = new AlgPlaneSpec
@@ -312,7 +312,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 is the spread definition. The wrong-answer feedback names the mode and the
         // median, which match the second and third options in that order.
-        return LessonStageData.AlGraphChoice(payoff, qt, qs, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new[] { "How spread out data is around the mean", "The most common value", "The middle value of ordered data" }, 0,
             "Standard deviation describes how spread out the data is around the mean.", "That describes the mode or median, not standard deviation.");
     }

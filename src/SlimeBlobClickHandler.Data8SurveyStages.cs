@@ -7,7 +7,7 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
     {
         string stageLabel = "PRACTICE 5 OF 5";
         string prompt = "You want to find out how many pets each student owns. What should you do?";
-        string hint = "";
+        string body = "";
         // Every stage in this file uses the same 16 by 10 plane on a 520 by 325 panel. 520 / 16
         // and 325 / 10 both give 32.5, so one unit has the same length across and up. Changing
         // only one side would stretch the figures.
@@ -139,7 +139,7 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
         // The correct-answer index is 0, so the first option must remain the right one. Reordering
         // the options means changing this index too. The two strings after it are the right-answer
         // and wrong-answer feedback, in that order.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(stageLabel, prompt, hint, alg, new string[]
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(stageLabel, prompt, body, alg, new string[]
         {
             "Ask each student and record their answer",
             "Guess based on how they look",
@@ -154,7 +154,7 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
     {
         string stageLabel = "TRY IT";
         string prompt = "Click the right answer on the figure.";
-        string hint = "";
+        string body = "";
         SlimeBlobClickHandler.AlgClickTask[] tasks = new SlimeBlobClickHandler.AlgClickTask[1];
         int task_index = 0;
         // The correct target is chosen by this index, so adding, removing or reordering drawn
@@ -220,7 +220,7 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
         // The task must be stored before the stage is built, because AlClickTasks takes the filled
         // array.
         tasks[task_index] = AlTask(answer_idx, wrong1, wrong2, click_r, go_r, go_delay, alg);
-        return SlimeBlobClickHandler.LessonStageData.AlClickTasks(stageLabel, prompt, hint, tasks);
+        return SlimeBlobClickHandler.LessonStageData.AlClickTasks(stageLabel, prompt, body, tasks);
     }
     /// <summary>
     /// Stages 8_2_2 through 8_2_5 share one card layout: an outer frame from 4.5 to 11.5 across and
@@ -230,7 +230,7 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
     {
         string stageLabel = "CHECK";
         string prompt = "Fix this question: “You like math, don’t you?”";
-        string hint = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec alg = new SlimeBlobClickHandler.AlgPlaneSpec();
         alg.XMin = 0f;
         alg.XMax = 16f;
@@ -279,7 +279,7 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
             new float[] {8f, 4.95f, 7f, 14f},
             new float[] {8f, 9.55f, 2f, 15f}
         };
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(stageLabel, prompt, hint, alg, new string[]
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(stageLabel, prompt, body, alg, new string[]
         {
             "How do you feel about math?",
             "Isn’t math the best subject?",
@@ -290,7 +290,7 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
     {
         string stageLabel = "PRACTICE 1 OF 5";
         string prompt = "What is a survey?";
-        string hint = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec alg = new SlimeBlobClickHandler.AlgPlaneSpec();
         alg.XMin = 0f;
         alg.XMax = 16f;
@@ -338,7 +338,7 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
             new float[] {8f, 3.8f, 7f, 14f},
             new float[] {8f, 9.55f, 2f, 15f}
         };
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(stageLabel, prompt, hint, alg, new string[]
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(stageLabel, prompt, body, alg, new string[]
         {
             "A set of questions used to collect information from people",
             "A single measurement taken once",
@@ -349,7 +349,7 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
     {
         string stageLabel = "PRACTICE 2 OF 5";
         string prompt = "Which question is unbiased?";
-        string hint = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec alg = new SlimeBlobClickHandler.AlgPlaneSpec();
         alg.XMin = 0f;
         alg.XMax = 16f;
@@ -388,7 +388,7 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
             new float[] {8f, 7.3f, 2f, 17f},
             new float[] {8f, 6.1f, 7f, 14f}
         };
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(stageLabel, prompt, hint, alg, new string[]
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(stageLabel, prompt, body, alg, new string[]
         {
             "How do you feel about the new uniforms?",
             "Don't you agree the new uniforms look great?",
@@ -399,7 +399,7 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
     {
         string stageLabel = "PRACTICE 3 OF 5";
         string prompt = "You want to know students' favorite school subject. Which question collects that data?";
-        string hint = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec alg = new SlimeBlobClickHandler.AlgPlaneSpec();
         alg.XMin = 0f;
         alg.XMax = 16f;
@@ -437,7 +437,7 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
             new float[] {8f, 7.3f, 2f, 17f},
             new float[] {8f, 6.1f, 7f, 14f}
         };
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(stageLabel, prompt, hint, alg, new string[]
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(stageLabel, prompt, body, alg, new string[]
         {
             "What is your favorite school subject?",
             "What time does school start?",
@@ -448,7 +448,7 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
     {
         string stageLabel = "PRACTICE 4 OF 5";
         string prompt = "Which question is leading?";
-        string hint = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec alg = new SlimeBlobClickHandler.AlgPlaneSpec();
         alg.XMin = 0f;
         alg.XMax = 16f;
@@ -508,7 +508,7 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
         };
         // The box text matches option 0, so the figure shows the correct answer. Changing one
         // without the other would make the figure and the options disagree.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(stageLabel, prompt, hint, alg, new string[]
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(stageLabel, prompt, body, alg, new string[]
         {
             "Don't you think students should study more?",
             "How many hours did you study this week?",

@@ -17,9 +17,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Data8_2_7()
     {
-        string hwm = "PRACTICE 5 OF 5";
-        string actionMsgL = "Pick the best survey question for this goal: find out how much time students spend reading each week.";
-        string infoMsgL = "";
+        string eyebrow = "PRACTICE 5 OF 5";
+        string question = "Pick the best survey question for this goal: find out how much time students spend reading each week.";
+        string body = "";
         // The 520 by 325 size over a 16 by 10 range gives 32.5 per unit on both axes (520 / 16 and
         // 325 / 10), so squares stay square. The first four segments close a card from (4.5, 1.2)
         // to (11.5, 8.4). The next four close a small tab from (6.8, 8.1) to (9.2, 8.8). The last
@@ -29,7 +29,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // and TextPos pair by index, so both arrays must keep the same length and order. The first
         // two labels sit at x 8, the centre of the card ((4.5 + 11.5) / 2). The goal line at y
         // 9.55 sits above the top of the tab at 8.8.
-        var algLL = new AlgPlaneSpec
+        var plane = new AlgPlaneSpec
         {
             XMin = 0f,
             XMax = 16f,
@@ -67,7 +67,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The 0 selects the first option, so reordering the options means moving this index with
         // the correct answer.
         return LessonStageData.AlGraphChoice(
-            hwm, actionMsgL, infoMsgL, algLL,
+            eyebrow, question, body, plane,
             new string[] { "How many hours do you spend reading each week?", "Do you like reading?", "What is your favorite book?" },
             0,
             "That question directly measures reading time.",
@@ -99,9 +99,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Data8_3_2()
     {
-        string hwm = "CHECK";
-        string actionMsgL = "A school wants to know what all students think about the cafeteria, but only asks the cafeteria workers. Is this a good sample?";
-        string infoMsgL = "";
+        string eyebrow = "CHECK";
+        string question = "A school wants to know what all students think about the cafeteria, but only asks the cafeteria workers. Is this a good sample?";
+        string body = "";
         // The points sit at y 6.85 and 5.35, each 0.23 above the top of its row of squares (6.62
         // and 5.12). The squares are 0.5 wide, centred on x 3 through 12 one unit apart, and each
         // is built from four segments. The first five squares of the top row also get a wider 0.84
@@ -109,7 +109,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The tenth point in each row sits at x 12, over the last square. The polys fill the twenty
         // squares in the same row-by-row order as their outlines, so add or move a square in both
         // lists. The single label pairs with the single TextPos entry.
-        var algLL = new AlgPlaneSpec
+        var plane = new AlgPlaneSpec
         {
             XMin = 0f,
             XMax = 16f,
@@ -275,7 +275,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 marks "Poor sample" as the answer; update it if the two options are swapped.
         return LessonStageData.AlGraphChoice(
-            hwm, actionMsgL, infoMsgL, algLL,
+            eyebrow, question, body, plane,
             new string[] { "Poor sample", "Good sample" },
             0,
             "Cafeteria workers are not representative of all students.",

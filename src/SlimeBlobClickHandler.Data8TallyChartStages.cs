@@ -12,9 +12,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Data8_5_7()
     {
-        string titleText    = "PRACTICE 5 OF 5";
+        string eyebrow      = "PRACTICE 5 OF 5";
         string questionText = "Table: Pizza 8, Pasta 5, Salad 7 — what is the total number of observations?";
-        string summaryText  = "";
+        string body         = "";
         // The grid has eight filled boxes in four rows of two cells each, stacked in steps of 1.2
         // units from y 8.6 down to 3.8. The left column runs from x 3.5 to 8, and the right column
         // runs from 8 to 12. Each cell is drawn with four segments, and the
@@ -86,7 +86,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // too. Here 8 + 5 + 7 = 20, which is the sum of the frequencies shown in TextValues.
         string[] opts = new string[]{ "20", "15", "24" };
 
-        return LessonStageData.AlGraphChoice(titleText, questionText, summaryText, geoSpec, opts,
+        return LessonStageData.AlGraphChoice(eyebrow, questionText, body, geoSpec, opts,
             correct: 0,
             "8 + 5 + 7 = 20 total observations.",
             "Add all three frequencies together.");
@@ -115,9 +115,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Data8_6_2()
     {
-        string titleText    = "CHECK";
+        string eyebrow      = "CHECK";
         string questionText = "A tally reads ||||/ ||||/ ||. How many is that?";
-        string summaryText  = "";
+        string body         = "";
         // Each group of five has four vertical strokes 0.68 apart, plus a diagonal stroke with
         // style 0 that runs from just left of the first stroke to just right of the fourth. The
         // second group starts at 6.31, so it leaves a wider gap than the spacing inside a group.
@@ -144,7 +144,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // gets by dropping the two loose strokes or by miscounting one of them.
         string[] opts = new string[]{ "12", "10", "11" };
 
-        return LessonStageData.AlGraphChoice(titleText, questionText, summaryText, geoSpec, opts,
+        return LessonStageData.AlGraphChoice(eyebrow, questionText, body, geoSpec, opts,
             correct: 0,
             "Two full groups of five plus two more makes twelve.",
             "Count each group of five, then add any extra marks.");
@@ -152,9 +152,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Data8_6_3()
     {
-        string titleText    = "PRACTICE 1 OF 5";
+        string eyebrow      = "PRACTICE 1 OF 5";
         string questionText = "How many does ||||/ ||| represent?";
-        string summaryText  = "";
+        string body         = "";
         // This reuses the same stroke positions as the CHECK stage but keeps only the first group
         // of five and three loose strokes, so the total is 5 + 3 = 8. Keep the positions in step
         // with the other tally stages so the marks look the same throughout.
@@ -174,7 +174,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         string[] opts = new string[]{ "8", "7", "9" };
 
-        return LessonStageData.AlGraphChoice(titleText, questionText, summaryText, geoSpec, opts,
+        return LessonStageData.AlGraphChoice(eyebrow, questionText, body, geoSpec, opts,
             correct: 0,
             "One group of five plus three more is eight.",
             "Count the group of five, then add the extra marks.");
@@ -182,9 +182,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Data8_6_4()
     {
-        string titleText    = "PRACTICE 2 OF 5";
+        string eyebrow      = "PRACTICE 2 OF 5";
         string questionText = "A tally chart needs to show 13. Which set of marks is correct?";
-        string summaryText  = "";
+        string body         = "";
         AlgPlaneSpec geoSpec = new AlgPlaneSpec {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f,
             Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
@@ -198,7 +198,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // of five. The first string is 5 + 5 + 3 = 13, and the other two give 10 and 7.
         string[] opts = new string[]{ "||||/ ||||/ |||", "||||/ ||||", "||||/ ||" };
 
-        return LessonStageData.AlGraphChoice(titleText, questionText, summaryText, geoSpec, opts,
+        return LessonStageData.AlGraphChoice(eyebrow, questionText, body, geoSpec, opts,
             correct: 0,
             "Two groups of five plus three more equals thirteen.",
             "Two groups of five is only ten — thirteen needs three more marks.");
@@ -206,9 +206,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Data8_6_5()
     {
-        string titleText    = "PRACTICE 3 OF 5";
+        string eyebrow      = "PRACTICE 3 OF 5";
         string questionText = "How many does |||| represent (no group crossed yet)?";
-        string summaryText  = "";
+        string body         = "";
         // Only four vertical strokes are drawn and there is no diagonal, so the group is not
         // closed and the value stays at 4. Adding a crossing segment would make the correct answer
         // 5.
@@ -228,7 +228,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         string[] opts = new string[]{ "4", "5", "6" };
 
-        return LessonStageData.AlGraphChoice(titleText, questionText, summaryText, geoSpec, opts,
+        return LessonStageData.AlGraphChoice(eyebrow, questionText, body, geoSpec, opts,
             correct: 0,
             "Four single marks with no crossing group equals four.",
             "Without a crossing fifth mark, this group is not complete yet.");
@@ -236,9 +236,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Data8_6_6()
     {
-        string titleText    = "PRACTICE 4 OF 5";
+        string eyebrow      = "PRACTICE 4 OF 5";
         string questionText = "Show 6 using tally marks. Which is correct?";
-        string summaryText  = "";
+        string body         = "";
         AlgPlaneSpec geoSpec = new AlgPlaneSpec {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f,
             Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
@@ -252,7 +252,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // target.
         string[] opts = new string[]{ "||||/ |", "||||/", "||||" };
 
-        return LessonStageData.AlGraphChoice(titleText, questionText, summaryText, geoSpec, opts,
+        return LessonStageData.AlGraphChoice(eyebrow, questionText, body, geoSpec, opts,
             correct: 0,
             "One full group of five plus one more mark equals six.",
             "That is not quite six — check the count again.");
@@ -260,9 +260,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Data8_6_7()
     {
-        string titleText    = "PRACTICE 5 OF 5";
+        string eyebrow      = "PRACTICE 5 OF 5";
         string questionText = "Apples: ||||/ ||||/ | and Bananas: ||||/ ||. Which fruit has more tallies?";
-        string summaryText  = "";
+        string body         = "";
         // The strokes are narrower here, spaced 0.4 apart, so that two rows fit on the plane. The
         // Apples row is centred at y 7.2 with two crossed groups and one loose stroke, giving 11.
         // The Bananas row is centred at y 5.2 with one crossed group and two loose strokes, giving
@@ -298,7 +298,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         string[] opts = new string[]{ "Apples", "Bananas", "They are equal" };
 
-        return LessonStageData.AlGraphChoice(titleText, questionText, summaryText, geoSpec, opts,
+        return LessonStageData.AlGraphChoice(eyebrow, questionText, body, geoSpec, opts,
             correct: 0,
             "Apples show 11 tallies, more than Bananas at 7.",
             "Count each tally group carefully — one total is bigger.");
@@ -327,9 +327,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Data8_7_2()
     {
-        string titleText    = "CHECK";
+        string eyebrow      = "CHECK";
         string questionText = "Six villagers picked apple, apple, banana, orange, apple, banana. Which bar is the tallest?";
-        string summaryText  = "";
+        string body         = "";
         // On this bar chart, y 1.8 is the zero baseline, and each unit of value is 1.6 units high.
         // The Apple bar therefore tops out at 1.8 + 3 × 1.6 = 6.6, Banana at 5, and Orange at 3.4.
         // Gridlines sit at each whole value up to 4 at y 8.2. Each bar is about 2.58 wide, with a
@@ -380,7 +380,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         string[] opts = new string[]{ "Apple", "Banana", "Orange" };
 
-        return LessonStageData.AlGraphChoice(titleText, questionText, summaryText, geoSpec, opts,
+        return LessonStageData.AlGraphChoice(eyebrow, questionText, body, geoSpec, opts,
             correct: 0,
             "Apple has 3 votes — the tallest bar.",
             "Count each fruit: apple 3, banana 2, orange 1.");
@@ -393,9 +393,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Data8_7_3()
     {
-        string titleText    = "PRACTICE 1 OF 5";
+        string eyebrow      = "PRACTICE 1 OF 5";
         string questionText = "How many students chose Banana?";
-        string summaryText  = "";
+        string body         = "";
         AlgPlaneSpec geoSpec = new AlgPlaneSpec {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f,
             Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
@@ -443,7 +443,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // of the other two bars.
         string[] opts = new string[]{ "2", "3", "1" };
 
-        return LessonStageData.AlGraphChoice(titleText, questionText, summaryText, geoSpec, opts,
+        return LessonStageData.AlGraphChoice(eyebrow, questionText, body, geoSpec, opts,
             correct: 0,
             "Two villagers picked banana, so the Banana bar reaches 2.",
             "Count how many times banana appears in the list.");

@@ -14,9 +14,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac13_2()
     {
-        string question = "CHECK";
-        string visual = "1/4 + 2/4 =";
-        string helper = "";
+        string eyebrow = "CHECK";
+        string title = "1/4 + 2/4 =";
+        string body = "";
 
         AlgPlaneSpec plane = new AlgPlaneSpec();
         // Every stage in this file uses the same 16 by 10 plane and 520 by 325 size. Changing one
@@ -74,7 +74,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The 0 selects the first choice, "3/4", as correct. If the choices are reordered, this
         // index must move with the correct one. The distractors are the two typical mistakes:
         // adding the denominators (3/8) and keeping only one addend (1/4).
-        return LessonStageData.AlGraphChoice(question, visual, helper, plane, new string[] { "3/4", "3/8", "1/4" }, 0, "1 quarter + 2 quarters = 3 quarters. The denominator stays 4.",
+        return LessonStageData.AlGraphChoice(eyebrow, title, body, plane, new string[] { "3/4", "3/8", "1/4" }, 0, "1 quarter + 2 quarters = 3 quarters. The denominator stays 4.",
             "Add the numerators only — the denominator describes the piece size and does not change.");
     }
 
@@ -84,9 +84,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac13_3()
     {
-        string question = "PRACTICE 1 OF 5";
-        string visual = "2/5 + 1/5 =";
-        string helper = "";
+        string eyebrow = "PRACTICE 1 OF 5";
+        string title = "2/5 + 1/5 =";
+        string body = "";
 
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0f; plane.XMax = 16f; plane.YMin = 0f; plane.YMax = 10f;
@@ -133,7 +133,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
 
         // The correct answer is index 0. "3/10" is the added-denominator distractor.
-        return LessonStageData.AlGraphChoice(question, visual, helper, plane, new string[] { "3/5", "3/10", "1/5" }, 0, "2 fifths + 1 fifth = 3 fifths.",
+        return LessonStageData.AlGraphChoice(eyebrow, title, body, plane, new string[] { "3/5", "3/10", "1/5" }, 0, "2 fifths + 1 fifth = 3 fifths.",
             "Add only the numerators; keep the denominator the same.");
     }
 
@@ -143,9 +143,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac13_4()
     {
-        string question = "PRACTICE 2 OF 5";
-        string visual = "3/8 + 2/8 =";
-        string helper = "";
+        string eyebrow = "PRACTICE 2 OF 5";
+        string title = "3/8 + 2/8 =";
+        string body = "";
 
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0f; plane.XMax = 16f; plane.YMin = 0f; plane.YMax = 10f;
@@ -201,7 +201,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
 
         // The correct answer is index 0. "5/16" is the added-denominator distractor.
-        return LessonStageData.AlGraphChoice(question, visual, helper, plane, new string[] { "5/8", "5/16", "1/8" }, 0, "3 eighths + 2 eighths = 5 eighths.",
+        return LessonStageData.AlGraphChoice(eyebrow, title, body, plane, new string[] { "5/8", "5/16", "1/8" }, 0, "3 eighths + 2 eighths = 5 eighths.",
             "Add only the numerators; keep the denominator the same.");
     }
 
@@ -211,9 +211,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac13_5()
     {
-        string question = "PRACTICE 3 OF 5";
-        string visual = "Why does the denominator stay the same when adding same-denominator fractions?";
-        string helper = "";
+        string eyebrow = "PRACTICE 3 OF 5";
+        string title = "Why does the denominator stay the same when adding same-denominator fractions?";
+        string body = "";
 
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0f; plane.XMax = 16f; plane.YMin = 0f; plane.YMax = 10f;
@@ -250,7 +250,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         // Index 0 points at the piece-size explanation. The other two choices are the wrong
         // reasons.
-        return LessonStageData.AlGraphChoice(question, visual, helper, plane,
+        return LessonStageData.AlGraphChoice(eyebrow, title, body, plane,
             new string[] { "Because the piece size is not changing — only the count of pieces", "Because denominators always stay the same in every case", "It is a rule with no reason" }, 0, "You are adding more pieces of the same size, not changing the size itself.",
             "The denominator represents piece size, which stays fixed when adding matching pieces.");
     }
@@ -261,9 +261,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac13_6()
     {
-        string question = "PRACTICE 4 OF 5";
-        string visual = "4/9 + 3/9 =";
-        string helper = "";
+        string eyebrow = "PRACTICE 4 OF 5";
+        string title = "4/9 + 3/9 =";
+        string body = "";
 
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0f; plane.XMax = 16f; plane.YMin = 0f; plane.YMax = 10f;
@@ -322,7 +322,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
 
         // The correct answer is index 0. "7/18" is the added-denominator distractor.
-        return LessonStageData.AlGraphChoice(question, visual, helper, plane, new string[] { "7/9", "7/18", "1/9" }, 0, "4 ninths + 3 ninths = 7 ninths.",
+        return LessonStageData.AlGraphChoice(eyebrow, title, body, plane, new string[] { "7/9", "7/18", "1/9" }, 0, "4 ninths + 3 ninths = 7 ninths.",
             "Add only the numerators; keep the denominator the same.");
     }
 
@@ -333,9 +333,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac13_7()
     {
-        string question = "PRACTICE 5 OF 5";
-        string visual = "What would 1/4 + 2/4 = 3/8 (adding denominators too) incorrectly represent?";
-        string helper = "";
+        string eyebrow = "PRACTICE 5 OF 5";
+        string title = "What would 1/4 + 2/4 = 3/8 (adding denominators too) incorrectly represent?";
+        string body = "";
 
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0f; plane.XMax = 16f; plane.YMin = 0f; plane.YMax = 10f;
@@ -380,7 +380,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         // Index 0 is the correct reading: eighths are half the size of quarters. The feedback text
         // depends on this choice staying first.
-        return LessonStageData.AlGraphChoice(question, visual, helper, plane,
+        return LessonStageData.AlGraphChoice(eyebrow, title, body, plane,
             new string[] { "Pieces twice as small as they should be", "The exact correct answer", "A larger amount than expected" }, 0,
             "Adding the denominators would shrink the piece size, which is not what happened.",
             "Adding denominators changes the piece size, producing an incorrect, smaller result.");

@@ -292,14 +292,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Frac12_1()
     {
-        AlgPlaneSpec p = new AlgPlaneSpec();
+        AlgPlaneSpec plane = new AlgPlaneSpec();
         // Uses the same plane bounds and size as the other steps, so the lab lines up with the
         // neighbouring multiple-choice drawings.
-        p.XMin = 0; p.XMax = 16; p.YMin = 0; p.YMax = 10; p.Width = 520; p.Height = 325; p.Zoom = 1.35f; p.Geo = true;
+        plane.XMin = 0; plane.XMax = 16; plane.YMin = 0; plane.YMax = 10; plane.Width = 520; plane.Height = 325; plane.Zoom = 1.35f; plane.Geo = true;
         return LessonStageData.AlGeoLab(
             "TRY IT",
             "Find the LEAST common denominator for 3 and 4: the fewest equal pieces that work for both.",
-            p,
+            plane,
             106, 1, 0,
             new float[] { 1f, 3f, 1f, 4f, 12f },
             new int[] { 2, 12, 2, 0, 0, 0 },

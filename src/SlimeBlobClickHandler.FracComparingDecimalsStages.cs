@@ -14,14 +14,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // The header counts the stage's position within the practice run, so reordering stages
         // means updating the "N OF 5" text by hand.
-        const string h = "PRACTICE 4 OF 5";
-        const string i = "How do you read 0.125?";
-        const string j = "";
+        const string eyebrow = "PRACTICE 4 OF 5";
+        const string title = "How do you read 0.125?";
+        const string body = "";
         // The digit and place-name labels are centred on their boxes: (3.21 + 5.39) / 2 = 4.3,
         // (6.01 + 8.19) / 2 = 7.1, (8.31 + 10.49) / 2 = 9.4 and (10.61 + 12.79) / 2 = 11.7.
         // TextPos entries pair with TextValues by index, so both arrays must keep the same order
         // and length.
-        var p = new AlgPlaneSpec
+        var plane = new AlgPlaneSpec
         {
             XMin = 0,
             XMax = 16,
@@ -77,7 +77,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The correct answer is given by index, 0 here, so reordering the option strings without
         // changing that index would mark the wrong choice as right. The last two strings are the
         // feedback and then the hint.
-        return LessonStageData.AlGraphChoice(h, i, j, p,
+        return LessonStageData.AlGraphChoice(eyebrow, title, body, plane,
             new[] {
             "One hundred twenty-five thousandths",
             "One hundred twenty-five hundredths",
@@ -93,12 +93,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac23_7()
     {
-        const string h = "PRACTICE 5 OF 5";
-        const string i = "Why does the number of digits after the decimal point determine the place name used when reading it?";
-        const string j = "";
+        const string eyebrow = "PRACTICE 5 OF 5";
+        const string title = "Why does the number of digits after the decimal point determine the place name used when reading it?";
+        const string body = "";
         // Geometry and text positions match the previous stage value for value. A layout change to
         // one needs the same change in the other, or the two screens will look inconsistent.
-        var p = new AlgPlaneSpec
+        var plane = new AlgPlaneSpec
         {
             XMin = 0,
             XMax = 16,
@@ -152,7 +152,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 },
         };
         // The correct option sits first, matching the index 0 that follows.
-        return LessonStageData.AlGraphChoice(h, i, j, p,
+        return LessonStageData.AlGraphChoice(eyebrow, title, body, plane,
             new[] {
             "Because that count tells you exactly which place value the last digit occupies",
             "The digit count is unrelated to the place name",
@@ -179,13 +179,13 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac24_2()
     {
-        const string h = "CHECK";
-        const string i = "Which is larger: 0.8 or 0.75?";
-        const string j = "";
+        const string eyebrow = "CHECK";
+        const string title = "Which is larger: 0.8 or 0.75?";
+        const string body = "";
         // The top bar sits between y = 6.85 and 7.95 and the bottom bar between y = 3.75 and 4.85.
         // The labels at y = 7.40 and 4.30 are the centres of those bands, so moving a bar means
         // moving its label too.
-        var p = new AlgPlaneSpec
+        var plane = new AlgPlaneSpec
         {
             XMin = 0,
             XMax = 16,
@@ -246,7 +246,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The correct option is first, at index 0. Its wording "0.80 > 0.75" restates the
         // comparison the bars draw.
-        return LessonStageData.AlGraphChoice(h, i, j, p, new[] { "0.8 (0.80 > 0.75)", "0.75", "They are equal" }, 0,
+        return LessonStageData.AlGraphChoice(eyebrow, title, body, plane, new[] { "0.8 (0.80 > 0.75)", "0.75", "They are equal" }, 0,
             "0.8 written as 0.80 is greater than 0.75.",
             "Add a trailing zero to 0.8 so both numbers have the same number of decimal places, then compare.");
     }
@@ -258,13 +258,13 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac24_3()
     {
-        const string h = "PRACTICE 1 OF 5";
-        const string i = "Which is larger: 0.6 or 0.59?";
-        const string j = "";
+        const string eyebrow = "PRACTICE 1 OF 5";
+        const string title = "Which is larger: 0.6 or 0.59?";
+        const string body = "";
         // The segment list repeats the check stage exactly. The eleven vertical ticks at x = 3..13
         // split each bar into tenths, and the first and last tick share the outline's fifth value,
         // 7.0, while the inner ticks use 6.0.
-        var p = new AlgPlaneSpec
+        var plane = new AlgPlaneSpec
         {
             XMin = 0,
             XMax = 16,
@@ -325,7 +325,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 points at "0.6 (0.60 > 0.59)". The feedback and hint use the same trailing-zero
         // padding as the teach stage.
-        return LessonStageData.AlGraphChoice(h, i, j, p, new[] { "0.6 (0.60 > 0.59)", "0.59", "Equal" }, 0,
+        return LessonStageData.AlGraphChoice(eyebrow, title, body, plane, new[] { "0.6 (0.60 > 0.59)", "0.59", "Equal" }, 0,
             "0.60 is greater than 0.59.",
             "Write 0.6 as 0.60, then compare digit by digit.");
     }
@@ -336,12 +336,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac24_4()
     {
-        const string h = "PRACTICE 2 OF 5";
-        const string i = "Is 0.5 equal to 0.50?";
-        const string j = "";
+        const string eyebrow = "PRACTICE 2 OF 5";
+        const string title = "Is 0.5 equal to 0.50?";
+        const string body = "";
         // The same bar frame is used as in the other comparison stages, so only the two polygon
         // end points and the labels change per question.
-        var p = new AlgPlaneSpec
+        var plane = new AlgPlaneSpec
         {
             XMin = 0,
             XMax = 16,
@@ -402,7 +402,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 is "Yes". The three options here are statements, not numbers, but the correct
         // one still has to stay first.
-        return LessonStageData.AlGraphChoice(h, i, j, p, new[] { "Yes, they represent the same value", "No, they are different", "Cannot tell" }, 0,
+        return LessonStageData.AlGraphChoice(eyebrow, title, body, plane, new[] { "Yes, they represent the same value", "No, they are different", "Cannot tell" }, 0,
             "Trailing zeros after the decimal point do not change the value.",
             "Adding a zero at the end of a decimal does not change what it represents.");
     }
@@ -414,12 +414,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac24_5()
     {
-        const string h = "PRACTICE 3 OF 5";
-        const string i = "Which is larger: 0.45 or 0.4?";
-        const string j = "";
+        const string eyebrow = "PRACTICE 3 OF 5";
+        const string title = "Which is larger: 0.45 or 0.4?";
+        const string body = "";
         // The bottom bar stops exactly on the tick at x = 7, while the top bar stops halfway
         // between ticks 7 and 8. That half-tick is the extra 5 hundredths.
-        var p = new AlgPlaneSpec
+        var plane = new AlgPlaneSpec
         {
             XMin = 0,
             XMax = 16,
@@ -480,7 +480,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 is "0.45 (0.45 > 0.40)". The hint pads 0.4 to 0.40 so both numbers have two
         // decimal places before they are compared digit by digit.
-        return LessonStageData.AlGraphChoice(h, i, j, p, new[] { "0.45 (0.45 > 0.40)", "0.4", "Equal" }, 0,
+        return LessonStageData.AlGraphChoice(eyebrow, title, body, plane, new[] { "0.45 (0.45 > 0.40)", "0.4", "Equal" }, 0,
             "0.45 is greater than 0.40.",
             "Write 0.4 as 0.40, then compare digit by digit.");
     }

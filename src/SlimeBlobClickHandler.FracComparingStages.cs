@@ -26,7 +26,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour {
     }
     private static LessonStageData Frac9_2() {
         // Visual: 2/3 on a bar in thirds vs 8/12 on a bar in twelfths, plus 3 labels
-        string hint="CHECK",q="Converted to twelfths, 2/3 becomes 8/12 and 3/4 becomes 9/12. Which is bigger?",answer="";
+        string eyebrow="CHECK",question="Converted to twelfths, 2/3 becomes 8/12 and 3/4 becomes 9/12. Which is bigger?",body="";
         // Bars run from x 3.4 to 13.6, a width of 10.2, so a cut for k/n sits at 3.4 + 10.2·k/n;
         // for 2/3 that is 3.4 + 6.8 = 10.2, and for one twelfth 10.2/12 = 0.85. Both bars must
         // keep the same ends or the length comparison would mislead.
@@ -39,11 +39,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour {
         TextValues=new string[]{"2/3","8/12","Which bar is longer?"},TextPos=new float[][]{new float[]{2.4f,6.8f,7f,20f},new float[]{2.4f,3.4f,7f,20f},new float[]{8.0f,9.4f,2f,15f}}};
         // The correct index 0 must stay in step with the option order; reordering the strings
         // without changing it would mark a wrong answer as right.
-        return LessonStageData.AlGraphChoice(hint,q,answer,spec,new string[]{"3/4 (9/12 > 8/12)","2/3 (8/12 > 9/12)","They are equal"},0,"9/12 is greater than 8/12, so 3/4 is bigger.","Compare the numerators once both fractions share the same denominator.");
+        return LessonStageData.AlGraphChoice(eyebrow,question,body,spec,new string[]{"3/4 (9/12 > 8/12)","2/3 (8/12 > 9/12)","They are equal"},0,"9/12 is greater than 8/12, so 3/4 is bigger.","Compare the numerators once both fractions share the same denominator.");
     }
     private static LessonStageData Frac9_3() {
         // Visual: 1/2 on a bar in halves vs 2/5 on a bar in fifths
-        string hint="PRACTICE 1 OF 5",q="1/2 vs 2/5. Converted to tenths: 5/10 vs 4/10. Which is bigger?",answer="";
+        string eyebrow="PRACTICE 1 OF 5",question="1/2 vs 2/5. Converted to tenths: 5/10 vs 4/10. Which is bigger?",body="";
         // The bottom bar cuts into fifths at steps of 10.2/5 = 2.04 (5.44, 7.48, …). Two fifths
         // therefore ends at 3.4 + 4.08 = 7.48, which is where the lower shaded polygon stops.
         AlgPlaneSpec spec=new AlgPlaneSpec { XMin=0f,XMax=16f,YMin=0f,YMax=10f,Width=520f,Height=325f,Zoom=1.35f,Geo=true,Segments=new float[][]{
@@ -55,11 +55,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour {
         TextValues=new string[]{"1/2","2/5","Which bar is longer?"},TextPos=new float[][]{new float[]{2.4f,6.8f,7f,20f},new float[]{2.4f,3.4f,7f,20f},new float[]{8.0f,9.4f,2f,15f}}};
         // The first option reads "5/10 > 4/10" and the second deliberately reverses the
         // inequality, so the wrong choice is also self-contradictory.
-        return LessonStageData.AlGraphChoice(hint,q,answer,spec,new string[]{"1/2 (5/10 > 4/10)","2/5 (4/10 > 5/10)","Equal"},0,"5/10 is greater than 4/10.","Compare the converted numerators directly.");
+        return LessonStageData.AlGraphChoice(eyebrow,question,body,spec,new string[]{"1/2 (5/10 > 4/10)","2/5 (4/10 > 5/10)","Equal"},0,"5/10 is greater than 4/10.","Compare the converted numerators directly.");
     }
     private static LessonStageData Frac9_4() {
         // Visual: 2/3 vs 3/4 on thirds vs fourths (no single common denom shown)
-        string hint="PRACTICE 2 OF 5",q="Why convert to a common denominator before comparing?",answer="";
+        string eyebrow="PRACTICE 2 OF 5",question="Why convert to a common denominator before comparing?",body="";
         // The bottom bar is split into fourths at steps of 2.55. The question asks why common
         // denominators help, so unequal piece counts (thirds and fourths) are drawn on purpose.
         // Its shading ends at 11.05 = 3.4 + 3·2.55 for 3/4.
@@ -70,11 +70,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour {
             new float[]{3.4f,2.75f,13.6f,2.75f,7f,0,0,0,0,0},new float[]{3.4f,4.05f,13.6f,4.05f,7f,0,0,0,0,0}
         },Polys=new float[][]{new float[]{0f,.5f,3.4f,6.15f,10.2f,6.15f,10.2f,7.45f,3.4f,7.45f},new float[]{5f,.5f,3.4f,2.75f,11.05f,2.75f,11.05f,4.05f,3.4f,4.05f}},
         TextValues=new string[]{"2/3","3/4","Compare on equal-sized bars"},TextPos=new float[][]{new float[]{2.4f,6.8f,7f,20f},new float[]{2.4f,3.4f,7f,20f},new float[]{8.0f,9.4f,2f,15f}}};
-        return LessonStageData.AlGraphChoice(hint,q,answer,spec,new string[]{"So the numerators can be compared directly on equal-sized pieces","It is not actually necessary","To make the numbers bigger"},0,"A shared denominator means the pieces are the same size, so numerators compare fairly.","Common denominators let you compare numerators directly and fairly.");
+        return LessonStageData.AlGraphChoice(eyebrow,question,body,spec,new string[]{"So the numerators can be compared directly on equal-sized pieces","It is not actually necessary","To make the numbers bigger"},0,"A shared denominator means the pieces are the same size, so numerators compare fairly.","Common denominators let you compare numerators directly and fairly.");
     }
     private static LessonStageData Frac9_5() {
         // Visual: 3/5 on a bar in fifths vs 1/2 on a bar in halves
-        string hint="PRACTICE 3 OF 5",q="3/5 vs 1/2. Converted to tenths: 6/10 vs 5/10. Which is bigger?",answer="";
+        string eyebrow="PRACTICE 3 OF 5",question="3/5 vs 1/2. Converted to tenths: 6/10 vs 5/10. Which is bigger?",body="";
         // The top bar shows 3/5 here: three fifth-steps of 2.04 end at 9.52. The bottom bar shows
         // 1/2, ending at the midpoint 8.5.
         AlgPlaneSpec spec=new AlgPlaneSpec { XMin=0f,XMax=16f,YMin=0f,YMax=10f,Width=520f,Height=325f,Zoom=1.35f,Geo=true,Segments=new float[][]{
@@ -84,11 +84,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour {
             new float[]{3.4f,2.75f,13.6f,2.75f,7f,0,0,0,0,0},new float[]{3.4f,4.05f,13.6f,4.05f,7f,0,0,0,0,0}
         },Polys=new float[][]{new float[]{0f,.5f,3.4f,6.15f,9.52f,6.15f,9.52f,7.45f,3.4f,7.45f},new float[]{5f,.5f,3.4f,2.75f,8.5f,2.75f,8.5f,4.05f,3.4f,4.05f}},
         TextValues=new string[]{"3/5","1/2","Which bar is longer?"},TextPos=new float[][]{new float[]{2.4f,6.8f,7f,20f},new float[]{2.4f,3.4f,7f,20f},new float[]{8.0f,9.4f,2f,15f}}};
-        return LessonStageData.AlGraphChoice(hint,q,answer,spec,new string[]{"3/5 (6/10 > 5/10)","1/2 (5/10 > 6/10)","Equal"},0,"6/10 is greater than 5/10.","Compare the converted numerators directly.");
+        return LessonStageData.AlGraphChoice(eyebrow,question,body,spec,new string[]{"3/5 (6/10 > 5/10)","1/2 (5/10 > 6/10)","Equal"},0,"6/10 is greater than 5/10.","Compare the converted numerators directly.");
     }
     private static LessonStageData Frac9_6() {
         // Visual: 3/4 on a bar in fourths vs 5/7 on a bar in sevenths
-        string hint="PRACTICE 4 OF 5",q="Using cross multiplication, is 3/4 greater than 5/7? (3×7 vs 5×4)",answer="";
+        string eyebrow="PRACTICE 4 OF 5",question="Using cross multiplication, is 3/4 greater than 5/7? (3×7 vs 5×4)",body="";
         // Seventh cuts use steps of 10.2/7 ≈ 1.457, rounded to two decimals (4.86, 6.31, …). Five
         // sevenths ends near 3.4 + 7.286 = 10.69, a little shorter than 3/4 at 11.05, which
         // matches the cross products 21 > 20.
@@ -102,11 +102,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour {
         // The cross products pair each numerator with the other denominator: 3×7 = 21 for 3/4 and
         // 5×4 = 20 for 5/7. A larger product means the fraction whose numerator was used is
         // larger.
-        return LessonStageData.AlGraphChoice(hint,q,answer,spec,new string[]{"Yes, 21 > 20","No, 20 > 21","They are equal"},0,"3×7=21 and 5×4=20, and 21>20, so 3/4 > 5/7.","Calculate both cross products and compare them.");
+        return LessonStageData.AlGraphChoice(eyebrow,question,body,spec,new string[]{"Yes, 21 > 20","No, 20 > 21","They are equal"},0,"3×7=21 and 5×4=20, and 21>20, so 3/4 > 5/7.","Calculate both cross products and compare them.");
     }
     private static LessonStageData Frac9_7() {
         // Visual: 2/4 in fourths vs 1/2 in halves — demonstrates equivalence (both same size)
-        string hint="PRACTICE 5 OF 5",q="2/4 vs 1/2. Converted to fourths: 2/4 vs 2/4. What is the relationship?",answer="";
+        string eyebrow="PRACTICE 5 OF 5",question="2/4 vs 1/2. Converted to fourths: 2/4 vs 2/4. What is the relationship?",body="";
         // Both shaded bars end at 8.5 even though one is cut into fourths and one into halves, so
         // the equal lengths show the two fractions are equivalent.
         AlgPlaneSpec spec=new AlgPlaneSpec { XMin=0f,XMax=16f,YMin=0f,YMax=10f,Width=520f,Height=325f,Zoom=1.35f,Geo=true,Segments=new float[][]{
@@ -116,7 +116,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour {
             new float[]{3.4f,2.75f,13.6f,2.75f,7f,0,0,0,0,0},new float[]{3.4f,4.05f,13.6f,4.05f,7f,0,0,0,0,0}
         },Polys=new float[][]{new float[]{0f,.5f,3.4f,6.15f,8.5f,6.15f,8.5f,7.45f,3.4f,7.45f},new float[]{5f,.5f,3.4f,2.75f,8.5f,2.75f,8.5f,4.05f,3.4f,4.05f}},
         TextValues=new string[]{"2/4","1/2","Which bar is longer?"},TextPos=new float[][]{new float[]{2.4f,6.8f,7f,20f},new float[]{2.4f,3.4f,7f,20f},new float[]{8.0f,9.4f,2f,15f}}};
-        return LessonStageData.AlGraphChoice(hint,q,answer,spec,new string[]{"Equal","2/4 is bigger","1/2 is bigger"},0,"2/4 and 1/2 represent the exact same amount.","Once converted to the same denominator, compare the numerators — they match here.");
+        return LessonStageData.AlGraphChoice(eyebrow,question,body,spec,new string[]{"Equal","2/4 is bigger","1/2 is bigger"},0,"2/4 and 1/2 represent the exact same amount.","Once converted to the same denominator, compare the numerators — they match here.");
     }
 
     /// <summary>
@@ -137,7 +137,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour {
     /// </summary>
     private static LessonStageData Frac10_2() {
         // 3 bars: 1/4, 2/3, 3/4
-        string hint="CHECK",q="Which is smallest: 1/4, 2/3, or 3/4?",answer="";
+        string eyebrow="CHECK",question="Which is smallest: 1/4, 2/3, or 3/4?",body="";
         // Three bars are stacked with a gap of about 2.27 between their bottoms (6.72, 4.45,
         // 2.18), each 1.3 tall. Each label's y is set to its bar's vertical centre, for example
         // 6.72 + 0.65 = 7.37.
@@ -152,6 +152,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour {
         TextValues=new string[]{"1/4","2/3","3/4","Compare the bars"},TextPos=new float[][]{new float[]{2.4f,7.37f,7f,20f},new float[]{2.4f,5.1f,7f,20f},new float[]{2.4f,2.83f,7f,20f},new float[]{8.0f,9.4f,2f,15f}}};
         // The correct index 0 points to "1/4", the shortest shaded bar, which ends at 5.95 = 3.4 +
         // 2.55.
-        return LessonStageData.AlGraphChoice(hint,q,answer,spec,new string[]{"1/4","2/3","3/4"},0,"1/4 fills the least of its bar — it is the smallest.","Picture each fraction as a filled bar and compare how much is shaded.");
+        return LessonStageData.AlGraphChoice(eyebrow,question,body,spec,new string[]{"1/4","2/3","3/4"},0,"1/4 fills the least of its bar — it is the smallest.","Picture each fraction as a filled bar and compare how much is shaded.");
     }
 }

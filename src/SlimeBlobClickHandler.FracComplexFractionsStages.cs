@@ -9,7 +9,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Frac18_7() {
         string label = "PRACTICE 5 OF 5";
         string question = "5/6 of 18 fish equals:";
-        string choiceHint = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         // All stages in these lessons use the same 16 by 10 plane, size and zoom, so the
         // coordinates below can be compared directly across stages.
@@ -53,7 +53,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The correct answer is index 0, worked as 18 ÷ 6 = 3 per group, then 3 × 5 = 15. The
         // choice 3 is the single-group value and 12 is the count for four groups, so both are
         // deliberate wrong answers.
-        return LessonStageData.AlGraphChoice(label, question, choiceHint, spec,
+        return LessonStageData.AlGraphChoice(label, question, body, spec,
             new string[] { "15", "12", "3" },
             0,
             "18 ÷ 6 = 3 per group, and 5 groups gives 15.",
@@ -91,7 +91,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Frac19_2() {
         string label = "CHECK";
         string question = "(1/2)/(3/4) rewritten as division is:";
-        string choiceHint = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f; spec.XMax = 16f; spec.YMin = 0f; spec.YMax = 10f; spec.Width = 520f; spec.Height = 325f; spec.Zoom = 1.35f; spec.Geo = true;
         // This single horizontal segment at y 5.2 is the fraction bar. The labels at y 6.1 and 4.3
@@ -100,7 +100,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         spec.Segments = new float[][] { new float[] { 3.1f,5.20f,4.90f,5.20f,7f,0f,0f,0f,0f,0f } };
         spec.TextValues = new string[] { "1/2", "3/4", "= 1/2 ÷ 3/4", "A fraction inside a fraction" };
         spec.TextPos = new float[][] { new float[] {4f,6.1f,0f,40f}, new float[] {4f,4.3f,5f,40f}, new float[] {10.5f,5.2f,2f,30f}, new float[] {8f,9f,2f,15f} };
-        return LessonStageData.AlGraphChoice(label, question, choiceHint, spec,
+        return LessonStageData.AlGraphChoice(label, question, body, spec,
             new string[] { "1/2 ÷ 3/4", "1/2 × 3/4", "1/2 + 3/4" },
             0,
             "A complex fraction is the top fraction divided by the bottom fraction.",
@@ -115,7 +115,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Frac19_3() {
         string label = "PRACTICE 1 OF 5";
         string question = "1/2 ÷ 3/4, using keep-change-flip, becomes:";
-        string choiceHint = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f; spec.XMax = 16f; spec.YMin = 0f; spec.YMax = 10f; spec.Width = 520f; spec.Height = 325f; spec.Zoom = 1.35f; spec.Geo = true;
         // The boxes are 2.6 wide and 1.6 tall, from y 4.2 to 5.8, and start at x 1.75, 5.05, 8.35
@@ -142,7 +142,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         spec.TextPos = new float[][] { new float[] {3.05f,5f,7f,24f}, new float[] {6.35f,5f,7f,24f}, new float[] {9.65f,5f,7f,24f}, new float[] {12.95f,5f,7f,24f}, new float[] {8f,8.6f,2f,15f} };
         // The correct choice is index 0. The two wrong choices are the usual mistakes: forgetting
         // to flip, and flipping the first fraction instead of the second.
-        return LessonStageData.AlGraphChoice(label, question, choiceHint, spec,
+        return LessonStageData.AlGraphChoice(label, question, body, spec,
             new string[] { "1/2 × 4/3", "1/2 × 3/4", "2/1 × 3/4" },
             0,
             "Keep 1/2, change ÷ to ×, flip 3/4 to 4/3.",
@@ -152,7 +152,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Frac19_4() {
         string label = "PRACTICE 2 OF 5";
         string question = "1/2 × 4/3 =";
-        string choiceHint = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f; spec.XMax = 16f; spec.YMin = 0f; spec.YMax = 10f; spec.Width = 520f; spec.Height = 325f; spec.Zoom = 1.35f; spec.Geo = true;
         // This uses three boxes, 2.4 wide each, at x 3.7, 6.8 and 9.9, with arrows between them.
@@ -175,7 +175,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The answer 4/6 is left unsimplified on purpose, because Frac19_5 asks the learner to
         // simplify exactly 4/6. The choice 5/5 comes from adding across, and 4/3 is the second
         // factor.
-        return LessonStageData.AlGraphChoice(label, question, choiceHint, spec,
+        return LessonStageData.AlGraphChoice(label, question, body, spec,
             new string[] { "4/6", "5/5", "4/3" },
             0,
             "1×4=4 and 2×3=6, giving 4/6.",
@@ -185,7 +185,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Frac19_5() {
         string label = "PRACTICE 3 OF 5";
         string question = "4/6 simplified is:";
-        string choiceHint = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f; spec.XMax = 16f; spec.YMin = 0f; spec.YMax = 10f; spec.Width = 520f; spec.Height = 325f; spec.Zoom = 1.35f; spec.Geo = true;
         // Two strips of equal length run from x 3.4 to 13.6, a width of 10.2. The top strip is
@@ -206,7 +206,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         spec.TextValues = new string[] { "4/6", "2/3", "Simplify the answer" };
         spec.TextPos = new float[][] { new float[] {2.4f,6.8f,7f,20f}, new float[] {2.4f,3.4f,7f,20f}, new float[] {8f,9.4f,2f,15f} };
         // The correct choice is index 0, 2/3, because the greatest common factor of 4 and 6 is 2.
-        return LessonStageData.AlGraphChoice(label, question, choiceHint, spec,
+        return LessonStageData.AlGraphChoice(label, question, body, spec,
             new string[] { "2/3", "4/6", "1/3" },
             0,
             "4 and 6 share a common factor of 2: 4÷2=2, 6÷2=3.",
@@ -216,7 +216,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Frac19_6() {
         string label = "PRACTICE 4 OF 5";
         string question = "What are the four steps to solve a complex fraction?";
-        string choiceHint = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f; spec.XMax = 16f; spec.YMin = 0f; spec.YMax = 10f; spec.Width = 520f; spec.Height = 325f; spec.Zoom = 1.35f; spec.Geo = true;
         // This is the same four-step diagram as in Frac19_3, here reused as a recall question.
@@ -238,7 +238,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         spec.TextValues = new string[] { "rewrite as ÷", "flip", "multiply", "simplify", "Complex fractions in four steps" };
         spec.TextPos = new float[][] { new float[] {3.05f,5f,7f,24f}, new float[] {6.35f,5f,7f,24f}, new float[] {9.65f,5f,7f,24f}, new float[] {12.95f,5f,7f,24f}, new float[] {8f,8.6f,2f,15f} };
         // The correct choice is index 0. Its step order must match the order of the box labels.
-        return LessonStageData.AlGraphChoice(label, question, choiceHint, spec,
+        return LessonStageData.AlGraphChoice(label, question, body, spec,
             new string[] { "Rewrite as division, flip the second fraction, multiply, simplify", "Add the two fractions directly", "Multiply the two denominators only" },
             0,
             "Rewrite as division, flip, multiply straight across, then simplify.",
@@ -251,7 +251,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Frac19_7() {
         string label = "PRACTICE 5 OF 5";
         string question = "Why is a complex fraction considered a 'boss lesson' combining earlier skills?";
-        string choiceHint = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f; spec.XMax = 16f; spec.YMin = 0f; spec.YMax = 10f; spec.Width = 520f; spec.Height = 325f; spec.Zoom = 1.35f; spec.Geo = true;
         spec.Segments = new float[][] {
@@ -272,7 +272,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         spec.TextValues = new string[] { "rewrite as ÷", "flip", "multiply", "simplify", "Complex fractions in four steps" };
         spec.TextPos = new float[][] { new float[] {3.05f,5f,7f,24f}, new float[] {6.35f,5f,7f,24f}, new float[] {9.65f,5f,7f,24f}, new float[] {12.95f,5f,7f,24f}, new float[] {8f,8.6f,2f,15f} };
         // The correct choice is index 0. It names the same four skills the boxes show.
-        return LessonStageData.AlGraphChoice(label, question, choiceHint, spec,
+        return LessonStageData.AlGraphChoice(label, question, body, spec,
             new string[] { "It uses division, reciprocals, multiplication, and simplifying all in one problem", "It introduces a completely new topic", "It is unrelated to earlier fraction lessons" },
             0,
             "Solving a complex fraction draws on every fraction skill learned so far in one problem.",

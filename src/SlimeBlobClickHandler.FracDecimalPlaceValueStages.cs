@@ -16,7 +16,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string eyebrow = "PRACTICE 3 OF 5";
         string prompt = "In 6.78, what place is the 6 in?";
-        string feedback = "";
+        string body = "";
         AlgPlaneSpec graph = new AlgPlaneSpec();
         // The same 16 by 10 plane, size and zoom are used by every diagram in this file, so box
         // and label coordinates can be copied between questions without rescaling.
@@ -40,7 +40,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         graph.TextPos = new float[][] { new float[]{5.45f,5.1f,7,34}, new float[]{5.45f,3.3f,2,14}, new float[]{6.85f,5.4f,2,44}, new float[]{8.25f,5.1f,7,34}, new float[]{8.25f,3.3f,6,14}, new float[]{10.55f,5.1f,7,34}, new float[]{10.55f,3.3f,6,12f}, new float[]{8,8.6f,2,15} };
         // The answer index 0 points at "Ones". If the choices are reordered, the index must move
         // with the correct one.
-        return LessonStageData.AlGraphChoice(eyebrow, prompt, feedback, graph, new string[] { "Ones", "Tenths", "Hundredths" }, 0, "The digit before the decimal point is the ones place.", "The whole-number digit before the decimal point is the ones place.");
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, graph, new string[] { "Ones", "Tenths", "Hundredths" }, 0, "The digit before the decimal point is the ones place.", "The whole-number digit before the decimal point is the ones place.");
     }
 
     /// <summary>
@@ -51,7 +51,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string eyebrow = "PRACTICE 4 OF 5";
         string prompt = "In 0.463, what place is the 6 in?";
-        string feedback = "";
+        string body = "";
         AlgPlaneSpec graph = new AlgPlaneSpec();
         graph.XMin = 0f; graph.XMax = 16f; graph.YMin = 0f; graph.YMax = 10f; graph.Width = 520f; graph.Height = 325f; graph.Zoom = 1.35f; graph.Geo = true;
         // With four boxes the row starts at 3.21 so that it stays roughly centred on the 16-wide
@@ -65,7 +65,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         graph.TextPos = new float[][] { new float[]{4.3f,5.1f,7,34}, new float[]{4.3f,3.3f,6,14}, new float[]{5.7f,5.4f,2,44}, new float[]{7.1f,5.1f,7,34}, new float[]{7.1f,3.3f,6,14}, new float[]{9.4f,5.1f,7,34}, new float[]{9.4f,3.3f,2,12f}, new float[]{11.7f,5.1f,7,34}, new float[]{11.7f,3.3f,6,12f}, new float[]{8,8.6f,2,15} };
         // Index 0 is "Hundredths". The wrong choices are the neighbouring places, which are the
         // most likely miscounts.
-        return LessonStageData.AlGraphChoice(eyebrow, prompt, feedback, graph, new string[] { "Hundredths", "Tenths", "Thousandths" }, 0, "The second digit after the decimal point is hundredths.", "Count positions carefully: first is tenths, second is hundredths.");
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, graph, new string[] { "Hundredths", "Tenths", "Thousandths" }, 0, "The second digit after the decimal point is hundredths.", "Count positions carefully: first is tenths, second is hundredths.");
     }
 
     /// <summary>
@@ -76,7 +76,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string eyebrow = "PRACTICE 5 OF 5";
         string prompt = "Why does each digit's position matter so much in a decimal?";
-        string feedback = "";
+        string body = "";
         AlgPlaneSpec graph = new AlgPlaneSpec();
         graph.XMin = 0f; graph.XMax = 16f; graph.YMin = 0f; graph.YMax = 10f; graph.Width = 520f; graph.Height = 325f; graph.Zoom = 1.35f; graph.Geo = true;
         // All segment values are 1 here, unlike the previous two questions, so no box is
@@ -87,7 +87,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         graph.TextPos = new float[][] { new float[]{4.3f,5.1f,7,34}, new float[]{4.3f,3.3f,6,14}, new float[]{5.7f,5.4f,2,44}, new float[]{7.1f,5.1f,7,34}, new float[]{7.1f,3.3f,6,14}, new float[]{9.4f,5.1f,7,34}, new float[]{9.4f,3.3f,6,12f}, new float[]{11.7f,5.1f,7,34}, new float[]{11.7f,3.3f,6,12f}, new float[]{8,8.6f,2,15} };
         // The correct answer is first, at index 0. The two wrong choices state the opposite claim
         // in different words.
-        return LessonStageData.AlGraphChoice(eyebrow, prompt, feedback, graph, new string[] { "Because it determines the digit's actual value", "Position never actually matters", "Every digit means the same regardless of position" }, 0, "The exact same digit means a completely different amount depending on its place.", "Place value is what gives a digit its actual meaning within the number.");
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, graph, new string[] { "Because it determines the digit's actual value", "Position never actually matters", "Every digit means the same regardless of position" }, 0, "The exact same digit means a completely different amount depending on its place.", "Place value is what gives a digit its actual meaning within the number.");
     }
 
     /// <summary>
@@ -113,7 +113,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string eyebrow = "CHECK";
         string prompt = "0.1 divided by 10 equals:";
-        string feedback = "";
+        string body = "";
         AlgPlaneSpec graph = new AlgPlaneSpec();
         graph.XMin = 0; graph.XMax = 16; graph.YMin = 0; graph.YMax = 10; graph.Width = 520; graph.Height = 325; graph.Zoom = 1.35f; graph.Geo = true;
         // Boxes are 2.4 wide and start 3.1 apart. Each arrow between boxes is three segments with
@@ -129,7 +129,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         graph.TextPos = new float[][] { new float[]{3.35f,5,7,24}, new float[]{4.9f,6.1f,2,16}, new float[]{6.45f,5,7,24}, new float[]{8,6.1f,2,16}, new float[]{9.55f,5,7,24}, new float[]{11.1f,6.1f,2,16}, new float[]{12.65f,5,7,24}, new float[]{8,8.6f,2,15} };
         // The diagram already shows 0.1 → 0.01, so this question checks reading the chain. The
         // answer index 0 is "0.01".
-        return LessonStageData.AlGraphChoice(eyebrow, prompt, feedback, graph, new string[] { "0.01", "0.001", "1" }, 0, "Dividing by 10 moves one place value smaller: 0.1 → 0.01.", "Each division by 10 moves exactly one place value down.");
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, graph, new string[] { "0.01", "0.001", "1" }, 0, "Dividing by 10 moves one place value smaller: 0.1 → 0.01.", "Each division by 10 moves exactly one place value down.");
     }
 
     /// <summary>
@@ -140,14 +140,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string eyebrow = "PRACTICE 1 OF 5";
         string prompt = "0.01 divided by 10 equals:";
-        string feedback = "";
+        string body = "";
         AlgPlaneSpec graph = new AlgPlaneSpec();
         graph.XMin = 0; graph.XMax = 16; graph.YMin = 0; graph.YMax = 10; graph.Width = 520; graph.Height = 325; graph.Zoom = 1.35f; graph.Geo = true;
         graph.Segments = new float[][] { new float[]{2.15f,4.2f,4.55f,4.2f,1,0,0,0,0,0}, new float[]{4.55f,4.2f,4.55f,5.8f,1,0,0,0,0,0}, new float[]{4.55f,5.8f,2.15f,5.8f,1,0,0,0,0,0}, new float[]{2.15f,5.8f,2.15f,4.2f,1,0,0,0,0,0}, new float[]{4.6f,5f,5.2f,5f,2,0,0,0,0,0}, new float[]{5.2f,5f,5f,5.18f,2,0,0,0,0,0}, new float[]{5.2f,5f,5f,4.82f,2,0,0,0,0,0}, new float[]{5.25f,4.2f,7.65f,4.2f,1,0,0,0,0,0}, new float[]{7.65f,4.2f,7.65f,5.8f,1,0,0,0,0,0}, new float[]{7.65f,5.8f,5.25f,5.8f,1,0,0,0,0,0}, new float[]{5.25f,5.8f,5.25f,4.2f,1,0,0,0,0,0}, new float[]{7.7f,5f,8.3f,5f,2,0,0,0,0,0}, new float[]{8.3f,5f,8.1f,5.18f,2,0,0,0,0,0}, new float[]{8.3f,5f,8.1f,4.82f,2,0,0,0,0,0}, new float[]{8.35f,4.2f,10.75f,4.2f,1,0,0,0,0,0}, new float[]{10.75f,4.2f,10.75f,5.8f,1,0,0,0,0,0}, new float[]{10.75f,5.8f,8.35f,5.8f,1,0,0,0,0,0}, new float[]{8.35f,5.8f,8.35f,4.2f,1,0,0,0,0,0}, new float[]{10.8f,5f,11.4f,5f,2,0,0,0,0,0}, new float[]{11.4f,5f,11.2f,5.18f,2,0,0,0,0,0}, new float[]{11.4f,5f,11.2f,4.82f,2,0,0,0,0,0}, new float[]{11.45f,4.2f,13.85f,4.2f,1,0,0,0,0,0}, new float[]{13.85f,4.2f,13.85f,5.8f,1,0,0,0,0,0}, new float[]{13.85f,5.8f,11.45f,5.8f,1,0,0,0,0,0}, new float[]{11.45f,5.8f,11.45f,4.2f,1,0,0,0,0,0} };
         graph.Polys = new float[][] { new float[]{1f,0.25f,2.15f,4.2f,4.55f,4.2f,4.55f,5.8f,2.15f,5.8f}, new float[]{1f,0.25f,5.25f,4.2f,7.65f,4.2f,7.65f,5.8f,5.25f,5.8f}, new float[]{1f,0.25f,8.35f,4.2f,10.75f,4.2f,10.75f,5.8f,8.35f,5.8f}, new float[]{1f,0.25f,11.45f,4.2f,13.85f,4.2f,13.85f,5.8f,11.45f,5.8f} };
         graph.TextValues = new string[] { "1", "÷ 10", "0.1", "÷ 10", "0.01", "÷ 10", "0.001", "Each place is 10 times smaller" };
         graph.TextPos = new float[][] { new float[]{3.35f,5,7,24}, new float[]{4.9f,6.1f,2,16}, new float[]{6.45f,5,7,24}, new float[]{8,6.1f,2,16}, new float[]{9.55f,5,7,24}, new float[]{11.1f,6.1f,2,16}, new float[]{12.65f,5,7,24}, new float[]{8,8.6f,2,15} };
-        return LessonStageData.AlGraphChoice(eyebrow, prompt, feedback, graph, new string[] { "0.001", "0.1", "0.0001" }, 0, "0.01 ÷ 10 = 0.001.", "Dividing by 10 moves the value one place smaller.");
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, graph, new string[] { "0.001", "0.1", "0.0001" }, 0, "0.01 ÷ 10 = 0.001.", "Dividing by 10 moves the value one place smaller.");
     }
 
     /// <summary>
@@ -158,7 +158,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string eyebrow = "PRACTICE 2 OF 5";
         string prompt = "How many times smaller is a hundredth than a tenth?";
-        string feedback = "";
+        string body = "";
         AlgPlaneSpec graph = new AlgPlaneSpec();
         graph.XMin = 0; graph.XMax = 16; graph.YMin = 0; graph.YMax = 10; graph.Width = 520; graph.Height = 325; graph.Zoom = 1.35f; graph.Geo = true;
         graph.Segments = new float[][] { new float[]{2.15f,4.2f,4.55f,4.2f,1,0,0,0,0,0}, new float[]{4.55f,4.2f,4.55f,5.8f,1,0,0,0,0,0}, new float[]{4.55f,5.8f,2.15f,5.8f,1,0,0,0,0,0}, new float[]{2.15f,5.8f,2.15f,4.2f,1,0,0,0,0,0}, new float[]{4.6f,5f,5.2f,5f,2,0,0,0,0,0}, new float[]{5.2f,5f,5f,5.18f,2,0,0,0,0,0}, new float[]{5.2f,5f,5f,4.82f,2,0,0,0,0,0}, new float[]{5.25f,4.2f,7.65f,4.2f,1,0,0,0,0,0}, new float[]{7.65f,4.2f,7.65f,5.8f,1,0,0,0,0,0}, new float[]{7.65f,5.8f,5.25f,5.8f,1,0,0,0,0,0}, new float[]{5.25f,5.8f,5.25f,4.2f,1,0,0,0,0,0}, new float[]{7.7f,5f,8.3f,5f,2,0,0,0,0,0}, new float[]{8.3f,5f,8.1f,5.18f,2,0,0,0,0,0}, new float[]{8.3f,5f,8.1f,4.82f,2,0,0,0,0,0}, new float[]{8.35f,4.2f,10.75f,4.2f,1,0,0,0,0,0}, new float[]{10.75f,4.2f,10.75f,5.8f,1,0,0,0,0,0}, new float[]{10.75f,5.8f,8.35f,5.8f,1,0,0,0,0,0}, new float[]{8.35f,5.8f,8.35f,4.2f,1,0,0,0,0,0}, new float[]{10.8f,5f,11.4f,5f,2,0,0,0,0,0}, new float[]{11.4f,5f,11.2f,5.18f,2,0,0,0,0,0}, new float[]{11.4f,5f,11.2f,4.82f,2,0,0,0,0,0}, new float[]{11.45f,4.2f,13.85f,4.2f,1,0,0,0,0,0}, new float[]{13.85f,4.2f,13.85f,5.8f,1,0,0,0,0,0}, new float[]{13.85f,5.8f,11.45f,5.8f,1,0,0,0,0,0}, new float[]{11.45f,5.8f,11.45f,4.2f,1,0,0,0,0,0} };
@@ -167,6 +167,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         graph.TextPos = new float[][] { new float[]{3.35f,5,7,24}, new float[]{4.9f,6.1f,2,16}, new float[]{6.45f,5,7,24}, new float[]{8,6.1f,2,16}, new float[]{9.55f,5,7,24}, new float[]{11.1f,6.1f,2,16}, new float[]{12.65f,5,7,24}, new float[]{8,8.6f,2,15} };
         // Index 0 is "10 times". "100 times" is the ratio between places two steps apart, which
         // makes it the likely wrong pick.
-        return LessonStageData.AlGraphChoice(eyebrow, prompt, feedback, graph, new string[] { "10 times", "100 times", "2 times" }, 0, "Each place value is exactly 10 times smaller than the one before it.", "Adjacent place values always differ by a factor of exactly 10.");
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, graph, new string[] { "10 times", "100 times", "2 times" }, 0, "Each place value is exactly 10 times smaller than the one before it.", "Adjacent place values always differ by a factor of exactly 10.");
     }
 }

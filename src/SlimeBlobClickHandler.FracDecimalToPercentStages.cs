@@ -14,7 +14,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 	{
 		string headerText = "PRACTICE 3 OF 5";
 		string prompt = "75% simplified as a fraction is:";
-		string formulaHint = "";
+		string body = "";
 		// The plane settings are repeated unchanged in every grid stage. A change in one stage
 		// will not carry over to the others.
 		SlimeBlobClickHandler.AlgPlaneSpec algPlaneSpec = new SlimeBlobClickHandler.AlgPlaneSpec();
@@ -479,7 +479,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 		};
 		// The 0 after the options points at options[0], "3/4", which is the answer the feedback
 		// line names. Reordering the options means changing this index too.
-		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(headerText, prompt, formulaHint, algPlaneSpec, options, 0, "75/100 simplifies to 3/4.", "Write over 100, then simplify using the GCF.");
+		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(headerText, prompt, body, algPlaneSpec, options, 0, "75/100 simplifies to 3/4.", "Write over 100, then simplify using the GCF.");
 	}
 
 	/// <summary>
@@ -490,7 +490,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 	{
 		string headerText = "PRACTICE 4 OF 5";
 		string prompt = "Why does every percentage start as a fraction with denominator 100?";
-		string formulaHint = "";
+		string body = "";
 		SlimeBlobClickHandler.AlgPlaneSpec algPlaneSpec = new SlimeBlobClickHandler.AlgPlaneSpec();
 		algPlaneSpec.XMin = 0f;
 		algPlaneSpec.XMax = 16f;
@@ -909,7 +909,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 			"Percentages have no connection to fractions"
 		};
 		// Index 0 selects the "out of 100" option, which the feedback line restates.
-		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(headerText, prompt, formulaHint, algPlaneSpec, options, 0, "The definition of percent already gives you the denominator: 100.", "Percent literally means per hundred, so the starting fraction is always over 100.");
+		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(headerText, prompt, body, algPlaneSpec, options, 0, "The definition of percent already gives you the denominator: 100.", "Percent literally means per hundred, so the starting fraction is always over 100.");
 	}
 
 	/// <summary>
@@ -919,7 +919,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 	{
 		string headerText = "PRACTICE 5 OF 5";
 		string prompt = "40% simplified as a fraction is:";
-		string formulaHint = "";
+		string body = "";
 		SlimeBlobClickHandler.AlgPlaneSpec algPlaneSpec = new SlimeBlobClickHandler.AlgPlaneSpec();
 		algPlaneSpec.XMin = 0f;
 		algPlaneSpec.XMax = 16f;
@@ -1314,7 +1314,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 		};
 		// Index 0 is "2/5". The hint's GCF step (dividing by 20) is what separates it from the
 		// equal but unsimplified 4/10 and 40/100.
-		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(headerText, prompt, formulaHint, algPlaneSpec, options, 0, "40/100 simplifies to 2/5.", "Write over 100, then simplify using the GCF.");
+		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(headerText, prompt, body, algPlaneSpec, options, 0, "40/100 simplifies to 2/5.", "Write over 100, then simplify using the GCF.");
 	}
 
 	/// <summary>
@@ -1354,7 +1354,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string headerText = "CHECK";
         string prompt = "0.72 as a percentage is:";
-        string formulaHint = "";
+        string body = "";
         // The bounds, size and zoom are the same as the Frac35 stages, so the grid line and
         // shading coordinates below can be shared between stages as they stand.
         SlimeBlobClickHandler.AlgPlaneSpec algPlaneSpec = new SlimeBlobClickHandler.AlgPlaneSpec();
@@ -1805,7 +1805,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             "0.72%"
         };
         // Index 0 is "72%", the value the feedback line computes.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(headerText, prompt, formulaHint, algPlaneSpec, options, 0, "0.72 × 100 = 72%.", "Multiply the decimal by 100 to convert it to a percentage.");
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(headerText, prompt, body, algPlaneSpec, options, 0, "0.72 × 100 = 72%.", "Multiply the decimal by 100 to convert it to a percentage.");
     }
 
     /// <summary>
@@ -1816,7 +1816,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string headerText = "PRACTICE 1 OF 5";
         string prompt = "0.3 as a percentage is:";
-        string formulaHint = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec algPlaneSpec = new SlimeBlobClickHandler.AlgPlaneSpec();
         algPlaneSpec.XMin = 0f;
         algPlaneSpec.XMax = 16f;
@@ -2197,7 +2197,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             "0.3%"
         };
         // Index 0 is "30%", the value the feedback line computes.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(headerText, prompt, formulaHint, algPlaneSpec, options, 0, "0.3 × 100 = 30%.", "Multiply the decimal by 100.");
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(headerText, prompt, body, algPlaneSpec, options, 0, "0.3 × 100 = 30%.", "Multiply the decimal by 100.");
     }
 
     /// <summary>
@@ -2207,7 +2207,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string headerText = "PRACTICE 2 OF 5";
         string prompt = "0.05 as a percentage is:";
-        string formulaHint = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec algPlaneSpec = new SlimeBlobClickHandler.AlgPlaneSpec();
         algPlaneSpec.XMin = 0f;
         algPlaneSpec.XMax = 16f;
@@ -2563,6 +2563,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             "50%"
         };
         // Index 0 is "5%", the value the feedback line computes.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(headerText, prompt, formulaHint, algPlaneSpec, options, 0, "0.05 × 100 = 5%.", "Multiply the decimal by 100.");
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(headerText, prompt, body, algPlaneSpec, options, 0, "0.05 × 100 = 5%.", "Multiply the decimal by 100.");
     }
 }

@@ -10,7 +10,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string tag = "PRACTICE 2 OF 5";
         string prompt = "6.3 ÷ 0.9 =";
-        string feedback = "";
+        string body = "";
         // Diagram for 6.3 ÷ 0.9 uses seven boxes of equal width (about 1.65 units each, with 0.06
         // gaps), one per group of 0.9, so counting boxes gives the answer 7. Adding or removing a
         // box changes what the picture says, so the box count must stay equal to the correct
@@ -69,7 +69,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The correct choice is at index 0, so the order of the choices array matters. The same
         // rule holds for every AlGraphChoice call here.
-        return LessonStageData.AlGraphChoice(tag, prompt, feedback, plane,
+        return LessonStageData.AlGraphChoice(tag, prompt, body, plane,
             new[] { "7", "0.7", "70" }, 0,
             "Multiply both by 10: 63 ÷ 9 = 7.",
             "Multiply both numbers by 10 to make the divisor a whole number.");
@@ -79,7 +79,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string tag = "PRACTICE 3 OF 5";
         string prompt = "Why does multiplying both numbers by 10 not change the answer?";
-        string feedback = "";
+        string body = "";
         // Before-and-after picture: the left box holds 4.8 ÷ 0.6 and the right holds 48 ÷ 6, with
         // a three-line arrow between them (a shaft plus two short heads at ±0.18). Both give 8,
         // which is the idea the correct choice states.
@@ -115,7 +115,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new[] { 8f, 8.6f, 2f, 15f },
             },
         };
-        return LessonStageData.AlGraphChoice(tag, prompt, feedback, plane,
+        return LessonStageData.AlGraphChoice(tag, prompt, body, plane,
             new[]
             {
                 "Because scaling both the dividend and divisor by the same factor preserves the division result",
@@ -131,7 +131,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string tag = "PRACTICE 4 OF 5";
         string prompt = "1.6 ÷ 0.4 =";
-        string feedback = "";
+        string body = "";
         // Four boxes, each 2.94 units wide, stand for the groups of 0.4 inside 1.6. The count of
         // four must match the correct choice "4".
         var plane = new AlgPlaneSpec
@@ -171,7 +171,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new[] { 8f, 3.3f, 2f, 18f },
             },
         };
-        return LessonStageData.AlGraphChoice(tag, prompt, feedback, plane,
+        return LessonStageData.AlGraphChoice(tag, prompt, body, plane,
             new[] { "4", "0.4", "40" }, 0,
             "Multiply both by 10: 16 ÷ 4 = 4.",
             "Multiply both numbers by 10 to make the divisor a whole number.");
@@ -181,7 +181,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string tag = "PRACTICE 5 OF 5";
         string prompt = "9.6 ÷ 1.2 =";
-        string feedback = "";
+        string body = "";
         // Eight boxes of 1.44 units on a 1.5-unit pitch show that 9.6 ÷ 1.2 = 8. The style values
         // cycle and then repeat 0 and 5, so the colours only set neighbouring boxes apart and
         // carry no meaning of their own.
@@ -242,7 +242,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new[] { 8f, 3.3f, 2f, 18f },
             },
         };
-        return LessonStageData.AlGraphChoice(tag, prompt, feedback, plane,
+        return LessonStageData.AlGraphChoice(tag, prompt, body, plane,
             new[] { "8", "0.8", "80" }, 0,
             "Multiply both by 10: 96 ÷ 12 = 8.",
             "Multiply both numbers by 10 to make the divisor a whole number.");
@@ -293,7 +293,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string tag = "CHECK";
         string prompt = "25 shaded squares out of 100 represents:";
-        string feedback = "";
+        string body = "";
         // A 10 × 10 grid from (2, 1.5) to (8.6, 8.1), with lines every 0.66 units, so each cell is
         // 1% of the whole. Style 7 marks the outer border and the middle lines at 5.3 and 4.8;
         // style 6 marks the inner lines.
@@ -340,7 +340,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new[] { 8f, 9.4f, 2f, 15f },
             },
         };
-        return LessonStageData.AlGraphChoice(tag, prompt, feedback, plane,
+        return LessonStageData.AlGraphChoice(tag, prompt, body, plane,
             new[] { "25%", "0.025", "2.5%" }, 0,
             "25 out of 100 is 25%.", "A percentage directly counts squares shaded out of 100.");
     }
@@ -349,7 +349,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string tag = "PRACTICE 1 OF 5";
         string prompt = "60 shaded squares out of 100 represents:";
-        string feedback = "";
+        string body = "";
         // Same grid as the 25% check. Six full rows of 10 are shaded from the top down to 4.14,
         // giving 6 × 10 = 60 squares. The lowest shaded row's lower edge lands on the grid line at
         // 4.14.
@@ -401,7 +401,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The wrong choices 0.6% and 6% model slipping the decimal point. The correct choice stays
         // at index 0.
-        return LessonStageData.AlGraphChoice(tag, prompt, feedback, plane,
+        return LessonStageData.AlGraphChoice(tag, prompt, body, plane,
             new[] { "60%", "0.6%", "6%" }, 0,
             "60 out of 100 is 60%.", "The percent sign directly represents parts out of 100.");
     }

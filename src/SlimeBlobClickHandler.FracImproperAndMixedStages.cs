@@ -15,7 +15,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // Every vertical divider and both horizontal edges of a bar are separate segments.
         // Changing the number of cells means moving each divider so the cells stay equal.
-        var g = new AlgPlaneSpec
+        var plane = new AlgPlaneSpec
         {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
             Segments = new[]
@@ -37,7 +37,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The correct choice is index 0, so the first string must stay the right answer if the
         // choices are reordered.
         return LessonStageData.AlGraphChoice("PRACTICE 1 OF 5","7/3 grouped into wholes of 3 gives:","",
-            g, new[]{"2 wholes with 1 left over","3 wholes","1 whole with 4 left over"},0,
+            plane, new[]{"2 wholes with 1 left over","3 wholes","1 whole with 4 left over"},0,
             "7 ÷ 3 = 2 remainder 1.","Divide 7 by 3 to find whole groups and the remainder.");
     }
 
@@ -48,7 +48,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Frac5_4()
     {
         // The single polygon covers the whole bar, showing all nine ninths shaded as one whole.
-        var g = new AlgPlaneSpec
+        var plane = new AlgPlaneSpec
         {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
             Segments = new[]
@@ -62,7 +62,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The first choice is correct because improper means numerator ≥ denominator, and equality
         // counts.
         return LessonStageData.AlGraphChoice("PRACTICE 2 OF 5","Is 9/9 an improper fraction?","",
-            g,new[]{"Yes, since 9 ≥ 9","No","Cannot tell"},0,"Numerator equals denominator, satisfying numerator ≥ denominator.","Improper fractions include the case where numerator equals denominator.");
+            plane,new[]{"Yes, since 9 ≥ 9","No","Cannot tell"},0,"Numerator equals denominator, satisfying numerator ≥ denominator.","Improper fractions include the case where numerator equals denominator.");
     }
 
     /// <summary>
@@ -71,7 +71,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac5_5()
     {
-        var g = new AlgPlaneSpec
+        var plane = new AlgPlaneSpec
         {
             XMin=0f,XMax=16f,YMin=0f,YMax=10f,Width=520f,Height=325f,Zoom=1.35f,Geo=true,
             Segments = new[]
@@ -89,7 +89,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 marks "1 whole with 3 left over" as correct, from 8 ÷ 5 = 1 remainder 3.
         return LessonStageData.AlGraphChoice("PRACTICE 3 OF 5","8/5 grouped into wholes of 5 gives:","",
-            g,new[]{"1 whole with 3 left over","1 whole with 5 left over","2 wholes"},0,
+            plane,new[]{"1 whole with 3 left over","1 whole with 5 left over","2 wholes"},0,
             "8 ÷ 5 = 1 remainder 3.","Divide 8 by 5 to find whole groups and the remainder.");
     }
 
@@ -100,7 +100,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac5_6()
     {
-        var g = new AlgPlaneSpec
+        var plane = new AlgPlaneSpec
         {
             XMin=0f,XMax=16f,YMin=0f,YMax=10f,Width=520f,Height=325f,Zoom=1.35f,Geo=true,
             Segments = new[]
@@ -119,7 +119,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The first choice is correct. The second describes a proper fraction and the third is a
         // distractor.
         return LessonStageData.AlGraphChoice("PRACTICE 4 OF 5","What makes a fraction improper?","",
-            g,new[]{"The numerator is at least as large as the denominator","The denominator is larger than the numerator","It has an odd denominator"},0,
+            plane,new[]{"The numerator is at least as large as the denominator","The denominator is larger than the numerator","It has an odd denominator"},0,
             "Improper means numerator ≥ denominator, representing one whole or more.","Improper fractions specifically have a numerator that is not smaller than the denominator.");
     }
 
@@ -129,7 +129,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac5_7()
     {
-        var g = new AlgPlaneSpec
+        var plane = new AlgPlaneSpec
         {
             XMin=0f,XMax=16f,YMin=0f,YMax=10f,Width=520f,Height=325f,Zoom=1.35f,Geo=true,
             Segments = new[]
@@ -151,7 +151,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The answer follows from 10 ÷ 4 = 2 remainder 2. "2 wholes with 4 left over" is wrong
         // because a remainder must be smaller than the divisor.
         return LessonStageData.AlGraphChoice("PRACTICE 5 OF 5","10/4 grouped into wholes of 4 gives:","",
-            g,new[]{"2 wholes with 2 left over","2 wholes with 4 left over","1 whole with 6 left over"},0,
+            plane,new[]{"2 wholes with 2 left over","2 wholes with 4 left over","1 whole with 6 left over"},0,
             "10 ÷ 4 = 2 remainder 2.","Divide 10 by 4 to find whole groups and the remainder.");
     }
 
@@ -175,7 +175,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // Two text labels are placed at different heights, 9 and 2.3, so the title and the caption
         // under the bars do not overlap.
-        var g = new AlgPlaneSpec
+        var plane = new AlgPlaneSpec
         {
             XMin=0f,XMax=16f,YMin=0f,YMax=10f,Width=520f,Height=325f,Zoom=1.35f,Geo=true,
             Segments = new[]
@@ -195,7 +195,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextValues=new[]{"A mixed number","2 wholes and 3/4"},TextPos=new[]{new[]{8f,9f,2f,15f},new[]{8f,2.3f,2f,17f}}
         };
         return LessonStageData.AlGraphChoice("CHECK","What is a mixed number?","",
-            g,new[]{"A whole number plus a proper fraction","Two fractions added together","A fraction greater than 2"},0,
+            plane,new[]{"A whole number plus a proper fraction","Two fractions added together","A fraction greater than 2"},0,
             "A mixed number combines a whole number with a proper fraction.","A mixed number specifically pairs a whole number with a fraction part.");
     }
 
@@ -207,7 +207,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // The 0.35-unit gap between bars (4.47 to 4.82) keeps the wholes visually separate. All
         // four bars must keep the same width for the cells to be equal.
-        var g = new AlgPlaneSpec
+        var plane = new AlgPlaneSpec
         {
             XMin=0f,XMax=16f,YMin=0f,YMax=10f,Width=520f,Height=325f,Zoom=1.35f,Geo=true,
             Segments = new[]
@@ -232,7 +232,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // "31/4" is included as a distractor for students who read the whole and the numerator as
         // one number.
         return LessonStageData.AlGraphChoice("PRACTICE 1 OF 5","3 1/4 means:","",
-            g,new[]{"3 wholes plus 1/4","3 times 1/4","31/4"},0,
+            plane,new[]{"3 wholes plus 1/4","3 times 1/4","31/4"},0,
             "3 1/4 is 3 whole units plus an additional 1/4.","A mixed number is addition, not multiplication, of a whole and a fraction.");
     }
 
@@ -242,7 +242,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac6_4()
     {
-        var g = new AlgPlaneSpec
+        var plane = new AlgPlaneSpec
         {
             XMin=0f,XMax=16f,YMin=0f,YMax=10f,Width=520f,Height=325f,Zoom=1.35f,Geo=true,
             Segments = new[]
@@ -260,7 +260,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The first choice, 1 2/3, is correct. "3/2" reverses the digits and does not equal 5/3.
         return LessonStageData.AlGraphChoice("PRACTICE 2 OF 5","How would you write 1 whole plus 2/3?","",
-            g,new[]{"1 2/3","1 + 2 + 3","3/2"},0,
+            plane,new[]{"1 2/3","1 + 2 + 3","3/2"},0,
             "Written as a mixed number: 1 2/3.","Combine the whole number and fraction directly, side by side.");
     }
 }

@@ -27,14 +27,14 @@ public partial class SlimeBlobClickHandler
     static LessonStageData Frac5_2()
     {
         // Checks the whole-and-remainder reading of 5/4 using two bars of four cells each.
-        string h = "CHECK"; string n = "5/4 grouped into wholes of 4 gives:"; string img = "";
-        var g = new AlgPlaneSpec
+        string eyebrow = "CHECK"; string title = "5/4 grouped into wholes of 4 gives:"; string body = "";
+        var plane = new AlgPlaneSpec
         {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f,
             Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true
         };
         // two bars of four cells: the first fully shaded, one cell of the second shaded
-        g.Segments = new[]
+        plane.Segments = new[]
         {
             new float[] { 3.53f, 3.9f, 3.53f, 5.3f, 7, 0, 0, 0, 0, 0 },
             new float[] { 4.6f, 3.9f, 4.6f, 5.3f, 7, 0, 0, 0, 0, 0 },
@@ -54,16 +54,16 @@ public partial class SlimeBlobClickHandler
         // The first shape fills the whole first bar, from 3.53 to 7.83. The second fills one cell,
         // from 8.18 to 9.25. That gives 4 + 1 = 5 quarters. Each cell is about 1.075 wide (4.3 /
         // 4).
-        g.Polys = new[]
+        plane.Polys = new[]
         {
             new float[] { 0f, 0.5f, 3.53f, 3.9f, 7.83f, 3.9f, 7.83f, 5.3f, 3.53f, 5.3f },
             new float[] { 0f, 0.5f, 8.18f, 3.9f, 9.25f, 3.9f, 9.25f, 5.3f, 8.18f, 5.3f }
         };
-        g.TextValues = new[] { "5/4 shown with bars of 4" };
-        g.TextPos = new[] { new float[] { 8f, 9f, 2, 15 } };
+        plane.TextValues = new[] { "5/4 shown with bars of 4" };
+        plane.TextPos = new[] { new float[] { 8f, 9f, 2, 15 } };
         // 5 ÷ 4 = 1 remainder 1. The first choice, index 0, states this. The decoys confuse the
         // denominator with the count of wholes or the remainder.
-        return LessonStageData.AlGraphChoice(h, n, img, g,
+        return LessonStageData.AlGraphChoice(eyebrow, title, body, plane,
             new[] { "1 whole with 1 left over", "4 wholes", "1 whole with 4 left over" }, 0,
             "5 ÷ 4 = 1 remainder 1, so it is 1 whole and 1/4 left over.",
             "Divide the numerator by the denominator to find whole groups and the remainder.");

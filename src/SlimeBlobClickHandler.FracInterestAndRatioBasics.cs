@@ -8,9 +8,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac45_4()
     {
-        string mode = "PRACTICE 2 OF 5";
+        string eyebrow = "PRACTICE 2 OF 5";
         string question = "P=200, r=3%, t=5 years. What is the total amount after interest?";
-        string prompt = "";
+        string body = "";
         AlgPlaneSpec visual = new AlgPlaneSpec();
         visual.XMin = 0;
         visual.XMax = 16;
@@ -53,7 +53,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The answer index 0 points at "$230". "$30" is the interest alone and "$206" is a single
         // year added, so both catch the usual mistakes. If the choices are reordered, the index
         // has to follow.
-        return LessonStageData.AlGraphChoice(mode, question, prompt, visual, new string[] { "$230", "$30", "$206" }, 0, "I = 200×0.03×5 = 30, and 200+30=230.", "Calculate the interest first (I=Prt), then add it to the principal.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, visual, new string[] { "$230", "$30", "$206" }, 0, "I = 200×0.03×5 = 30, and 200+30=230.", "Calculate the interest first (I=Prt), then add it to the principal.");
     }
 
     /// <summary>
@@ -62,9 +62,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac45_5()
     {
-        string mode = "PRACTICE 3 OF 5";
+        string eyebrow = "PRACTICE 3 OF 5";
         string question = "With SIMPLE interest, does each year's interest amount change or stay the same?";
-        string prompt = "";
+        string body = "";
         AlgPlaneSpec visual = new AlgPlaneSpec();
         visual.XMin = 0;
         visual.XMax = 16;
@@ -98,7 +98,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 is the "stays the same" option. The feedback relies on the same-amount-each-year
         // idea shown in Frac45_4.
-        return LessonStageData.AlGraphChoice(mode, question, prompt, visual, new string[] { "It stays the same every year, based on the original principal", "It grows larger every year", "It shrinks every year" }, 0, "Simple interest is always calculated on the original principal, so each year adds the same amount.", "Unlike compound interest, simple interest does not grow based on the accumulated balance.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, visual, new string[] { "It stays the same every year, based on the original principal", "It grows larger every year", "It shrinks every year" }, 0, "Simple interest is always calculated on the original principal, so each year adds the same amount.", "Unlike compound interest, simple interest does not grow based on the accumulated balance.");
     }
 
     /// <summary>
@@ -107,9 +107,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac45_6()
     {
-        string mode = "PRACTICE 4 OF 5";
+        string eyebrow = "PRACTICE 4 OF 5";
         string question = "P=1000, r=2%, t=1 year. What is the interest?";
-        string prompt = "";
+        string body = "";
         AlgPlaneSpec visual = new AlgPlaneSpec();
         visual.XMin = 0;
         visual.XMax = 16;
@@ -137,14 +137,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The distractors "$2" and "$200" are off by a factor of ten either way, which is the
         // result of misplacing the decimal when turning 2% into 0.02.
-        return LessonStageData.AlGraphChoice(mode, question, prompt, visual, new string[] { "$20", "$2", "$200" }, 0, "I = 1000 × 0.02 × 1 = 20.", "Multiply principal × rate (as a decimal) × time.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, visual, new string[] { "$20", "$2", "$200" }, 0, "I = 1000 × 0.02 × 1 = 20.", "Multiply principal × rate (as a decimal) × time.");
     }
 
     private static LessonStageData Frac45_7()
     {
-        string mode = "PRACTICE 5 OF 5";
+        string eyebrow = "PRACTICE 5 OF 5";
         string question = "What do the letters in I=Prt each represent?";
-        string prompt = "";
+        string body = "";
         AlgPlaneSpec visual = new AlgPlaneSpec();
         visual.XMin = 0;
         visual.XMax = 16;
@@ -175,7 +175,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 is "Interest, Principal, rate, time". The other options keep the same first
         // letters so that the letters alone cannot give the answer away.
-        return LessonStageData.AlGraphChoice(mode, question, prompt, visual, new string[] { "Interest, Principal, rate, time", "Income, Profit, return, total", "Interest, Percent, rate, tax" }, 0, "I=Interest, P=Principal, r=rate, t=time.", "Each letter stands for a specific part of the simple interest formula: Interest, Principal, rate, time.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, visual, new string[] { "Interest, Principal, rate, time", "Income, Profit, return, total", "Interest, Percent, rate, tax" }, 0, "I=Interest, P=Principal, r=rate, t=time.", "Each letter stands for a specific part of the simple interest formula: Interest, Principal, rate, time.");
     }
 
     // --- Ratios L0 (Understanding Ratios) ---

@@ -13,8 +13,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The step label is fixed text, not counted, so moving or adding a practice step means
         // relabelling the others by hand.
         string step = "PRACTICE 2 OF 5";
-        string whyLine = "What does LCD stand for?";
-        string startLine = "";
+        string title = "What does LCD stand for?";
+        string body = "";
         AlgPlaneSpec geo = new AlgPlaneSpec();
         geo.XMin = 0f;
         geo.XMax = 16f;
@@ -108,7 +108,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The 0 points at the first choice, which holds the right answer, so reordering the choice
         // array means moving this index with it. The first string confirms the answer and the
         // second corrects a wrong pick.
-        return LessonStageData.AlGraphChoice(step, whyLine, startLine, geo,
+        return LessonStageData.AlGraphChoice(step, title, body, geo,
             new string[] { "Least Common Denominator", "Largest Common Divisor", "Lowest Common Digit" }, 0,
             "LCD is the least (smallest) denominator two fractions can share.",
             "LCD specifically stands for Least Common Denominator.");
@@ -123,8 +123,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         string step = "PRACTICE 3 OF 5";
         // The question text repeats the drawn numbers, so the prompt, TextValues and choices must
         // change together or they disagree.
-        string whyLine = "Multiples of 4: 4,8,12,16. Multiples of 6: 6,12,18. What is the LCD?";
-        string startLine = "";
+        string title = "Multiples of 4: 4,8,12,16. Multiples of 6: 6,12,18. What is the LCD?";
+        string body = "";
         AlgPlaneSpec geo = new AlgPlaneSpec();
         geo.XMin = 0f;
         geo.XMax = 16f;
@@ -190,7 +190,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Choice 0, "12", is the right one. 24 is a common multiple but not the least, and 6 is in
         // only one list.
-        return LessonStageData.AlGraphChoice(step, whyLine, startLine, geo,
+        return LessonStageData.AlGraphChoice(step, title, body, geo,
             new string[] { "12", "24", "6" }, 0,
             "12 is the first shared multiple.",
             "Find the smallest number appearing in both lists.");
@@ -203,8 +203,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Frac12_6()
     {
         string step = "PRACTICE 4 OF 5";
-        string whyLine = "Why is finding the LEAST common denominator useful, rather than just any common one?";
-        string startLine = "";
+        string title = "Why is finding the LEAST common denominator useful, rather than just any common one?";
+        string body = "";
         AlgPlaneSpec geo = new AlgPlaneSpec();
         geo.XMin = 0f;
         geo.XMax = 16f;
@@ -280,7 +280,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Choice 0 is the right answer. The other two are the distractors the feedback strings
         // respond to.
-        return LessonStageData.AlGraphChoice(step, whyLine, startLine, geo,
+        return LessonStageData.AlGraphChoice(step, title, body, geo,
             new string[] { "It keeps the numbers as small and simple as possible", "Larger denominators are always required", "It does not actually matter" }, 0,
             "The smallest shared denominator keeps calculations simpler.",
             "Using the smallest common denominator avoids unnecessarily large numbers.");
@@ -293,8 +293,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Frac12_7()
     {
         string step = "PRACTICE 5 OF 5";
-        string whyLine = "Multiples of 5: 5,10,15,20. Multiples of 10: 10,20,30. What is the LCD?";
-        string startLine = "";
+        string title = "Multiples of 5: 5,10,15,20. Multiples of 10: 10,20,30. What is the LCD?";
+        string body = "";
         AlgPlaneSpec geo = new AlgPlaneSpec();
         geo.XMin = 0f;
         geo.XMax = 16f;
@@ -360,7 +360,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Choice 0, "10", is the right one. 50 (5 × 10) is a common multiple but not the least,
         // and 5 is only in the upper list.
-        return LessonStageData.AlGraphChoice(step, whyLine, startLine, geo,
+        return LessonStageData.AlGraphChoice(step, title, body, geo,
             new string[] { "10", "50", "5" }, 0,
             "10 is the first shared multiple.",
             "Find the smallest number appearing in both lists.");

@@ -14,19 +14,19 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// the gaps or piece width change, the last shaded shape has to be moved to match.
     /// </summary>
     private static LessonStageData Frac6_5() {
-	string b = $"PRACTICE 3 OF 5";
-	string c = "In the mixed number 4 2/5, what is the whole number part?";
-	string d = $"";
-	var a = new AlgPlaneSpec();
-	a.XMin = 0;
-	a.XMax = 16;
-	a.YMin = 0;
-	a.YMax = 10;
-	a.Width = 520;
-	a.Height = 325;
-	a.Zoom = 1.35f;
-	a.Geo = true;
-	a.Segments = new float[][]{
+	string eyebrow = $"PRACTICE 3 OF 5";
+	string title = "In the mixed number 4 2/5, what is the whole number part?";
+	string body = $"";
+	var plane = new AlgPlaneSpec();
+	plane.XMin = 0;
+	plane.XMax = 16;
+	plane.YMin = 0;
+	plane.YMax = 10;
+	plane.Width = 520;
+	plane.Height = 325;
+	plane.Zoom = 1.35f;
+	plane.Geo = true;
+	plane.Segments = new float[][]{
 	new float[] {1.3f,3.9f,1.3f,5.3f,7,0,0,0,0,0},
 	new float[] {1.78f,3.9f,1.78f,5.3f,7,0,0,0,0,0},
 	new float[] {2.26f,3.9f,2.26f,5.3f,7,0,0,0,0,0},
@@ -70,21 +70,21 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 	};
 	// The first four shapes cover their whole bars, and the last covers only two fifths of its
 	// bar. Together they are the shaded amount of 4 2/5.
-	a.Polys = new float[][]{
+	plane.Polys = new float[][]{
 	new float[] {0,0.5f,1.3f,3.9f,3.7f,3.9f,3.7f,5.3f,1.3f,5.3f},
 	new float[] {0,0.5f,4.05f,3.9f,6.45f,3.9f,6.45f,5.3f,4.05f,5.3f},
 	new float[] {0,0.5f,6.8f,3.9f,9.2f,3.9f,9.2f,5.3f,6.8f,5.3f},
 	new float[] {0,0.5f,9.55f,3.9f,11.95f,3.9f,11.95f,5.3f,9.55f,5.3f},
 	new float[] {0,0.5f,12.3f,3.9f,13.26f,3.9f,13.26f,5.3f,12.3f,5.3f}
 	};
-	a.TextValues = new string[]{"4 2/5","4 wholes and 2/5"};
-	a.TextPos = new float[][]{
+	plane.TextValues = new string[]{"4 2/5","4 wholes and 2/5"};
+	plane.TextPos = new float[][]{
 	new float[] {8,9,2,15},
 	new float[] {8,2.3f,2,17}
 	};
 	// Index 0 marks the correct choice, so "4" must stay first in the options array or the index
 	// must change with it.
-	return LessonStageData.AlGraphChoice(b, c, d,a, new string[]{"4", "2", "5"}, 0,
+	return LessonStageData.AlGraphChoice(eyebrow, title, body,plane, new string[]{"4", "2", "5"}, 0,
 	"4 is the whole number part.", "The whole number comes first in a mixed number.");
 }
 /// <summary>
@@ -92,19 +92,19 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 /// geometry has to be made in both methods to keep them alike.
 /// </summary>
 private static LessonStageData Frac6_6() {
-	string b = $"PRACTICE 4 OF 5";
-	string c = "In the mixed number 4 2/5, what is the fraction part?";
-	string d = $"";
-	var a = new AlgPlaneSpec();
-	a.XMin = 0;
-	a.XMax = 16;
-	a.YMin = 0;
-	a.YMax = 10;
-	a.Width = 520;
-	a.Height = 325;
-	a.Zoom = 1.35f;
-	a.Geo = true;
-	a.Segments = new float[][]{
+	string eyebrow = $"PRACTICE 4 OF 5";
+	string title = "In the mixed number 4 2/5, what is the fraction part?";
+	string body = $"";
+	var plane = new AlgPlaneSpec();
+	plane.XMin = 0;
+	plane.XMax = 16;
+	plane.YMin = 0;
+	plane.YMax = 10;
+	plane.Width = 520;
+	plane.Height = 325;
+	plane.Zoom = 1.35f;
+	plane.Geo = true;
+	plane.Segments = new float[][]{
 	new float[] {1.3f,3.9f,1.3f,5.3f,7,0,0,0,0,0},
 	new float[] {1.78f,3.9f,1.78f,5.3f,7,0,0,0,0,0},
 	new float[] {2.26f,3.9f,2.26f,5.3f,7,0,0,0,0,0},
@@ -146,21 +146,21 @@ private static LessonStageData Frac6_6() {
 	new float[] {12.3f,3.9f,14.7f,3.9f,7,0,0,0,0,0},
 	new float[] {12.3f,5.3f,14.7f,5.3f,7,0,0,0,0,0}
 	};
-	a.Polys = new float[][]{
+	plane.Polys = new float[][]{
 	new float[] {0,0.5f,1.3f,3.9f,3.7f,3.9f,3.7f,5.3f,1.3f,5.3f},
 	new float[] {0,0.5f,4.05f,3.9f,6.45f,3.9f,6.45f,5.3f,4.05f,5.3f},
 	new float[] {0,0.5f,6.8f,3.9f,9.2f,3.9f,9.2f,5.3f,6.8f,5.3f},
 	new float[] {0,0.5f,9.55f,3.9f,11.95f,3.9f,11.95f,5.3f,9.55f,5.3f},
 	new float[] {0,0.5f,12.3f,3.9f,13.26f,3.9f,13.26f,5.3f,12.3f,5.3f}
 	};
-	a.TextValues = new string[]{"4 2/5","4 wholes and 2/5"};
-	a.TextPos = new float[][]{
+	plane.TextValues = new string[]{"4 2/5","4 wholes and 2/5"};
+	plane.TextPos = new float[][]{
 	new float[] {8,9,2,15},
 	new float[] {8,2.3f,2,17}
 	};
 	// The correct answer "2/5" sits at index 0. "4/5" and "2/4" are there to catch a child who
 	// mixes up the whole number with the numerator or the denominator.
-	return LessonStageData.AlGraphChoice(b, c, d,a, new string[]{"2/5", "4/5", "2/4"}, 0,
+	return LessonStageData.AlGraphChoice(eyebrow, title, body,plane, new string[]{"2/5", "4/5", "2/4"}, 0,
 	"2/5 is the fraction part that follows the whole number.", "The fraction part is written after the whole number.");
 }
 /// <summary>
@@ -169,31 +169,31 @@ private static LessonStageData Frac6_6() {
 /// fraction part is shown to be less than one whole.
 /// </summary>
 private static LessonStageData Frac6_7() {
-	string b = $"PRACTICE 5 OF 5";
-	string c = "Why must the fraction part of a mixed number be a PROPER fraction?";
-	string d = $"";
-	var a = new AlgPlaneSpec();
-	a.XMin = 0;
-	a.XMax = 16;
-	a.YMin = 0;
-	a.YMax = 10;
-	a.Width = 520;
-	a.Height = 325;
-	a.Zoom = 1.35f;
-	a.Geo = true;
+	string eyebrow = $"PRACTICE 5 OF 5";
+	string title = "Why must the fraction part of a mixed number be a PROPER fraction?";
+	string body = $"";
+	var plane = new AlgPlaneSpec();
+	plane.XMin = 0;
+	plane.XMax = 16;
+	plane.YMin = 0;
+	plane.YMax = 10;
+	plane.Width = 520;
+	plane.Height = 325;
+	plane.Zoom = 1.35f;
+	plane.Geo = true;
 	// The x value must stay in step with the "2 3/5" label placed at the same x below.
-	a.Points = new float[][]{
+	plane.Points = new float[][]{
 	new float[] {12.4f,4.5f,0,0}
 	};
-	a.Segments = new float[][]{
+	plane.Segments = new float[][]{
 	new float[] {2,4.5f,14,4.5f,7,0,0,0,0,0},
 	new float[] {2,4.3f,2,4.7f,7,0,0,0,0,0},
 	new float[] {6,4.3f,6,4.7f,7,0,0,0,0,0},
 	new float[] {10,4.3f,10,4.7f,7,0,0,0,0,0},
 	new float[] {14,4.3f,14,4.7f,7,0,0,0,0,0}
 	};
-	a.TextValues = new string[]{"0","1","2","3","2 3/5","The fraction part is less than 1"};
-	a.TextPos = new float[][]{
+	plane.TextValues = new string[]{"0","1","2","3","2 3/5","The fraction part is less than 1"};
+	plane.TextPos = new float[][]{
 	new float[] {2,3.8f,6,14},
 	new float[] {6,3.8f,6,14},
 	new float[] {10,3.8f,6,14},
@@ -202,7 +202,7 @@ private static LessonStageData Frac6_7() {
 	new float[] {8,9.2f,2,15}
 	};
 	// The correct explanation is at index 0. The feedback and hint strings speak to that option.
-	return LessonStageData.AlGraphChoice(b, c, d,a, new string[]{"Because an improper fraction part would represent another whole, changing the whole-number count", "There is no actual reason", "Mixed numbers never have fraction parts"}, 0,
+	return LessonStageData.AlGraphChoice(eyebrow, title, body,plane, new string[]{"Because an improper fraction part would represent another whole, changing the whole-number count", "There is no actual reason", "Mixed numbers never have fraction parts"}, 0,
 	"If the fraction part were improper, some of it would actually belong with the whole number count.", "An improper fraction part would mean the whole-number count is written incorrectly.");
 }
     
@@ -253,19 +253,19 @@ private static LessonStageData Frac6_7() {
 /// length.
 /// </summary>
 private static LessonStageData Frac7_2() {
-	string b = $"CHECK";
-	string c = "1/2 split once (doubling both numbers) becomes:";
-	string d = $"";
-	var a = new AlgPlaneSpec();
-	a.XMin = 0;
-	a.XMax = 16;
-	a.YMin = 0;
-	a.YMax = 10;
-	a.Width = 520;
-	a.Height = 325;
-	a.Zoom = 1.35f;
-	a.Geo = true;
-	a.Segments = new float[][]{
+	string eyebrow = $"CHECK";
+	string title = "1/2 split once (doubling both numbers) becomes:";
+	string body = $"";
+	var plane = new AlgPlaneSpec();
+	plane.XMin = 0;
+	plane.XMax = 16;
+	plane.YMin = 0;
+	plane.YMax = 10;
+	plane.Width = 520;
+	plane.Height = 325;
+	plane.Zoom = 1.35f;
+	plane.Geo = true;
+	plane.Segments = new float[][]{
 	new float[] {3.4f,6.15f,3.4f,7.45f,7,0,0,0,0,0},
 	new float[] {8.5f,6.15f,8.5f,7.45f,7,0,0,0,0,0},
 	new float[] {13.6f,6.15f,13.6f,7.45f,7,0,0,0,0,0},
@@ -280,12 +280,12 @@ private static LessonStageData Frac7_2() {
 	new float[] {3.4f,4.05f,13.6f,4.05f,7,0,0,0,0,0}
 	};
 	// The two shaded shapes must end at the same x. That equal length is the lesson.
-	a.Polys = new float[][]{
+	plane.Polys = new float[][]{
 	new float[] {0,0.5f,3.4f,6.15f,8.5f,6.15f,8.5f,7.45f,3.4f,7.45f},
 	new float[] {2,0.5f,3.4f,2.75f,8.5f,2.75f,8.5f,4.05f,3.4f,4.05f}
 	};
-	a.TextValues = new string[]{"1/2","2/4","Split every piece in two","the shaded amount stays the same"};
-	a.TextPos = new float[][]{
+	plane.TextValues = new string[]{"1/2","2/4","Split every piece in two","the shaded amount stays the same"};
+	plane.TextPos = new float[][]{
 	new float[] {2.4f,6.8f,7,20},
 	new float[] {2.4f,3.4f,7,20},
 	new float[] {8,9.4f,2,15},
@@ -293,7 +293,7 @@ private static LessonStageData Frac7_2() {
 	};
 	// "2/4" is the correct choice at index 0. "1/4" and "2/2" catch doubling only one of the two
 	// numbers.
-	return LessonStageData.AlGraphChoice(b, c, d,a, new string[]{"2/4", "1/4", "2/2"}, 0,
+	return LessonStageData.AlGraphChoice(eyebrow, title, body,plane, new string[]{"2/4", "1/4", "2/2"}, 0,
 	"Doubling both numerator and denominator: 1×2=2, 2×2=4.", "Multiply BOTH the numerator and denominator by the same number.");
 }
 /// <summary>
@@ -301,19 +301,19 @@ private static LessonStageData Frac7_2() {
 /// covers 2 of 3 pieces and 4 of 6 pieces, so 2/3 = 4/6.
 /// </summary>
 private static LessonStageData Frac7_3() {
-	string b = $"PRACTICE 1 OF 5";
-	string c = "2/3 split once (doubling both numbers) becomes:";
-	string d = $"";
-	var a = new AlgPlaneSpec();
-	a.XMin = 0;
-	a.XMax = 16;
-	a.YMin = 0;
-	a.YMax = 10;
-	a.Width = 520;
-	a.Height = 325;
-	a.Zoom = 1.35f;
-	a.Geo = true;
-	a.Segments = new float[][]{
+	string eyebrow = $"PRACTICE 1 OF 5";
+	string title = "2/3 split once (doubling both numbers) becomes:";
+	string body = $"";
+	var plane = new AlgPlaneSpec();
+	plane.XMin = 0;
+	plane.XMax = 16;
+	plane.YMin = 0;
+	plane.YMax = 10;
+	plane.Width = 520;
+	plane.Height = 325;
+	plane.Zoom = 1.35f;
+	plane.Geo = true;
+	plane.Segments = new float[][]{
 	new float[] {3.4f,6.15f,3.4f,7.45f,7,0,0,0,0,0},
 	new float[] {6.8f,6.15f,6.8f,7.45f,7,0,0,0,0,0},
 	new float[] {10.2f,6.15f,10.2f,7.45f,7,0,0,0,0,0},
@@ -330,19 +330,19 @@ private static LessonStageData Frac7_3() {
 	new float[] {3.4f,2.75f,13.6f,2.75f,7,0,0,0,0,0},
 	new float[] {3.4f,4.05f,13.6f,4.05f,7,0,0,0,0,0}
 	};
-	a.Polys = new float[][]{
+	plane.Polys = new float[][]{
 	new float[] {0,0.5f,3.4f,6.15f,10.2f,6.15f,10.2f,7.45f,3.4f,7.45f},
 	new float[] {2,0.5f,3.4f,2.75f,10.2f,2.75f,10.2f,4.05f,3.4f,4.05f}
 	};
-	a.TextValues = new string[]{"2/3","4/6","Split every piece in two","the shaded amount stays the same"};
-	a.TextPos = new float[][]{
+	plane.TextValues = new string[]{"2/3","4/6","Split every piece in two","the shaded amount stays the same"};
+	plane.TextPos = new float[][]{
 	new float[] {2.4f,6.8f,7,20},
 	new float[] {2.4f,3.4f,7,20},
 	new float[] {8,9.4f,2,15},
 	new float[] {8,0.55f,2,15}
 	};
 	// Correct choice at index 0. The wrong choices each double only one number.
-	return LessonStageData.AlGraphChoice(b, c, d,a, new string[]{"4/6", "2/6", "4/3"}, 0,
+	return LessonStageData.AlGraphChoice(eyebrow, title, body,plane, new string[]{"4/6", "2/6", "4/3"}, 0,
 	"2×2=4 and 3×2=6.", "Multiply both numerator and denominator by 2.");
 }
 /// <summary>
@@ -350,19 +350,19 @@ private static LessonStageData Frac7_3() {
 /// of 6 pieces and 1 of 2 pieces, so the picture itself answers yes.
 /// </summary>
 private static LessonStageData Frac7_4() {
-	string b = $"PRACTICE 2 OF 5";
-	string c = "Is 3/6 equivalent to 1/2?";
-	string d = $"";
-	var a = new AlgPlaneSpec();
-	a.XMin = 0;
-	a.XMax = 16;
-	a.YMin = 0;
-	a.YMax = 10;
-	a.Width = 520;
-	a.Height = 325;
-	a.Zoom = 1.35f;
-	a.Geo = true;
-	a.Segments = new float[][]{
+	string eyebrow = $"PRACTICE 2 OF 5";
+	string title = "Is 3/6 equivalent to 1/2?";
+	string body = $"";
+	var plane = new AlgPlaneSpec();
+	plane.XMin = 0;
+	plane.XMax = 16;
+	plane.YMin = 0;
+	plane.YMax = 10;
+	plane.Width = 520;
+	plane.Height = 325;
+	plane.Zoom = 1.35f;
+	plane.Geo = true;
+	plane.Segments = new float[][]{
 	new float[] {3.4f,6.15f,3.4f,7.45f,7,0,0,0,0,0},
 	new float[] {5.1f,6.15f,5.1f,7.45f,7,0,0,0,0,0},
 	new float[] {6.8f,6.15f,6.8f,7.45f,7,0,0,0,0,0},
@@ -378,19 +378,19 @@ private static LessonStageData Frac7_4() {
 	new float[] {3.4f,2.75f,13.6f,2.75f,7,0,0,0,0,0},
 	new float[] {3.4f,4.05f,13.6f,4.05f,7,0,0,0,0,0}
 	};
-	a.Polys = new float[][]{
+	plane.Polys = new float[][]{
 	new float[] {0,0.5f,3.4f,6.15f,8.5f,6.15f,8.5f,7.45f,3.4f,7.45f},
 	new float[] {5,0.5f,3.4f,2.75f,8.5f,2.75f,8.5f,4.05f,3.4f,4.05f}
 	};
-	a.TextValues = new string[]{"3/6","1/2","Are they the same amount?"};
-	a.TextPos = new float[][]{
+	plane.TextValues = new string[]{"3/6","1/2","Are they the same amount?"};
+	plane.TextPos = new float[][]{
 	new float[] {2.4f,6.8f,7,20},
 	new float[] {2.4f,3.4f,7,20},
 	new float[] {8,9.4f,2,15}
 	};
 	// The feedback scales 1/2 by 3. That matches the top bar having three times as many pieces as
 	// the bottom bar.
-	return LessonStageData.AlGraphChoice(b, c, d,a, new string[]{"Yes, both represent the same amount", "No, they are different", "Cannot tell"}, 0,
+	return LessonStageData.AlGraphChoice(eyebrow, title, body,plane, new string[]{"Yes, both represent the same amount", "No, they are different", "Cannot tell"}, 0,
 	"1×3=3 and 2×3=6, so 3/6 is the same amount as 1/2.", "Check whether one fraction is a scaled version of the other.");
 }
 /// <summary>
@@ -398,19 +398,19 @@ private static LessonStageData Frac7_4() {
 /// 4.67 and 7.22). Shading to 11.05 covers 3 of 4 pieces and 6 of 8 pieces.
 /// </summary>
 private static LessonStageData Frac7_5() {
-	string b = $"PRACTICE 3 OF 5";
-	string c = "3/4 split once (doubling both numbers) becomes:";
-	string d = $"";
-	var a = new AlgPlaneSpec();
-	a.XMin = 0;
-	a.XMax = 16;
-	a.YMin = 0;
-	a.YMax = 10;
-	a.Width = 520;
-	a.Height = 325;
-	a.Zoom = 1.35f;
-	a.Geo = true;
-	a.Segments = new float[][]{
+	string eyebrow = $"PRACTICE 3 OF 5";
+	string title = "3/4 split once (doubling both numbers) becomes:";
+	string body = $"";
+	var plane = new AlgPlaneSpec();
+	plane.XMin = 0;
+	plane.XMax = 16;
+	plane.YMin = 0;
+	plane.YMax = 10;
+	plane.Width = 520;
+	plane.Height = 325;
+	plane.Zoom = 1.35f;
+	plane.Geo = true;
+	plane.Segments = new float[][]{
 	new float[] {3.4f,6.15f,3.4f,7.45f,7,0,0,0,0,0},
 	new float[] {5.95f,6.15f,5.95f,7.45f,7,0,0,0,0,0},
 	new float[] {8.5f,6.15f,8.5f,7.45f,7,0,0,0,0,0},
@@ -430,19 +430,19 @@ private static LessonStageData Frac7_5() {
 	new float[] {3.4f,2.75f,13.6f,2.75f,7,0,0,0,0,0},
 	new float[] {3.4f,4.05f,13.6f,4.05f,7,0,0,0,0,0}
 	};
-	a.Polys = new float[][]{
+	plane.Polys = new float[][]{
 	new float[] {0,0.5f,3.4f,6.15f,11.05f,6.15f,11.05f,7.45f,3.4f,7.45f},
 	new float[] {2,0.5f,3.4f,2.75f,11.05f,2.75f,11.05f,4.05f,3.4f,4.05f}
 	};
-	a.TextValues = new string[]{"3/4","6/8","Split every piece in two","the shaded amount stays the same"};
-	a.TextPos = new float[][]{
+	plane.TextValues = new string[]{"3/4","6/8","Split every piece in two","the shaded amount stays the same"};
+	plane.TextPos = new float[][]{
 	new float[] {2.4f,6.8f,7,20},
 	new float[] {2.4f,3.4f,7,20},
 	new float[] {8,9.4f,2,15},
 	new float[] {8,0.55f,2,15}
 	};
 	// Correct choice "6/8" at index 0. "3/8" and "6/4" catch doubling only one of the two numbers.
-	return LessonStageData.AlGraphChoice(b, c, d,a, new string[]{"6/8", "3/8", "6/4"}, 0,
+	return LessonStageData.AlGraphChoice(eyebrow, title, body,plane, new string[]{"6/8", "3/8", "6/4"}, 0,
 	"3×2=6 and 4×2=8.", "Multiply both numerator and denominator by 2.");
 }
 }

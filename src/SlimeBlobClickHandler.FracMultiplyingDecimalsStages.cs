@@ -14,9 +14,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac29_3()
     {
-        string lesson = "PRACTICE 1 OF 5";
+        string eyebrow = "PRACTICE 1 OF 5";
         string title = "0.2 × 0.5 =";
-        string teach = "";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         // Every grid stage shares this 16 by 10 plane and size. The grid coordinates below are
         // hand placed inside it, so changing these bounds moves the drawing without moving any
@@ -41,7 +41,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         plane.TextPos = new float[][] { new float[] { 12f, 7.2f, 0, 20 }, new float[] { 12f, 5.8f, 5, 20 }, new float[] { 12f, 4.4f, 2, 20 }, new float[] { 8, 9.4f, 2, 15 } };
         // The correct answer index is 0, so the right answer must stay first in the choices array.
         // Reordering the choices without updating the index marks a wrong answer as correct.
-        return LessonStageData.AlGraphChoice(lesson, title, teach, plane, new string[] { "0.10", "0.7", "1.0" }, 0, "2×5=10 out of 100 cells gives 0.10.", "Multiply the digits, then count total decimal places in both factors.");
+        return LessonStageData.AlGraphChoice(eyebrow, title, body, plane, new string[] { "0.10", "0.7", "1.0" }, 0, "2×5=10 out of 100 cells gives 0.10.", "Multiply the digits, then count total decimal places in both factors.");
     }
 
     /// <summary>
@@ -50,9 +50,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac29_4()
     {
-        string lesson = "PRACTICE 2 OF 5";
+        string eyebrow = "PRACTICE 2 OF 5";
         string title = "0.6 × 0.3 =";
-        string teach = "";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0; plane.XMax = 16; plane.YMin = 0; plane.YMax = 10;
         plane.Width = 520; plane.Height = 325; plane.Zoom = 1.35f; plane.Geo = true;
@@ -62,7 +62,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         plane.Polys = new float[][] { new float[] { 0, 0.35f, 1.8f, 1.6f, 5.64f, 1.6f, 5.64f, 8, 1.8f, 8 }, new float[] { 5, 0.35f, 1.8f, 1.6f, 8.2f, 1.6f, 8.2f, 3.52f, 1.8f, 3.52f }, new float[] { 2, 0.7f, 1.8f, 1.6f, 5.64f, 1.6f, 5.64f, 3.52f, 1.8f, 3.52f } };
         plane.TextValues = new string[] { "0.6 wide", "0.3 tall", "overlap = product", "0.6 × 0.3 on a 10 by 10 grid" };
         plane.TextPos = new float[][] { new float[] { 12f, 7.2f, 0, 20 }, new float[] { 12f, 5.8f, 5, 20 }, new float[] { 12f, 4.4f, 2, 20 }, new float[] { 8, 9.4f, 2, 15 } };
-        return LessonStageData.AlGraphChoice(lesson, title, teach, plane, new string[] { "0.18", "0.9", "1.8" }, 0, "6×3=18 out of 100 cells gives 0.18.", "Multiply the digits, then count total decimal places in both factors.");
+        return LessonStageData.AlGraphChoice(eyebrow, title, body, plane, new string[] { "0.18", "0.9", "1.8" }, 0, "6×3=18 out of 100 cells gives 0.18.", "Multiply the digits, then count total decimal places in both factors.");
     }
 
     /// <summary>
@@ -71,9 +71,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac29_5()
     {
-        string lesson = "PRACTICE 3 OF 5";
+        string eyebrow = "PRACTICE 3 OF 5";
         string title = "0.3 has how many decimal places, and 0.4 has how many? What is the total for the product?";
-        string teach = "";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0; plane.XMax = 16; plane.YMin = 0; plane.YMax = 10;
         plane.Width = 520; plane.Height = 325; plane.Zoom = 1.35f; plane.Geo = true;
@@ -83,7 +83,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         plane.TextPos = new float[][] { new float[] { 12f, 7.2f, 0, 20 }, new float[] { 12f, 5.8f, 5, 20 }, new float[] { 12f, 4.4f, 2, 20 }, new float[] { 8, 9.4f, 2, 15 } };
         // The first choice is the correct one, matching index 0. The distractors stay wrong only
         // as long as each factor has one decimal place.
-        return LessonStageData.AlGraphChoice(lesson, title, teach, plane, new string[] { "1 and 1, totaling 2 decimal places", "2 and 2, totaling 4", "0 and 0, totaling 0" }, 0, "Each factor has 1 decimal place, so the product has 1+1=2 decimal places.", "Count the digits after the decimal point in each factor, then add those counts together.");
+        return LessonStageData.AlGraphChoice(eyebrow, title, body, plane, new string[] { "1 and 1, totaling 2 decimal places", "2 and 2, totaling 4", "0 and 0, totaling 0" }, 0, "Each factor has 1 decimal place, so the product has 1+1=2 decimal places.", "Count the digits after the decimal point in each factor, then add those counts together.");
     }
 
     /// <summary>
@@ -92,9 +92,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac29_6()
     {
-        string lesson = "PRACTICE 4 OF 5";
+        string eyebrow = "PRACTICE 4 OF 5";
         string title = "0.7 × 0.2 =";
-        string teach = "";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0; plane.XMax = 16; plane.YMin = 0; plane.YMax = 10;
         plane.Width = 520; plane.Height = 325; plane.Zoom = 1.35f; plane.Geo = true;
@@ -102,7 +102,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         plane.Polys = new float[][] { new float[] { 0, 0.35f, 1.8f, 1.6f, 6.28f, 1.6f, 6.28f, 8, 1.8f, 8 }, new float[] { 5, 0.35f, 1.8f, 1.6f, 8.2f, 1.6f, 8.2f, 2.88f, 1.8f, 2.88f }, new float[] { 2, 0.7f, 1.8f, 1.6f, 6.28f, 1.6f, 6.28f, 2.88f, 1.8f, 2.88f } };
         plane.TextValues = new string[] { "0.7 wide", "0.2 tall", "overlap = product", "0.7 × 0.2 on a 10 by 10 grid" };
         plane.TextPos = new float[][] { new float[] { 12f, 7.2f, 0, 20 }, new float[] { 12f, 5.8f, 5, 20 }, new float[] { 12f, 4.4f, 2, 20 }, new float[] { 8, 9.4f, 2, 15 } };
-        return LessonStageData.AlGraphChoice(lesson, title, teach, plane, new string[] { "0.14", "0.9", "1.4" }, 0, "7×2=14 out of 100 cells gives 0.14.", "Multiply the digits, then count total decimal places in both factors.");
+        return LessonStageData.AlGraphChoice(eyebrow, title, body, plane, new string[] { "0.14", "0.9", "1.4" }, 0, "7×2=14 out of 100 cells gives 0.14.", "Multiply the digits, then count total decimal places in both factors.");
     }
 
     /// <summary>
@@ -111,9 +111,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac29_7()
     {
-        string lesson = "PRACTICE 5 OF 5";
+        string eyebrow = "PRACTICE 5 OF 5";
         string title = "Why does the area model give exactly a 100-cell grid for tenths × tenths?";
-        string teach = "";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0; plane.XMax = 16; plane.YMin = 0; plane.YMax = 10;
         plane.Width = 520; plane.Height = 325; plane.Zoom = 1.35f; plane.Geo = true;
@@ -123,7 +123,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         plane.TextPos = new float[][] { new float[] { 12f, 7.2f, 0, 20 }, new float[] { 12f, 5.8f, 5, 20 }, new float[] { 12f, 4.4f, 2, 20 }, new float[] { 8, 9.4f, 2, 15 } };
         // The answer index 0 points at the "10 rows times 10 columns" choice. That choice holds
         // only while the grid above keeps 11 lines in each direction.
-        return LessonStageData.AlGraphChoice(lesson, title, teach, plane, new string[] { "Because 10 rows times 10 columns creates 100 total cells", "The grid size is arbitrary", "It should be a 10-cell grid instead" }, 0, "Splitting into 10 rows and 10 columns naturally creates 100 total cells — hundredths.", "Multiplying tenths by tenths naturally produces a 10×10 = 100 cell grid.");
+        return LessonStageData.AlGraphChoice(eyebrow, title, body, plane, new string[] { "Because 10 rows times 10 columns creates 100 total cells", "The grid size is arbitrary", "It should be a 10-cell grid instead" }, 0, "Splitting into 10 rows and 10 columns naturally creates 100 total cells — hundredths.", "Multiplying tenths by tenths naturally produces a 10×10 = 100 cell grid.");
     }
 
 /// <summary>
@@ -151,9 +151,9 @@ LessonStageData.Complete("🥧", "Lesson Complete: Dividing Decimals")
 /// </summary>
 private static LessonStageData Frac30_2()
 {
-    string lesson = "CHECK";
+    string eyebrow = "CHECK";
     string title = "4.8 ÷ 0.6 =";
-    string teach = "";
+    string body = "";
     AlgPlaneSpec plane = new AlgPlaneSpec();
     plane.XMin = 0; plane.XMax = 16; plane.YMin = 0; plane.YMax = 10;
     plane.Width = 520; plane.Height = 325; plane.Zoom = 1.35f; plane.Geo = true;
@@ -212,7 +212,7 @@ private static LessonStageData Frac30_2()
     plane.TextPos = new float[][] { new float[] { 8f, 7.3f, 7f, 20f }, new float[] { 8f, 3.3f, 2f, 18f } };
     // The correct answer is at index 0. The distractors differ from it only by a power of ten, so
     // the decimal point is what the learner must judge.
-    return LessonStageData.AlGraphChoice(lesson, title, teach, plane, new string[] { "8", "0.8", "80" }, 0, "Eight groups of 0.6 fit inside 4.8.", "Multiply both numbers by 10 to get 48 ÷ 6, then divide.");
+    return LessonStageData.AlGraphChoice(eyebrow, title, body, plane, new string[] { "8", "0.8", "80" }, 0, "Eight groups of 0.6 fit inside 4.8.", "Multiply both numbers by 10 to get 48 ÷ 6, then divide.");
 }
 
 /// <summary>
@@ -220,9 +220,9 @@ private static LessonStageData Frac30_2()
 /// </summary>
 private static LessonStageData Frac30_3()
 {
-    string lesson = "PRACTICE 1 OF 5";
+    string eyebrow = "PRACTICE 1 OF 5";
     string title = "4.8 ÷ 2 =";
-    string teach = "";
+    string body = "";
     AlgPlaneSpec plane = new AlgPlaneSpec();
     plane.XMin = 0; plane.XMax = 16; plane.YMin = 0; plane.YMax = 10;
     plane.Width = 520; plane.Height = 325; plane.Zoom = 1.35f; plane.Geo = true;
@@ -231,7 +231,7 @@ private static LessonStageData Frac30_3()
     plane.TextPos = new float[][] { new float[] { 8f, 6f, 7f, 40f }, new float[] { 8f, 3.8f, 2f, 20f } };
     // The correct answer is at index 0. Unlike the 0.6 stage, the divisor 2 is already whole, so
     // the hint skips scaling by 10.
-    return LessonStageData.AlGraphChoice(lesson, title, teach, plane, new string[] { "2.4", "24", "0.24" }, 0, "4.8 split into 2 equal groups is 2.4 each.", "Divide 4.8 by 2 directly.");
+    return LessonStageData.AlGraphChoice(eyebrow, title, body, plane, new string[] { "2.4", "24", "0.24" }, 0, "4.8 split into 2 equal groups is 2.4 each.", "Divide 4.8 by 2 directly.");
 }
 
 }

@@ -13,9 +13,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour {
     /// is passed as the correct choice.
     /// </summary>
     private static LessonStageData Frac18_2() {
-        string source = "CHECK";
+        string eyebrow = "CHECK";
         string prompt = "3/5 of 20 gems equals:";
-        string storyScene = "";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0f;
         plane.XMax = 16f;
@@ -99,7 +99,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour {
         };
         // Index 0 refers to "12" in the choices array. If the choices are reordered, this index
         // has to follow the correct answer.
-        return LessonStageData.AlGraphChoice(source, prompt, storyScene, plane, new string[] { "12", "15", "8" }, 0, "20 ÷ 5 = 4 per group, and 3 groups gives 12.", "Divide the total by the denominator, then multiply by the numerator.");
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, plane, new string[] { "12", "15", "8" }, 0, "20 ÷ 5 = 4 per group, and 3 groups gives 12.", "Divide the total by the denominator, then multiply by the numerator.");
     }
 
     /// <summary>
@@ -107,9 +107,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour {
     /// taken. The boxes are 2.70 wide, and the row is centered so it spans 3.70 to 12.30.
     /// </summary>
     private static LessonStageData Frac18_3() {
-        string source = "PRACTICE 1 OF 5";
+        string eyebrow = "PRACTICE 1 OF 5";
         string prompt = "2/3 of 12 apples equals:";
-        string storyScene = "";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0f;
         plane.XMax = 16f;
@@ -164,7 +164,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour {
             new float[] { 8f, 9.4f, 2f, 15f }
         };
         // "8" is at index 0, which matches 12 ÷ 3 × 2.
-        return LessonStageData.AlGraphChoice(source, prompt, storyScene, plane, new string[] { "8", "6", "4" }, 0, "12 ÷ 3 = 4 per group, and 2 groups gives 8.", "Divide by the denominator first, then multiply by the numerator.");
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, plane, new string[] { "8", "6", "4" }, 0, "12 ÷ 3 = 4 per group, and 2 groups gives 8.", "Divide by the denominator first, then multiply by the numerator.");
     }
 
     /// <summary>
@@ -172,9 +172,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour {
     /// case where the numerator is 1, so the answer equals the group size.
     /// </summary>
     private static LessonStageData Frac18_4() {
-        string source = "PRACTICE 2 OF 5";
+        string eyebrow = "PRACTICE 2 OF 5";
         string prompt = "1/4 of 16 coins equals:";
-        string storyScene = "";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0f;
         plane.XMax = 16f;
@@ -238,7 +238,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour {
         };
         // "4" is at index 0. The distractors 8 and 12 are the totals for taking 2 or 3 groups
         // instead of 1.
-        return LessonStageData.AlGraphChoice(source, prompt, storyScene, plane, new string[] { "4", "8", "12" }, 0, "16 ÷ 4 = 4 per group, and 1 group gives 4.", "Divide by the denominator first, then multiply by the numerator.");
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, plane, new string[] { "4", "8", "12" }, 0, "16 ÷ 4 = 4 per group, and 1 group gives 4.", "Divide by the denominator first, then multiply by the numerator.");
     }
 
     /// <summary>
@@ -247,9 +247,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour {
     /// dots in place of a 2×2 block.
     /// </summary>
     private static LessonStageData Frac18_5() {
-        string source = "PRACTICE 3 OF 5";
+        string eyebrow = "PRACTICE 3 OF 5";
         string prompt = "3/8 of 24 stars equals:";
-        string storyScene = "";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0f;
         plane.XMax = 16f;
@@ -345,7 +345,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour {
         };
         // "9" is at index 0. "8" is the denominator and "3" is the group size, so both are listed
         // as distractors.
-        return LessonStageData.AlGraphChoice(source, prompt, storyScene, plane, new string[] { "9", "8", "3" }, 0, "24 ÷ 8 = 3 per group, and 3 groups gives 9.", "Divide by the denominator first, then multiply by the numerator.");
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, plane, new string[] { "9", "8", "3" }, 0, "24 ÷ 8 = 3 per group, and 3 groups gives 9.", "Divide by the denominator first, then multiply by the numerator.");
     }
 
     /// <summary>
@@ -354,9 +354,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour {
     /// 3 boxes are taken.
     /// </summary>
     private static LessonStageData Frac18_6() {
-        string source = "PRACTICE 4 OF 5";
+        string eyebrow = "PRACTICE 4 OF 5";
         string prompt = "Why do beginner problems usually use numbers that divide evenly?";
-        string storyScene = "";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0f;
         plane.XMax = 16f;
@@ -416,6 +416,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour {
         };
         // The text answer at index 0 is the correct one. The explanation and hint both restate the
         // same reason, so they should be edited together.
-        return LessonStageData.AlGraphChoice(source, prompt, storyScene, plane, new string[] { "To keep the group sizes as whole numbers while learning the concept", "Uneven division is impossible", "It does not matter either way" }, 0, "Clean division keeps the visual grouping simple while the underlying idea is learned.", "Choosing numbers that divide evenly avoids fractional group sizes while the concept is new.");
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, plane, new string[] { "To keep the group sizes as whole numbers while learning the concept", "Uneven division is impossible", "It does not matter either way" }, 0, "Clean division keeps the visual grouping simple while the underlying idea is learned.", "Choosing numbers that divide evenly avoids fractional group sizes while the concept is new.");
     }
 }

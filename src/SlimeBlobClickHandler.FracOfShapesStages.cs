@@ -13,7 +13,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // This label and the similar ones in practice 2 to 5 are written by hand. Reordering or
         // adding questions means updating them to match.
-        string prompt = "PRACTICE 1 OF 5";
+        string eyebrow = "PRACTICE 1 OF 5";
         // The counts in this question must match the diagram. Two polygons start with 0f,0.5f (the
         // top-left pair) and the other four start with 6f,0.1f. The feedback text and the bottom
         // label repeat the same 2 and 6.
@@ -65,7 +65,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The correct choice sits at index 0, so the 0 argument must change if the choices are
         // reordered. "6/2" swaps top and bottom, and "4/6" counts the unshaded squares instead.
         return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(
-            prompt,
+            eyebrow,
             question,
             intro,
             spec,
@@ -83,7 +83,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static SlimeBlobClickHandler.LessonStageData Frac2_4()
     {
-        string prompt = "PRACTICE 2 OF 5";
+        string eyebrow = "PRACTICE 2 OF 5";
         string question = "6 out of 6 squares are shaded. What fraction is that?";
         string intro = "";
         AlgPlaneSpec spec = new AlgPlaneSpec
@@ -130,7 +130,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The distractors are the empty case "0/6" and a single part "1/6". The answer stays at
         // index 0.
         return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(
-            prompt,
+            eyebrow,
             question,
             intro,
             spec,
@@ -148,7 +148,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static SlimeBlobClickHandler.LessonStageData Frac2_5()
     {
-        string prompt = "PRACTICE 3 OF 5";
+        string eyebrow = "PRACTICE 3 OF 5";
         // If the shaded count changes, the polygon values, the segment fifth values, the label "4
         // of 10", the choices and the feedback must all change together.
         string question = "4 out of 10 squares are shaded. What fraction is shaded?";
@@ -217,7 +217,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // "10/4" swaps the parts and "6/10" counts the unshaded squares. The correct choice is at
         // index 0.
         return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(
-            prompt,
+            eyebrow,
             question,
             intro,
             spec,
@@ -234,7 +234,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static SlimeBlobClickHandler.LessonStageData Frac2_6()
     {
-        string prompt = "PRACTICE 4 OF 5";
+        string eyebrow = "PRACTICE 4 OF 5";
         string question = "Why does using different shapes (not just circles) help you learn fractions better?";
         string intro = "";
         // This is a concept question, so the diagram only supports the idea. The answer does not
@@ -295,7 +295,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Only the first choice states the lesson's point. The index 0 argument depends on that
         // order.
         return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(
-            prompt,
+            eyebrow,
             question,
             intro,
             spec,
@@ -313,7 +313,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static SlimeBlobClickHandler.LessonStageData Frac2_7()
     {
-        string prompt = "PRACTICE 5 OF 5";
+        string eyebrow = "PRACTICE 5 OF 5";
         string question = "0 out of 5 squares are shaded. What fraction is that?";
         string intro = "";
         // These bounds and sizes are integer literals that convert to float. They give the same
@@ -357,7 +357,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // "5/0" swaps the parts and divides by zero, and "1/5" miscounts. The correct "0/5" stays
         // at index 0.
         return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(
-            prompt,
+            eyebrow,
             question,
             intro,
             spec,
@@ -410,7 +410,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static SlimeBlobClickHandler.LessonStageData Frac3_2()
     {
-        string prompt = "CHECK";
+        string eyebrow = "CHECK";
         string question = "3 out of 8 gems are red. What fraction of the gems are red?";
         string intro = "";
         // Three points have 0 as their third value and five have 5. The three match the red count
@@ -435,7 +435,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // "8/3" swaps the parts and "5/8" counts the gems that are not red. The correct choice is
         // at index 0.
         return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(
-            prompt,
+            eyebrow,
             question,
             intro,
             spec,

@@ -10,9 +10,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Across every grid here, a value v maps to x = 3 + 10·v. The scale runs from x = 3
         // (labelled "0") to x = 13 (labelled "1"), with one tick per tenth. For example, 0.45
         // gives 7.5 and 0.5 gives 8.
-        string title = "PRACTICE 4 OF 5";
+        string eyebrow = "PRACTICE 4 OF 5";
         string prompt = "Why is it a mistake to think 0.45 > 0.5 just because 45 > 5?";
-        string voiceoverText = "";
+        string body = "";
 
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f;
@@ -75,9 +75,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The correct answer index 0 points at the first option string, so reordering the options
         // means updating this index too.
         return LessonStageData.AlGraphChoice(
-            title,
+            eyebrow,
             prompt,
-            voiceoverText,
+            body,
             spec,
             new string[] {
                 "Because the place values do not match up without adding a trailing zero to 0.5 first",
@@ -93,9 +93,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     // Practice 5 of 5: 0.09 on top, 0.1 below.
     private static LessonStageData Frac24_7()
     {
-        string title = "PRACTICE 5 OF 5";
+        string eyebrow = "PRACTICE 5 OF 5";
         string prompt = "Which is larger: 0.09 or 0.1?";
-        string voiceoverText = "";
+        string body = "";
 
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f;
@@ -151,9 +151,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         // Index 0 selects "0.1 (0.10 > 0.09)", the larger value.
         return LessonStageData.AlGraphChoice(
-            title,
+            eyebrow,
             prompt,
-            voiceoverText,
+            body,
             spec,
             new string[] { "0.1 (0.10 > 0.09)", "0.09", "Equal" },
             0,
@@ -166,7 +166,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData[] FractionsL25()
     {
         // The stages play in array order: teach, try, check, five practices, then completion. The
-        // practice titles count "1 OF 5" upward in the same order as the Frac25 methods listed
+        // practice eyebrows count "1 OF 5" upward in the same order as the Frac25 methods listed
         // here.
         return new LessonStageData[]
         {
@@ -202,9 +202,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     // Check: 0.6, 0.25 and 0.75 stacked top to bottom; 0.25 is the smallest.
     private static LessonStageData Frac25_2()
     {
-        string title = "CHECK";
+        string eyebrow = "CHECK";
         string prompt = "Which is smallest: 0.6, 0.25, or 0.75?";
-        string voiceoverText = "";
+        string body = "";
 
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f;
@@ -279,9 +279,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         // Index 0 selects "0.25", the smallest of the three values.
         return LessonStageData.AlGraphChoice(
-            title,
+            eyebrow,
             prompt,
-            voiceoverText,
+            body,
             spec,
             new string[] { "0.25", "0.6", "0.75" },
             0,
@@ -293,9 +293,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     // Practice 1 of 5: 0.3, 0.03 and 0.33 stacked top to bottom.
     private static LessonStageData Frac25_3()
     {
-        string title = "PRACTICE 1 OF 5";
+        string eyebrow = "PRACTICE 1 OF 5";
         string prompt = "Order 0.3, 0.03, 0.33 from smallest to largest.";
-        string voiceoverText = "";
+        string body = "";
 
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f;
@@ -367,9 +367,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Index 0 selects the ascending order "0.03, 0.3, 0.33". The other two options are
         // distractors.
         return LessonStageData.AlGraphChoice(
-            title,
+            eyebrow,
             prompt,
-            voiceoverText,
+            body,
             spec,
             new string[] { "0.03, 0.3, 0.33", "0.33, 0.3, 0.03", "0.3, 0.03, 0.33" },
             0,
@@ -381,9 +381,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     // Ordering Decimals Practice 2 of 5: 0.9, 0.09 and 0.99 stacked top to bottom.
     private static LessonStageData Frac25_4()
     {
-        string title = "PRACTICE 2 OF 5";
+        string eyebrow = "PRACTICE 2 OF 5";
         string prompt = "Which is largest: 0.9, 0.09, or 0.99?";
-        string voiceoverText = "";
+        string body = "";
 
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f;
@@ -454,9 +454,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         // Index 0 selects "0.99", the largest value.
         return LessonStageData.AlGraphChoice(
-            title,
+            eyebrow,
             prompt,
-            voiceoverText,
+            body,
             spec,
             new string[] { "0.99", "0.9", "0.09" },
             0,

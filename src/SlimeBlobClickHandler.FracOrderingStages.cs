@@ -14,7 +14,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         const string stageTag = "PRACTICE 1 OF 5";
         const string prompt = "Order 1/2, 1/4, 1/8 from smallest to largest.";
-        const string itemLabel = "";
+        const string body = "";
         // Bars are 1.3 units tall: 6.72–8.02, 4.45–5.75 and 2.18–3.48. Tick positions must stay
         // inside each band or the dividers will not line up with the bar outlines.
         var spec = new AlgPlaneSpec()
@@ -57,7 +57,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The correct order is listed first in the options, in line with the 0 that follows them.
         // Reordering the options means that value has to move with them.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(stageTag, prompt, itemLabel, spec, new[] { "1/8, 1/4, 1/2", "1/2, 1/4, 1/8", "1/4, 1/2, 1/8" }, 0, "With the same numerator, a bigger denominator means smaller pieces.", "When numerators match, the fraction with the larger denominator is smaller.");
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(stageTag, prompt, body, spec, new[] { "1/8, 1/4, 1/2", "1/2, 1/4, 1/8", "1/4, 1/2, 1/8" }, 0, "With the same numerator, a bigger denominator means smaller pieces.", "When numerators match, the fraction with the larger denominator is smaller.");
     }
     /// <summary>
     /// Two-bar comparison with fifths. Each fifth is 10.2 / 5 = 2.04 wide, so the ticks sit at
@@ -67,7 +67,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         const string stageTag = "PRACTICE 2 OF 5";
         const string prompt = "Which is larger: 3/5 or 2/5?";
-        const string itemLabel = "";
+        const string body = "";
         // With two bars the bands move to 6.15–7.45 and 2.75–4.05. Each label's y is its band's
         // midpoint: 6.8 and 3.4.
         var spec = new AlgPlaneSpec()
@@ -102,7 +102,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The first option, 3/5, is the answer. The third option, "Equal", is a distractor for
         // children who only look at the matching denominators.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(stageTag, prompt, itemLabel, spec, new[] { "3/5", "2/5", "Equal" }, 0, "With the same denominator, more parts selected means a larger fraction.", "When denominators match, compare the numerators directly.");
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(stageTag, prompt, body, spec, new[] { "3/5", "2/5", "Equal" }, 0, "With the same denominator, more parts selected means a larger fraction.", "When denominators match, compare the numerators directly.");
     }
     /// <summary>
     /// Thirds are 3.4 wide, so the ticks fall at 6.8 and 10.2. The 3/3 bar is shaded across its
@@ -112,7 +112,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         const string stageTag = "PRACTICE 3 OF 5";
         const string prompt = "Order 2/3, 1/3, 3/3 from smallest to largest.";
-        const string itemLabel = "";
+        const string body = "";
         var spec = new AlgPlaneSpec()
         {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
@@ -146,7 +146,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[]{2.4f,7.37f,7f,20}, new float[]{2.4f,5.1f,7f,20}, new float[]{2.4f,2.83f,7f,20}, new float[]{8f,9.4f,2f,15}
             }
         };
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(stageTag, prompt, itemLabel, spec, new[] { "1/3, 2/3, 3/3", "3/3, 2/3, 1/3", "2/3, 1/3, 3/3" }, 0, "With the same denominator, smaller numerators come first.", "Since the denominators match, order by the numerator alone.");
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(stageTag, prompt, body, spec, new[] { "1/3, 2/3, 3/3", "3/3, 2/3, 1/3", "2/3, 1/3, 3/3" }, 0, "With the same denominator, smaller numerators come first.", "Since the denominators match, order by the numerator alone.");
     }
     /// <summary>
     /// The bars show 1/2, 3/4 and 2/3, each with a different denominator, to back the conceptual
@@ -156,7 +156,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         const string stageTag = "PRACTICE 4 OF 5";
         const string prompt = "Why does converting to a common denominator make ordering easier?";
-        const string itemLabel = "";
+        const string body = "";
         // The second bar's ticks are quarters, 2.55 apart, and the third bar's are thirds. The
         // labels in TextValues must stay in the same row order as these bands: top, middle,
         // bottom.
@@ -194,7 +194,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             }
         };
         // Only the first option is correct. The other two are misconceptions the hints respond to.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(stageTag, prompt, itemLabel, spec, new[] { "It lets you compare numerators directly, on equal-sized pieces", "It changes the actual values", "It is not actually helpful" }, 0, "Once every fraction shares a denominator, ordering is just comparing numerators.", "A common denominator makes every piece the same size, so comparison is direct.");
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(stageTag, prompt, body, spec, new[] { "It lets you compare numerators directly, on equal-sized pieces", "It changes the actual values", "It is not actually helpful" }, 0, "Once every fraction shares a denominator, ordering is just comparing numerators.", "A common denominator makes every piece the same size, so comparison is direct.");
     }
     /// <summary>
     /// All three bars are cut into sixths of 1.7 units each. 5/6 ends at 3.4 + 8.5 = 11.9, 1/6 at
@@ -204,7 +204,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         const string stageTag = "PRACTICE 5 OF 5";
         const string prompt = "Which is smallest: 5/6, 1/6, or 3/6?";
-        const string itemLabel = "";
+        const string body = "";
         // Label rows for three bars sit at the band midpoints: 7.37, 5.1 and 2.83. The heading row
         // at y 9.4 stays above the top bar.
         var spec = new AlgPlaneSpec()
@@ -250,7 +250,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             }
         };
         // The options are listed smallest first, and the correct one is the first entry.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(stageTag, prompt, itemLabel, spec, new[] { "1/6", "3/6", "5/6" }, 0, "With the same denominator, the smallest numerator gives the smallest fraction.", "Compare the numerators directly since the denominators already match.");
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(stageTag, prompt, body, spec, new[] { "1/6", "3/6", "5/6" }, 0, "With the same denominator, the smallest numerator gives the smallest fraction.", "Compare the numerators directly since the denominators already match.");
     }
     /// <summary>
     /// The lesson runs in this order: a Teach screen first, then the cutting lab, a check, and the
@@ -293,7 +293,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         const string stageTag = "CHECK";
         const string prompt = "1/3 converted to sixths becomes:";
-        const string itemLabel = "";
+        const string body = "";
         // The label rows sit at 6.8 and 3.4, the midpoints of the two-bar bands 6.15–7.45 and
         // 2.75–4.05.
         var spec = new AlgPlaneSpec()
@@ -327,7 +327,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The first hint gives the worked multiplication: 1 × 2 = 2 and 3 × 2 = 6, which makes
         // 2/6. It is the first option, marked by the 0.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(stageTag, prompt, itemLabel, spec, new[] { "2/6", "1/6", "3/6" }, 0, "1×2=2 and 3×2=6.", "Multiply both numbers by the same factor to reach sixths.");
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(stageTag, prompt, body, spec, new[] { "2/6", "1/6", "3/6" }, 0, "1×2=2 and 3×2=6.", "Multiply both numbers by the same factor to reach sixths.");
     }
     /// <summary>
     /// This stage is numbered PRACTICE 1 OF 5 after the CHECK stage, so the check sits outside the
@@ -337,7 +337,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         const string stageTag = "PRACTICE 1 OF 5";
         const string prompt = "1/2 converted to eighths becomes:";
-        const string itemLabel = "";
+        const string body = "";
         // The top bar is in halves, with its tick at 8.5. The bottom bar is in eighths, about
         // 1.275 wide each, with ticks rounded to two decimals. Both shaded parts end at 8.5, so
         // 1/2 and 4/8 match in length.
@@ -372,6 +372,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             }
         };
         // The hint shows 1 × 4 = 4 and 2 × 4 = 8, which gives 4/8, the first option.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(stageTag, prompt, itemLabel, spec, new[] { "4/8", "1/8", "2/8" }, 0, "1×4=4 and 2×4=8.", "Multiply both numbers by 4 to reach eighths.");
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(stageTag, prompt, body, spec, new[] { "4/8", "1/8", "2/8" }, 0, "1×4=4 and 2×4=8.", "Multiply both numbers by 4 to reach eighths.");
     }
 }

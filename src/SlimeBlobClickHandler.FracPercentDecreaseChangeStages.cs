@@ -10,25 +10,25 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Frac40_2()
     {
-    string b = "CHECK";
-    string c = "200 decreased by 15% equals:";
-    string d = "";
+    string eyebrow = "CHECK";
+    string title = "200 decreased by 15% equals:";
+    string body = "";
     // The bounds, size, zoom and Geo flag match every other stage here, so all the diagrams share
     // one coordinate frame. If one stage changes them, its bar will no longer line up with the
     // others.
-    SlimeBlobClickHandler.AlgPlaneSpec a = new SlimeBlobClickHandler.AlgPlaneSpec();
-        a.XMin = 0f;
-        a.XMax = 16f;
-        a.YMin = 0f;
-        a.YMax = 10f;
-        a.Width = 520f;
-        a.Height = 325f;
-        a.Zoom = 1.35f;
-        a.Geo = true;
+    SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
         // The first four segments outline the "keep" rectangle and the last four outline the
         // removed part. Their fifth value (1 or 3) matches the first value of the polygon each
         // outline surrounds, so keep the two in step when editing.
-        a.Segments = new float[][]
+        plane.Segments = new float[][]
     {
     new float[]
     {
@@ -137,7 +137,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     };
         // Each polygon is two leading values followed by four corners. The corners must repeat the
         // segment corners exactly, or the fill and the outline drift apart.
-        a.Polys = new float[][]
+        plane.Polys = new float[][]
     {
     new float[]
     {
@@ -168,7 +168,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     };
         // TextValues and TextPos are paired by index, so both arrays need the same length and
         // order.
-        a.TextValues = new string[]
+        plane.TextValues = new string[]
     {
     "keep",
     "-15%",
@@ -177,7 +177,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     };
         // Each label's x is the middle of its part. "keep" sits at (1.8 + 12.34) / 2 = 7.07, and
         // "-15%" sits at (12.34 + 14.2) / 2 = 13.27. Move these whenever the split point moves.
-        a.TextPos = new float[][]
+        plane.TextPos = new float[][]
     {
     new float[]
     {
@@ -210,7 +210,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     };
     // The 0 is the index of the correct option, here "170". Reordering the options means updating
     // this index. The two strings after it are the feedback for a right answer and a wrong answer.
-    return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(b, c, d, a, new string[]
+    return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, title, body, plane, new string[]
     {
     "170",
     "30",
@@ -223,19 +223,19 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Frac40_3()
     {
-    string b = "PRACTICE 1 OF 5";
-    string c = "80 decreased by 25% equals:";
-    string d = "";
-    SlimeBlobClickHandler.AlgPlaneSpec a = new SlimeBlobClickHandler.AlgPlaneSpec();
-        a.XMin = 0f;
-        a.XMax = 16f;
-        a.YMin = 0f;
-        a.YMax = 10f;
-        a.Width = 520f;
-        a.Height = 325f;
-        a.Zoom = 1.35f;
-        a.Geo = true;
-        a.Segments = new float[][]
+    string eyebrow = "PRACTICE 1 OF 5";
+    string title = "80 decreased by 25% equals:";
+    string body = "";
+    SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
+        plane.Segments = new float[][]
     {
     new float[]
     {
@@ -342,7 +342,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     0f
     }
     };
-        a.Polys = new float[][]
+        plane.Polys = new float[][]
     {
     new float[]
     {
@@ -371,7 +371,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     6f
     }
     };
-        a.TextValues = new string[]
+        plane.TextValues = new string[]
     {
     "keep",
     "-25%",
@@ -379,7 +379,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     "80 decreased by 25%"
     };
         // The label centres are (1.8 + 11.1) / 2 = 6.45 and (11.1 + 14.2) / 2 = 12.65.
-        a.TextPos = new float[][]
+        plane.TextPos = new float[][]
     {
     new float[]
     {
@@ -412,7 +412,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     };
     // Index 0 picks "60". The distractors are the decrease amount itself (20) and the result of
     // adding instead of subtracting (100).
-    return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(b, c, d, a, new string[]
+    return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, title, body, plane, new string[]
     {
     "60",
     "20",
@@ -425,19 +425,19 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Frac40_4()
     {
-    string b = "PRACTICE 2 OF 5";
-    string c = "150 decreased by 10% equals:";
-    string d = "";
-    SlimeBlobClickHandler.AlgPlaneSpec a = new SlimeBlobClickHandler.AlgPlaneSpec();
-        a.XMin = 0f;
-        a.XMax = 16f;
-        a.YMin = 0f;
-        a.YMax = 10f;
-        a.Width = 520f;
-        a.Height = 325f;
-        a.Zoom = 1.35f;
-        a.Geo = true;
-        a.Segments = new float[][]
+    string eyebrow = "PRACTICE 2 OF 5";
+    string title = "150 decreased by 10% equals:";
+    string body = "";
+    SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
+        plane.Segments = new float[][]
     {
     new float[]
     {
@@ -544,7 +544,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     0f
     }
     };
-        a.Polys = new float[][]
+        plane.Polys = new float[][]
     {
     new float[]
     {
@@ -573,7 +573,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     6f
     }
     };
-        a.TextValues = new string[]
+        plane.TextValues = new string[]
     {
     "keep",
     "-10%",
@@ -581,7 +581,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     "150 decreased by 10%"
     };
         // The label centres are (1.8 + 12.96) / 2 = 7.38 and (12.96 + 14.2) / 2 = 13.58.
-        a.TextPos = new float[][]
+        plane.TextPos = new float[][]
     {
     new float[]
     {
@@ -614,7 +614,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     };
     // Index 0 picks "135". The distractors are the decrease alone (15) and the increased value
     // (165).
-    return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(b, c, d, a, new string[]
+    return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, title, body, plane, new string[]
     {
     "135",
     "15",
@@ -628,19 +628,19 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Frac40_5()
     {
-    string b = "PRACTICE 3 OF 5";
-    string c = "What are the two steps for finding a percentage decrease?";
-    string d = "";
-    SlimeBlobClickHandler.AlgPlaneSpec a = new SlimeBlobClickHandler.AlgPlaneSpec();
-        a.XMin = 0f;
-        a.XMax = 16f;
-        a.YMin = 0f;
-        a.YMax = 10f;
-        a.Width = 520f;
-        a.Height = 325f;
-        a.Zoom = 1.35f;
-        a.Geo = true;
-        a.Segments = new float[][]
+    string eyebrow = "PRACTICE 3 OF 5";
+    string title = "What are the two steps for finding a percentage decrease?";
+    string body = "";
+    SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
+        plane.Segments = new float[][]
     {
     new float[]
     {
@@ -747,7 +747,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     0f
     }
     };
-        a.Polys = new float[][]
+        plane.Polys = new float[][]
     {
     new float[]
     {
@@ -776,7 +776,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     6f
     }
     };
-        a.TextValues = new string[]
+        plane.TextValues = new string[]
     {
     "keep",
     "-20%",
@@ -784,7 +784,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     "100 decreased by 20%"
     };
         // The label centres are (1.8 + 11.72) / 2 = 6.76 and (11.72 + 14.2) / 2 = 12.96.
-        a.TextPos = new float[][]
+        plane.TextPos = new float[][]
     {
     new float[]
     {
@@ -817,7 +817,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     };
     // Index 0 is the two-step method. The other two options describe common shortcuts that skip
     // finding the amount first.
-    return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(b, c, d, a, new string[]
+    return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, title, body, plane, new string[]
     {
     "Find the percent of the original, then subtract it from the original",
     "Subtract the percent number directly from the original",
@@ -831,19 +831,19 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Frac40_6()
     {
-    string b = "PRACTICE 4 OF 5";
-    string c = "40 decreased by 50% equals:";
-    string d = "";
-    SlimeBlobClickHandler.AlgPlaneSpec a = new SlimeBlobClickHandler.AlgPlaneSpec();
-        a.XMin = 0f;
-        a.XMax = 16f;
-        a.YMin = 0f;
-        a.YMax = 10f;
-        a.Width = 520f;
-        a.Height = 325f;
-        a.Zoom = 1.35f;
-        a.Geo = true;
-        a.Segments = new float[][]
+    string eyebrow = "PRACTICE 4 OF 5";
+    string title = "40 decreased by 50% equals:";
+    string body = "";
+    SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
+        plane.Segments = new float[][]
     {
     new float[]
     {
@@ -950,7 +950,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     0f
     }
     };
-        a.Polys = new float[][]
+        plane.Polys = new float[][]
     {
     new float[]
     {
@@ -979,7 +979,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     6f
     }
     };
-        a.TextValues = new string[]
+        plane.TextValues = new string[]
     {
     "keep",
     "-50%",
@@ -987,7 +987,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     "40 decreased by 50%"
     };
         // The label centres are (1.8 + 8) / 2 = 4.9 and (8 + 14.2) / 2 = 11.1.
-        a.TextPos = new float[][]
+        plane.TextPos = new float[][]
     {
     new float[]
     {
@@ -1020,7 +1020,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     };
     // Index 0 picks "20". Here the amount removed and the value kept are both 20, so "50" and "90"
     // serve as the distractors.
-    return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(b, c, d, a, new string[]
+    return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, title, body, plane, new string[]
     {
     "20",
     "50",
@@ -1034,19 +1034,19 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Frac40_7()
     {
-    string b = "PRACTICE 5 OF 5";
-    string c = "Why should you find the 15% amount BEFORE subtracting, rather than jumping straight to a formula like 200×0.85?";
-    string d = "";
-    SlimeBlobClickHandler.AlgPlaneSpec a = new SlimeBlobClickHandler.AlgPlaneSpec();
-        a.XMin = 0f;
-        a.XMax = 16f;
-        a.YMin = 0f;
-        a.YMax = 10f;
-        a.Width = 520f;
-        a.Height = 325f;
-        a.Zoom = 1.35f;
-        a.Geo = true;
-        a.Segments = new float[][]
+    string eyebrow = "PRACTICE 5 OF 5";
+    string title = "Why should you find the 15% amount BEFORE subtracting, rather than jumping straight to a formula like 200×0.85?";
+    string body = "";
+    SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
+        plane.Segments = new float[][]
     {
     new float[]
     {
@@ -1153,7 +1153,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     0f
     }
     };
-        a.Polys = new float[][]
+        plane.Polys = new float[][]
     {
     new float[]
     {
@@ -1182,14 +1182,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     6f
     }
     };
-        a.TextValues = new string[]
+        plane.TextValues = new string[]
     {
     "keep",
     "-20%",
     "original = 100",
     "100 decreased by 20%"
     };
-        a.TextPos = new float[][]
+        plane.TextPos = new float[][]
     {
     new float[]
     {
@@ -1221,7 +1221,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     }
     };
     // Index 0 is the reasoning option. The other two are absolute statements meant to be rejected.
-    return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(b, c, d, a, new string[]
+    return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, title, body, plane, new string[]
     {
     "Seeing the actual removed amount builds understanding before the shortcut is introduced",
     "The shortcut formula is always wrong",
@@ -1268,22 +1268,22 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Frac41_2()
     {
-    string b = "CHECK";
-    string c = "A sword goes from 50 to 60 coins. What is the percentage change?";
-    string d = "";
-    SlimeBlobClickHandler.AlgPlaneSpec a = new SlimeBlobClickHandler.AlgPlaneSpec();
-        a.XMin = 0f;
-        a.XMax = 16f;
-        a.YMin = 0f;
-        a.YMax = 10f;
-        a.Width = 520f;
-        a.Height = 325f;
-        a.Zoom = 1.35f;
-        a.Geo = true;
+    string eyebrow = "CHECK";
+    string title = "A sword goes from 50 to 60 coins. What is the percentage change?";
+    string body = "";
+    SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
         // The first four segments outline the old bar, between y = 6 and 7.2. The last four
         // outline the new bar, between y = 3.6 and 4.8. As before, the fifth value of each segment
         // matches the first value of its polygon.
-        a.Segments = new float[][]
+        plane.Segments = new float[][]
     {
     new float[]
     {
@@ -1391,7 +1391,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     }
     };
         // The polygon corners repeat the segment corners so that fill and outline coincide.
-        a.Polys = new float[][]
+        plane.Polys = new float[][]
     {
     new float[]
     {
@@ -1422,7 +1422,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     };
         // TextValues and TextPos are paired by index, and there are five of each. The first four
         // labels pair a word with a number for each bar, and the last is the title.
-        a.TextValues = new string[]
+        plane.TextValues = new string[]
     {
     "old",
     "50",
@@ -1433,7 +1433,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Each number is centred on its bar. The old bar's centre is (3 + 12.17) / 2 ≈ 7.58 and
         // the new bar's is (3 + 14) / 2 = 8.5. The words "old" and "new" sit left of the bars at x
         // = 2.1.
-        a.TextPos = new float[][]
+        plane.TextPos = new float[][]
     {
     new float[]
     {
@@ -1472,7 +1472,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     }
     };
     // Index 0 picks "20% increase". "10%" is the raw change, and "60%" misuses the new value.
-    return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(b, c, d, a, new string[]
+    return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, title, body, plane, new string[]
     {
     "20% increase",
     "10% increase",
@@ -1485,19 +1485,19 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Frac41_3()
     {
-    string b = "PRACTICE 1 OF 5";
-    string c = "A price goes from 40 to 50. What is the percentage change?";
-    string d = "";
-    SlimeBlobClickHandler.AlgPlaneSpec a = new SlimeBlobClickHandler.AlgPlaneSpec();
-        a.XMin = 0f;
-        a.XMax = 16f;
-        a.YMin = 0f;
-        a.YMax = 10f;
-        a.Width = 520f;
-        a.Height = 325f;
-        a.Zoom = 1.35f;
-        a.Geo = true;
-        a.Segments = new float[][]
+    string eyebrow = "PRACTICE 1 OF 5";
+    string title = "A price goes from 40 to 50. What is the percentage change?";
+    string body = "";
+    SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
+        plane.Segments = new float[][]
     {
     new float[]
     {
@@ -1604,7 +1604,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     0f
     }
     };
-        a.Polys = new float[][]
+        plane.Polys = new float[][]
     {
     new float[]
     {
@@ -1633,7 +1633,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     4.8f
     }
     };
-        a.TextValues = new string[]
+        plane.TextValues = new string[]
     {
     "old",
     "40",
@@ -1642,7 +1642,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     "From 40 to 50"
     };
         // The old number is centred at (3 + 11.8) / 2 = 7.4.
-        a.TextPos = new float[][]
+        plane.TextPos = new float[][]
     {
     new float[]
     {
@@ -1681,7 +1681,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     }
     };
     // Index 0 picks "25% increase". "20%" is the result of dividing by the new value: 10 ÷ 50.
-    return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(b, c, d, a, new string[]
+    return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, title, body, plane, new string[]
     {
     "25% increase",
     "10% increase",
@@ -1695,19 +1695,19 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Frac41_4()
     {
-    string b = "PRACTICE 2 OF 5";
-    string c = "A price goes from 100 to 80. What is the percentage change?";
-    string d = "";
-    SlimeBlobClickHandler.AlgPlaneSpec a = new SlimeBlobClickHandler.AlgPlaneSpec();
-        a.XMin = 0f;
-        a.XMax = 16f;
-        a.YMin = 0f;
-        a.YMax = 10f;
-        a.Width = 520f;
-        a.Height = 325f;
-        a.Zoom = 1.35f;
-        a.Geo = true;
-        a.Segments = new float[][]
+    string eyebrow = "PRACTICE 2 OF 5";
+    string title = "A price goes from 100 to 80. What is the percentage change?";
+    string body = "";
+    SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
+        plane.Segments = new float[][]
     {
     new float[]
     {
@@ -1814,7 +1814,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     0f
     }
     };
-        a.Polys = new float[][]
+        plane.Polys = new float[][]
     {
     new float[]
     {
@@ -1843,7 +1843,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     4.8f
     }
     };
-        a.TextValues = new string[]
+        plane.TextValues = new string[]
     {
     "old",
     "100",
@@ -1853,7 +1853,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     };
         // The number positions swap relative to the increase stages: 8.5 is used on the old bar
         // and 7.4 on the new one.
-        a.TextPos = new float[][]
+        plane.TextPos = new float[][]
     {
     new float[]
     {
@@ -1893,7 +1893,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     };
     // Index 0 picks "20% decrease". "20% increase" has the wrong direction, and "80%" mistakes the
     // new value for the change.
-    return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(b, c, d, a, new string[]
+    return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, title, body, plane, new string[]
     {
     "20% decrease",
     "20% increase",
@@ -1907,19 +1907,19 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Frac41_5()
     {
-    string b = "PRACTICE 3 OF 5";
-    string c = "Why do we divide by the ORIGINAL value, not the new value?";
-    string d = "";
-    SlimeBlobClickHandler.AlgPlaneSpec a = new SlimeBlobClickHandler.AlgPlaneSpec();
-        a.XMin = 0f;
-        a.XMax = 16f;
-        a.YMin = 0f;
-        a.YMax = 10f;
-        a.Width = 520f;
-        a.Height = 325f;
-        a.Zoom = 1.35f;
-        a.Geo = true;
-        a.Segments = new float[][]
+    string eyebrow = "PRACTICE 3 OF 5";
+    string title = "Why do we divide by the ORIGINAL value, not the new value?";
+    string body = "";
+    SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
+        plane.Segments = new float[][]
     {
     new float[]
     {
@@ -2026,7 +2026,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     0f
     }
     };
-        a.Polys = new float[][]
+        plane.Polys = new float[][]
     {
     new float[]
     {
@@ -2055,7 +2055,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     4.8f
     }
     };
-        a.TextValues = new string[]
+        plane.TextValues = new string[]
     {
     "old",
     "80",
@@ -2063,7 +2063,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     "100",
     "Change over the original"
     };
-        a.TextPos = new float[][]
+        plane.TextPos = new float[][]
     {
     new float[]
     {
@@ -2102,7 +2102,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     }
     };
     // Index 0 is the "starting point" option. The other two claim the divisor does not matter.
-    return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(b, c, d, a, new string[]
+    return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, title, body, plane, new string[]
     {
     "Because percentage change is always measured relative to the starting point",
     "It does not matter which value you divide by",
@@ -2115,19 +2115,19 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Frac41_6()
     {
-    string b = "PRACTICE 4 OF 5";
-    string c = "A price goes from 25 to 30. What is the percentage change?";
-    string d = "";
-    SlimeBlobClickHandler.AlgPlaneSpec a = new SlimeBlobClickHandler.AlgPlaneSpec();
-        a.XMin = 0f;
-        a.XMax = 16f;
-        a.YMin = 0f;
-        a.YMax = 10f;
-        a.Width = 520f;
-        a.Height = 325f;
-        a.Zoom = 1.35f;
-        a.Geo = true;
-        a.Segments = new float[][]
+    string eyebrow = "PRACTICE 4 OF 5";
+    string title = "A price goes from 25 to 30. What is the percentage change?";
+    string body = "";
+    SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
+        plane.Segments = new float[][]
     {
     new float[]
     {
@@ -2234,7 +2234,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     0f
     }
     };
-        a.Polys = new float[][]
+        plane.Polys = new float[][]
     {
     new float[]
     {
@@ -2263,7 +2263,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     4.8f
     }
     };
-        a.TextValues = new string[]
+        plane.TextValues = new string[]
     {
     "old",
     "25",
@@ -2271,7 +2271,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     "30",
     "From 25 to 30"
     };
-        a.TextPos = new float[][]
+        plane.TextPos = new float[][]
     {
     new float[]
     {
@@ -2310,7 +2310,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     }
     };
     // Index 0 picks "20% increase". "5%" is the raw change, and "30%" is the new value.
-    return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(b, c, d, a, new string[]
+    return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, title, body, plane, new string[]
     {
     "20% increase",
     "5% increase",
@@ -2324,19 +2324,19 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Frac41_7()
     {
-    string b = "PRACTICE 5 OF 5";
-    string c = "A positive change represents what kind of percentage change?";
-    string d = "";
-    SlimeBlobClickHandler.AlgPlaneSpec a = new SlimeBlobClickHandler.AlgPlaneSpec();
-        a.XMin = 0f;
-        a.XMax = 16f;
-        a.YMin = 0f;
-        a.YMax = 10f;
-        a.Width = 520f;
-        a.Height = 325f;
-        a.Zoom = 1.35f;
-        a.Geo = true;
-        a.Segments = new float[][]
+    string eyebrow = "PRACTICE 5 OF 5";
+    string title = "A positive change represents what kind of percentage change?";
+    string body = "";
+    SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
+        plane.Segments = new float[][]
     {
     new float[]
     {
@@ -2443,7 +2443,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     0f
     }
     };
-        a.Polys = new float[][]
+        plane.Polys = new float[][]
     {
     new float[]
     {
@@ -2472,7 +2472,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     4.8f
     }
     };
-        a.TextValues = new string[]
+        plane.TextValues = new string[]
     {
     "old",
     "80",
@@ -2480,7 +2480,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     "100",
     "Change over the original"
     };
-        a.TextPos = new float[][]
+        plane.TextPos = new float[][]
     {
     new float[]
     {
@@ -2519,7 +2519,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     }
     };
     // Index 0 picks "An increase". The other options name the opposite direction or no change.
-    return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(b, c, d, a, new string[]
+    return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, title, body, plane, new string[]
     {
     "An increase",
     "A decrease",

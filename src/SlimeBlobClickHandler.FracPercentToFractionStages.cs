@@ -11,9 +11,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     static LessonStageData Frac34_5()
     {
         // 3/10
-        string points = "PRACTICE 3 OF 5";
+        string eyebrow = "PRACTICE 3 OF 5";
         string question = "3/10 as a percentage is:";
-        string arrows = "";
+        string body = "";
         AlgPlaneSpec graph = new AlgPlaneSpec();
         graph.XMin = 0; graph.XMax = 16; graph.YMin = 0; graph.YMax = 10; graph.Width = 520; graph.Height = 325; graph.Zoom = 1.35f; graph.Geo = true;
         // The grid runs from x 2.00 to 8.60 and y 1.50 to 8.10, which is 10 cells of 0.66 each way
@@ -60,7 +60,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Answer index 0 must point at the correct option, "30%". The two distractors are the
         // numerator alone and numerator plus denominator. If the options are reordered, the index
         // has to change with them.
-        return LessonStageData.AlGraphChoice(points, question, arrows, graph, new string[] { "30%", "3%", "13%" }, 0,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, graph, new string[] { "30%", "3%", "13%" }, 0,
             "3/10 = 0.3 = 30%.",
             "Convert to a decimal first, then multiply by 100.");
     }
@@ -72,9 +72,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     static LessonStageData Frac34_6()
     {
 
-        string points = "PRACTICE 4 OF 5";
+        string eyebrow = "PRACTICE 4 OF 5";
         string question = "Why does multiplying a decimal by 100 give you a percentage?";
-        string arrows = "";
+        string body = "";
         AlgPlaneSpec graph = new AlgPlaneSpec();
         graph.XMin = 0; graph.XMax = 16; graph.YMin = 0; graph.YMax = 10; graph.Width = 520; graph.Height = 325; graph.Zoom = 1.35f; graph.Geo = true;
         // Each group of four segments closes one box 2.60 wide and 1.60 tall. The gaps between
@@ -112,7 +112,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // 8.00 of 6.70–9.30, and 11.30 of 10.00–12.60. The "× 100" label sits in the middle box,
         // not over an arrow.
         graph.TextPos = new float[][] { new float[] { 4.70f, 5.00f, 7.0f, 24 }, new float[] { 8.00f, 5.00f, 7.0f, 24 }, new float[] { 11.30f, 5.00f, 7.0f, 24 }, new float[] { 8.00f, 8.6f, 2, 15 } };
-        return LessonStageData.AlGraphChoice(points, question, arrows, graph, new string[] { "Because percent means out of 100, so scaling to hundredths gives the percent directly", "Multiplying by 100 is an arbitrary step with no meaning", "It only works for some decimals" }, 0,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, graph, new string[] { "Because percent means out of 100, so scaling to hundredths gives the percent directly", "Multiplying by 100 is an arbitrary step with no meaning", "It only works for some decimals" }, 0,
             "Since percent IS hundredths, multiplying by 100 converts directly to that scale.",
             "The ×100 step exists specifically because percent means parts per hundred.");
     }
@@ -123,9 +123,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     static LessonStageData Frac34_7()
     {
         // 7/20
-        string points = "PRACTICE 5 OF 5";
+        string eyebrow = "PRACTICE 5 OF 5";
         string question = "7/20 as a percentage is:";
-        string arrows = "";
+        string body = "";
         AlgPlaneSpec graph = new AlgPlaneSpec();
         graph.XMin = 0; graph.XMax = 16; graph.YMin = 0; graph.YMax = 10; graph.Width = 520; graph.Height = 325; graph.Zoom = 1.35f; graph.Geo = true;
         graph.Segments = new float[][] {
@@ -166,7 +166,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         graph.TextPos = new float[][] { new float[] { 12.3f, 7.4f, 0, 22 }, new float[] { 12.3f, 6.1f, 7, 22 }, new float[] { 8.0f, 9.4f, 2, 15 } };
         // The correct option is at index 0. The distractors are the numerator alone and the
         // denominator alone.
-        return LessonStageData.AlGraphChoice(points, question, arrows, graph, new string[] { "35%", "7%", "20%" }, 0,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, graph, new string[] { "35%", "7%", "20%" }, 0,
             "7/20 = 0.35 = 35%.",
             "Convert to a decimal first (7÷20), then multiply by 100.");
     }
@@ -212,9 +212,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     static LessonStageData Frac35_2()
     {
         // 60%
-        string points = "CHECK";
+        string eyebrow = "CHECK";
         string question = "60% simplified as a fraction is:";
-        string arrows = "";
+        string body = "";
         AlgPlaneSpec graph = new AlgPlaneSpec();
         graph.XMin = 0; graph.XMax = 16; graph.YMin = 0; graph.YMax = 10; graph.Width = 520; graph.Height = 325; graph.Zoom = 1.35f; graph.Geo = true;
         graph.Segments = new float[][] {
@@ -258,7 +258,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // All three options are equal in value: 3/5, 6/10 and 60/100. Only index 0 is the fully
         // simplified form, which is what the question asks for. 60/100 ÷ 20 gives 3/5, because the
         // GCF of 60 and 100 is 20.
-        return LessonStageData.AlGraphChoice(points, question, arrows, graph, new string[] { "3/5", "6/10", "60/100" }, 0,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, graph, new string[] { "3/5", "6/10", "60/100" }, 0,
             "60/100 simplifies to 3/5 using GCF 20.",
             "Write the percent as a fraction over 100, then simplify using the GCF.");
     }
@@ -269,9 +269,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     static LessonStageData Frac35_3()
     {
         // 50%
-        string points = "PRACTICE 1 OF 5";
+        string eyebrow = "PRACTICE 1 OF 5";
         string question = "50% simplified as a fraction is:";
-        string arrows = "";
+        string body = "";
         AlgPlaneSpec graph = new AlgPlaneSpec();
         graph.XMin = 0; graph.XMax = 16; graph.YMin = 0; graph.YMax = 10; graph.Width = 520; graph.Height = 325; graph.Zoom = 1.35f; graph.Geo = true;
         graph.Segments = new float[][] {
@@ -311,7 +311,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         graph.TextPos = new float[][] { new float[] { 12.3f, 7.4f, 2, 22 }, new float[] { 12.3f, 6.1f, 7, 22 }, new float[] { 8.0f, 9.4f, 2, 15 } };
         // As with 60%, every option is the same value. Index 0 is marked correct because it is the
         // simplest form.
-        return LessonStageData.AlGraphChoice(points, question, arrows, graph, new string[] { "1/2", "5/10", "50/100" }, 0,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, graph, new string[] { "1/2", "5/10", "50/100" }, 0,
             "50/100 simplifies to 1/2.",
             "Write over 100, then simplify using the GCF.");
     }
@@ -322,9 +322,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     static LessonStageData Frac35_4()
     {
         // 25%
-        string points = "PRACTICE 2 OF 5";
+        string eyebrow = "PRACTICE 2 OF 5";
         string question = "25% simplified as a fraction is:";
-        string arrows = "";
+        string body = "";
         AlgPlaneSpec graph = new AlgPlaneSpec();
         graph.XMin = 0; graph.XMax = 16; graph.YMin = 0; graph.YMax = 10; graph.Width = 520; graph.Height = 325; graph.Zoom = 1.35f; graph.Geo = true;
         graph.Segments = new float[][] {
@@ -362,7 +362,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         graph.TextPos = new float[][] { new float[] { 12.3f, 7.4f, 2, 22 }, new float[] { 12.3f, 6.1f, 7, 22 }, new float[] { 8.0f, 9.4f, 2, 15 } };
         // 2/8 and 25/100 are both equal to 1/4. Only "1/4" at index 0 counts as simplified,
         // because the GCF of 25 and 100 is 25.
-        return LessonStageData.AlGraphChoice(points, question, arrows, graph, new string[] { "1/4", "25/100", "2/8" }, 0,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, graph, new string[] { "1/4", "25/100", "2/8" }, 0,
             "25/100 simplifies to 1/4.",
             "Write over 100, then simplify using the GCF.");
     }

@@ -8,9 +8,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 {
     private static SlimeBlobClickHandler.LessonStageData Frac22_5()
     {
-        string subheading = "PRACTICE 3 OF 5";
+        string eyebrow = "PRACTICE 3 OF 5";
         string question = "1 divided by 10 equals:";
-        string image = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec algPlaneSpec = new SlimeBlobClickHandler.AlgPlaneSpec();
         algPlaneSpec.XMin = 0.0f;
         // The 16 by 10 unit plane matches the 520 by 325 pixel size: 520 / 16 = 32.5 and 325 / 10
@@ -96,7 +96,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 must point at the correct option in the array above. If you reorder the options,
         // update this index too. The two strings after it are the feedback texts.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(subheading, question, image, algPlaneSpec, new string[3]
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, algPlaneSpec, new string[3]
         {
             "0.1",
             "0.01",
@@ -106,9 +106,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static SlimeBlobClickHandler.LessonStageData Frac22_6()
     {
-        string subheading = "PRACTICE 4 OF 5";
+        string eyebrow = "PRACTICE 4 OF 5";
         string question = "What is 1/1000 written as a decimal?";
-        string image = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec algPlaneSpec = new SlimeBlobClickHandler.AlgPlaneSpec();
         algPlaneSpec.XMin = 0.0f;
         algPlaneSpec.XMax = 16.0f;
@@ -179,7 +179,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[4] { 8.0f, 8.6f, 2f, 15f }
         };
         // The correct option "0.001" is first, which matches index 0.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(subheading, question, image, algPlaneSpec, new string[3]
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, algPlaneSpec, new string[3]
         {
             "0.001",
             "0.01",
@@ -189,9 +189,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static SlimeBlobClickHandler.LessonStageData Frac22_7()
     {
-        string subheading = "PRACTICE 5 OF 5";
+        string eyebrow = "PRACTICE 5 OF 5";
         string question = "Why does understanding 'each place is 10× smaller' matter more than memorizing place names?";
-        string image = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec algPlaneSpec = new SlimeBlobClickHandler.AlgPlaneSpec();
         algPlaneSpec.XMin = 0.0f;
         algPlaneSpec.XMax = 16.0f;
@@ -261,7 +261,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[4] { 8.0f, 8.6f, 2f, 15f }
         };
         // Index 0 selects the explanatory option. The other two options are the distractors.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(subheading, question, image, algPlaneSpec, new string[3]
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, algPlaneSpec, new string[3]
         {
             "It explains WHY the place-value system works, not just what to call each spot",
             "Place names are the only thing that matters",
@@ -295,9 +295,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static SlimeBlobClickHandler.LessonStageData Frac23_2()
     {
-        string subheading = "CHECK";
+        string eyebrow = "CHECK";
         string question = "How do you read 0.625?";
-        string image = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec algPlaneSpec = new SlimeBlobClickHandler.AlgPlaneSpec();
         algPlaneSpec.XMin = 0.0f;
         algPlaneSpec.XMax = 16.0f;
@@ -372,7 +372,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 selects the thousandths reading, which matches the three digits after the point
         // in 0.625.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(subheading, question, image, algPlaneSpec, new string[3]
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, algPlaneSpec, new string[3]
         {
             "Six hundred twenty-five thousandths",
             "Six hundred twenty-five hundredths",
@@ -382,9 +382,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static SlimeBlobClickHandler.LessonStageData Frac23_3()
     {
-        string subheading = "PRACTICE 1 OF 5";
+        string eyebrow = "PRACTICE 1 OF 5";
         string question = "How do you read 0.5?";
-        string image = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec algPlaneSpec = new SlimeBlobClickHandler.AlgPlaneSpec();
         algPlaneSpec.XMin = 0.0f;
         algPlaneSpec.XMax = 16.0f;
@@ -433,7 +433,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[4] { 9.4f, 3.3f, 6f, 14f },
             new float[4] { 8.0f, 8.6f, 2f, 15f }
         };
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(subheading, question, image, algPlaneSpec, new string[3]
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, algPlaneSpec, new string[3]
         {
             "Five tenths",
             "Five hundredths",
@@ -443,9 +443,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static SlimeBlobClickHandler.LessonStageData Frac23_4()
     {
-        string subheading = "PRACTICE 2 OF 5";
+        string eyebrow = "PRACTICE 2 OF 5";
         string question = "How do you read 0.25?";
-        string image = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec algPlaneSpec = new SlimeBlobClickHandler.AlgPlaneSpec();
         algPlaneSpec.XMin = 0.0f;
         algPlaneSpec.XMax = 16.0f;
@@ -504,7 +504,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[4] { 8.0f, 8.6f, 2f, 15f }
         };
         // Both feedback strings are the same text for this stage.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(subheading, question, image, algPlaneSpec, new string[3]
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, algPlaneSpec, new string[3]
         {
             "Twenty-five hundredths",
             "Twenty-five tenths",
@@ -514,9 +514,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static SlimeBlobClickHandler.LessonStageData Frac23_5()
     {
-        string subheading = "PRACTICE 3 OF 5";
+        string eyebrow = "PRACTICE 3 OF 5";
         string question = "How do you read 3.47?";
-        string image = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec algPlaneSpec = new SlimeBlobClickHandler.AlgPlaneSpec();
         algPlaneSpec.XMin = 0.0f;
         algPlaneSpec.XMax = 16.0f;
@@ -573,7 +573,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 selects the "and" reading, which follows the rule taught in the first stage of
         // FractionsL23.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(subheading, question, image, algPlaneSpec, new string[3]
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, algPlaneSpec, new string[3]
         {
             "Three and forty-seven hundredths",
             "Three point forty-seven",

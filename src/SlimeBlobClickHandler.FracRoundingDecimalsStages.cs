@@ -13,8 +13,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The "N OF 5" tags are plain text and are not computed. If stages are added or reordered
         // in the lesson list, they must be renumbered by hand.
         string tag = "PRACTICE 3 OF 5";
-        string story = "Order 0.5, 0.05, 0.55 from smallest to largest.";
-        string note = "";
+        string title = "Order 0.5, 0.05, 0.55 from smallest to largest.";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         // This axis range, size, zoom and Geo setup is repeated unchanged in every builder below.
         // Keeping them identical keeps the drawings the same scale from step to step.
@@ -104,7 +104,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         // The correct index is 0, so the right answer must stay first in the options array. If the
         // options are reordered, this index must change with them.
-        return LessonStageData.AlGraphChoice(tag, story, note, plane,
+        return LessonStageData.AlGraphChoice(tag, title, body, plane,
             new string[] { "0.05, 0.5, 0.55", "0.55, 0.5, 0.05", "0.5, 0.05, 0.55" },
             0, "0.05 < 0.5 < 0.55.",
             "Align the decimal places and compare digit by digit.");
@@ -118,8 +118,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     static LessonStageData Frac25_6()
     {
         string tag = "PRACTICE 4 OF 5";
-        string story = "Why does ordering decimals use the exact same logic as ordering fractions?";
-        string note = "";
+        string title = "Why does ordering decimals use the exact same logic as ordering fractions?";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0.0f;
         plane.XMax = 16.0f;
@@ -215,7 +215,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
 
         // The correct answer is option 0, so the first option must stay the true statement.
-        return LessonStageData.AlGraphChoice(tag, story, note, plane,
+        return LessonStageData.AlGraphChoice(tag, title, body, plane,
             new string[]
             {
                 "Because a decimal is simply a fraction written in a different form",
@@ -232,8 +232,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     static LessonStageData Frac25_7()
     {
         string tag = "PRACTICE 5 OF 5";
-        string story = "Which is smallest: 0.15, 0.5, or 0.05?";
-        string note = "";
+        string title = "Which is smallest: 0.15, 0.5, or 0.05?";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0.0f;
         plane.XMax = 16.0f;
@@ -311,7 +311,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         // Index 0 points to "0.05". Note that the options are listed in a different order from the
         // on-screen labels.
-        return LessonStageData.AlGraphChoice(tag, story, note, plane,
+        return LessonStageData.AlGraphChoice(tag, title, body, plane,
             new string[] { "0.05", "0.15", "0.5" },
             0, "0.05 is the smallest of the three.",
             "Align decimal places: 0.05, 0.15, and 0.50, then compare.");
@@ -349,8 +349,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     static LessonStageData Frac26_2()
     {
         string tag = "CHECK";
-        string story = "3.846 rounded to the nearest hundredth is:";
-        string note = "";
+        string title = "3.846 rounded to the nearest hundredth is:";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0.0f;
         plane.XMax = 16.0f;
@@ -397,7 +397,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         // Index 0 selects "3.85". The feedback text repeats the digit 6, so it must be kept in
         // step if the value changes.
-        return LessonStageData.AlGraphChoice(tag, story, note, plane,
+        return LessonStageData.AlGraphChoice(tag, title, body, plane,
             new string[] { "3.85", "3.84", "3.8" },
             0, "The digit after the hundredths place is 6, which rounds up: 3.84 becomes 3.85.",
             "Look at the digit right after the place you are rounding to — 5 or more rounds up.");
@@ -406,8 +406,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     static LessonStageData Frac26_3()
     {
         string tag = "PRACTICE 1 OF 5";
-        string story = "7.23 rounded to the nearest tenth is:";
-        string note = "";
+        string title = "7.23 rounded to the nearest tenth is:";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0.0f;
         plane.XMax = 16.0f;
@@ -445,7 +445,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 8.0f, 9.2f, 2f, 15f }
         };
 
-        return LessonStageData.AlGraphChoice(tag, story, note, plane,
+        return LessonStageData.AlGraphChoice(tag, title, body, plane,
             new string[] { "7.2", "7.3", "7.0" },
             0, "The digit after the tenths place is 3, which rounds down.",
             "Look at the digit right after the tenths place — below 5 rounds down.");
@@ -454,8 +454,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     static LessonStageData Frac26_4()
     {
         string tag = "PRACTICE 2 OF 5";
-        string story = "5.68 rounded to the nearest tenth is:";
-        string note = "";
+        string title = "5.68 rounded to the nearest tenth is:";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0.0f;
         plane.XMax = 16.0f;
@@ -493,7 +493,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 8.0f, 9.2f, 2f, 15f }
         };
 
-        return LessonStageData.AlGraphChoice(tag, story, note, plane,
+        return LessonStageData.AlGraphChoice(tag, title, body, plane,
             new string[] { "5.7", "5.6", "6.0" },
             0, "The digit after the tenths place is 8, which rounds up.",
             "Look at the digit right after the tenths place — 5 or more rounds up.");
@@ -502,8 +502,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     static LessonStageData Frac26_5()
     {
         string tag = "PRACTICE 3 OF 5";
-        string story = "What digit do you check when rounding to the nearest hundredth?";
-        string note = "";
+        string title = "What digit do you check when rounding to the nearest hundredth?";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0.0f;
         plane.XMax = 16.0f;
@@ -541,7 +541,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
 
         // Index 0 selects the thousandths answer, which must stay first.
-        return LessonStageData.AlGraphChoice(tag, story, note, plane,
+        return LessonStageData.AlGraphChoice(tag, title, body, plane,
             new string[] { "The thousandths digit", "The tenths digit", "The ones digit" },
             0, "You check the digit just past the place you are rounding to.",
             "Rounding to hundredths means checking the very next digit, thousandths.");
@@ -550,8 +550,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     static LessonStageData Frac26_6()
     {
         string tag = "PRACTICE 4 OF 5";
-        string story = "2.449 rounded to the nearest hundredth is:";
-        string note = "";
+        string title = "2.449 rounded to the nearest hundredth is:";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0.0f;
         plane.XMax = 16.0f;
@@ -590,7 +590,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
 
         // Index 0 selects "2.45". "2.4" is included as the tenths-rounding option.
-        return LessonStageData.AlGraphChoice(tag, story, note, plane,
+        return LessonStageData.AlGraphChoice(tag, title, body, plane,
             new string[] { "2.45", "2.44", "2.4" },
             0, "The thousandths digit is 9, which rounds the hundredths digit up.",
             "Check the thousandths digit to decide whether to round the hundredths digit up.");

@@ -15,7 +15,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac7_6()
     {
-        var phase = "PRACTICE 4 OF 5"; var title = "Why does the shaded amount stay the same when you split every piece?"; var prompt = "";
+        var phase = "PRACTICE 4 OF 5"; var title = "Why does the shaded amount stay the same when you split every piece?"; var body = "";
         var plane = new AlgPlaneSpec();
             plane.XMin = 0f; plane.XMax = 16f; plane.YMin = 0f; plane.YMax = 10f; plane.Width = 520f; plane.Height = 325f; plane.Zoom = 1.35f; plane.Geo = true;
                 // The dividers and edges of each bar sit at the same x range. The top bar rows run
@@ -45,7 +45,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 plane.TextValues = new string[]{ "1/2","2/4","Same shaded amount","split every piece: the amount never changes" };
                 plane.TextPos = new float[][]{ new float[]{ 2.4f,6.8f,7f,20f },new float[]{ 2.4f,3.4f,7f,20f },new float[]{ 8f,9.4f,2f,15f },new float[]{ 8f,0.55f,2f,15f } };
         // Index 0 marks the correct choice. Reordering the choices means updating this index.
-        return LessonStageData.AlGraphChoice(phase, title, prompt, plane,
+        return LessonStageData.AlGraphChoice(phase, title, body, plane,
             new[] { "Because both the shaded count and total count scale together, keeping the same ratio", "Because splitting always changes the value", "It does not actually stay the same" }, 0,
             "Scaling both numbers by the same factor preserves the underlying proportion.",
             "The shaded fraction of the whole is unchanged because both numbers scale together.");
@@ -56,7 +56,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac7_7()
     {
-        var phase = "PRACTICE 5 OF 5"; var title = "Which of these is equivalent to 2/5?"; var prompt = "";
+        var phase = "PRACTICE 5 OF 5"; var title = "Which of these is equivalent to 2/5?"; var body = "";
         var plane = new AlgPlaneSpec();
             plane.XMin = 0f; plane.XMax = 16f; plane.YMin = 0f; plane.YMax = 10f; plane.Width = 520f; plane.Height = 325f; plane.Zoom = 1.35f; plane.Geo = true;
                 plane.Segments = new float[][]{
@@ -77,7 +77,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 plane.TextPos = new float[][]{ new float[]{ 2.4f,5.1f,7f,20f },new float[]{ 8f,9.4f,2f,15f } };
         // 4/10 is the only choice that scales both numbers by 2. 4/5 scales only the top, and 2/10
         // scales only the bottom.
-        return LessonStageData.AlGraphChoice(phase, title, prompt, plane,
+        return LessonStageData.AlGraphChoice(phase, title, body, plane,
             new[] { "4/10", "4/5", "2/10" }, 0,
             "2×2=4 and 5×2=10, so 4/10 matches.", "Both numbers must scale by the same factor to remain equivalent.");
     }
@@ -105,7 +105,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac8_2()
     {
-        var phase = "CHECK"; var title = "12/18 simplified using GCF=6 gives:"; var prompt = "";
+        var phase = "CHECK"; var title = "12/18 simplified using GCF=6 gives:"; var body = "";
         var plane = new AlgPlaneSpec();
             plane.XMin = 0f; plane.XMax = 16f; plane.YMin = 0f; plane.YMax = 10f; plane.Width = 520f; plane.Height = 325f; plane.Zoom = 1.35f; plane.Geo = true;
                 // The rounded divider positions, such as 3.97 and 4.53, add up to a small drift.
@@ -150,7 +150,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 plane.TextPos = new float[][]{ new float[]{ 2.4f,6.8f,7f,20f },new float[]{ 2.4f,3.4f,7f,20f },new float[]{ 8f,9.4f,2f,15f },new float[]{ 8f,0.55f,2f,15f } };
         // The wrong choices 6/12 and 4/6 come from dividing by other numbers. Only 2/3 uses the
         // stated GCF of 6.
-        return LessonStageData.AlGraphChoice(phase, title, prompt, plane,
+        return LessonStageData.AlGraphChoice(phase, title, body, plane,
             new[] { "2/3", "6/12", "4/6" }, 0,
             "12÷6=2 and 18÷6=3.", "Divide both the numerator and denominator by the GCF, 6.");
     }
@@ -160,7 +160,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac8_3()
     {
-        var phase = "PRACTICE 1 OF 5"; var title = "Simplify 10/15 using its GCF, 5."; var prompt = "";
+        var phase = "PRACTICE 1 OF 5"; var title = "Simplify 10/15 using its GCF, 5."; var body = "";
         var plane = new AlgPlaneSpec();
             plane.XMin = 0f; plane.XMax = 16f; plane.YMin = 0f; plane.YMax = 10f; plane.Width = 520f; plane.Height = 325f; plane.Zoom = 1.35f; plane.Geo = true;
                 plane.Segments = new float[][]{
@@ -197,7 +197,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 plane.TextPos = new float[][]{ new float[]{ 2.4f,6.8f,7f,20f },new float[]{ 2.4f,3.4f,7f,20f },new float[]{ 8f,9.4f,2f,15f },new float[]{ 8f,0.55f,2f,15f } };
         // 5/10 subtracts 5 from each number, and 1/3 divides only the numerator. The correct
         // answer stays at index 0.
-        return LessonStageData.AlGraphChoice(phase, title, prompt, plane,
+        return LessonStageData.AlGraphChoice(phase, title, body, plane,
             new[] { "2/3", "5/10", "1/3" }, 0,
             "10÷5=2 and 15÷5=3.", "Divide both numbers by 5.");
     }
@@ -207,7 +207,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac8_4()
     {
-        var phase = "PRACTICE 2 OF 5"; var title = "Simplify 8/12 using its GCF, 4."; var prompt = "";
+        var phase = "PRACTICE 2 OF 5"; var title = "Simplify 8/12 using its GCF, 4."; var body = "";
         var plane = new AlgPlaneSpec();
             plane.XMin = 0f; plane.XMax = 16f; plane.YMin = 0f; plane.YMax = 10f; plane.Width = 520f; plane.Height = 325f; plane.Zoom = 1.35f; plane.Geo = true;
                 plane.Segments = new float[][]{
@@ -239,7 +239,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 };
                 plane.TextValues = new string[]{ "8/12","2/3","Same amount, bigger pieces","divide top and bottom by 4" };
                 plane.TextPos = new float[][]{ new float[]{ 2.4f,6.8f,7f,20f },new float[]{ 2.4f,3.4f,7f,20f },new float[]{ 8f,9.4f,2f,15f },new float[]{ 8f,0.55f,2f,15f } };
-        return LessonStageData.AlGraphChoice(phase, title, prompt, plane,
+        return LessonStageData.AlGraphChoice(phase, title, body, plane,
             new[] { "2/3", "4/8", "1/3" }, 0,
             "8÷4=2 and 12÷4=3.", "Divide both numbers by 4.");
     }
@@ -250,7 +250,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac8_5()
     {
-        var phase = "PRACTICE 3 OF 5"; var title = "What happens if you divide only the numerator, not the denominator?"; var prompt = "";
+        var phase = "PRACTICE 3 OF 5"; var title = "What happens if you divide only the numerator, not the denominator?"; var body = "";
         var plane = new AlgPlaneSpec();
             plane.XMin = 0f; plane.XMax = 16f; plane.YMin = 0f; plane.YMax = 10f; plane.Width = 520f; plane.Height = 325f; plane.Zoom = 1.35f; plane.Geo = true;
                 plane.Segments = new float[][]{
@@ -287,7 +287,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 // the two arrays the same length.
                 plane.TextValues = new string[]{ "6/8","3/8","Dividing only the top changes the amount" };
                 plane.TextPos = new float[][]{ new float[]{ 2.4f,6.8f,7f,20f },new float[]{ 2.4f,3.4f,7f,20f },new float[]{ 8f,9.4f,2f,15f } };
-        return LessonStageData.AlGraphChoice(phase, title, prompt, plane,
+        return LessonStageData.AlGraphChoice(phase, title, body, plane,
             new[] { "The fraction's value changes, breaking the simplification", "Nothing changes", "It always still works" }, 0,
             "Both numbers must be divided together, or the value is no longer equivalent.",
             "Dividing only one side changes the actual value of the fraction.");
@@ -298,7 +298,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac8_6()
     {
-        var phase = "PRACTICE 4 OF 5"; var title = "Is 5/9 fully simplified?"; var prompt = "";
+        var phase = "PRACTICE 4 OF 5"; var title = "Is 5/9 fully simplified?"; var body = "";
         var plane = new AlgPlaneSpec();
             plane.XMin = 0f; plane.XMax = 16f; plane.YMin = 0f; plane.YMax = 10f; plane.Width = 520f; plane.Height = 325f; plane.Zoom = 1.35f; plane.Geo = true;
                 plane.Segments = new float[][]{
@@ -322,7 +322,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 plane.TextPos = new float[][]{ new float[]{ 2.4f,5.1f,7f,20f },new float[]{ 8f,9.4f,2f,15f } };
         // The correct choice answers "yes", which matches the title's question. The feedback gives
         // the reason: 5 and 9 share no factor greater than 1.
-        return LessonStageData.AlGraphChoice(phase, title, prompt, plane,
+        return LessonStageData.AlGraphChoice(phase, title, body, plane,
             new[] { "Yes, 5 and 9 share no common factor greater than 1", "No, it simplifies further", "Cannot tell" }, 0,
             "5 and 9 have no common factor besides 1, so it is already simplified.",
             "Check whether 5 and 9 share any common factor greater than 1 — they do not.");
@@ -333,7 +333,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac8_7()
     {
-        var phase = "PRACTICE 5 OF 5"; var title = "Simplify 9/12 using its GCF, 3."; var prompt = "";
+        var phase = "PRACTICE 5 OF 5"; var title = "Simplify 9/12 using its GCF, 3."; var body = "";
         var plane = new AlgPlaneSpec();
             plane.XMin = 0f; plane.XMax = 16f; plane.YMin = 0f; plane.YMax = 10f; plane.Width = 520f; plane.Height = 325f; plane.Zoom = 1.35f; plane.Geo = true;
                 plane.Segments = new float[][]{
@@ -370,7 +370,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 plane.TextPos = new float[][]{ new float[]{ 2.4f,6.8f,7f,20f },new float[]{ 2.4f,3.4f,7f,20f },new float[]{ 8f,9.4f,2f,15f },new float[]{ 8f,0.55f,2f,15f } };
         // 3/12 divides only the top, and 9/4 divides only the bottom. They are the distractors for
         // the rule taught in Frac8_5.
-        return LessonStageData.AlGraphChoice(phase, title, prompt, plane,
+        return LessonStageData.AlGraphChoice(phase, title, body, plane,
             new[] { "3/4", "3/12", "9/4" }, 0,
             "9÷3=3 and 12÷3=4.", "Divide both numbers by 3.");
     }

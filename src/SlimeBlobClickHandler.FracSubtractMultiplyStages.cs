@@ -8,9 +8,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Frac14_2()
     {
-        string navy = "CHECK";
+        string eyebrow = "CHECK";
         string prompt = "5/6 − 2/6 =";
-        string expr = "";
+        string body = "";
 
         // Both bars run from x=3.40 to x=13.60, a width of 10.2 units. Six equal cells are 1.70
         // wide each, so the dividers fall at 3.40, 5.10, … 13.60. The top bar spans y 6.6–8.0 and
@@ -62,7 +62,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The 0 is the position of the correct answer in the choices array, so reordering the
         // choices means moving this index with it. In every stage here the right answer is listed
         // first.
-        return LessonStageData.AlGraphChoice(navy, prompt, expr, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, spec,
             new string[]{ "3/6", "3/12", "7/6" }, 0,
             "5 sixths minus 2 sixths is 3 sixths, which simplifies to 1/2.",
             "Subtract only the numerators; keep the denominator the same.");
@@ -70,9 +70,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Frac14_3()
     {
-        string navy = "PRACTICE 1 OF 5";
+        string eyebrow = "PRACTICE 1 OF 5";
         string prompt = "7/8 − 3/8 =";
-        string expr = "";
+        string body = "";
 
         // Eighths of the 10.2-unit bar are 1.275 wide. The dividers are rounded to two places
         // (4.67, 5.95, 7.22, …), and the same rounded values must be reused in the polygons so the
@@ -127,7 +127,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         // The distractors are the result with the denominators also subtracted or doubled, and the
         // sum instead of the difference: 4/16 and 10/8.
-        return LessonStageData.AlGraphChoice(navy, prompt, expr, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, spec,
             new string[]{ "4/8", "4/16", "10/8" }, 0,
             "7 eighths minus 3 eighths is 4 eighths.",
             "Subtract only the numerators; keep the denominator the same.");
@@ -135,9 +135,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Frac14_4()
     {
-        string navy = "PRACTICE 2 OF 5";
+        string eyebrow = "PRACTICE 2 OF 5";
         string prompt = "3/4 − 1/4 =";
-        string expr = "";
+        string body = "";
 
         // Quarters of the 10.2-unit bar are 2.55 wide, so 3/4 ends at 3.40 + 3×2.55 = 11.05. The
         // removed quarter is 8.50–11.05.
@@ -181,7 +181,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             },
         };
 
-        return LessonStageData.AlGraphChoice(navy, prompt, expr, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, spec,
             new string[]{ "2/4", "2/8", "4/4" }, 0,
             "3 quarters minus 1 quarter is 2 quarters.",
             "Subtract only the numerators; keep the denominator the same.");
@@ -189,9 +189,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Frac14_5()
     {
-        string navy = "PRACTICE 3 OF 5";
+        string eyebrow = "PRACTICE 3 OF 5";
         string prompt = "Is 3/6 fully simplified?";
-        string expr = "";
+        string body = "";
 
         // With only one bar, it sits at y 4.45–5.75, which is centred vertically in the 0–10
         // plane. It reuses the 1.70-wide sixth cells, so 3 shaded cells end at 3.40 + 3×1.70 =
@@ -226,7 +226,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         // Here the correct choice is a sentence rather than a fraction, so the answer index still
         // refers to its position in the array.
-        return LessonStageData.AlGraphChoice(navy, prompt, expr, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, spec,
             new string[]{ "No, it simplifies to 1/2", "Yes", "Cannot tell" }, 0,
             "3 and 6 share a common factor of 3, simplifying to 1/2.",
             "Check whether the numerator and denominator share a common factor greater than 1.");
@@ -234,9 +234,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Frac14_6()
     {
-        string navy = "PRACTICE 4 OF 5";
+        string eyebrow = "PRACTICE 4 OF 5";
         string prompt = "9/10 − 4/10 =";
-        string expr = "";
+        string body = "";
 
         // Tenths of the 10.2-unit bar are 1.02 wide, so 9/10 ends at 3.40 + 9×1.02 = 12.58. The
         // removed 4 tenths run 12.58 − 4×1.02 = 8.50 back to 8.50.
@@ -292,7 +292,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             },
         };
 
-        return LessonStageData.AlGraphChoice(navy, prompt, expr, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, spec,
             new string[]{ "5/10", "5/20", "13/10" }, 0,
             "9 tenths minus 4 tenths is 5 tenths.",
             "Subtract only the numerators; keep the denominator the same.");
@@ -300,9 +300,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Frac14_7()
     {
-        string navy = "PRACTICE 5 OF 5";
+        string eyebrow = "PRACTICE 5 OF 5";
         string prompt = "Why does subtracting fractions with the same denominator work like taking objects out of a group?";
-        string expr = "";
+        string body = "";
 
         // The third point differs from the first two in its third value, and the "taken out" label
         // is placed at its x (10). The two points left at x=6 and x=8 match the "2 are left"
@@ -325,7 +325,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             },
         };
 
-        return LessonStageData.AlGraphChoice(navy, prompt, expr, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, spec,
             new string[]{ "Because each piece is a fixed unit, and you are removing a count of those units", "Because subtraction always involves objects", "It does not actually work that way" }, 0,
             "With matching denominators, each piece is the same fixed size — subtraction just removes a count of them.",
             "Matching denominators mean the pieces are equal-sized units, so removing some is like removing objects.");
@@ -366,9 +366,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Frac15_2()
     {
-        string navy = "CHECK";
+        string eyebrow = "CHECK";
         string prompt = "2/3 × 3/4 =";
-        string expr = "";
+        string body = "";
 
         // The grid is 4 columns of 1.6 (x 1.8–8.2) by 3 rows of about 2.133 (y 1.6–8.0). That is
         // why the row lines sit at 3.73 and 5.87.
@@ -407,7 +407,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         // The distractors 5/7 and 6/7 come from adding across instead of multiplying, which is the
         // mistake the hint targets.
-        return LessonStageData.AlGraphChoice(navy, prompt, expr, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, spec,
             new string[]{ "6/12", "5/7", "6/7" }, 0,
             "2×3=6 and 3×4=12, giving 6/12 (which simplifies to 1/2).",
             "Multiply the numerators together, and multiply the denominators together.");
@@ -415,9 +415,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Frac15_3()
     {
-        string navy = "PRACTICE 1 OF 5";
+        string eyebrow = "PRACTICE 1 OF 5";
         string prompt = "1/2 × 2/3 =";
-        string expr = "";
+        string body = "";
 
         // Columns are 6.4/3 ≈ 2.133 wide, so the dividers are rounded to 3.93 and 6.07. Rows are
         // 6.4/2 = 3.2 tall, with the divider at 4.8.
@@ -454,7 +454,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             },
         };
 
-        return LessonStageData.AlGraphChoice(navy, prompt, expr, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, spec,
             new string[]{ "2/6", "3/5", "1/3" }, 0,
             "1×2=2 and 2×3=6, giving 2/6 (simplifies to 1/3).",
             "Multiply numerator × numerator, and denominator × denominator.");
@@ -462,9 +462,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Frac15_4()
     {
-        string navy = "PRACTICE 2 OF 5";
+        string eyebrow = "PRACTICE 2 OF 5";
         string prompt = "3/4 × 1/2 =";
-        string expr = "";
+        string body = "";
 
         // Columns are 3.2 wide (2 of them) and rows are 1.6 tall (4 of them). One column (to x
         // 5.0) overlaps three rows (to y 6.4), giving 3 of 8 cells. This matches the 3/8 answer.
@@ -500,7 +500,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             },
         };
 
-        return LessonStageData.AlGraphChoice(navy, prompt, expr, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, spec,
             new string[]{ "3/8", "4/6", "1/2" }, 0,
             "3×1=3 and 4×2=8, giving 3/8.",
             "Multiply straight across: numerators together, denominators together.");

@@ -13,9 +13,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 	{
 		// The "n OF 5" titles count only the practice steps. They must follow the order in which
 		// the lesson array lists them.
-		string title = "PRACTICE 5 OF 5";
+		string eyebrow = "PRACTICE 5 OF 5";
 		string question = "Why does understanding percentage increase help with sales tax specifically?";
-		string hintBody = "";
+		string body = "";
 		SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec();
 		spec.XMin = 0f;
 		spec.XMax = 16f;
@@ -248,7 +248,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 		// Every AlGraphChoice call in this file passes 0 as the correct index, so the right answer
 		// must stay first in the choices array. The two strings after the index are the feedback
 		// for a right answer and for a wrong one.
-		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(title, question, hintBody, spec, new string[]
+		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[]
 		{
 			"Because sales tax is exactly a percentage increase applied to a price",
 			"Sales tax has nothing to do with percentage increase",
@@ -289,9 +289,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 	/// </summary>
 	private static SlimeBlobClickHandler.LessonStageData Frac44_2()
 	{
-		string title = "CHECK";
+		string eyebrow = "CHECK";
 		string question = "A $40 bill with a 15% tip. What is the tip amount?";
-		string hintBody = "";
+		string body = "";
 		SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec();
 		spec.XMin = 0f;
 		spec.XMax = 16f;
@@ -475,7 +475,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 		};
 		// $6 = 40 × 0.15. The distractors are the percent read as dollars ($15) and the bill plus
 		// the percent number ($55).
-		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(title, question, hintBody, spec, new string[]
+		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[]
 		{
 			"$6",
 			"$15",
@@ -489,9 +489,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 	/// </summary>
 	private static SlimeBlobClickHandler.LessonStageData Frac44_3()
 	{
-		string title = "PRACTICE 1 OF 5";
+		string eyebrow = "PRACTICE 1 OF 5";
 		string question = "A $20 bill with a 20% tip. What is the total?";
-		string hintBody = "";
+		string body = "";
 		SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec();
 		spec.XMin = 0f;
 		spec.XMax = 16f;
@@ -668,7 +668,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 			}
 		};
 		// This step asks for the total: $20 + 20% × $20 = $24. The $4 distractor is the tip alone.
-		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(title, question, hintBody, spec, new string[]
+		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[]
 		{
 			"$24",
 			"$4",
@@ -682,9 +682,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 	/// </summary>
 	private static SlimeBlobClickHandler.LessonStageData Frac44_4()
 	{
-		string title = "PRACTICE 2 OF 5";
+		string eyebrow = "PRACTICE 2 OF 5";
 		string question = "A $50 bill with a 10% tip. What is the total?";
-		string hintBody = "";
+		string body = "";
 		SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec();
 		spec.XMin = 0f;
 		spec.XMax = 16f;
@@ -862,7 +862,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 		};
 		// Total = $50 + 0.10 × $50 = $55. $5 is the tip alone, and $60 adds the percent number as
 		// dollars.
-		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(title, question, hintBody, spec, new string[]
+		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[]
 		{
 			"$55",
 			"$5",
@@ -876,9 +876,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 	/// </summary>
 	private static SlimeBlobClickHandler.LessonStageData Frac44_5()
 	{
-		string title = "PRACTICE 3 OF 5";
+		string eyebrow = "PRACTICE 3 OF 5";
 		string question = "A $36.50 bill with a 15% tip. What is the tip amount, rounded to the nearest cent?";
-		string hintBody = "";
+		string body = "";
 		SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec();
 		spec.XMin = 0f;
 		spec.XMax = 16f;
@@ -1055,7 +1055,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 			}
 		};
 		// 36.50 × 0.15 = 5.475, which rounds to $5.48 at the nearest cent.
-		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(title, question, hintBody, spec, new string[]
+		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[]
 		{
 			"$5.48",
 			"$5.00",
@@ -1069,9 +1069,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 	/// </summary>
 	private static SlimeBlobClickHandler.LessonStageData Frac44_6()
 	{
-		string title = "PRACTICE 4 OF 5";
+		string eyebrow = "PRACTICE 4 OF 5";
 		string question = "A $60 bill with an 18% tip. What is the tip amount?";
-		string hintBody = "";
+		string body = "";
 		SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec();
 		spec.XMin = 0f;
 		spec.XMax = 16f;
@@ -1248,7 +1248,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 			}
 		};
 		// 60 × 0.18 = 10.80. $18.00 reads the percent as dollars, and $6.00 is the 10% amount.
-		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(title, question, hintBody, spec, new string[]
+		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[]
 		{
 			"$10.80",
 			"$18.00",
@@ -1262,9 +1262,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 	/// </summary>
 	private static SlimeBlobClickHandler.LessonStageData Frac44_7()
 	{
-		string title = "PRACTICE 5 OF 5";
+		string eyebrow = "PRACTICE 5 OF 5";
 		string question = "Why does a tip calculation use the same math as sales tax, even though the context is different?";
-		string hintBody = "";
+		string body = "";
 		SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec();
 		spec.XMin = 0f;
 		spec.XMax = 16f;
@@ -1440,7 +1440,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 				15f
 			}
 		};
-		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(title, question, hintBody, spec, new string[]
+		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[]
 		{
 			"Because both are percentage increases applied to a base amount",
 			"Tips and tax use completely different formulas",
@@ -1481,9 +1481,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 	/// </summary>
 	private static SlimeBlobClickHandler.LessonStageData Frac45_2()
 	{
-		string title = "CHECK";
+		string eyebrow = "CHECK";
 		string question = "P=100, r=5%, t=3 years. What is the total interest, I=Prt?";
-		string hintBody = "";
+		string body = "";
 		SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec();
 		spec.XMin = 0f;
 		spec.XMax = 16f;
@@ -1782,7 +1782,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 		};
 		// $115 is the principal plus the interest, offered as a distractor against the interest
 		// alone.
-		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(title, question, hintBody, spec, new string[]
+		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[]
 		{
 			"$15",
 			"$5",
@@ -1796,9 +1796,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 	/// </summary>
 	private static SlimeBlobClickHandler.LessonStageData Frac45_3()
 	{
-		string title = "PRACTICE 1 OF 5";
+		string eyebrow = "PRACTICE 1 OF 5";
 		string question = "P=500, r=4%, t=3 years. What is the interest, I=Prt?";
-		string hintBody = "";
+		string body = "";
 		SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec();
 		spec.XMin = 0f;
 		spec.XMax = 16f;
@@ -2089,7 +2089,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 		};
 		// I = 500 × 0.04 × 3 = 60. $20 is a single year's interest, and $4 is the rate read as
 		// dollars.
-		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(title, question, hintBody, spec, new string[]
+		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[]
 		{
 			"$60",
 			"$20",

@@ -8,14 +8,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 {
     private static LessonStageData Frac31_4()
     {
-        var p = "PRACTICE 2 OF 5";
-        var x = "What does 'percent' literally mean?";
-        var h = "";
-        AlgPlaneSpec sp = new AlgPlaneSpec { XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true };
+        var eyebrow = "PRACTICE 2 OF 5";
+        var title = "What does 'percent' literally mean?";
+        var body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec { XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true };
         // The grid spans x 2 to 8.6 and y 1.5 to 8.1, so each of the 10 columns and rows is 0.66
         // wide (6.6 / 10). Every coordinate below is 2 or 1.5 plus a multiple of 0.66, and moving
         // any of them breaks the match between shaded cells and the labels.
-        sp.Segments = new float[][] {
+        plane.Segments = new float[][] {
             new float[]{2f,1.5f,2f,8.1f, 7,0,0,0,0,0},
             new float[]{2f,1.5f,8.6f,1.5f, 7,0,0,0,0,0},
             new float[]{2.66f,1.5f,2.66f,8.1f, 6,0,0,0,0,0},
@@ -42,7 +42,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Each entry shades one full row of 10 cells. The last four pairs are the corners, running
         // from x 2 to 8.6 across a band 0.66 tall. Ten rows give 10 × 10 = 100 cells, which is
         // what the "100 out of 100" label claims.
-        sp.Polys = new float[][] {
+        plane.Polys = new float[][] {
             new float[]{2f,0.5f,2f,7.44f,8.6f,7.44f,8.6f,8.1f,2f,8.1f},
             new float[]{2f,0.5f,2f,6.78f,8.6f,6.78f,8.6f,7.44f,2f,7.44f},
             new float[]{2f,0.5f,2f,6.12f,8.6f,6.12f,8.6f,6.78f,2f,6.78f},
@@ -56,15 +56,15 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The three labels pair with the three TextPos entries by index, so both arrays must keep
         // the same length and order.
-        sp.TextValues = new string[]{ "100 out of 100", "100%", "Each square is 1%" };
-        sp.TextPos = new float[][]{
+        plane.TextValues = new string[]{ "100 out of 100", "100%", "Each square is 1%" };
+        plane.TextPos = new float[][]{
             new float[]{12.3f, 7.4f, 7, 22f},
             new float[]{12.3f, 6.1f, 2, 22f},
             new float[]{8f, 9.4f, 2, 15f}
         };
         // The index 0 marks "Out of 100" as the correct choice. Reordering the choice strings
         // means updating this index too.
-        return LessonStageData.AlGraphChoice(p, x, h, sp,
+        return LessonStageData.AlGraphChoice(eyebrow, title, body, plane,
              new string[]{"Out of 100", "Out of 10", "A whole number"},
             0,
             "Percent comes from the phrase per cent, meaning per hundred.",
@@ -77,11 +77,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac31_5()
     {
-        var p = "PRACTICE 3 OF 5";
-        var x = "100% represents:";
-        var h = "";
-        AlgPlaneSpec sp = new AlgPlaneSpec { XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true };
-        sp.Segments = new float[][] {
+        var eyebrow = "PRACTICE 3 OF 5";
+        var title = "100% represents:";
+        var body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec { XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true };
+        plane.Segments = new float[][] {
             new float[]{2f,1.5f,2f,8.1f, 7,0,0,0,0,0},
             new float[]{2f,1.5f,8.6f,1.5f, 7,0,0,0,0,0},
             new float[]{2.66f,1.5f,2.66f,8.1f, 6,0,0,0,0,0},
@@ -105,7 +105,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[]{8.6f,1.5f,8.6f,8.1f, 7,0,0,0,0,0},
             new float[]{2f,8.1f,8.6f,8.1f, 7,0,0,0,0,0}
         };
-        sp.Polys = new float[][] {
+        plane.Polys = new float[][] {
             new float[]{2f,0.5f,2f,7.44f,8.6f,7.44f,8.6f,8.1f,2f,8.1f},
             new float[]{2f,0.5f,2f,6.78f,8.6f,6.78f,8.6f,7.44f,2f,7.44f},
             new float[]{2f,0.5f,2f,6.12f,8.6f,6.12f,8.6f,6.78f,2f,6.78f},
@@ -117,13 +117,13 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[]{2f,0.5f,2f,2.16f,8.6f,2.16f,8.6f,2.82f,2f,2.82f},
             new float[]{2f,0.5f,2f,1.5f,8.6f,1.5f,8.6f,2.16f,2f,2.16f}
         };
-        sp.TextValues = new string[]{ "100 out of 100", "100%", "Each square is 1%" };
-        sp.TextPos = new float[][]{
+        plane.TextValues = new string[]{ "100 out of 100", "100%", "Each square is 1%" };
+        plane.TextPos = new float[][]{
             new float[]{12.3f, 7.4f, 7, 22f},
             new float[]{12.3f, 6.1f, 2, 22f},
             new float[]{8f, 9.4f, 2, 15f}
         };
-        return LessonStageData.AlGraphChoice(p, x, h, sp,
+        return LessonStageData.AlGraphChoice(eyebrow, title, body, plane,
             new string[]{"The entire whole", "Half of something", "Nothing"},
             0,
             "100 out of 100 squares is the entire whole.",
@@ -135,11 +135,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac31_6()
     {
-        var p = "PRACTICE 4 OF 5";
-        var x = "5 shaded squares out of 100 represents:";
-        var h = "";
-        AlgPlaneSpec sp = new AlgPlaneSpec { XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true };
-        sp.Segments = new float[][] {
+        var eyebrow = "PRACTICE 4 OF 5";
+        var title = "5 shaded squares out of 100 represents:";
+        var body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec { XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true };
+        plane.Segments = new float[][] {
             new float[]{2f,1.5f,2f,8.1f, 7,0,0,0,0,0},
             new float[]{2f,1.5f,8.6f,1.5f, 7,0,0,0,0,0},
             new float[]{2.66f,1.5f,2.66f,8.1f, 6,0,0,0,0,0},
@@ -165,16 +165,16 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // This shades the top row from x 2 to 5.3 only: (5.3 - 2) / 0.66 = 5 cells, matching "5
         // out of 100".
-        sp.Polys = new float[][] {
+        plane.Polys = new float[][] {
             new float[]{2f,0.5f,2f,7.44f,5.3f,7.44f,5.3f,8.1f,2f,8.1f}
         };
-        sp.TextValues = new string[]{ "5 out of 100", "5%", "Each square is 1%" };
-        sp.TextPos = new float[][]{
+        plane.TextValues = new string[]{ "5 out of 100", "5%", "Each square is 1%" };
+        plane.TextPos = new float[][]{
             new float[]{12.3f, 7.4f, 7, 22f},
             new float[]{12.3f, 6.1f, 2, 22f},
             new float[]{8f, 9.4f, 2, 15f}
         };
-        return LessonStageData.AlGraphChoice(p, x, h, sp,
+        return LessonStageData.AlGraphChoice(eyebrow, title, body, plane,
             new string[]{"5%", "50%", "0.5%"},
             0,
             "5 out of 100 is 5%.",
@@ -186,11 +186,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac31_7()
     {
-        var p = "PRACTICE 5 OF 5";
-        var x = "Why is a 100-square grid such a useful percentage visual?";
-        var h = "";
-        AlgPlaneSpec sp = new AlgPlaneSpec { XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true };
-        sp.Segments = new float[][] {
+        var eyebrow = "PRACTICE 5 OF 5";
+        var title = "Why is a 100-square grid such a useful percentage visual?";
+        var body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec { XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true };
+        plane.Segments = new float[][] {
             new float[]{2f,1.5f,2f,8.1f, 7,0,0,0,0,0},
             new float[]{2f,1.5f,8.6f,1.5f, 7,0,0,0,0,0},
             new float[]{2.66f,1.5f,2.66f,8.1f, 6,0,0,0,0,0},
@@ -216,18 +216,18 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Two full top rows (20 cells) plus half of the third row, x 2 to 5.3 (5 cells), give 25
         // shaded cells.
-        sp.Polys = new float[][] {
+        plane.Polys = new float[][] {
             new float[]{2f,0.5f,2f,7.44f,8.6f,7.44f,8.6f,8.1f,2f,8.1f},
             new float[]{2f,0.5f,2f,6.78f,8.6f,6.78f,8.6f,7.44f,2f,7.44f},
             new float[]{2f,0.5f,2f,6.12f,5.3f,6.12f,5.3f,6.78f,2f,6.78f}
         };
-        sp.TextValues = new string[]{ "25 out of 100", "25%", "Each square is 1%" };
-        sp.TextPos = new float[][]{
+        plane.TextValues = new string[]{ "25 out of 100", "25%", "Each square is 1%" };
+        plane.TextPos = new float[][]{
             new float[]{12.3f, 7.4f, 7, 22f},
             new float[]{12.3f, 6.1f, 2, 22f},
             new float[]{8f, 9.4f, 2, 15f}
         };
-        return LessonStageData.AlGraphChoice(p, x, h, sp,
+        return LessonStageData.AlGraphChoice(eyebrow, title, body, plane,
             new string[]{"Because each square directly represents 1%, with no conversion needed", "Grids of any size work equally well", "Percentages have nothing to do with 100"},
             0,
             "A 100-cell grid maps directly onto percent, since percent already means out of 100.",
@@ -271,11 +271,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac32_2()
     {
-        var p = "CHECK";
-        var x = "1/4 as a decimal is:";
-        var h = "";
-        AlgPlaneSpec sp = new AlgPlaneSpec { XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true };
-        sp.Segments = new float[][] {
+        var eyebrow = "CHECK";
+        var title = "1/4 as a decimal is:";
+        var body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec { XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true };
+        plane.Segments = new float[][] {
             new float[]{2f,1.5f,2f,8.1f, 7,0,0,0,0,0},
             new float[]{2f,1.5f,8.6f,1.5f, 7,0,0,0,0,0},
             new float[]{2.66f,1.5f,2.66f,8.1f, 6,0,0,0,0,0},
@@ -300,20 +300,20 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[]{2f,8.1f,8.6f,8.1f, 7,0,0,0,0,0}
         };
         // 10 + 10 + 5 = 25 cells, which is 25/100 = 0.25.
-        sp.Polys = new float[][] {
+        plane.Polys = new float[][] {
             new float[]{2f,0.5f,2f,7.44f,8.6f,7.44f,8.6f,8.1f,2f,8.1f},
             new float[]{2f,0.5f,2f,6.78f,8.6f,6.78f,8.6f,7.44f,2f,7.44f},
             new float[]{2f,0.5f,2f,6.12f,5.3f,6.12f,5.3f,6.78f,2f,6.78f}
         };
         // Unlike the percent stages, the first two labels here show the fraction and its
         // hundredths form, and they use different third values in TextPos from the percent layout.
-        sp.TextValues = new string[]{ "1/4", "= 25/100", "1/4 of the grid is shaded" };
-        sp.TextPos = new float[][]{
+        plane.TextValues = new string[]{ "1/4", "= 25/100", "1/4 of the grid is shaded" };
+        plane.TextPos = new float[][]{
             new float[]{12.3f, 7.4f, 0, 22f},
             new float[]{12.3f, 6.1f, 7, 22f},
             new float[]{8f, 9.4f, 2, 15f}
         };
-        return LessonStageData.AlGraphChoice(p, x, h, sp,
+        return LessonStageData.AlGraphChoice(eyebrow, title, body, plane,
             new string[]{"0.25", "0.2", "0.4"},
             0,
             "1/4 = 25/100 = 0.25.",
@@ -326,11 +326,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac32_3()
     {
-        var p = "PRACTICE 1 OF 5";
-        var x = "2/5 as a decimal is:";
-        var h = "";
-        AlgPlaneSpec sp = new AlgPlaneSpec { XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true };
-        sp.Segments = new float[][] {
+        var eyebrow = "PRACTICE 1 OF 5";
+        var title = "2/5 as a decimal is:";
+        var body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec { XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true };
+        plane.Segments = new float[][] {
             new float[]{2f,1.5f,2f,8.1f, 7,0,0,0,0,0},
             new float[]{2f,1.5f,8.6f,1.5f, 7,0,0,0,0,0},
             new float[]{2.66f,1.5f,2.66f,8.1f, 6,0,0,0,0,0},
@@ -356,21 +356,21 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Four full rows are shaded, 4 × 10 = 40 cells, which is 2/5 = 40/100 = 0.4. Adding or
         // removing a row changes the answer the labels and choices assume.
-        sp.Polys = new float[][] {
+        plane.Polys = new float[][] {
             new float[]{2f,0.5f,2f,7.44f,8.6f,7.44f,8.6f,8.1f,2f,8.1f},
             new float[]{2f,0.5f,2f,6.78f,8.6f,6.78f,8.6f,7.44f,2f,7.44f},
             new float[]{2f,0.5f,2f,6.12f,8.6f,6.12f,8.6f,6.78f,2f,6.78f},
             new float[]{2f,0.5f,2f,5.46f,8.6f,5.46f,8.6f,6.12f,2f,6.12f}
         };
-        sp.TextValues = new string[]{ "2/5", "= 40/100", "2/5 of the grid is shaded" };
-        sp.TextPos = new float[][]{
+        plane.TextValues = new string[]{ "2/5", "= 40/100", "2/5 of the grid is shaded" };
+        plane.TextPos = new float[][]{
             new float[]{12.3f, 7.4f, 0, 22f},
             new float[]{12.3f, 6.1f, 7, 22f},
             new float[]{8f, 9.4f, 2, 15f}
         };
         // The correct choice is index 0, "0.4". The distractors 0.25 and 0.2 are the decimals for
         // 1/4 and for 2 ÷ 10.
-        return LessonStageData.AlGraphChoice(p, x, h, sp,
+        return LessonStageData.AlGraphChoice(eyebrow, title, body, plane,
             new string[]{"0.4", "0.25", "0.2"},
             0,
             "2 ÷ 5 = 0.4.",

@@ -14,9 +14,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac37_5()
     {
-        string teachRight = "PRACTICE 3 OF 5";
+        string eyebrow = "PRACTICE 3 OF 5";
         string quizQuestion = "20% of 60 =";
-        string quizWork = "";
+        string body = "";
         AlgPlaneSpec geo = new AlgPlaneSpec();
         // The plane bounds, size and zoom are the same in every stage, so the bar coordinates only
         // line up because these numbers match. Changing them in one stage alone would shift that
@@ -72,7 +72,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The correct answer is passed by index, so 0 must keep pointing at "12" if the choices
         // are reordered. The distractors "20" and "80" are the percent itself and its complement.
-        return LessonStageData.AlGraphChoice(teachRight, quizQuestion, quizWork, geo, new string[] { "12", "20", "80" }, 0, "20% = 1/5, and 60÷5=12.", "Convert 20% to 1/5, then divide 60 by 5.");
+        return LessonStageData.AlGraphChoice(eyebrow, quizQuestion, body, geo, new string[] { "12", "20", "80" }, 0, "20% = 1/5, and 60÷5=12.", "Convert 20% to 1/5, then divide 60 by 5.");
     }
 
     /// <summary>
@@ -81,9 +81,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac37_6()
     {
-        string teachRight = "PRACTICE 4 OF 5";
+        string eyebrow = "PRACTICE 4 OF 5";
         string quizQuestion = "75% of 12 =";
-        string quizWork = "";
+        string body = "";
         AlgPlaneSpec geo = new AlgPlaneSpec();
         geo.XMin = 0f; geo.XMax = 16f; geo.YMin = 0f; geo.YMax = 10f; geo.Width = 520f; geo.Height = 325f; geo.Zoom = 1.35f; geo.Geo = true;
         geo.Segments = new float[][]
@@ -128,7 +128,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[]{8f, 9.2f, 2f, 15f},
         };
         // Index 0 is "9" (3/4 of 12). Reordering the choices means updating this index.
-        return LessonStageData.AlGraphChoice(teachRight, quizQuestion, quizWork, geo, new string[] { "9", "75", "3" }, 0, "75% = 3/4, and 3/4 of 12 = 9.", "Convert 75% to 3/4, then find 3/4 of 12.");
+        return LessonStageData.AlGraphChoice(eyebrow, quizQuestion, body, geo, new string[] { "9", "75", "3" }, 0, "75% = 3/4, and 3/4 of 12 = 9.", "Convert 75% to 3/4, then find 3/4 of 12.");
     }
 
     /// <summary>
@@ -137,9 +137,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac37_7()
     {
-        string teachRight = "PRACTICE 5 OF 5";
+        string eyebrow = "PRACTICE 5 OF 5";
         string quizQuestion = "Why does converting a percent to a friendly fraction (like 25%=1/4) make the calculation easier?";
-        string quizWork = "";
+        string body = "";
         AlgPlaneSpec geo = new AlgPlaneSpec();
         geo.XMin = 0f; geo.XMax = 16f; geo.YMin = 0f; geo.YMax = 10f; geo.Width = 520f; geo.Height = 325f; geo.Zoom = 1.35f; geo.Geo = true;
         geo.Segments = new float[][]
@@ -184,7 +184,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[]{8f, 9.2f, 2f, 15f},
         };
         // Index 0 selects the first explanation. The other two are the wrong statements.
-        return LessonStageData.AlGraphChoice(teachRight, quizQuestion, quizWork, geo, new string[]
+        return LessonStageData.AlGraphChoice(eyebrow, quizQuestion, body, geo, new string[]
         {
             "Because splitting into equal groups is often simpler than a direct percent formula",
             "Percentages cannot be converted to fractions",
@@ -219,9 +219,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac38_2()
     {
-        string teachRight = "CHECK";
+        string eyebrow = "CHECK";
         string quizQuestion = "15 is 50% of what number?";
-        string quizWork = "";
+        string body = "";
         AlgPlaneSpec geo = new AlgPlaneSpec();
         geo.XMin = 0f; geo.XMax = 16f; geo.YMin = 0f; geo.YMax = 10f; geo.Width = 520f; geo.Height = 325f; geo.Zoom = 1.35f; geo.Geo = true;
         geo.Segments = new float[][]
@@ -271,7 +271,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[]{8f, 9.2f, 2f, 15f},
         };
         // Index 0 is "30". The distractors are the part itself and half of it.
-        return LessonStageData.AlGraphChoice(teachRight, quizQuestion, quizWork, geo, new string[] { "30", "15", "7.5" }, 0, "If 50% is 15, doubling gives 100% = 30.", "If 15 is half (50%), the whole number is double that.");
+        return LessonStageData.AlGraphChoice(eyebrow, quizQuestion, body, geo, new string[] { "30", "15", "7.5" }, 0, "If 50% is 15, doubling gives 100% = 30.", "If 15 is half (50%), the whole number is double that.");
     }
 
     /// <summary>
@@ -279,9 +279,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac38_3()
     {
-        string teachRight = "PRACTICE 1 OF 5";
+        string eyebrow = "PRACTICE 1 OF 5";
         string quizQuestion = "10 is 25% of what number?";
-        string quizWork = "";
+        string body = "";
         AlgPlaneSpec geo = new AlgPlaneSpec();
         geo.XMin = 0f; geo.XMax = 16f; geo.YMin = 0f; geo.YMax = 10f; geo.Width = 520f; geo.Height = 325f; geo.Zoom = 1.35f; geo.Geo = true;
         geo.Segments = new float[][]
@@ -329,7 +329,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 is "40" (10 × 4). The distractors "10" and "2.5" come from keeping or dividing
         // the part.
-        return LessonStageData.AlGraphChoice(teachRight, quizQuestion, quizWork, geo, new string[] { "40", "10", "2.5" }, 0, "25% is 1/4, so the whole is 10×4=40.", "If 10 is one quarter, multiply by 4 to find the whole.");
+        return LessonStageData.AlGraphChoice(eyebrow, quizQuestion, body, geo, new string[] { "40", "10", "2.5" }, 0, "25% is 1/4, so the whole is 10×4=40.", "If 10 is one quarter, multiply by 4 to find the whole.");
     }
 
     /// <summary>
@@ -337,9 +337,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Frac38_4()
     {
-        string teachRight = "PRACTICE 2 OF 5";
+        string eyebrow = "PRACTICE 2 OF 5";
         string quizQuestion = "9 is 10% of what number?";
-        string quizWork = "";
+        string body = "";
         AlgPlaneSpec geo = new AlgPlaneSpec();
         geo.XMin = 0f; geo.XMax = 16f; geo.YMin = 0f; geo.YMax = 10f; geo.Width = 520f; geo.Height = 325f; geo.Zoom = 1.35f; geo.Geo = true;
         geo.Segments = new float[][]
@@ -387,6 +387,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 is "90" (9 × 10). The distractors "9" and "0.9" come from keeping the part or
         // dividing it by 10.
-        return LessonStageData.AlGraphChoice(teachRight, quizQuestion, quizWork, geo, new string[] { "90", "9", "0.9" }, 0, "10% is 1/10, so the whole is 9×10=90.", "If 9 is one tenth, multiply by 10 to find the whole.");
+        return LessonStageData.AlGraphChoice(eyebrow, quizQuestion, body, geo, new string[] { "90", "9", "0.9" }, 0, "10% is 1/10, so the whole is 9×10=90.", "If 9 is one tenth, multiply by 10 to find the whole.");
     }
 }

@@ -13,10 +13,10 @@ public partial class SlimeBlobClickHandler
     {
         // The header counts practice screens within lesson 6.18. Keep the "N OF 5" numbering in
         // step if screens are added, removed or reordered.
-        string h = "PRACTICE 1 OF 5";
-        string q = "An arc measures 60°. What type is it?";
-        // Every screen in this file passes an empty id to the stage builder.
-        string id = "";
+        string eyebrow = "PRACTICE 1 OF 5";
+        string question = "An arc measures 60°. What type is it?";
+        // Every screen in this file passes an empty body to the stage builder.
+        string body = "";
         // All screens share the same 16 × 10 plane, pixel size and zoom. That keeps the circle at
         // the same spot and scale as the learner moves between screens. The arc is drawn as short
         // straight segments from P round to Q. The shaded polygon fills the sector from the centre
@@ -57,7 +57,7 @@ public partial class SlimeBlobClickHandler
         // The correct-answer index is 0, so the right choice must stay first in the array.
         // Reordering the choices without changing the index would mark a wrong answer as correct.
         // The last two strings are the feedback for a correct and a wrong pick.
-        return LessonStageData.AlGraphChoice(h, q, id, plane, new string[] {
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[] {
             "Minor arc", "Major arc", "Semicircle"}, 0, "Correct — under 180° is minor.", "60° is less than 180°.");
     }
 
@@ -68,9 +68,9 @@ public partial class SlimeBlobClickHandler
     /// </summary>
     private static LessonStageData Geo6_18_4()
     {
-        string h = "PRACTICE 2 OF 5";
-        string q = "An arc measures 180°. What type is it?";
-        string id = "";
+        string eyebrow = "PRACTICE 2 OF 5";
+        string question = "An arc measures 180°. What type is it?";
+        string body = "";
         // The polygon fills the upper half-disc from P round to Q. The "180°" label sits at (8.00,
         // 6.60), inside that shaded half.
         AlgPlaneSpec plane = new AlgPlaneSpec {
@@ -126,7 +126,7 @@ public partial class SlimeBlobClickHandler
         // Index 0 points at "Semicircle". The choices are in a different order from the 60°
         // screen, so the correct answer's position depends on each array's own order, not on a
         // shared order.
-        return LessonStageData.AlGraphChoice(h, q, id, plane, new string[] {
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[] {
             "Semicircle", "Minor arc", "Major arc"}, 0, "Correct — 180° is a semicircle.", "180° is exactly half the circle.");
     }
 
@@ -137,9 +137,9 @@ public partial class SlimeBlobClickHandler
     /// </summary>
     private static LessonStageData Geo6_18_5()
     {
-        string h = "PRACTICE 3 OF 5";
-        string q = "An arc measures 300°. What type is it?";
-        string id = "";
+        string eyebrow = "PRACTICE 3 OF 5";
+        string question = "An arc measures 300°. What type is it?";
+        string body = "";
         // The polygon starts and ends at the centre and runs the long way round. That shades the
         // 300° sector, not the 60° wedge between the two radii. The label sits at (6.80, 4.90),
         // left of centre, inside the shaded region.
@@ -212,7 +212,7 @@ public partial class SlimeBlobClickHandler
             }
         };
         // Index 0 is "Major arc"; the first choice must stay the correct one.
-        return LessonStageData.AlGraphChoice(h, q, id, plane, new string[] {
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[] {
             "Major arc", "Minor arc", "Semicircle"}, 0, "Correct — over 180° is major.", "300° is greater than 180°.");
     }
 
@@ -223,9 +223,9 @@ public partial class SlimeBlobClickHandler
     /// </summary>
     private static LessonStageData Geo6_18_6()
     {
-        string h = "PRACTICE 4 OF 5";
-        string q = "A minor arc measures 100°. What does the matching major arc measure?";
-        string id = "";
+        string eyebrow = "PRACTICE 4 OF 5";
+        string question = "A minor arc measures 100°. What does the matching major arc measure?";
+        string body = "";
         // Only the 100° minor arc is drawn and shaded. The major arc is left as the question,
         // labelled "major arc = ?" below the circle at y = 0.75, outside the radius-3.70 circle,
         // so it does not overlap the shaded sector.
@@ -270,7 +270,7 @@ public partial class SlimeBlobClickHandler
         };
         // The answer follows from 360° − 100° = 260°. The distractors are 80°, which is 180° −
         // 100°, and the minor arc itself. Index 0 must stay on "260°".
-        return LessonStageData.AlGraphChoice(h, q, id, plane, new string[] {
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[] {
             "260°", "80°", "100°"}, 0, "Correct — 360° − 100° = 260°.", "The two arcs add to 360°.");
     }
 
@@ -281,9 +281,9 @@ public partial class SlimeBlobClickHandler
     /// </summary>
     private static LessonStageData Geo6_18_7()
     {
-        string h = "PRACTICE 5 OF 5";
-        string q = "How many degrees are in a whole circle?";
-        string id = "";
+        string eyebrow = "PRACTICE 5 OF 5";
+        string question = "How many degrees are in a whole circle?";
+        string body = "";
         // This circle has radius 3.60, while the four arc screens above use 3.70. The arc segments
         // here follow a radius of about 3.70.
         AlgPlaneSpec plane = new AlgPlaneSpec {
@@ -356,7 +356,7 @@ public partial class SlimeBlobClickHandler
         };
         // Index 0 is "360°"; 180° and 90° are offered as the half-circle and quarter-circle
         // distractors.
-        return LessonStageData.AlGraphChoice(h, q, id, plane, new string[] {
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[] {
             "360°", "180°", "90°"}, 0, "Correct — 360°.", "A full circle is 360°.");
     }
     // 6.19 «Хорда и диаметр»
@@ -375,9 +375,9 @@ public partial class SlimeBlobClickHandler
     /// </summary>
     private static LessonStageData Geo6_19_2()
     {
-        string h = "CHECK";
-        string q = "A chord passes exactly through the circle's center. What must it be?";
-        string id = "";
+        string eyebrow = "CHECK";
+        string question = "A chord passes exactly through the circle's center. What must it be?";
+        string body = "";
         // Here P and Q are drawn with the same point style as the centre, unlike the arc screens
         // where only the centre used that style. The "through the center" label sits just below
         // the chord at y = 4.10.
@@ -400,7 +400,7 @@ public partial class SlimeBlobClickHandler
         };
         // Index 0 is "A diameter". A tangent never crosses the interior and an arc is not a chord,
         // which is what makes them the distractors.
-        return LessonStageData.AlGraphChoice(h, q, id, plane, new string[] {
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[] {
             "A diameter", "A tangent", "An arc"}, 0, "Correct! A chord through the center is a diameter.", "A chord through the center has a special name.");
     }
 
@@ -411,9 +411,9 @@ public partial class SlimeBlobClickHandler
     /// </summary>
     private static LessonStageData Geo6_19_3()
     {
-        string h = "PRACTICE 1 OF 5";
-        string q = "A circle has a radius of 6. How long is its diameter, the longest chord?";
-        string id = "";
+        string eyebrow = "PRACTICE 1 OF 5";
+        string question = "A circle has a radius of 6. How long is its diameter, the longest chord?";
+        string body = "";
         // The label "d = ?  (r = 6)" gives the radius the learner works from. It must agree with
         // the radius in the question and with the answer choices.
         AlgPlaneSpec plane = new AlgPlaneSpec {
@@ -437,7 +437,7 @@ public partial class SlimeBlobClickHandler
         };
         // The answer is 2 × 6 = 12. The distractors are 6, the radius itself, and 18, which is 3 ×
         // 6. Index 0 must stay on "12".
-        return LessonStageData.AlGraphChoice(h, q, id, plane, new string[] {
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[] {
             "12", "6", "18"}, 0, "Correct — 2 × 6 = 12.", "Diameter = 2 × radius.");
     }
 }

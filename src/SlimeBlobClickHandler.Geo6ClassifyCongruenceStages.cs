@@ -13,9 +13,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Geo6_10_6()
     {
-        string chapter = "PRACTICE 4 OF 5";
+        string eyebrow = "PRACTICE 4 OF 5";
         string prompt = "A triangle has angles 60°, 60°, and 60°. What is it by angles?";
-        string pill = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f;
         spec.XMax = 16f;
@@ -101,9 +101,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The correct index is 0, which is "Acute" in the options array. Reordering the options
         // means changing this index to match.
         return LessonStageData.AlGraphChoice(
-            chapter,
+            eyebrow,
             prompt,
-            pill,
+            body,
             spec,
             new string[] { "Acute", "Right", "Obtuse" },
             0,
@@ -116,9 +116,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Geo6_10_7()
     {
-        string chapter = "PRACTICE 5 OF 5";
+        string eyebrow = "PRACTICE 5 OF 5";
         string prompt = "A triangle has angles 30°, 60°, and 90°. What is it by angles?";
-        string pill = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f;
         spec.XMax = 16f;
@@ -186,9 +186,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // "Right" is listed first so that index 0 stays the correct choice. This differs from the
         // option order in the previous stage.
         return LessonStageData.AlGraphChoice(
-            chapter,
+            eyebrow,
             prompt,
-            pill,
+            body,
             spec,
             new string[] { "Right", "Acute", "Obtuse" },
             0,
@@ -202,9 +202,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Geo6_11_1()
     {
-        string chapter = "TRY IT";
+        string eyebrow = "TRY IT";
         string prompt = "Click the right part of the figure.";
-        string pill = "";
+        string body = "";
         // The array size must match the number of tasks filled in below. An unset slot would be
         // passed on as null.
         AlgClickTask[] tasks = new AlgClickTask[2];
@@ -403,7 +403,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             });
 
         // The tasks are shown in array order, so congruence comes before similarity.
-        return LessonStageData.AlClickTasks(chapter, prompt, pill, tasks);
+        return LessonStageData.AlClickTasks(eyebrow, prompt, body, tasks);
     }
 
     /// <summary>
@@ -412,9 +412,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Geo6_11_2()
     {
-        string chapter = "CHECK";
+        string eyebrow = "CHECK";
         string prompt = "Which is NOT enough on its own to prove two triangles are congruent?";
-        string pill = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f;
         spec.XMax = 16f;
@@ -537,9 +537,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // "AAA" is at index 0 and is the correct answer. SSS and SAS are distractors, since each
         // of them does prove congruence.
         return LessonStageData.AlGraphChoice(
-            chapter,
+            eyebrow,
             prompt,
-            pill,
+            body,
             spec,
             new string[] { "AAA", "SSS", "SAS" },
             0,

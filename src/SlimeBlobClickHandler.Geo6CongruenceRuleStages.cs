@@ -10,7 +10,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         string tag = "PRACTICE 1 OF 5";
         string question =
             "All three sides of one triangle match all three sides of another. Which rule is this?";
-        string inst = "";
+        string body = "";
 
         // All four stages share the same six vertices, labels and axis ranges. Only the tick and
         // arc marks change, so the two triangles look alike from one question to the next. Width
@@ -80,7 +80,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         return LessonStageData.AlGraphChoice(
             tag,
             question,
-            inst,
+            body,
             plane,
             new[] { "SSS", "SAS", "AAA" },
             0,
@@ -96,7 +96,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         string tag = "PRACTICE 2 OF 5";
         string question =
             "Two sides and the angle between them match. Which rule is this?";
-        string inst = "";
+        string body = "";
 
         // The sides around A and D are marked. CA and FD have one tick each, and AB and DE have
         // two. The arcs sit at A and D, 0.8 units from the vertex, for example (1.8, 3.12) against
@@ -181,7 +181,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         return LessonStageData.AlGraphChoice(
             tag,
             question,
-            inst,
+            body,
             plane,
             new[] { "SAS", "SSS", "ASA" },
             0,
@@ -196,7 +196,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         string tag = "PRACTICE 3 OF 5";
         string question =
             "Two angles and the side between them match. Which rule is this?";
-        string inst = "";
+        string body = "";
 
         // BC and EF each get a single tick, with midpoints near (4.25, 4.75) and (11.8, 5.51). The
         // arcs mark the angles at B, C, E and F, which are the two ends of those sides. The ticked
@@ -290,7 +290,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         return LessonStageData.AlGraphChoice(
             tag,
             question,
-            inst,
+            body,
             plane,
             new[] { "ASA", "SAS", "SSS" },
             0,
@@ -306,7 +306,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         string tag = "PRACTICE 4 OF 5";
         string question =
             "Congruent triangles have matching:";
-        string inst = "";
+        string body = "";
 
         // All three side pairs are ticked: one tick on BC and EF, two on CA and FD, and three on
         // AB and DE. All three angle pairs have arcs. The arcs at A and D use a radius of 0.7, for
@@ -431,7 +431,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         return LessonStageData.AlGraphChoice(
             tag,
             question,
-            inst,
+            body,
             plane,
             new[] { "Every side and angle", "Only angles", "Only sides' colors" },
             0,

@@ -15,7 +15,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string stageLabel = "TRY IT";
         string prompt = "Click the right part of the figure.";
-        string task2Prompt = "";
+        string body = "";
         // The fourth argument of each AlTask is the index in Polys of the first square of the net
         // the prompt asks for. It is 0 for Net A (the cross) in task 1, 6 for Net B (the cross) in
         // task 2, and 6 for Net B in task 3. Moving a net's block within Polys changes which net
@@ -262,6 +262,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 TextPos = new float[][] { new float[] { 2.67f, 9.2f, 2, 16 }, new float[] { 8, 9.2f, 2, 16 }, new float[] { 13.33f, 9.2f, 2, 16 } }
             })
     };
-        return LessonStageData.AlClickTasks(stageLabel, prompt, task2Prompt, tasks);
+        return LessonStageData.AlClickTasks(stageLabel, prompt, body, tasks);
     }
 }

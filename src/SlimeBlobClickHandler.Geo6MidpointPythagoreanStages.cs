@@ -11,9 +11,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     // formula, pick the integer answer.
     static LessonStageData Geo6_27_7()
     {
-        string p1 = "PRACTICE 5 OF 5";
-        string st = "Distance from (1, 2) to (7, 10)?";
-        string des = "";
+        string eyebrow = "PRACTICE 5 OF 5";
+        string question = "Distance from (1, 2) to (7, 10)?";
+        string body = "";
         // Height is the width scaled by the y span over the x span, so one unit is the same length
         // on both axes: 500 × 12 / 15 = 400. Keep this ratio if either range changes, or the legs
         // and the hypotenuse stop looking true to scale.
@@ -43,7 +43,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The first choice is the correct answer, matching the 0 that follows: √(6² + 8²) = √(36 +
         // 64) = 10. The distractor 14 is 6 + 8, the sum of the legs.
-        return LessonStageData.AlGraphChoice(p1, st, des, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new[] { "10", "14", "8" }, 0,
             "Correct — Δx = 6, Δy = 8, so 10.", "Δx = 6 and Δy = 8.");
     }
@@ -63,9 +63,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Geo6_28_2()
     {
-        string p1 = "CHECK";
-        string st = "What is the midpoint of (0, 0) and (10, 4)?";
-        string des = "";
+        string eyebrow = "CHECK";
+        string question = "What is the midpoint of (0, 0) and (10, 4)?";
+        string body = "";
         // This plane is 14 by 8 units, so the height is 520 × 8 / 14 ≈ 297 for equal axis scales.
         var spec = new AlgPlaneSpec
         {
@@ -89,16 +89,16 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // (10, 4) is the distractor for a student who takes the far endpoint. (5, 4) is the one
         // for a student who halves only x.
-        return LessonStageData.AlGraphChoice(p1, st, des, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new[] { "(5, 2)", "(10, 4)", "(5, 4)" }, 0,
             "Correct!", "Average the x values, then average the y values.");
     }
 
     static LessonStageData Geo6_28_3()
     {
-        string p = "PRACTICE 1 OF 5";
-        string st = "Midpoint of (0, 0) and (8, 6)?";
-        string d2 = "";
+        string eyebrow = "PRACTICE 1 OF 5";
+        string question = "Midpoint of (0, 0) and (8, 6)?";
+        string body = "";
         var spec = new AlgPlaneSpec
         {
             XMin = -2f, XMax = 10f, YMin = -2f, YMax = 8f,
@@ -119,16 +119,16 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new[] { 4.55f, 3.6f, 4f, 17f }
             }
         };
-        return LessonStageData.AlGraphChoice(p, st, d2, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new[] { "(4, 3)", "(8, 6)", "(2, 1.5)" }, 0,
             "Correct — half of each.", "Average the x values and the y values.");
     }
 
     static LessonStageData Geo6_28_4()
     {
-        string p = "PRACTICE 2 OF 5";
-        string st = "Midpoint of (2, 2) and (6, 10)?";
-        string d2 = "";
+        string eyebrow = "PRACTICE 2 OF 5";
+        string question = "Midpoint of (2, 2) and (6, 10)?";
+        string body = "";
         var spec = new AlgPlaneSpec
         {
             XMin = -4f, XMax = 11f, YMin = 0f, YMax = 12f,
@@ -150,7 +150,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             }
         };
         // The distractor (8, 12) is the sum of the coordinates without the divide by 2.
-        return LessonStageData.AlGraphChoice(p, st, d2, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new[] { "(4, 6)", "(8, 12)", "(4, 4)" }, 0,
             "Correct — (2 + 6) ÷ 2 = 4 and (2 + 10) ÷ 2 = 6.",
             "Add then divide by 2.");
@@ -158,9 +158,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Geo6_28_5()
     {
-        string p = "PRACTICE 3 OF 5";
-        string st = "Midpoint of (−4, 0) and (4, 0)?";
-        string d2 = "";
+        string eyebrow = "PRACTICE 3 OF 5";
+        string question = "Midpoint of (−4, 0) and (4, 0)?";
+        string body = "";
         // The plane is 12 by 4 units, so the height is 520 × 4 / 12 ≈ 173. The strip stays thin
         // because both points lie on the x-axis.
         var spec = new AlgPlaneSpec
@@ -183,7 +183,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new[] { 0.55f, 0.6f, 4f, 17f }
             }
         };
-        return LessonStageData.AlGraphChoice(p, st, d2, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new[] { "(0, 0)", "(4, 0)", "(−4, 0)" }, 0,
             "Correct — they balance out.",
             "(−4 + 4) ÷ 2 = 0.");
@@ -191,9 +191,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Geo6_28_6()
     {
-        string p = "PRACTICE 4 OF 5";
-        string st = "Midpoint of (1, 5) and (3, 9)?";
-        string d2 = "";
+        string eyebrow = "PRACTICE 4 OF 5";
+        string question = "Midpoint of (1, 5) and (3, 9)?";
+        string body = "";
         // y runs from 3 to 11 rather than from 0, so both endpoints and the midpoint (2, 7) fill
         // the frame. 10 by 8 units at 500 by 400 keeps the scale equal.
         var spec = new AlgPlaneSpec
@@ -216,7 +216,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new[] { 2.55f, 7.6f, 4f, 17f }
             }
         };
-        return LessonStageData.AlGraphChoice(p, st, d2, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new[] { "(2, 7)", "(4, 14)", "(1, 2)" }, 0,
             "Correct — (1 + 3) ÷ 2 = 2 and (5 + 9) ÷ 2 = 7.",
             "Add then divide by 2.");
@@ -224,9 +224,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Geo6_28_7()
     {
-        string p = "PRACTICE 5 OF 5";
-        string st = "The midpoint of segment AB is (3, 3) and A is (1, 1). What is B?";
-        string des = "";
+        string eyebrow = "PRACTICE 5 OF 5";
+        string question = "The midpoint of segment AB is (3, 3) and A is (1, 1). What is B?";
+        string body = "";
         var spec = new AlgPlaneSpec
         {
             XMin = -2f, XMax = 8f, YMin = -2f, YMax = 6f, Width = 500f, Height = 400f,
@@ -248,7 +248,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // (2, 2) is the midpoint of A and M, and (3, 3) repeats M. These are the two usual slips
         // when working backwards from a midpoint.
-        return LessonStageData.AlGraphChoice(p, st, des, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new[] { "(5, 5)", "(2, 2)", "(3, 3)" }, 0,
             "Correct — B is as far past the midpoint as A is before it.",
             "The midpoint is halfway, so B = (2 × 3 − 1, 2 × 3 − 1).");
@@ -269,9 +269,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Geo6_30_2()
     {
-        string p = "CHECK";
-        string st = "A 45-45-90 triangle has legs of 6. What is the hypotenuse?";
-        string d2 = "";
+        string eyebrow = "CHECK";
+        string question = "A 45-45-90 triangle has legs of 6. What is the hypotenuse?";
+        string body = "";
         // The legs are drawn equal, 11.05 − 3.95 = 7.1 and 8.4 − 1.3 = 7.1, so the 45° angles look
         // right. The drawn size only needs to keep the 1 : 1 shape, not the labeled value 6.
         var spec = new AlgPlaneSpec
@@ -307,16 +307,16 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The first choice, 6√2, is correct. 12 is the answer a student gets by doubling, which
         // mixes this up with the 30-60-90 rule.
-        return LessonStageData.AlGraphChoice(p, st, d2, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new[] { "6√2", "6", "12" }, 0,
             "Correct! In a 45-45-90 triangle, hypotenuse = leg × √2.", "Remember the ratio: 1 : 1 : √2.");
     }
 
     static LessonStageData Geo6_30_3()
     {
-        string p = "PRACTICE 1 OF 5";
-        string st = "In a 30-60-90 triangle, the short leg is 5. What is the hypotenuse?";
-        string d2 = "";
+        string eyebrow = "PRACTICE 1 OF 5";
+        string question = "In a 30-60-90 triangle, the short leg is 5. What is the hypotenuse?";
+        string body = "";
         // Horizontal 13 − 2.5 = 10.5 and vertical 7.88 − 1.82 = 6.06 give a ratio of about 1.73 ≈
         // √3. So the vertical leg is the short one, opposite the 30° marked at the lower right.
         var spec = new AlgPlaneSpec
@@ -348,7 +348,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             }
         };
         // The hypotenuse is 2 × 5 = 10. The distractor 15 comes from triple instead of double.
-        return LessonStageData.AlGraphChoice(p, st, d2, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new[] { "10", "5", "15" }, 0,
             "Correct! The hypotenuse is double the short leg.", "Remember the ratio 1 : √3 : 2.");
     }
@@ -367,9 +367,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Geo6_29_2()
     {
-        string p1 = "CHECK";
-        string st = "A right triangle has legs 9 and 12. What is its hypotenuse?";
-        string des = "";
+        string eyebrow = "CHECK";
+        string question = "A right triangle has legs 9 and 12. What is its hypotenuse?";
+        string body = "";
         // Every Pythagorean item keeps the vertical leg at 8.4 − 1.3 = 7.1 and sets the horizontal
         // leg to match the leg ratio. Here 10.16 − 4.84 = 5.32, and 5.32 / 7.1 ≈ 0.75 = 9 / 12.
         var spec = new AlgPlaneSpec
@@ -402,16 +402,16 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             }
         };
         // The distractors are 9 + 12 = 21 and 9 × 12 = 108.
-        return LessonStageData.AlGraphChoice(p1, st, des, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new[] { "15", "21", "108" }, 0,
             "Correct! 81 + 144 = 225, and √225 = 15.", "Compute 9² + 12², then take the square root.");
     }
 
     static LessonStageData Geo6_29_3()
     {
-        string p = "PRACTICE 1 OF 5";
-        string st = "A right triangle has legs 6 and 8. What is the hypotenuse?";
-        string d2 = "";
+        string eyebrow = "PRACTICE 1 OF 5";
+        string question = "A right triangle has legs 6 and 8. What is the hypotenuse?";
+        string body = "";
         // This reuses the 9-12 drawing unchanged, which is valid because 6 : 8 is the same 3 : 4
         // shape.
         var spec = new AlgPlaneSpec
@@ -444,16 +444,16 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             }
         };
         // The distractors are 6 + 8 = 14 and 6 × 8 = 48.
-        return LessonStageData.AlGraphChoice(p, st, d2, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new[] { "10", "14", "48" }, 0,
             "Correct! 36 + 64 = 100, and √100 = 10.", "Compute 6² + 8², then take the square root.");
     }
 
     static LessonStageData Geo6_29_4()
     {
-        string p = "PRACTICE 2 OF 5";
-        string st = "A right triangle has legs 5 and 12. What is the hypotenuse?";
-        string d2 = "";
+        string eyebrow = "PRACTICE 2 OF 5";
+        string question = "A right triangle has legs 5 and 12. What is the hypotenuse?";
+        string body = "";
         // The horizontal leg is 8.98 − 6.02 = 2.96, and 2.96 / 7.1 ≈ 0.417 ≈ 5 / 12. The base is
         // centered near x = 7.5, so the left point moves with it.
         var spec = new AlgPlaneSpec
@@ -485,16 +485,16 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new[] { 7.5f, 0.55f, 0f, 16f }, new[] { 5.17f, 4.85f, 0f, 16f }, new[] { 8.33f, 5.2f, 2f, 16f }
             }
         };
-        return LessonStageData.AlGraphChoice(p, st, d2, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new[] { "13", "17", "60" }, 0,
             "Correct — 25 + 144 = 169, and √169 = 13.", "Compute 5² + 12², then take the square root.");
     }
 
     static LessonStageData Geo6_29_5()
     {
-        string p = "PRACTICE 3 OF 5";
-        string st = "A right triangle has legs 8 and 15. What is the hypotenuse?";
-        string d2 = "";
+        string eyebrow = "PRACTICE 3 OF 5";
+        string question = "A right triangle has legs 8 and 15. What is the hypotenuse?";
+        string body = "";
         // The horizontal leg is 9.39 − 5.61 = 3.78, and 3.78 / 7.1 ≈ 0.53 ≈ 8 / 15.
         var spec = new AlgPlaneSpec
         {
@@ -526,7 +526,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             }
         };
         // The distractors are 8 + 15 = 23 and 8 × 15 = 120.
-        return LessonStageData.AlGraphChoice(p, st, d2, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new[] { "17", "23", "120" }, 0,
             "Correct — 64 + 225 = 289, and √289 = 17.", "Compute 8² + 15².");
     }
@@ -534,9 +534,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     // The hypotenuse is given; find the MISSING LEG (b = √(c² − a²)).
     static LessonStageData Geo6_29_6()
     {
-        string p = "PRACTICE 4 OF 5";
-        string st = "The hypotenuse is 10 and one leg is 6. What is the other leg?";
-        string d2 = "";
+        string eyebrow = "PRACTICE 4 OF 5";
+        string question = "The hypotenuse is 10 and one leg is 6. What is the other leg?";
+        string body = "";
         // This is the 3 : 4 drawing again. Only the labels change: the vertical leg shows "?" and
         // the hypotenuse shows 10.
         var spec = new AlgPlaneSpec
@@ -569,16 +569,16 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             }
         };
         // 8 = √(100 − 36). The distractor 4 is 10 − 6, and 16 is 10 + 6.
-        return LessonStageData.AlGraphChoice(p, st, d2, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new[] { "8", "4", "16" }, 0,
             "Correct — 100 − 36 = 64, and √64 = 8.", "Subtract: c² − a² = b².");
     }
 
     static LessonStageData Geo6_29_7()
     {
-        string p = "PRACTICE 5 OF 5";
-        string st = "The hypotenuse is 13 and one leg is 5. What is the other leg?";
-        string d2 = "";
+        string eyebrow = "PRACTICE 5 OF 5";
+        string question = "The hypotenuse is 13 and one leg is 5. What is the other leg?";
+        string body = "";
         // This reuses the 5-12 drawing, with the unknown on the vertical leg.
         var spec = new AlgPlaneSpec
         {
@@ -610,7 +610,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             }
         };
         // 12 = √(169 − 25). The distractors are 13 − 5 = 8 and 13 + 5 = 18.
-        return LessonStageData.AlGraphChoice(p, st, d2, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new[] { "12", "8", "18" }, 0,
             "Correct — 169 − 25 = 144, and √144 = 12.", "Subtract: 13² − 5² = b².");
     }

@@ -13,7 +13,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Geo6_13_5()
     {
-        string instruction = "PRACTICE 3 OF 5";
+        string eyebrow = "PRACTICE 3 OF 5";
         string prompt = "True or false: every square is also a rectangle.";
         string body = "";
         // Both shapes share one plane of 16 by 10 units drawn at 520 by 325, so one unit across is
@@ -88,7 +88,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Index 0 marks "True" as the correct choice; reordering the choices array means updating
         // this index too.
         return LessonStageData.AlGraphChoice(
-            instruction, prompt, body,
+            eyebrow, prompt, body,
             spec,
             new[] { "True", "False", "Only sometimes" },
             0,
@@ -101,7 +101,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Geo6_13_6()
     {
-        string instruction = "PRACTICE 4 OF 5";
+        string eyebrow = "PRACTICE 4 OF 5";
         string prompt = "A four-sided shape has exactly one pair of parallel sides. What is it?";
         string body = "";
         // The legs run from (14, 1.9) to (11, 7.9) and from (5, 7.9) to (2, 1.9), a mirror pair
@@ -145,7 +145,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The correct answer sits at index 0, "Trapezoid"; the second feedback string is shown for
         // a wrong pick and addresses the Parallelogram distractor.
         return LessonStageData.AlGraphChoice(
-            instruction, prompt, body,
+            eyebrow, prompt, body,
             spec,
             new[] { "Trapezoid", "Parallelogram", "Square" },
             0,
@@ -158,7 +158,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Geo6_13_7()
     {
-        string instruction = "PRACTICE 5 OF 5";
+        string eyebrow = "PRACTICE 5 OF 5";
         string prompt = "The four angles of any quadrilateral add up to:";
         string body = "";
         // The vertices are deliberately uneven so the learner cannot read the answer off right
@@ -204,7 +204,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The second feedback string gives the working for a wrong answer: two triangles at 180°
         // each give 360°.
         return LessonStageData.AlGraphChoice(
-            instruction, prompt, body,
+            eyebrow, prompt, body,
             spec,
             new[] { "360°", "180°", "720°" },
             0,
@@ -229,7 +229,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Geo6_14_2()
     {
-        string instruction = "CHECK";
+        string eyebrow = "CHECK";
         string prompt = "A pentagon has how many sides?";
         string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec
@@ -262,7 +262,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The correct index is 0, "5"; the label "Pentagon" in the diagram names the shape but not
         // the count.
         return LessonStageData.AlGraphChoice(
-            instruction, prompt, body,
+            eyebrow, prompt, body,
             spec,
             new[] { "5", "4", "6" },
             0,
@@ -275,7 +275,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Geo6_14_3()
     {
-        string instruction = "PRACTICE 1 OF 5";
+        string eyebrow = "PRACTICE 1 OF 5";
         string prompt = "What do you call a polygon with 8 sides?";
         string body = "";
         // Points, segments and the filled poly list the same eight corners in the same order;
@@ -315,7 +315,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 is "Octagon"; the other two choices are the six- and nine-sided names.
         return LessonStageData.AlGraphChoice(
-            instruction, prompt, body,
+            eyebrow, prompt, body,
             spec,
             new[] { "Octagon", "Hexagon", "Nonagon" },
             0,
@@ -327,7 +327,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Geo6_14_4()
     {
-        string instruction = "PRACTICE 2 OF 5";
+        string eyebrow = "PRACTICE 2 OF 5";
         string prompt = "What do you call a polygon with 6 sides?";
         string body = "";
         // The six corners repeat across points, segments and the poly, and must stay in step when
@@ -363,7 +363,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 is "Hexagon"; Pentagon and Heptagon are the neighbouring counts.
         return LessonStageData.AlGraphChoice(
-            instruction, prompt, body,
+            eyebrow, prompt, body,
             spec,
             new[] { "Hexagon", "Pentagon", "Heptagon" },
             0,
@@ -375,7 +375,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Geo6_14_5()
     {
-        string instruction = "PRACTICE 3 OF 5";
+        string eyebrow = "PRACTICE 3 OF 5";
         string prompt = "How many vertices does a decagon have?";
         string body = "";
         // Ten points, ten segments and a twenty-coordinate poly all describe the same closed
@@ -420,7 +420,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Index 0 is "10"; the feedback links vertex count to side count, which is what the
         // question tests.
         return LessonStageData.AlGraphChoice(
-            instruction, prompt, body,
+            eyebrow, prompt, body,
             spec,
             new[] { "10", "8", "12" },
             0,
@@ -433,7 +433,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Geo6_14_6()
     {
-        string instruction = "PRACTICE 4 OF 5";
+        string eyebrow = "PRACTICE 4 OF 5";
         string prompt = "Which shape is NOT a polygon?";
         string body = "";
         // There are no vertex points here, so only the triangle and pentagon get outline segments.
@@ -472,7 +472,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 is "A circle", matching label A on the left-hand shape.
         return LessonStageData.AlGraphChoice(
-            instruction, prompt, body,
+            eyebrow, prompt, body,
             spec,
             new[] { "A circle", "A triangle", "A pentagon" },
             0,
@@ -484,7 +484,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Geo6_14_7()
     {
-        string instruction = "PRACTICE 5 OF 5";
+        string eyebrow = "PRACTICE 5 OF 5";
         string prompt = "A polygon with 9 sides is called a:";
         string body = "";
         // All nine corners appear in the same order in points, segments and the poly, closing back
@@ -526,7 +526,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 is "Nonagon"; Octagon and Decagon are the near-miss counts.
         return LessonStageData.AlGraphChoice(
-            instruction, prompt, body,
+            eyebrow, prompt, body,
             spec,
             new[] { "Nonagon", "Octagon", "Decagon" },
             0,
@@ -555,7 +555,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Geo6_15_2()
     {
-        string instruction = "CHECK";
+        string eyebrow = "CHECK";
         string prompt = "What is the interior angle sum of a quadrilateral?";
         string body = "";
         // Corner coordinates are the same as in the practice 5 of 5 diagram, so the two steps show
@@ -596,7 +596,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Index 0 is "360°"; the feedback works it with (n − 2) × 180 and n = 4, giving 2 × 180 =
         // 360, the same result as the two-triangle caption.
         return LessonStageData.AlGraphChoice(
-            instruction, prompt, body,
+            eyebrow, prompt, body,
             spec,
             new[] { "360°", "180°", "540°" },
             0,

@@ -14,7 +14,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // the practice set.
         string stageLabel = "PRACTICE 4 OF 5";
         string prompt = "Two angles form a linear pair. Which reason says they add to 180°?";
-        string hint = "";
+        string body = "";
         // Both ranges keep the 16:10 ratio of the 520×325 size (520/325 = 1.6 = 16/10), so one
         // plane unit is equally long on both axes and the angle arcs stay round.
         AlgPlaneSpec plane = new AlgPlaneSpec();
@@ -83,7 +83,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The correct-answer index 0 points at "Linear Pair Postulate". Reordering the choices
         // without updating the index would mark the wrong answer correct.
-        return LessonStageData.AlGraphChoice(stageLabel, prompt, hint, plane, new string[]{ "Linear Pair Postulate", "Given", "Definition of midpoint" }, 0, "Correct — a linear pair is supplementary.", "Angles on a straight line add to 180°.");
+        return LessonStageData.AlGraphChoice(stageLabel, prompt, body, plane, new string[]{ "Linear Pair Postulate", "Given", "Definition of midpoint" }, 0, "Correct — a linear pair is supplementary.", "Angles on a straight line add to 180°.");
     }
 
     // Practice 5 of 5: given proof with GIVEN — the
@@ -92,7 +92,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string stageLabel = "PRACTICE 5 OF 5";
         string prompt = "A proof's first line is stated in the problem. What reason do we write?";
-        string hint = "";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0f;
         plane.XMax = 16f;
@@ -146,6 +146,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[]{ 8f, 9.35f, 2f, 17f }
         };
         // Index 0 selects "Given", the first choice.
-        return LessonStageData.AlGraphChoice(stageLabel, prompt, hint, plane, new string[]{ "Given", "Theorem", "Definition" }, 0, "Correct — information the problem tells us is Given.", "Facts handed to us in the problem are Given.");
+        return LessonStageData.AlGraphChoice(stageLabel, prompt, body, plane, new string[]{ "Given", "Theorem", "Definition" }, 0, "Correct — information the problem tells us is Given.", "Facts handed to us in the problem are Given.");
     }
 }

@@ -11,9 +11,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Geo6_6_4()
     {
-        string progress = "PRACTICE 2 OF 5";
+        string eyebrow = "PRACTICE 2 OF 5";
         string question = "A ray crosses 40° on the scale that starts at 0° on the right. Which angle is it, compared with a right angle?";
-        string feedback = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         // A 16 × 10 window drawn at 520 × 325 gives 32.5 per unit on both axes. Keeping that ratio
         // stops the semicircle from being stretched into an ellipse.
@@ -99,16 +99,16 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The 0 matches the first choice, which holds the right answer. Reordering the choices
         // means changing it too.
-        return LessonStageData.AlGraphChoice(progress, question, feedback, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new string[] { "Acute", "Obtuse", "Right" },
             0, "Correct — 40° is less than 90°.", "40° is smaller than a right angle.");
     }
 
     private static LessonStageData Geo6_6_5()
     {
-        string progress = "PRACTICE 3 OF 5";
+        string eyebrow = "PRACTICE 3 OF 5";
         string question = "A protractor shows 135°. What kind of angle is it?";
-        string feedback = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f; spec.XMax = 16f; spec.YMin = 0f; spec.YMax = 10f;
         spec.Width = 520f; spec.Height = 325f; spec.Zoom = 1.35f; spec.Geo = true;
@@ -197,16 +197,16 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 0.95f, 2f, 6f, 13f },
         };
         // Anything over 90° and under 180° is obtuse, which is the first choice.
-        return LessonStageData.AlGraphChoice(progress, question, feedback, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new string[] { "Obtuse", "Acute", "Right" },
             0, "Correct — over 90° is obtuse.", "135° is bigger than 90°.");
     }
 
     private static LessonStageData Geo6_6_6()
     {
-        string progress = "PRACTICE 4 OF 5";
+        string eyebrow = "PRACTICE 4 OF 5";
         string question = "A ray crosses 50° on the scale that starts at 0° on the right. What does the other scale read at the same ray?";
-        string feedback = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f; spec.XMax = 16f; spec.YMin = 0f; spec.YMax = 10f;
         spec.Width = 520f; spec.Height = 325f; spec.Zoom = 1.35f; spec.Geo = true;
@@ -282,7 +282,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // 180 − 50 = 130 is the other scale's reading. "50°" repeats the given scale and "40°" is
         // 90 − 50, so each wrong choice matches a likely slip.
-        return LessonStageData.AlGraphChoice(progress, question, feedback, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new string[] { "130°", "50°", "40°" },
             0, "Correct — 180° − 50° = 130°.", "The two scales always add to 180°.");
     }
@@ -293,9 +293,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Geo6_6_7()
     {
-        string progress = "PRACTICE 5 OF 5";
+        string eyebrow = "PRACTICE 5 OF 5";
         string question = "The rays of an angle are too short to reach the scale. What should you do?";
-        string feedback = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f; spec.XMax = 16f; spec.YMin = 0f; spec.YMax = 10f;
         spec.Width = 520f; spec.Height = 325f; spec.Zoom = 1.35f; spec.Geo = true;
@@ -322,7 +322,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 9.4f, 3.39f, 2f, 18f },
             new float[] { 8f, 9.35f, 2f, 17f },
         };
-        return LessonStageData.AlGraphChoice(progress, question, feedback, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new string[] { "Extend the rays", "Guess the measure", "Use a different vertex" },
             0, "Correct — extending the rays doesn't change the angle.", "Lengthening the rays keeps the same angle and makes it readable.");
     }
@@ -341,9 +341,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Geo6_7_2()
     {
-        string progress = "CHECK";
+        string eyebrow = "CHECK";
         string question = "Which statement is true of parallel lines?";
-        string feedback = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f; spec.XMax = 16f; spec.YMin = 0f; spec.YMax = 10f;
         spec.Width = 520f; spec.Height = 325f; spec.Zoom = 1.35f; spec.Geo = true;
@@ -362,16 +362,16 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 2f, 7.2f, 1f, 15f },
         };
         // The first choice is the true statement, matching the 0 that follows.
-        return LessonStageData.AlGraphChoice(progress, question, feedback, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new string[] { "They stay the same distance apart forever and never intersect", "They eventually cross very far away", "They must be the same color" },
             0, "Exactly — that constant gap is the defining feature of parallel lines.", "Parallel lines never converge — the gap stays constant.");
     }
 
     private static LessonStageData Geo6_7_3()
     {
-        string progress = "PRACTICE 1 OF 5";
+        string eyebrow = "PRACTICE 1 OF 5";
         string question = "Two lines have the same slope and different y-intercepts. What are they?";
-        string feedback = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         // A 16 × 12 window drawn at 520 × 390 is again 32.5 per unit on both axes. Without that,
         // equal slopes could look unequally steep.
@@ -380,7 +380,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The two rows differ only in the third value (1 against −2) and the fifth (0 against 1).
         // The question needs one slope and two intercepts, so edits must keep that relation.
         spec.Lines = new float[][] { new float[] { 1f, 1f, 1f, 0f, 0f }, new float[] { 1f, 1f, -2f, 0f, 1f } };
-        return LessonStageData.AlGraphChoice(progress, question, feedback, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new string[] { "Parallel", "Perpendicular", "The same line" },
             0, "Correct — same slope, different intercepts means parallel.", "Same slope means the same direction.");
     }

@@ -13,12 +13,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Geo6_13_1()
     {
-        // The badge, prompt and target strings are shared by all three click stages. The per-stage
+        // The badge, title and body strings are shared by all three click stages. The per-stage
         // wording comes from the first two strings passed to each AlTask.
         string badge = "TRY IT";
-        string task = "Click the right part of the figure.";
+        string title = "Click the right part of the figure.";
         // This is passed through to AlClickTasks as it stands.
-        string target = "";
+        string body = "";
 
         // The array length has to match the number of stages filled in below. A slot that is never
         // assigned stays null when the array is handed to AlClickTasks.
@@ -91,7 +91,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         });
         // All three stages reuse the same four figures, labelled A to D in the same order. Only
         // the prompt, the hint and the index argument change from stage to stage.
-        return LessonStageData.AlClickTasks(badge, task, target, tasks);
+        return LessonStageData.AlClickTasks(badge, title, body, tasks);
     }
 
     // ---------------- 6.13.2
@@ -101,14 +101,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // angles in a rhombus. If either label is edited, keep the pair supplementary, or the
         // drawing will contradict the answer.
         string badge = "CHECK";
-        string labelD = "A shape has four equal sides but no right angles. What is it?";
+        string question = "A shape has four equal sides but no right angles. What is it?";
         // The empty second label is still passed to AlGraphChoice, which keeps the argument list
         // the same for every check.
-        string labelD2 = "";
+        string body = "";
         // The Points, Segments, Polys and TextValues/TextPos arrays follow the layout used in
         // Geo6_13_1. TextValues and TextPos are paired by position, so both must keep the same
         // length and order.
-        var labelD3 = new AlgPlaneSpec
+        var plane = new AlgPlaneSpec
         {
             XMin=0f, XMax=16f, YMin=0f, YMax=10f, Width=520f, Height=325f, Zoom=1.35f, Geo=true,
             Points=new float[][]{
@@ -144,7 +144,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The correct-answer index 0 points at "Rhombus". If the options are reordered, this index
         // must move with them, or the right answer will be marked wrong.
-        return LessonStageData.AlGraphChoice(badge, labelD, labelD2, labelD3,
+        return LessonStageData.AlGraphChoice(badge, question, body, plane,
             new[] { "Rhombus", "Square", "Rectangle" }, 0,
             "Correct! Four equal sides with no right angles is a rhombus.",
             "Squares and rectangles both need right angles — this shape has none.");
@@ -154,12 +154,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     static LessonStageData Geo6_13_3()
     {
         string badge = "PRACTICE 1 OF 5";
-        string labelD = "How many sides does a quadrilateral have?";
-        string labelD2 = "";
+        string question = "How many sides does a quadrilateral have?";
+        string body = "";
         // This is a plain four-sided figure with unequal sides, so the check rests on counting
         // sides rather than on any special shape. The fifth text entry is a caption placed above
         // the figure. It is paired with the last TextPos entry.
-        var labelD3 = new AlgPlaneSpec
+        var plane = new AlgPlaneSpec
         {
             XMin=0f, XMax=16f, YMin=0f, YMax=10f, Width=520f, Height=325f, Zoom=1.35f, Geo=true,
             Points=new float[][]{new float[]{3.96f,1.40f,2f,0f},new float[]{12.04f,2.21f,2f,0f},
@@ -173,7 +173,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 selects "4". The wrong-answer text restates the rule so it still teaches
         // whichever wrong option is picked.
-        return LessonStageData.AlGraphChoice(badge, labelD, labelD2, labelD3,
+        return LessonStageData.AlGraphChoice(badge, question, body, plane,
             new[] { "4", "3", "5" }, 0,
             "Correct — quad means four.", "Quadrilaterals have four sides.");
     }
@@ -182,12 +182,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     static LessonStageData Geo6_13_4()
     {
         string badge = "PRACTICE 2 OF 5";
-        string labelD = "A four-sided shape has four right angles and four equal sides. What is it?";
-        string labelD2 = "";
+        string question = "A four-sided shape has four right angles and four equal sides. What is it?";
+        string body = "";
         // This is a square 7 units on each side (x from 4.5 to 11.5, y from 1.4 to 8.4). The first
         // four short segments are equal-side tick marks at the side midpoints. The next eight draw
         // a 0.6-unit right-angle box in each corner.
-        var labelD3 = new AlgPlaneSpec
+        var plane = new AlgPlaneSpec
         {
             XMin=0f, XMax=16f, YMin=0f, YMax=10f, Width=520f, Height=325f, Zoom=1.35f, Geo=true,
             Points=new float[][]{new float[]{4.5f,1.4f,2f,0f},new float[]{11.5f,1.4f,2f,0f},
@@ -207,7 +207,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 selects "Square". The question names both properties, and "Rhombus" is the
         // distractor that has only one of them.
-        return LessonStageData.AlGraphChoice(badge, labelD, labelD2, labelD3,
+        return LessonStageData.AlGraphChoice(badge, question, body, plane,
             new[] { "Square", "Rhombus", "Trapezoid" }, 0,
             "Correct — a square has both.", "Four right angles and four equal sides make a square.");
     }

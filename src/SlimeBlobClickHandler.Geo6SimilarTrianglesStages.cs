@@ -3,11 +3,11 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
     // ---- P3-18: Congruence ----
     private static SlimeBlobClickHandler.LessonStageData Geo6_11_7() {
         // 5: visual check (pick the side that matches). Large triangle with 7.
-        string t = "PRACTICE 5 OF 5";
+        string eyebrow = "PRACTICE 5 OF 5";
         // The prompt says AB is 7, and the "AB = 7" label repeats it. Keep the prompt, the labels
         // and the answer list in agreement whenever the number changes.
-        string i = "Triangle ABC is congruent to triangle DEF. If side AB is 7, what is side DE?";
-        string m = "";
+        string question = "Triangle ABC is congruent to triangle DEF. If side AB is 7, what is side DE?";
+        string body = "";
         // The 16 × 10 unit range over 520 × 325 px gives 32.5 px per unit on both axes. Equal
         // scaling keeps right angles square and side ratios true on screen. Changing only one axis
         // range or one pixel size would stretch the triangles.
@@ -61,7 +61,7 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
         // Index 0 points at "7", the first entry. If the options are reordered, this index must
         // move with the correct answer.
         return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(
-            t, i, m, plane,
+            eyebrow, question, body, plane,
             new string[] { "7", "14", "3.5" },
             0,
             "Correct — matching sides are equal.", "Corresponding sides of congruent triangles are equal.");
@@ -85,11 +85,11 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Geo6_12_2() {
         // Triangle A 3,4,5; triangle B is A scaled up - similar but not congruent.
-        string t = "CHECK";
+        string eyebrow = "CHECK";
         // The large triangle's labels are empty strings. Only the small one shows 3, 4, 5, so the
         // learner compares shape rather than numbers.
-        string i = "Two triangles have equal angles and different sizes. Are they congruent or similar?";
-        string m = "";
+        string question = "Two triangles have equal angles and different sizes. Are they congruent or similar?";
+        string body = "";
         // The two short segment pairs near each right-angle vertex draw the square corner marks.
         // Vertices are listed in the same order in Points, Segments and Polys.
         SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec {
@@ -118,7 +118,7 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
         // "Similar" is option 0. Keep the index in step with the array if the options are
         // reordered.
         return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(
-            t, i, m, plane,
+            eyebrow, question, body, plane,
             new string[] { "Similar", "Congruent", "Neither" },
             0,
             "Correct! Same shape, different size.", "Same angles with proportional sides means similar.");
@@ -130,10 +130,10 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Geo6_12_3() {
         // S1: find bigger side (5 x 2 = 10).
-        string t = "PRACTICE 1 OF 5";
+        string eyebrow = "PRACTICE 1 OF 5";
         // The "?" labels hide all three large sides, so the answer cannot be read off the figure.
-        string i = "A small triangle has sides 3, 4, 5. A similar triangle is 2 times bigger. What is its longest side?";
-        string m = "";
+        string question = "A small triangle has sides 3, 4, 5. A similar triangle is 2 times bigger. What is its longest side?";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec {
             XMin = 0, XMax = 16, YMin = 0, YMax = 10, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
             Points = new float[][] {
@@ -160,7 +160,7 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
         // Distractors are 7 (adding 2 instead of multiplying) and 8 (doubling the 4 side). "10" is
         // index 0.
         return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(
-            t, i, m, plane,
+            eyebrow, question, body, plane,
             new string[] { "10", "7", "8" },
             0,
             "Correct — 5 × 2 = 10.", "Multiply each side by the scale factor 2.");
@@ -172,11 +172,11 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Geo6_12_4() {
         // S2: scale factor 3; 4 -> 12.
-        string t = "PRACTICE 2 OF 5";
+        string eyebrow = "PRACTICE 2 OF 5";
         // The small triangle's "4" label is on its vertical leg, and the "?" sits on the large
         // vertical leg, so the matching sides line up visually.
-        string i = "Two similar triangles have a scale factor of 3. A side of 4 on the small one matches what side on the big one?";
-        string m = "";
+        string question = "Two similar triangles have a scale factor of 3. A side of 4 on the small one matches what side on the big one?";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec {
             XMin = 0, XMax = 16, YMin = 0, YMax = 10, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
             Points = new float[][] {
@@ -202,7 +202,7 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
         };
         // 7 is the 4 + 3 slip and 1.33 is the 4 ÷ 3 slip. "12" is index 0.
         return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(
-            t, i, m, plane,
+            eyebrow, question, body, plane,
             new string[] { "12", "7", "1.33" },
             0,
             "Correct — 4 × 3 = 12.", "Multiply by the scale factor.");
@@ -214,11 +214,11 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Geo6_12_5() {
         // S3: ratio — 2 matches 6 (factor 3); other side 5 -> 15.
-        string t = "PRACTICE 3 OF 5";
+        string eyebrow = "PRACTICE 3 OF 5";
         // The factor is 6 ÷ 2 = 3, so 5 × 3 = 15. The factor is never stated, so it has to be
         // found from the given pair.
-        string i = "Sides 2 and 6 match on two similar triangles. Another side of the small triangle is 5. What is the matching side of the large one?";
-        string m = "";
+        string question = "Sides 2 and 6 match on two similar triangles. Another side of the small triangle is 5. What is the matching side of the large one?";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec {
             XMin = 0, XMax = 16, YMin = 0, YMax = 10, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
             Points = new float[][] {
@@ -245,7 +245,7 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
         // 10 is 5 × 2 (using the small side as the factor), and 11 is 5 + 6 (adding instead of
         // scaling). "15" is index 0.
         return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(
-            t, i, m, plane,
+            eyebrow, question, body, plane,
             new string[] { "15", "10", "11" },
             0,
             "Correct — the scale factor is 3, so 5 × 3 = 15.", "6 ÷ 2 = 3, then multiply 5 by 3.");
@@ -258,11 +258,11 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Geo6_12_6() {
         // S4: shadow proportion — pole 2 m/3 m, tree 6 m => tree height 4.
-        string t = "PRACTICE 4 OF 5";
+        string eyebrow = "PRACTICE 4 OF 5";
         // The given values (2, 3, 6) and the answer 4 must keep 2 / 3 = 4 / 6. Change them
         // together.
-        string i = "A tree casts a 6 m shadow while a 2 m pole casts a 3 m shadow. How tall is the tree?";
-        string m = "";
+        string question = "A tree casts a 6 m shadow while a 2 m pole casts a 3 m shadow. How tall is the tree?";
+        string body = "";
         // The first segment is the ground line at y = 1.5, and both shadows start on it. The
         // sloped segments run from each top to the shadow tip to show the sun's rays.
         SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec {
@@ -288,7 +288,7 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
         // 9 m comes from scaling the shadow by 3, and 3 m comes from swapping the ratio. "4 m" is
         // index 0.
         return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(
-            t, i, m, plane,
+            eyebrow, question, body, plane,
             new string[] { "4 m", "9 m", "3 m" },
             0,
             "Correct — 6 ÷ 3 = 2, and 2 × 2 = 4.", "Scale factor from the shadow: 6 ÷ 3 = 2, so the tree is 2 × 2 = 4 m.");
@@ -300,11 +300,11 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Geo6_12_7() {
         // S5: conceptual check.
-        string t = "PRACTICE 5 OF 5";
+        string eyebrow = "PRACTICE 5 OF 5";
         // The answer is always "Yes": equal angles belong to the definition of similarity,
         // whatever the side lengths.
-        string i = "Do similar triangles always have the same angles?";
-        string m = "";
+        string question = "Do similar triangles always have the same angles?";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec {
             XMin = 0, XMax = 16, YMin = 0, YMax = 10, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
             Points = new float[][] {
@@ -331,7 +331,7 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
         // "Yes" is index 0. "Only sometimes" is a distractor for learners who mix up similar and
         // congruent.
         return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(
-            t, i, m, plane,
+            eyebrow, question, body, plane,
             new string[] { "Yes", "No", "Only sometimes" },
             0,
             "Correct — same angles is the definition.", "Similar triangles match in every angle.");

@@ -13,7 +13,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // question teaches.
         string label = "PRACTICE 2 OF 5";
         string prompt = "In a 30-60-90 triangle, the short leg is 3. What is the long leg?";
-        string keyNote = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f; spec.XMax = 16f; spec.YMin = 0f; spec.YMax = 10f; spec.Width = 520f; spec.Height = 325f; spec.Zoom = 1.35f; spec.Geo = true;
         // Each point row starts with its x and y. These are the three vertices, and the same
@@ -33,14 +33,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Index 0 is the correct choice, so the right answer must stay first in the array. Here 3
         // × √3 = 3√3 ≈ 5.20. The choices 6 and 3√2 are distractors that double the leg or use the
         // 45-45-90 factor.
-        return LessonStageData.AlGraphChoice(label, prompt, keyNote, spec, new string[] { "3√3", "6", "3√2" }, 0, "Correct — long leg = short leg × √3.", "The long leg is short leg × √3.");
+        return LessonStageData.AlGraphChoice(label, prompt, body, spec, new string[] { "3√3", "6", "3√2" }, 0, "Correct — long leg = short leg × √3.", "The long leg is short leg × √3.");
     }
 
     private static LessonStageData Geo6_30_5()
     {
         string label = "PRACTICE 3 OF 5";
         string prompt = "In a 30-60-90 triangle, the hypotenuse is 14. What is the short leg?";
-        string keyNote = "";
+        string body = "";
         // This uses the same scaled 30-60-90 figure as the previous stage. Only the labels and the
         // answers differ.
         AlgPlaneSpec spec = new AlgPlaneSpec();
@@ -52,14 +52,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         spec.TextPos = new float[][] { new float[] { 1.3f, 4.85f, 2f, 15f }, new float[] { 7.75f, 1.12f, 1f, 15f }, new float[] { 8.65f, 5.65f, 0f, 15f }, new float[] { 11.4f, 2.27f, 6f, 14f }, new float[] { 3.2f, 6.98f, 6f, 14f } };
         // The short leg is 14 ÷ 2 = 7. The distractors 28 and 14√3 double the hypotenuse or scale
         // it by √3.
-        return LessonStageData.AlGraphChoice(label, prompt, keyNote, spec, new string[] { "7", "28", "14√3" }, 0, "Correct — the short leg is half the hypotenuse.", "Halve the hypotenuse.");
+        return LessonStageData.AlGraphChoice(label, prompt, body, spec, new string[] { "7", "28", "14√3" }, 0, "Correct — the short leg is half the hypotenuse.", "Halve the hypotenuse.");
     }
 
     private static LessonStageData Geo6_30_6()
     {
         string label = "PRACTICE 4 OF 5";
         string prompt = "A 45-45-90 triangle has a hypotenuse of 8√2. What is each leg?";
-        string keyNote = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f; spec.XMax = 16f; spec.YMin = 0f; spec.YMax = 10f; spec.Width = 520f; spec.Height = 325f; spec.Zoom = 1.35f; spec.Geo = true;
         // Both legs are 7.1 units long (3.95 to 11.05 across, 1.3 to 8.4 up), so the drawn
@@ -73,14 +73,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         spec.TextValues = new string[] { "A", "B", "C", "leg = ?", "leg = ?", "hyp = 8√2", "45°", "45°" };
         spec.TextPos = new float[][] { new float[] { 3.35f, 0.7f, 7f, 16f }, new float[] { 11.65f, 0.9f, 7f, 16f }, new float[] { 3.55f, 9.05f, 7f, 16f }, new float[] { 7.5f, 0.55f, 0f, 16f }, new float[] { 3.1f, 4.85f, 0f, 16f }, new float[] { 8.14f, 5.49f, 2f, 16f }, new float[] { 9.25f, 1.8f, 6f, 14f }, new float[] { 4.85f, 7.2f, 6f, 14f } };
         // 8√2 ÷ √2 = 8, which is index 0.
-        return LessonStageData.AlGraphChoice(label, prompt, keyNote, spec, new string[] { "8", "16", "8√2" }, 0, "Correct — leg = hypotenuse ÷ √2.", "Divide the hypotenuse by √2.");
+        return LessonStageData.AlGraphChoice(label, prompt, body, spec, new string[] { "8", "16", "8√2" }, 0, "Correct — leg = hypotenuse ÷ √2.", "Divide the hypotenuse by √2.");
     }
 
     private static LessonStageData Geo6_30_7()
     {
         string label = "PRACTICE 5 OF 5";
         string prompt = "A 45-45-90 triangle has legs of 4. What is its hypotenuse?";
-        string keyNote = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f; spec.XMax = 16f; spec.YMin = 0f; spec.YMax = 10f; spec.Width = 520f; spec.Height = 325f; spec.Zoom = 1.35f; spec.Geo = true;
         spec.Points = new float[][] { new float[] { 3.95f, 1.3f, 2f, 0f }, new float[] { 11.049999999999999f, 1.3f, 2f, 0f }, new float[] { 3.95f, 8.4f, 2f, 0f } };
@@ -92,7 +92,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         spec.TextPos = new float[][] { new float[] { 3.35f, 0.7f, 7f, 16f }, new float[] { 11.65f, 0.9f, 7f, 16f }, new float[] { 3.55f, 9.05f, 7f, 16f }, new float[] { 7.5f, 0.55f, 0f, 16f }, new float[] { 3.1f, 4.85f, 0f, 16f }, new float[] { 8.14f, 5.49f, 2f, 16f }, new float[] { 9.25f, 1.8f, 6f, 14f }, new float[] { 4.85f, 7.2f, 6f, 14f } };
         // 4 × √2 = 4√2 ≈ 5.66. The distractor 8 comes from adding the legs, and 4 comes from
         // copying a leg.
-        return LessonStageData.AlGraphChoice(label, prompt, keyNote, spec, new string[] { "4√2", "8", "4" }, 0, "Correct — leg × √2.", "Multiply the leg by √2.");
+        return LessonStageData.AlGraphChoice(label, prompt, body, spec, new string[] { "4√2", "8", "4" }, 0, "Correct — leg × √2.", "Multiply the leg by √2.");
     }
 
     private static LessonStageData Geo6_31_1()
@@ -107,7 +107,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string label = "CHECK";
         string prompt = "Which ratio gives you the Tangent of an angle?";
-        string keyNote = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f; spec.XMax = 16f; spec.YMin = 0f; spec.YMax = 10f; spec.Width = 520f; spec.Height = 325f; spec.Zoom = 1.35f; spec.Geo = true;
         // The right angle is at (8.52, 1.5). θ is at (3, 1.5), so the horizontal side is adjacent
@@ -123,14 +123,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         spec.TextPos = new float[][] { new float[] { 5.1f, 2f, 2f, 16f }, new float[] { 5.76f, 0.85f, 1f, 15f }, new float[] { 10.12f, 3.65f, 2f, 15f }, new float[] { 4.16f, 4.35f, 0f, 15f } };
         // The correct ratio is first, at index 0. The other two choices are sine and cosine, so
         // each distractor is a real trig ratio.
-        return LessonStageData.AlGraphChoice(label, prompt, keyNote, spec, new string[] { "Opposite ÷ Adjacent", "Opposite ÷ Hypotenuse", "Adjacent ÷ Hypotenuse" }, 0, "Correct! TOA: Tangent = Opposite ÷ Adjacent.", "Remember TOA: Tangent = Opposite ÷ Adjacent.");
+        return LessonStageData.AlGraphChoice(label, prompt, body, spec, new string[] { "Opposite ÷ Adjacent", "Opposite ÷ Hypotenuse", "Adjacent ÷ Hypotenuse" }, 0, "Correct! TOA: Tangent = Opposite ÷ Adjacent.", "Remember TOA: Tangent = Opposite ÷ Adjacent.");
     }
 
     private static LessonStageData Geo6_31_3()
     {
         string label = "PRACTICE 1 OF 5";
         string prompt = "A right triangle has opposite = 6, adjacent = 8, hypotenuse = 10. What is sin?";
-        string keyNote = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f; spec.XMax = 16f; spec.YMin = 0f; spec.YMax = 10f; spec.Width = 520f; spec.Height = 325f; spec.Zoom = 1.35f; spec.Geo = true;
         // The legs measure 9.06 and 6.8 units. 6.8 / 9.06 ≈ 0.75 = 6/8, so the drawing keeps the
@@ -145,14 +145,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         spec.TextValues = new string[] { "θ", "8", "6", "10" };
         spec.TextPos = new float[][] { new float[] { 5.17f, 1.85f, 2f, 16f }, new float[] { 7.5f, 0.7f, 1f, 16f }, new float[] { 12.929999999999998f, 4.8f, 2f, 16f }, new float[] { 6.5f, 5.6f, 0f, 16f } };
         // sin = 6/10. The distractors are cos (8/10) and tan (6/8) of the same angle.
-        return LessonStageData.AlGraphChoice(label, prompt, keyNote, spec, new string[] { "6/10", "8/10", "6/8" }, 0, "Correct — sin = opposite ÷ hypotenuse = 6/10 = 0.6.", "SOH: sine is opposite over hypotenuse.");
+        return LessonStageData.AlGraphChoice(label, prompt, body, spec, new string[] { "6/10", "8/10", "6/8" }, 0, "Correct — sin = opposite ÷ hypotenuse = 6/10 = 0.6.", "SOH: sine is opposite over hypotenuse.");
     }
 
     private static LessonStageData Geo6_31_4()
     {
         string label = "PRACTICE 2 OF 5";
         string prompt = "Same triangle (6, 8, 10). What is cos?";
-        string keyNote = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f; spec.XMax = 16f; spec.YMin = 0f; spec.YMax = 10f; spec.Width = 520f; spec.Height = 325f; spec.Zoom = 1.35f; spec.Geo = true;
         spec.Points = new float[][] { new float[] { 2.97f, 1.4f, 2f, 0f }, new float[] { 12.03f, 8.2f, 2f, 0f }, new float[] { 12.03f, 1.4f, 2f, 0f } };
@@ -163,14 +163,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         spec.TextValues = new string[] { "θ", "8", "6", "10" };
         spec.TextPos = new float[][] { new float[] { 5.17f, 1.85f, 2f, 16f }, new float[] { 7.5f, 0.7f, 1f, 16f }, new float[] { 12.929999999999998f, 4.8f, 2f, 16f }, new float[] { 6.5f, 5.6f, 0f, 16f } };
         // cos = 8/10 = 0.8. The distractor 10/8 is the reciprocal.
-        return LessonStageData.AlGraphChoice(label, prompt, keyNote, spec, new string[] { "8/10", "6/10", "10/8" }, 0, "Correct — cos = adjacent ÷ hypotenuse = 0.8.", "CAH: cosine is adjacent over hypotenuse.");
+        return LessonStageData.AlGraphChoice(label, prompt, body, spec, new string[] { "8/10", "6/10", "10/8" }, 0, "Correct — cos = adjacent ÷ hypotenuse = 0.8.", "CAH: cosine is adjacent over hypotenuse.");
     }
 
     private static LessonStageData Geo6_31_5()
     {
         string label = "PRACTICE 3 OF 5";
         string prompt = "Same triangle (6, 8, 10). What is tan?";
-        string keyNote = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f; spec.XMax = 16f; spec.YMin = 0f; spec.YMax = 10f; spec.Width = 520f; spec.Height = 325f; spec.Zoom = 1.35f; spec.Geo = true;
         spec.Points = new float[][] { new float[] { 2.97f, 1.4f, 2f, 0f }, new float[] { 12.03f, 8.2f, 2f, 0f }, new float[] { 12.03f, 1.4f, 2f, 0f } };
@@ -179,14 +179,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         spec.TextValues = new string[] { "θ", "8", "6", "10" };
         spec.TextPos = new float[][] { new float[] { 5.17f, 1.85f, 2f, 16f }, new float[] { 7.5f, 0.7f, 1f, 16f }, new float[] { 12.929999999999998f, 4.8f, 2f, 16f }, new float[] { 6.5f, 5.6f, 0f, 16f } };
         // tan = 6/8 = 0.75. 8/6 is the reciprocal and 6/10 is the sine.
-        return LessonStageData.AlGraphChoice(label, prompt, keyNote, spec, new string[] { "6/8", "8/6", "6/10" }, 0, "Correct — tan = opposite ÷ adjacent = 0.75.", "TOA: tangent is opposite over adjacent.");
+        return LessonStageData.AlGraphChoice(label, prompt, body, spec, new string[] { "6/8", "8/6", "6/10" }, 0, "Correct — tan = opposite ÷ adjacent = 0.75.", "TOA: tangent is opposite over adjacent.");
     }
 
     private static LessonStageData Geo6_31_6()
     {
         string label = "PRACTICE 4 OF 5";
         string prompt = "What does the H in SOH stand for?";
-        string keyNote = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f; spec.XMax = 16f; spec.YMin = 0f; spec.YMax = 10f; spec.Width = 520f; spec.Height = 325f; spec.Zoom = 1.35f; spec.Geo = true;
         // This reuses the named-sides figure from the CHECK stage, because the question is about
@@ -197,14 +197,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         spec.TextValues = new string[] { "θ", "adjacent", "opposite", "hypotenuse" };
         spec.TextPos = new float[][] { new float[] { 5.1f, 2f, 2f, 16f }, new float[] { 5.76f, 0.85f, 1f, 15f }, new float[] { 10.12f, 3.65f, 2f, 15f }, new float[] { 4.16f, 4.35f, 0f, 15f } };
         // All three choices begin with H, so the first letter alone cannot give the answer away.
-        return LessonStageData.AlGraphChoice(label, prompt, keyNote, spec, new string[] { "Hypotenuse", "Height", "Half" }, 0, "Correct — Sine = Opposite ÷ Hypotenuse.", "The H stands for hypotenuse.");
+        return LessonStageData.AlGraphChoice(label, prompt, body, spec, new string[] { "Hypotenuse", "Height", "Half" }, 0, "Correct — Sine = Opposite ÷ Hypotenuse.", "The H stands for hypotenuse.");
     }
 
     private static LessonStageData Geo6_31_7()
     {
         string label = "PRACTICE 5 OF 5";
         string prompt = "Which side is always the longest in a right triangle?";
-        string keyNote = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f; spec.XMax = 16f; spec.YMin = 0f; spec.YMax = 10f; spec.Width = 520f; spec.Height = 325f; spec.Zoom = 1.35f; spec.Geo = true;
         spec.Points = new float[][] { new float[] { 2.97f, 1.4f, 2f, 0f }, new float[] { 12.03f, 8.2f, 2f, 0f }, new float[] { 12.03f, 1.4f, 2f, 0f } };
@@ -214,7 +214,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         spec.TextPos = new float[][] { new float[] { 5.17f, 1.85f, 2f, 16f }, new float[] { 7.5f, 0.7f, 1f, 16f }, new float[] { 12.929999999999998f, 4.8f, 2f, 16f }, new float[] { 6.5f, 5.6f, 0f, 16f } };
         // The choices name sides rather than numbers. The drawn hypotenuse (10) is visibly the
         // longest label.
-        return LessonStageData.AlGraphChoice(label, prompt, keyNote, spec, new string[] { "The hypotenuse", "The adjacent side", "The opposite side" }, 0, "Correct — the hypotenuse, across from the right angle.", "The longest side is opposite the right angle.");
+        return LessonStageData.AlGraphChoice(label, prompt, body, spec, new string[] { "The hypotenuse", "The adjacent side", "The opposite side" }, 0, "Correct — the hypotenuse, across from the right angle.", "The longest side is opposite the right angle.");
     }
 
     private static LessonStageData Geo6_32_1()
@@ -229,7 +229,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string label = "CHECK";
         string prompt = "Sine compares the opposite side to which other side?";
-        string keyNote = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f; spec.XMax = 16f; spec.YMin = 0f; spec.YMax = 10f; spec.Width = 520f; spec.Height = 325f; spec.Zoom = 1.35f; spec.Geo = true;
         spec.Points = new float[][] { new float[] { 3f, 1.5f, 2f, 0f }, new float[] { 8.52f, 5.81f, 2f, 0f }, new float[] { 8.52f, 1.5f, 2f, 0f } };
@@ -239,6 +239,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         spec.TextPos = new float[][] { new float[] { 5.1f, 2f, 2f, 16f }, new float[] { 5.76f, 0.85f, 1f, 15f }, new float[] { 10.12f, 3.65f, 2f, 15f }, new float[] { 4.16f, 4.35f, 0f, 15f } };
         // Index 0 is correct. "Itself" is kept as a distractor for learners who confuse the
         // numerator with the denominator.
-        return LessonStageData.AlGraphChoice(label, prompt, keyNote, spec, new string[] { "Hypotenuse", "Adjacent", "Itself" }, 0, "Correct! sin = opposite ÷ hypotenuse.", "Sine is opposite over hypotenuse.");
+        return LessonStageData.AlGraphChoice(label, prompt, body, spec, new string[] { "Hypotenuse", "Adjacent", "Itself" }, 0, "Correct! sin = opposite ÷ hypotenuse.", "Sine is opposite over hypotenuse.");
     }
 }

@@ -17,8 +17,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The "n OF 5" banners are fixed text. Reordering or inserting stages means editing every
         // banner in the run by hand, because nothing here counts them.
         string banner = "PRACTICE 3 OF 5";
-        string q = "A triangle has sides 3, 4, and 5. What is its perimeter?";
-        string layout = "HINT: Add all three sides.";
+        string question = "A triangle has sides 3, 4, and 5. What is its perimeter?";
+        string hint = "HINT: Add all three sides.";
 
         // The plane is 0..16 by 0..10 at 520 by 325 pixels. Both ratios come to 32.5 pixels per
         // unit, so x and y units draw the same length and the angles in the figures are not
@@ -56,7 +56,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // after the options must stay equal to the position of the right answer if the options are
         // ever reordered.
         return LessonStageData.AlGraphChoice(
-            banner, q, layout, plot,
+            banner, question, hint, plot,
             new string[] { "12", "6", "60" }, 0,
             "Correct — 3 + 4 + 5 = 12.",
             "Add all three sides."
@@ -70,8 +70,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Geo6_23_6()
     {
         string banner = "PRACTICE 4 OF 5";
-        string q = "A regular hexagon has side 4. What is its perimeter?";
-        string layout = "HINT: Six equal sides: 6 × 4.";
+        string question = "A regular hexagon has side 4. What is its perimeter?";
+        string hint = "HINT: Six equal sides: 6 × 4.";
 
         // The hexagon vertices are placed 3.7 units from the centre (8, 4.9). Each drawn side
         // comes out about 3.7 units long, so the figure shows equal sides, though the length drawn
@@ -112,7 +112,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         // The distractors follow likely slips: 16 is 4 × 4 and 10 is 6 + 4.
         return LessonStageData.AlGraphChoice(
-            banner, q, layout, plot,
+            banner, question, hint, plot,
             new string[] { "24", "16", "10" }, 0,
             "Correct — 6 × 4 = 24.",
             "Six equal sides: 6 × 4."
@@ -126,8 +126,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Geo6_23_7()
     {
         string banner = "PRACTICE 5 OF 5";
-        string q = "A rectangle has perimeter 30 and length 10. What is its width?";
-        string layout = "HINT: Half the perimeter is length + width.";
+        string question = "A rectangle has perimeter 30 and length 10. What is its width?";
+        string hint = "HINT: Half the perimeter is length + width.";
 
         // The Segments array lists the four rectangle edges twice, so each edge is drawn two times
         // over. Removing the second set of four changes only how the lines are drawn, not the
@@ -158,7 +158,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         // The distractors match common mistakes: 20 is 30 − 10, and 10 repeats the length.
         return LessonStageData.AlGraphChoice(
-            banner, q, layout, plot,
+            banner, question, hint, plot,
             new string[] { "5", "20", "10" }, 0,
             "Correct — half the perimeter is 15, and 15 − 10 = 5.",
             "Half the perimeter is length + width."
@@ -192,8 +192,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Geo6_24_2()
     {
         string banner = "CHECK";
-        string q = "A cube has a side length of 2. What is its surface area?";
-        string layout = "HINT: Surface area = 6 × side².";
+        string question = "A cube has a side length of 2. What is its surface area?";
+        string hint = "HINT: Surface area = 6 × side².";
 
         // The cube is drawn in oblique projection as a front square, a top parallelogram and a
         // side parallelogram. The last three segments in the list have a different style value and
@@ -228,7 +228,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
 
         return LessonStageData.AlGraphChoice(
-            banner, q, layout, plot,
+            banner, question, hint, plot,
             new string[] { "24", "8", "12" }, 0,
             "Correct! 6 × 2² = 6 × 4 = 24.",
             "Surface area = 6 × side²."
@@ -242,8 +242,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Geo6_24_3()
     {
         string banner = "PRACTICE 1 OF 5";
-        string q = "How many faces does a cube have?";
-        string layout = "HINT: A cube has six faces.";
+        string question = "How many faces does a cube have?";
+        string hint = "HINT: A cube has six faces.";
 
         // This cube is slightly smaller than the one in the surface-area stages (front face 4.35
         // units across instead of 4.79). It leaves room for the centred question text at y = 9.35
@@ -283,7 +283,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The distractors are other cube counts: 8 is the number of vertices, and 4 is the number
         // of sides on one face.
         return LessonStageData.AlGraphChoice(
-            banner, q, layout, plot,
+            banner, question, hint, plot,
             new string[] { "6", "4", "8" }, 0,
             "Correct — six square faces.",
             "A cube has six faces.");
@@ -296,8 +296,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Geo6_24_4()
     {
         string banner = "PRACTICE 2 OF 5";
-        string q = "A cube has side 5. What is its surface area?";
-        string layout = "HINT: 6 × 5².";
+        string question = "A cube has side 5. What is its surface area?";
+        string hint = "HINT: 6 × 5².";
 
         // This is the same cube drawing as the other fixed-size cube stages. Only the side label
         // changes, so the picture is not to scale with the number shown.
@@ -331,7 +331,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
 
         return LessonStageData.AlGraphChoice(
-            banner, q, layout, plot,
+            banner, question, hint, plot,
             new string[] { "150", "125", "30" }, 0,
             "Correct — 6 × 25 = 150.",
             "6 × 5².");
@@ -343,8 +343,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Geo6_24_5()
     {
         string banner = "PRACTICE 3 OF 5";
-        string q = "A cube has side 1. What is its surface area?";
-        string layout = "HINT: Six faces of area 1 each.";
+        string question = "A cube has side 1. What is its surface area?";
+        string hint = "HINT: Six faces of area 1 each.";
 
         AlgPlaneSpec plot = new AlgPlaneSpec {
             XMin = 0, XMax = 16, YMin = 0, YMax = 10,
@@ -376,7 +376,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
 
         return LessonStageData.AlGraphChoice(
-            banner, q, layout, plot,
+            banner, question, hint, plot,
             new string[] { "6", "1", "3" }, 0,
             "Correct — 6 × 1 = 6.",
             "Six faces of area 1 each.");
@@ -388,8 +388,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Geo6_24_6()
     {
         string banner = "PRACTICE 4 OF 5";
-        string q = "A cube has side 10. What is its surface area?";
-        string layout = "HINT: 6 × 10².";
+        string question = "A cube has side 10. What is its surface area?";
+        string hint = "HINT: 6 × 10².";
 
         AlgPlaneSpec plot = new AlgPlaneSpec {
             XMin = 0, XMax = 16, YMin = 0, YMax = 10,
@@ -421,7 +421,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
 
         return LessonStageData.AlGraphChoice(
-            banner, q, layout, plot,
+            banner, question, hint, plot,
             new string[] { "600", "100", "60" }, 0,
             "Correct — 6 × 100 = 600.",
             "6 × 10².");
@@ -435,8 +435,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Geo6_24_7()
     {
         string banner = "PRACTICE 5 OF 5";
-        string q = "A cube has a surface area of 96. What is its side length?";
-        string layout = "HINT: Divide 96 by 6 to get 16, then take the square root.";
+        string question = "A cube has a surface area of 96. What is its side length?";
+        string hint = "HINT: Divide 96 by 6 to get 16, then take the square root.";
 
         // Two labels are placed here. The top-centre label gives the known value, and the label at
         // the top left uses the same position as "side = n" in the sibling stages.
@@ -471,7 +471,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
 
         return LessonStageData.AlGraphChoice(
-            banner, q, layout, plot,
+            banner, question, hint, plot,
             new string[] { "4", "6", "16" }, 0,
             "Correct — 6 × 16 = 96, so the side is 4.",
             "Divide 96 by 6 to get 16, then take the square root.");
@@ -504,8 +504,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Geo6_25_2()
     {
         string banner = "CHECK";
-        string q = "A cube has a side length of 3. What is its volume?";
-        string layout = "HINT: Volume = side × side × side.";
+        string question = "A cube has a side length of 3. What is its volume?";
+        string hint = "HINT: Volume = side × side × side.";
 
         AlgPlaneSpec plot = new AlgPlaneSpec {
             XMin = 0, XMax = 16, YMin = 0, YMax = 10,
@@ -537,7 +537,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
 
         return LessonStageData.AlGraphChoice(
-            banner, q, layout, plot,
+            banner, question, hint, plot,
             new string[] { "27", "9", "18" }, 0,
             "Correct! 3 × 3 × 3 = 27.",
             "Volume = side × side × side.");

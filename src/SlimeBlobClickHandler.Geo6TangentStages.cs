@@ -6,9 +6,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 {
     static LessonStageData Geo6_33_7()
     {
-        string title = "PRACTICE 5 OF 5";
+        string eyebrow = "PRACTICE 5 OF 5";
         string question = "Adjacent = 5 and hypotenuse = 13. What is cos?";
-        string img = "";
+        string body = "";
         // Every stage in this group uses the same 16 by 10 plane at 520 by 325 with zoom 1.35.
         // Both the plane and the pixel size have a ratio of 1.6, so one unit has the same length
         // on both axes.
@@ -71,7 +71,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Choice index 0 marks "5/13" as the correct answer; reordering the options means changing
         // this index too.
-        return LessonStageData.AlGraphChoice(title, question, img, spec, new string[] {
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[] {
             "5/13",
             "13/5",
             "8"
@@ -98,9 +98,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Geo6_34_2()
     {
-        string title = "CHECK";
+        string eyebrow = "CHECK";
         string question = "Tangent compares which two sides?";
-        string img = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f;
         spec.XMax = 16f;
@@ -149,7 +149,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0, "Opposite and Adjacent", is the correct pairing; the other two options are the
         // sine and cosine pairs.
-        return LessonStageData.AlGraphChoice(title, question, img, spec, new string[] {
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[] {
             "Opposite and Adjacent",
             "Opposite and Hypotenuse",
             "Adjacent and Hypotenuse"
@@ -158,9 +158,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Geo6_34_3()
     {
-        string title = "PRACTICE 1 OF 5";
+        string eyebrow = "PRACTICE 1 OF 5";
         string question = "Opposite = 9 and adjacent = 12. What is tan?";
-        string img = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f;
         spec.XMax = 16f;
@@ -207,7 +207,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // "1.33" is the adjacent/opposite inversion and "108" is the product 9 × 12, used as
         // distractors.
-        return LessonStageData.AlGraphChoice(title, question, img, spec, new string[] {
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[] {
             "0.75",
             "1.33",
             "108"
@@ -216,9 +216,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Geo6_34_4()
     {
-        string title = "PRACTICE 2 OF 5";
+        string eyebrow = "PRACTICE 2 OF 5";
         string question = "Opposite = 5 and adjacent = 5. What is tan?";
-        string img = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f;
         spec.XMax = 16f;
@@ -264,7 +264,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] {11.8f, 4.8f, 2f, 16f},
             new float[] {6.5f, 5.6f, 0f, 16f}
         };
-        return LessonStageData.AlGraphChoice(title, question, img, spec, new string[] {
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[] {
             "1",
             "0",
             "10"
@@ -273,9 +273,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Geo6_34_5()
     {
-        string title = "PRACTICE 3 OF 5";
+        string eyebrow = "PRACTICE 3 OF 5";
         string question = "What is tan 45°?";
-        string img = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f;
         spec.XMax = 16f;
@@ -321,7 +321,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] {9.55f, 3.97f, 2f, 15f},
             new float[] {3.87f, 4.67f, 0f, 15f}
         };
-        return LessonStageData.AlGraphChoice(title, question, img, spec, new string[] {
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[] {
             "1",
             "0.5",
             "0"
@@ -330,9 +330,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Geo6_34_6()
     {
-        string title = "PRACTICE 4 OF 5";
+        string eyebrow = "PRACTICE 4 OF 5";
         string question = "Opposite = 8 and adjacent = 6. What is tan?";
-        string img = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f;
         spec.XMax = 16f;
@@ -380,7 +380,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] {6.5f, 5.6f, 0f, 16f}
         };
         // "3/4" is the inverted ratio and "14" is the sum 8 + 6.
-        return LessonStageData.AlGraphChoice(title, question, img, spec, new string[] {
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[] {
             "4/3",
             "3/4",
             "14"
@@ -389,9 +389,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Geo6_34_7()
     {
-        string title = "PRACTICE 5 OF 5";
+        string eyebrow = "PRACTICE 5 OF 5";
         string question = "What is tan 0°?";
-        string img = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f;
         spec.XMax = 16f;
@@ -436,7 +436,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] {4.9f, 2.38f, 0f, 15f}
         };
         // "Undefined" is a distractor here; tan 0° is 0, while tan is undefined only at 90°.
-        return LessonStageData.AlGraphChoice(title, question, img, spec, new string[] {
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[] {
             "0",
             "1",
             "Undefined"
@@ -463,9 +463,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Geo6_35_2()
     {
-        string title = "CHECK";
+        string eyebrow = "CHECK";
         string question = "The Law of Sines works for which triangles?";
-        string img = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f;
         spec.XMax = 16f;
@@ -547,7 +547,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] {8f, 9.35f, 2f, 17f}
         };
         // Index 0, "Any triangle", is correct, and it matches the caption drawn on the figure.
-        return LessonStageData.AlGraphChoice(title, question, img, spec, new string[] {
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[] {
             "Any triangle",
             "Only right triangles",
             "Only equilateral triangles"

@@ -14,7 +14,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string sectionLabel = "PRACTICE 2 OF 5";
         string prompt = "Is every chord a diameter?";
-        string expectationText = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec
         {
             XMin = 0f,
@@ -51,7 +51,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The index after the options marks the right answer; every stage here lists the right
         // answer first and passes 0, so reordering options needs this index changed too.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, expectationText, spec, new string[]
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, body, spec, new string[]
         {
             "No — only chords through the center",
             "Yes",
@@ -67,7 +67,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string sectionLabel = "PRACTICE 3 OF 5";
         string prompt = "A circle has a diameter of 20. What is the longest chord?";
-        string expectationText = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec
         {
             XMin = 0f,
@@ -103,7 +103,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 8f, 4.1f, 2f, 17f }
             }
         };
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, expectationText, spec, new string[]
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, body, spec, new string[]
         {
             "20",
             "10",
@@ -115,7 +115,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string sectionLabel = "PRACTICE 4 OF 5";
         string prompt = "A chord connects two points on a circle. Is the chord inside or on the circle?";
-        string expectationText = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec
         {
             XMin = 0f,
@@ -150,7 +150,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 12.09f, 6.39f, 7f, 17f }
             }
         };
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, expectationText, spec, new string[]
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, body, spec, new string[]
         {
             "Its endpoints are on the circle; the rest is inside",
             "It is entirely outside",
@@ -166,7 +166,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string sectionLabel = "PRACTICE 5 OF 5";
         string prompt = "A radius is 5 and a chord is 12 long. Could the chord be a diameter?";
-        string expectationText = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec
         {
             XMin = 0f,
@@ -204,7 +204,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             }
         };
         // Feedback rests on the diameter being the longest chord: 12 > 10 rules it out.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, expectationText, spec, new string[]
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, body, spec, new string[]
         {
             "No — the diameter would be 10",
             "Yes",
@@ -216,7 +216,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string sectionLabel = "TRY IT";
         string prompt = "Click the right part of the figure.";
-        string expectationText = "";
+        string body = "";
         // The array length must equal the number of tasks filled below; a slot left unset would be
         // passed on as null.
         SlimeBlobClickHandler.AlgClickTask[] tasks = new SlimeBlobClickHandler.AlgClickTask[3];
@@ -326,7 +326,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Row 5 lies at y = 0.6, 4.3 below the centre, farther than the radius 3, so it never
         // meets the circle.
         tasks[2] = AlTask(10, "Click the EXTERNAL line — it never touches the circle.", "The external line stays completely outside the circle.", 5f, 0f, 0f, spec);
-        return SlimeBlobClickHandler.LessonStageData.AlClickTasks(sectionLabel, prompt, expectationText, tasks);
+        return SlimeBlobClickHandler.LessonStageData.AlClickTasks(sectionLabel, prompt, body, tasks);
     }
 
     /// <summary>
@@ -337,7 +337,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string sectionLabel = "CHECK";
         string prompt = "A line touches a circle at exactly one point. What is it called, and what angle does the radius make with it?";
-        string expectationText = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec
         {
             XMin = 0f,
@@ -373,7 +373,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 8f, 9.3f, 2f, 16f }
             }
         };
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, expectationText, spec, new string[]
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, body, spec, new string[]
         {
             "Tangent, 90°",
             "Secant, 45°",
@@ -389,7 +389,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string sectionLabel = "PRACTICE 1 OF 5";
         string prompt = "A line crosses a circle at two points. What is it?";
-        string expectationText = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec
         {
             XMin = 0f,
@@ -422,7 +422,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 8f, 9f, 2f, 16f }
             }
         };
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, expectationText, spec, new string[]
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, body, spec, new string[]
         {
             "Secant",
             "Tangent",
@@ -438,7 +438,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string sectionLabel = "PRACTICE 2 OF 5";
         string prompt = "A line never touches a circle. What is it?";
-        string expectationText = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec
         {
             XMin = 0f,
@@ -466,7 +466,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 8f, 9.3f, 2f, 15f }
             }
         };
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, expectationText, spec, new string[]
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, body, spec, new string[]
         {
             "External line",
             "Tangent",
@@ -478,7 +478,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string sectionLabel = "PRACTICE 3 OF 5";
         string prompt = "How many points does a tangent share with the circle?";
-        string expectationText = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec
         {
             XMin = 0f,
@@ -514,7 +514,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 8f, 9.3f, 2f, 16f }
             }
         };
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, expectationText, spec, new string[]
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, body, spec, new string[]
         {
             "1",
             "2",
@@ -530,7 +530,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string sectionLabel = "PRACTICE 4 OF 5";
         string prompt = "A tangent meets a circle at point P. The radius to P is 5 and is perpendicular to the tangent. What is the distance from the center to the tangent line?";
-        string expectationText = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec
         {
             XMin = 0f,
@@ -570,7 +570,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 8f, 1.1f, 6f, 14f }
             }
         };
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, expectationText, spec, new string[]
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, body, spec, new string[]
         {
             "5",
             "10",
@@ -587,7 +587,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string sectionLabel = "PRACTICE 5 OF 5";
         string prompt = "Which line touches a circle just once, like a ball touching a flat floor?";
-        string expectationText = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec
         {
             XMin = 0f,
@@ -623,7 +623,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 13f, 1.2f, 6f, 14f }
             }
         };
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, expectationText, spec, new string[]
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, body, spec, new string[]
         {
             "Tangent",
             "Secant",
@@ -672,7 +672,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string sectionLabel = "CHECK";
         string prompt = "A circle has a radius of 4. What is its circumference? (Use π ≈ 3.14)";
-        string expectationText = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec
         {
             XMin = 0f,
@@ -706,7 +706,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 8f, 9.3f, 2f, 17f }
             }
         };
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, expectationText, spec, new string[]
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, body, spec, new string[]
         {
             "25.12",
             "12.56",
@@ -721,7 +721,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string sectionLabel = "PRACTICE 1 OF 5";
         string prompt = "A circle has a diameter of 10. Circumference? (π ≈ 3.14)";
-        string expectationText = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec
         {
             XMin = 0f,
@@ -755,7 +755,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 8f, 9.3f, 2f, 17f }
             }
         };
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, expectationText, spec, new string[]
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, body, spec, new string[]
         {
             "31.4",
             "15.7",
@@ -770,7 +770,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string sectionLabel = "PRACTICE 2 OF 5";
         string prompt = "A circle has a radius of 5. Circumference? (π ≈ 3.14)";
-        string expectationText = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec
         {
             XMin = 0f,
@@ -804,7 +804,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 8f, 9.3f, 2f, 17f }
             }
         };
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, expectationText, spec, new string[]
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, body, spec, new string[]
         {
             "31.4",
             "15.7",
@@ -819,7 +819,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string sectionLabel = "PRACTICE 3 OF 5";
         string prompt = "A circle has a radius of 3. Circumference? (π ≈ 3.14)";
-        string expectationText = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec
         {
             XMin = 0f,
@@ -853,7 +853,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 8f, 9.3f, 2f, 17f }
             }
         };
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, expectationText, spec, new string[]
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, body, spec, new string[]
         {
             "18.84",
             "9.42",
@@ -868,7 +868,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string sectionLabel = "PRACTICE 4 OF 5";
         string prompt = "A circle has a diameter of 7. Circumference? (π ≈ 3.14)";
-        string expectationText = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec
         {
             XMin = 0f,
@@ -902,7 +902,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 8f, 9.3f, 2f, 17f }
             }
         };
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, expectationText, spec, new string[]
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, body, spec, new string[]
         {
             "21.98",
             "43.96",
@@ -917,7 +917,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string sectionLabel = "PRACTICE 5 OF 5";
         string prompt = "A circle has a circumference of 62.8. What is its diameter? (π ≈ 3.14)";
-        string expectationText = "";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec spec = new SlimeBlobClickHandler.AlgPlaneSpec
         {
             XMin = 0f,
@@ -951,7 +951,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 8f, 9.3f, 2f, 17f }
             }
         };
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, expectationText, spec, new string[]
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(sectionLabel, prompt, body, spec, new string[]
         {
             "20",
             "10",

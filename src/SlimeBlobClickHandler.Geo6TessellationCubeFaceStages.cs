@@ -13,7 +13,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Geo6_39_6() {
         string badge = "PRACTICE 4 OF 5";
         string prompt = "How many squares fit around a point?";
-        string explain = "";
+        string body = "";
         // The 520 by 325 size has the same 1.6 ratio as the 16 by 10 range, so both axes use 32.5
         // units per world unit and the squares are not stretched. The other two stages copy these
         // values for the same reason.
@@ -66,7 +66,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     new float[] { 8f, 9.4f, 2f, 16f }
 };
         // Index 0 selects "4", the first option. Reordering the options means updating this index.
-        return LessonStageData.AlGraphChoice(badge, prompt, explain, spec, new string[] {
+        return LessonStageData.AlGraphChoice(badge, prompt, body, spec, new string[] {
     "4",
     "3",
     "6"
@@ -81,7 +81,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Geo6_39_7() {
         string badge = "PRACTICE 5 OF 5";
         string prompt = "Which regular polygon has a 144° interior angle and can't tessellate alone?";
-        string explain = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f;
         spec.XMax = 16f;
@@ -139,7 +139,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     new float[] { 8f, 9.4f, 2f, 16f }
 };
         // Index 0 selects "Decagon", the only option here whose angle does not divide 360.
-        return LessonStageData.AlGraphChoice(badge, prompt, explain, spec, new string[] {
+        return LessonStageData.AlGraphChoice(badge, prompt, body, spec, new string[] {
     "Decagon",
     "Hexagon",
     "Square"
@@ -154,7 +154,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Geo6_40_1() {
         string badge = "TRY IT";
         string prompt = "Click the right part of the figure.";
-        string explain = "";
+        string body = "";
         AlgClickTask[] tasks = new AlgClickTask[3];
         // All three tasks rebuild the same cube. Geometry changes must be made in all three
         // copies.
@@ -258,6 +258,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         tasks[2] = AlTask(11, "Click the RIGHT face of the cube.", "The right face is the coral one on the right-hand side.", 2f, 1f, 0f, spec);
 
         // The tasks are passed in array order: top, then front, then right.
-        return LessonStageData.AlClickTasks(badge, prompt, explain, tasks);
+        return LessonStageData.AlClickTasks(badge, prompt, body, tasks);
     }
 }

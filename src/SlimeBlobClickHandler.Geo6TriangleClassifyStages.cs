@@ -12,9 +12,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // Every screen uses the same 16 × 10 plane at 520 × 325 with Zoom 1.35. That shared setup
         // keeps the coordinates and label offsets comparable from one screen to the next.
-        string title = "PRACTICE 2 OF 5";
+        string eyebrow = "PRACTICE 2 OF 5";
         string question = "How many angles does a triangle have?";
-        string caption = "";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f,
@@ -80,14 +80,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Here too the drawn triangle is equilateral. The base is 11.64 − 4.36 = 7.28 and the
         // height is 7.70 − 1.40 = 6.3, which is about 7.28 × 0.866. Three congruent angles keep
         // the question from hinging on which angle looks different.
-        return LessonStageData.AlGraphChoice(title, question, caption, plane, new[] { "3", "2", "4" }, 0, "Correct — three angles.", "A triangle has three vertices, so three angles.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new[] { "3", "2", "4" }, 0, "Correct — three angles.", "A triangle has three vertices, so three angles.");
     }
 
     private static LessonStageData Geo6_9_5()
     {
-        string title = "PRACTICE 3 OF 5";
+        string eyebrow = "PRACTICE 3 OF 5";
         string question = "Two angles of a triangle are 45° and 45°. What is the third?";
-        string caption = "";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f,
@@ -156,14 +156,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // B(14.2,1.80) and C(8,8), both legs rise 6.2 over a run of 6.2, so the base angles are
         // 45° and the apex is 90°. The drawn triangle really is the 45-45-90 the question
         // describes.
-        return LessonStageData.AlGraphChoice(title, question, caption, plane, new[] { "90°", "45°", "180°" }, 0, "Correct — 180 − 90 = 90.", "45 + 45 = 90, and 180 − 90 = 90.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new[] { "90°", "45°", "180°" }, 0, "Correct — 180 − 90 = 90.", "45 + 45 = 90, and 180 − 90 = 90.");
     }
 
     private static LessonStageData Geo6_9_6()
     {
-        string title = "PRACTICE 4 OF 5";
+        string eyebrow = "PRACTICE 4 OF 5";
         string question = "Can a triangle have two right angles?";
-        string caption = "";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f,
@@ -194,14 +194,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The right-angle boxes at x = 4.7 and x = 11.3 sit 0.7 inside the two vertical sides
         // at x = 4 and x = 12; the "90°" labels sit above those sides.
-        return LessonStageData.AlGraphChoice(title, question, caption, plane, new[] { "No — the angles would use up 180°", "Yes", "Only a tiny one" }, 0, "Correct — two right angles already total 180°.", "Two 90° angles use all 180° with no room for a third.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new[] { "No — the angles would use up 180°", "Yes", "Only a tiny one" }, 0, "Correct — two right angles already total 180°.", "Two 90° angles use all 180° with no room for a third.");
     }
 
     private static LessonStageData Geo6_9_7()
     {
-        string title = "PRACTICE 5 OF 5";
+        string eyebrow = "PRACTICE 5 OF 5";
         string question = "The angles of a triangle are x, 2x, and 3x. What is x?";
-        string caption = "";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f,
@@ -259,7 +259,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // up, so the angle at A is about 30°. BC runs 3.1 across and 5.36 up, so the angle at B is
         // about 60°. That leaves 90° at C, which is why C carries the square corner mark. Moving
         // any vertex breaks this 30/60/90 match.
-        return LessonStageData.AlGraphChoice(title, question, caption, plane, new[] { "30°", "60°", "20°" }, 0, "Correct — 6x = 180, so x = 30°.", "Add them: 6x = 180.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new[] { "30°", "60°", "20°" }, 0, "Correct — 6x = 180, so x = 30°.", "Add them: 6x = 180.");
     }
 
     private static LessonStageData Geo6_10_1()
@@ -282,9 +282,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Geo6_10_2()
     {
-        string title = "CHECK";
+        string eyebrow = "CHECK";
         string question = "A triangle has one angle of exactly 90°. What is it by angles?";
-        string caption = "";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f,
@@ -338,14 +338,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // This screen reuses the exact vertices of the 45-45-90 screen, where the angle at C is a
         // true 90°. Instead of an arc, C gets a square corner mark made of two strokes meeting at
         // (8.00,7.01). Change these vertices only together with that mark.
-        return LessonStageData.AlGraphChoice(title, question, caption, plane, new[] { "Right", "Acute", "Obtuse" }, 0, "Correct! One angle at exactly 90° makes it a right triangle.", "Look for the exact 90° angle.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new[] { "Right", "Acute", "Obtuse" }, 0, "Correct! One angle at exactly 90° makes it a right triangle.", "Look for the exact 90° angle.");
     }
 
     private static LessonStageData Geo6_10_3()
     {
-        string title = "PRACTICE 1 OF 5";
+        string eyebrow = "PRACTICE 1 OF 5";
         string question = "A triangle has sides 5, 5, and 5. What is it?";
-        string caption = "";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f,
@@ -390,14 +390,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // 8.08 and the height is 8.40 − 1.40 = 7.0, which is about 8.08 × 0.866, the height of an
         // equilateral triangle with that base. The single tick on each side marks the three sides
         // as equal.
-        return LessonStageData.AlGraphChoice(title, question, caption, plane, new[] { "Equilateral", "Isosceles", "Scalene" }, 0, "Correct — all sides are equal.", "All three sides match, so it is equilateral.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new[] { "Equilateral", "Isosceles", "Scalene" }, 0, "Correct — all sides are equal.", "All three sides match, so it is equilateral.");
     }
 
     private static LessonStageData Geo6_10_4()
     {
-        string title = "PRACTICE 2 OF 5";
+        string eyebrow = "PRACTICE 2 OF 5";
         string question = "A triangle has sides 4, 4, and 7. What is it?";
-        string caption = "";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f,
@@ -441,14 +441,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // sqrt(4.3² + 6.86²), also about 8.1. AC is sqrt(12.4² + 6.86²), about 14.17, and 14.17 /
         // 8.1 is about 1.75, which is 7/4. Only AB and BC carry a tick, matching the two equal
         // sides.
-        return LessonStageData.AlGraphChoice(title, question, caption, plane, new[] { "Isosceles", "Equilateral", "Scalene" }, 0, "Correct — exactly two sides are equal.", "Two sides match, so it is isosceles.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new[] { "Isosceles", "Equilateral", "Scalene" }, 0, "Correct — exactly two sides are equal.", "Two sides match, so it is isosceles.");
     }
 
     private static LessonStageData Geo6_10_5()
     {
-        string title = "PRACTICE 3 OF 5";
+        string eyebrow = "PRACTICE 3 OF 5";
         string question = "A triangle has sides 3, 4, and 5. What is it by sides?";
-        string caption = "";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f,
@@ -492,6 +492,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // AC about 9.93 and AB is 12.4. The label "3" sits by BC, "4" by AC and "5" under AB. A
         // 3-4-5 triangle has a right angle opposite the longest side, so the corner mark is drawn
         // at C.
-        return LessonStageData.AlGraphChoice(title, question, caption, plane, new[] { "Scalene", "Isosceles", "Equilateral" }, 0, "Correct — no sides match.", "All three lengths are different.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new[] { "Scalene", "Isosceles", "Equilateral" }, 0, "Correct — no sides match.", "All three lengths are different.");
     }
 }

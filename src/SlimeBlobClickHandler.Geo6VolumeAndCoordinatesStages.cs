@@ -14,23 +14,23 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Geo6_25_3()
     {
-        string _eyebrow = "PRACTICE 1 OF 5";
-        string _instruction = "A box is 5 by 2 by 3. What is its volume?";
-        string _eduErrorLabel = "";
-        SlimeBlobClickHandler.AlgPlaneSpec _algPlane = new SlimeBlobClickHandler.AlgPlaneSpec();
-        _algPlane.XMin = 0f;
-        _algPlane.XMax = 16f;
-        _algPlane.YMin = 0f;
-        _algPlane.YMax = 10f;
-        _algPlane.Width = 520f;
-        _algPlane.Height = 325f;
-        _algPlane.Zoom = 1.35f;
-        _algPlane.Geo = true;
+        string eyebrow = "PRACTICE 1 OF 5";
+        string question = "A box is 5 by 2 by 3. What is its volume?";
+        string body = "";
+        SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
         // Each segment row reads as x1, y1, x2, y2 followed by six more values. The first ten rows
         // are the visible box edges with 7 as their fifth value. The last three use 6 and a
         // trailing 1, and they trace the back corner at (4.4, 2.93), so they are the hidden edges.
         // The back face is the front face shifted by (1.58, 1.33).
-        _algPlane.Segments = new float[][]
+        plane.Segments = new float[][]
         {
             new float[]{ 2.82f, 1.6f, 11.6f, 1.6f, 7f, 0f, 0f, 0f, 0f, 0f },
             new float[]{ 11.6f, 1.6f, 11.6f, 6.87f, 7f, 0f, 0f, 0f, 0f, 0f },
@@ -49,7 +49,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Each poly row is two leading values followed by four x, y corners. The three rows shade
         // the front face, the top face (leading 2, 0.35) and the right side face (leading 0, 0.3).
         // Their corners must match the segment endpoints or the shading will drift off the edges.
-        _algPlane.Polys = new float[][]
+        plane.Polys = new float[][]
         {
             new float[]{ 1f, 0.3f, 2.82f, 1.6f, 11.6f, 1.6f, 11.6f, 6.87f, 2.82f, 6.87f },
             new float[]{ 2f, 0.35f, 2.82f, 6.87f, 11.6f, 6.87f, 13.18f, 8.2f, 4.4f, 8.2f },
@@ -57,17 +57,17 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // TextValues and TextPos are parallel arrays, so entry i of one goes with entry i of the
         // other. They must stay the same length and in the same order.
-        _algPlane.TextValues = new string[]{ "length 5", "height 3", "width 2" };
+        plane.TextValues = new string[]{ "length 5", "height 3", "width 2" };
         // The first two values of each TextPos row are plane coordinates. The labels sit just
         // outside the box: below the front face, left of it, and beside the slanted right edge.
-        _algPlane.TextPos = new float[][]
+        plane.TextPos = new float[][]
         {
             new float[]{ 7.21f, 0.95f, 2f, 15f },
             new float[]{ 1.42f, 4.23f, 2f, 15f },
             new float[]{ 13.79f, 2.12f, 2f, 15f }
         };
         // The wrong choices 10 and 15 are pairwise products of the sides (5 × 2 and 5 × 3).
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(_eyebrow, _instruction, _eduErrorLabel, _algPlane, new string[]{ "30", "10", "15" }, 0, "Correct — 5 × 2 × 3 = 30.", "Multiply length × width × height.");
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[]{ "30", "10", "15" }, 0, "Correct — 5 × 2 × 3 = 30.", "Multiply length × width × height.");
     }
     /// <summary>
     /// Cube practice with side 2. The front face spans 4.79 units each way (4.53–9.32, 1.6–6.38),
@@ -75,19 +75,19 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Geo6_25_4()
     {
-        string _eyebrow = "PRACTICE 2 OF 5";
-        string _instruction = "A cube has side 2. What is its volume?";
-        string _eduErrorLabel = "";
-        SlimeBlobClickHandler.AlgPlaneSpec _algPlane = new SlimeBlobClickHandler.AlgPlaneSpec();
-        _algPlane.XMin = 0f;
-        _algPlane.XMax = 16f;
-        _algPlane.YMin = 0f;
-        _algPlane.YMax = 10f;
-        _algPlane.Width = 520f;
-        _algPlane.Height = 325f;
-        _algPlane.Zoom = 1.35f;
-        _algPlane.Geo = true;
-        _algPlane.Segments = new float[][]
+        string eyebrow = "PRACTICE 2 OF 5";
+        string question = "A cube has side 2. What is its volume?";
+        string body = "";
+        SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
+        plane.Segments = new float[][]
         {
             new float[]{ 4.53f, 1.6f, 9.32f, 1.6f, 7f, 0f, 0f, 0f, 0f, 0f },
             new float[]{ 9.32f, 1.6f, 9.32f, 6.38f, 7f, 0f, 0f, 0f, 0f, 0f },
@@ -103,7 +103,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[]{ 6.68f, 3.42f, 6.68f, 8.2f, 6f, 0f, 0f, 0f, 0f, 1f },
             new float[]{ 4.53f, 1.6f, 6.68f, 3.42f, 6f, 0f, 0f, 0f, 0f, 1f }
         };
-        _algPlane.Polys = new float[][]
+        plane.Polys = new float[][]
         {
             new float[]{ 1f, 0.3f, 4.53f, 1.6f, 9.32f, 1.6f, 9.32f, 6.38f, 4.53f, 6.38f },
             new float[]{ 2f, 0.35f, 4.53f, 6.38f, 9.32f, 6.38f, 11.47f, 8.2f, 6.68f, 8.2f },
@@ -111,14 +111,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // One label near the top-left gives the side, in place of the three edge labels used on
         // the boxes.
-        _algPlane.TextValues = new string[]{ "side = 2" };
-        _algPlane.TextPos = new float[][]
+        plane.TextValues = new string[]{ "side = 2" };
+        plane.TextPos = new float[][]
         {
             new float[]{ 2.6f, 8.7f, 2f, 17f }
         };
         // The wrong choice 6 is 2 × 3, which mixes up volume with something like a face count. The
         // wrong choice 4 is the area of one face.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(_eyebrow, _instruction, _eduErrorLabel, _algPlane, new string[]{ "8", "6", "4" }, 0, "Correct — 2 × 2 × 2 = 8.", "Volume = side × side × side.");
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[]{ "8", "6", "4" }, 0, "Correct — 2 × 2 × 2 = 8.", "Volume = side × side × side.");
     }
     /// <summary>
     /// This has the same drawing as Geo6_25_4, because only the label and the numbers change. If
@@ -126,19 +126,19 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Geo6_25_5()
     {
-        string _eyebrow = "PRACTICE 3 OF 5";
-        string _instruction = "A cube has side 4. What is its volume?";
-        string _eduErrorLabel = "";
-        SlimeBlobClickHandler.AlgPlaneSpec _algPlane = new SlimeBlobClickHandler.AlgPlaneSpec();
-        _algPlane.XMin = 0f;
-        _algPlane.XMax = 16f;
-        _algPlane.YMin = 0f;
-        _algPlane.YMax = 10f;
-        _algPlane.Width = 520f;
-        _algPlane.Height = 325f;
-        _algPlane.Zoom = 1.35f;
-        _algPlane.Geo = true;
-        _algPlane.Segments = new float[][]
+        string eyebrow = "PRACTICE 3 OF 5";
+        string question = "A cube has side 4. What is its volume?";
+        string body = "";
+        SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
+        plane.Segments = new float[][]
         {
             new float[]{ 4.53f, 1.6f, 9.32f, 1.6f, 7f, 0f, 0f, 0f, 0f, 0f },
             new float[]{ 9.32f, 1.6f, 9.32f, 6.38f, 7f, 0f, 0f, 0f, 0f, 0f },
@@ -154,19 +154,19 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[]{ 6.68f, 3.42f, 6.68f, 8.2f, 6f, 0f, 0f, 0f, 0f, 1f },
             new float[]{ 4.53f, 1.6f, 6.68f, 3.42f, 6f, 0f, 0f, 0f, 0f, 1f }
         };
-        _algPlane.Polys = new float[][]
+        plane.Polys = new float[][]
         {
             new float[]{ 1f, 0.3f, 4.53f, 1.6f, 9.32f, 1.6f, 9.32f, 6.38f, 4.53f, 6.38f },
             new float[]{ 2f, 0.35f, 4.53f, 6.38f, 9.32f, 6.38f, 11.47f, 8.2f, 6.68f, 8.2f },
             new float[]{ 0f, 0.3f, 9.32f, 1.6f, 11.47f, 3.42f, 11.47f, 8.2f, 9.32f, 6.38f }
         };
-        _algPlane.TextValues = new string[]{ "side = 4" };
-        _algPlane.TextPos = new float[][]
+        plane.TextValues = new string[]{ "side = 4" };
+        plane.TextPos = new float[][]
         {
             new float[]{ 2.6f, 8.7f, 2f, 17f }
         };
         // The wrong choices 16 (4²) and 12 (4 × 3) catch squaring instead of cubing.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(_eyebrow, _instruction, _eduErrorLabel, _algPlane, new string[]{ "64", "16", "12" }, 0, "Correct — 4³ = 64.", "Multiply 4 × 4 × 4.");
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[]{ "64", "16", "12" }, 0, "Correct — 4³ = 64.", "Multiply 4 × 4 × 4.");
     }
     /// <summary>
     /// Box with a missing height. The front face is 7.64 wide and 3.82 tall, which keeps the 4 : 2
@@ -174,19 +174,19 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Geo6_25_6()
     {
-        string _eyebrow = "PRACTICE 4 OF 5";
-        string _instruction = "A box has length 4 and width 3 and a volume of 24. What is its height?";
-        string _eduErrorLabel = "";
-        SlimeBlobClickHandler.AlgPlaneSpec _algPlane = new SlimeBlobClickHandler.AlgPlaneSpec();
-        _algPlane.XMin = 0f;
-        _algPlane.XMax = 16f;
-        _algPlane.YMin = 0f;
-        _algPlane.YMax = 10f;
-        _algPlane.Width = 520f;
-        _algPlane.Height = 325f;
-        _algPlane.Zoom = 1.35f;
-        _algPlane.Geo = true;
-        _algPlane.Segments = new float[][]
+        string eyebrow = "PRACTICE 4 OF 5";
+        string question = "A box has length 4 and width 3 and a volume of 24. What is its height?";
+        string body = "";
+        SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
+        plane.Segments = new float[][]
         {
             new float[]{ 2.89f, 1.6f, 10.53f, 1.6f, 7f, 0f, 0f, 0f, 0f, 0f },
             new float[]{ 10.53f, 1.6f, 10.53f, 5.42f, 7f, 0f, 0f, 0f, 0f, 0f },
@@ -202,7 +202,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[]{ 5.47f, 3.78f, 5.47f, 7.6f, 6f, 0f, 0f, 0f, 0f, 1f },
             new float[]{ 2.89f, 1.6f, 5.47f, 3.78f, 6f, 0f, 0f, 0f, 0f, 1f }
         };
-        _algPlane.Polys = new float[][]
+        plane.Polys = new float[][]
         {
             new float[]{ 1f, 0.3f, 2.89f, 1.6f, 10.53f, 1.6f, 10.53f, 5.42f, 2.89f, 5.42f },
             new float[]{ 2f, 0.35f, 2.89f, 5.42f, 10.53f, 5.42f, 13.11f, 7.6f, 5.47f, 7.6f },
@@ -210,8 +210,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The fourth label, "Volume = 24", sits above the box at y 9.35. It is the only one with
         // size value 17, like the cube's side label.
-        _algPlane.TextValues = new string[]{ "length 4", "height ?", "width 3", "Volume = 24" };
-        _algPlane.TextPos = new float[][]
+        plane.TextValues = new string[]{ "length 4", "height ?", "width 3", "Volume = 24" };
+        plane.TextPos = new float[][]
         {
             new float[]{ 6.71f, 0.95f, 2f, 15f },
             new float[]{ 1.49f, 3.51f, 2f, 15f },
@@ -220,7 +220,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The answer is 24 ÷ (4 × 3) = 2. The wrong choice 7 is 24 − 4 × 3 − 5, and 6 is 24 ÷ 4.
         // Keep the feedback text in step with the numbers in the instruction.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(_eyebrow, _instruction, _eduErrorLabel, _algPlane, new string[]{ "2", "6", "7" }, 0, "Correct — 24 ÷ 12 = 2.", "Divide the volume by length × width.");
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[]{ "2", "6", "7" }, 0, "Correct — 24 ÷ 12 = 2.", "Divide the volume by length × width.");
     }
     /// <summary>
     /// A flat 10 × 4 × 1 box. The front face is only 0.95 tall, against a length of 9.49, which
@@ -229,19 +229,19 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Geo6_25_7()
     {
-        string _eyebrow = "PRACTICE 5 OF 5";
-        string _instruction = "A box is 10 by 4 by 1. What is its volume?";
-        string _eduErrorLabel = "";
-        SlimeBlobClickHandler.AlgPlaneSpec _algPlane = new SlimeBlobClickHandler.AlgPlaneSpec();
-        _algPlane.XMin = 0f;
-        _algPlane.XMax = 16f;
-        _algPlane.YMin = 0f;
-        _algPlane.YMax = 10f;
-        _algPlane.Width = 520f;
-        _algPlane.Height = 325f;
-        _algPlane.Zoom = 1.35f;
-        _algPlane.Geo = true;
-        _algPlane.Segments = new float[][]
+        string eyebrow = "PRACTICE 5 OF 5";
+        string question = "A box is 10 by 4 by 1. What is its volume?";
+        string body = "";
+        SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
+        plane.Segments = new float[][]
         {
             new float[]{ 2.4f, 3.7f, 11.89f, 3.7f, 7f, 0f, 0f, 0f, 0f, 0f },
             new float[]{ 11.89f, 3.7f, 11.89f, 4.65f, 7f, 0f, 0f, 0f, 0f, 0f },
@@ -257,21 +257,21 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[]{ 4.11f, 5.15f, 4.11f, 6.1f, 6f, 0f, 0f, 0f, 0f, 1f },
             new float[]{ 2.4f, 3.7f, 4.11f, 5.15f, 6f, 0f, 0f, 0f, 0f, 1f }
         };
-        _algPlane.Polys = new float[][]
+        plane.Polys = new float[][]
         {
             new float[]{ 1f, 0.3f, 2.4f, 3.7f, 11.89f, 3.7f, 11.89f, 4.65f, 2.4f, 4.65f },
             new float[]{ 2f, 0.35f, 2.4f, 4.65f, 11.89f, 4.65f, 13.6f, 6.1f, 4.11f, 6.1f },
             new float[]{ 0f, 0.3f, 11.89f, 3.7f, 13.6f, 5.15f, 13.6f, 6.1f, 11.89f, 4.65f }
         };
-        _algPlane.TextValues = new string[]{ "length 10", "height 1", "width 4" };
-        _algPlane.TextPos = new float[][]
+        plane.TextValues = new string[]{ "length 10", "height 1", "width 4" };
+        plane.TextPos = new float[][]
         {
             new float[]{ 7.15f, 3.05f, 2f, 15f },
             new float[]{ 1f, 4.18f, 2f, 15f },
             new float[]{ 14.15f, 4.28f, 2f, 15f }
         };
         // The wrong choices 15 (10 + 4 + 1) and 14 (10 + 4) catch adding instead of multiplying.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(_eyebrow, _instruction, _eduErrorLabel, _algPlane, new string[]{ "40", "15", "14" }, 0, "Correct — 10 × 4 × 1 = 40.", "Multiply length × width × height.");
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[]{ "40", "15", "14" }, 0, "Correct — 10 × 4 × 1 = 40.", "Multiply length × width × height.");
     }
     /// <summary>
     /// Interactive stage with a draggable point on a ±8 × ±6 plane that has coloured axes. The
@@ -300,39 +300,39 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Geo6_26_2()
     {
-        string _eyebrow = "CHECK";
-        string _instruction = "Which coordinate is 4 units left and 1 unit down from the origin?";
-        string _eduErrorLabel = "";
-        SlimeBlobClickHandler.AlgPlaneSpec _algPlane = new SlimeBlobClickHandler.AlgPlaneSpec();
-        _algPlane.XMin = -8f;
-        _algPlane.XMax = 8f;
-        _algPlane.YMin = -7f;
-        _algPlane.YMax = 7f;
-        _algPlane.Width = 457f;
-        _algPlane.Height = 400f;
-        _algPlane.Zoom = 1.35f;
-        _algPlane.ColoredAxes = true;
+        string eyebrow = "CHECK";
+        string question = "Which coordinate is 4 units left and 1 unit down from the origin?";
+        string body = "";
+        SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = -8f;
+        plane.XMax = 8f;
+        plane.YMin = -7f;
+        plane.YMax = 7f;
+        plane.Width = 457f;
+        plane.Height = 400f;
+        plane.Zoom = 1.35f;
+        plane.ColoredAxes = true;
         // Point rows read x, y and then two more values. The origin marker uses 2 and 0, and the
         // target point uses 0 and 0.
-        _algPlane.Points = new float[][]
+        plane.Points = new float[][]
         {
             new float[]{ -4f, -1f, 0f, 0f },
             new float[]{ 0f, 0f, 2f, 0f }
         };
-        _algPlane.Segments = new float[][]
+        plane.Segments = new float[][]
         {
             new float[]{ 0f, 0f, -4f, 0f, 1f, 0f, 0f, 0f, 0f, 1f },
             new float[]{ -4f, 0f, -4f, -1f, 2f, 0f, 0f, 0f, 0f, 1f }
         };
         // The "?" label is placed at (−3.1, −0.4), next to the unnamed target point.
-        _algPlane.TextValues = new string[]{ "?" };
-        _algPlane.TextPos = new float[][]
+        plane.TextValues = new string[]{ "?" };
+        plane.TextPos = new float[][]
         {
             new float[]{ -3.1f, -0.4f, 0f, 20f }
         };
         // The wrong choices flip one sign each, (4, −1) and (−4, 1), to test the sign rules given
         // in the hint.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(_eyebrow, _instruction, _eduErrorLabel, _algPlane, new string[]{ "(−4, −1)", "(4, −1)", "(−4, 1)" }, 0, "Correct!", "Check the sign of each coordinate: left is negative x, down is negative y.");
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[]{ "(−4, −1)", "(4, −1)", "(−4, 1)" }, 0, "Correct!", "Check the sign of each coordinate: left is negative x, down is negative y.");
     }
     /// <summary>
     /// For the quadrant stages, the point row 2, 1 matches the style of the labelled points used in
@@ -340,111 +340,111 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Geo6_26_3()
     {
-        string _eyebrow = "PRACTICE 1 OF 5";
-        string _instruction = "Which quadrant contains (3, −2)?";
-        string _eduErrorLabel = "";
-        SlimeBlobClickHandler.AlgPlaneSpec _algPlane = new SlimeBlobClickHandler.AlgPlaneSpec();
-        _algPlane.XMin = -8f;
-        _algPlane.XMax = 8f;
-        _algPlane.YMin = -7f;
-        _algPlane.YMax = 7f;
-        _algPlane.Width = 457f;
-        _algPlane.Height = 400f;
-        _algPlane.Zoom = 1.35f;
-        _algPlane.ColoredAxes = true;
-        _algPlane.Points = new float[][]
+        string eyebrow = "PRACTICE 1 OF 5";
+        string question = "Which quadrant contains (3, −2)?";
+        string body = "";
+        SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = -8f;
+        plane.XMax = 8f;
+        plane.YMin = -7f;
+        plane.YMax = 7f;
+        plane.Width = 457f;
+        plane.Height = 400f;
+        plane.Zoom = 1.35f;
+        plane.ColoredAxes = true;
+        plane.Points = new float[][]
         {
             new float[]{ 3f, -2f, 2f, 1f }
         };
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(_eyebrow, _instruction, _eduErrorLabel, _algPlane, new string[]{ "Quadrant IV", "Quadrant I", "Quadrant II" }, 0, "Correct — positive x, negative y is Quadrant IV.", "Right and down is Quadrant IV.");
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[]{ "Quadrant IV", "Quadrant I", "Quadrant II" }, 0, "Correct — positive x, negative y is Quadrant IV.", "Right and down is Quadrant IV.");
     }
     private static SlimeBlobClickHandler.LessonStageData Geo6_26_4()
     {
-        string _eyebrow = "PRACTICE 2 OF 5";
-        string _instruction = "Which quadrant contains (−5, 2)?";
-        string _eduErrorLabel = "";
-        SlimeBlobClickHandler.AlgPlaneSpec _algPlane = new SlimeBlobClickHandler.AlgPlaneSpec();
-        _algPlane.XMin = -8f;
-        _algPlane.XMax = 8f;
-        _algPlane.YMin = -7f;
-        _algPlane.YMax = 7f;
-        _algPlane.Width = 457f;
-        _algPlane.Height = 400f;
-        _algPlane.Zoom = 1.35f;
-        _algPlane.ColoredAxes = true;
-        _algPlane.Points = new float[][]
+        string eyebrow = "PRACTICE 2 OF 5";
+        string question = "Which quadrant contains (−5, 2)?";
+        string body = "";
+        SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = -8f;
+        plane.XMax = 8f;
+        plane.YMin = -7f;
+        plane.YMax = 7f;
+        plane.Width = 457f;
+        plane.Height = 400f;
+        plane.Zoom = 1.35f;
+        plane.ColoredAxes = true;
+        plane.Points = new float[][]
         {
             new float[]{ -5f, 2f, 2f, 1f }
         };
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(_eyebrow, _instruction, _eduErrorLabel, _algPlane, new string[]{ "Quadrant II", "Quadrant I", "Quadrant III" }, 0, "Correct — left and up is Quadrant II.", "Left and up is Quadrant II.");
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[]{ "Quadrant II", "Quadrant I", "Quadrant III" }, 0, "Correct — left and up is Quadrant II.", "Left and up is Quadrant II.");
     }
     private static SlimeBlobClickHandler.LessonStageData Geo6_26_5()
     {
-        string _eyebrow = "PRACTICE 3 OF 5";
-        string _instruction = "Where is the point (0, 4)?";
-        string _eduErrorLabel = "";
-        SlimeBlobClickHandler.AlgPlaneSpec _algPlane = new SlimeBlobClickHandler.AlgPlaneSpec();
-        _algPlane.XMin = -8f;
-        _algPlane.XMax = 8f;
-        _algPlane.YMin = -7f;
-        _algPlane.YMax = 7f;
-        _algPlane.Width = 457f;
-        _algPlane.Height = 400f;
-        _algPlane.Zoom = 1.35f;
-        _algPlane.ColoredAxes = true;
-        _algPlane.Points = new float[][]
+        string eyebrow = "PRACTICE 3 OF 5";
+        string question = "Where is the point (0, 4)?";
+        string body = "";
+        SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = -8f;
+        plane.XMax = 8f;
+        plane.YMin = -7f;
+        plane.YMax = 7f;
+        plane.Width = 457f;
+        plane.Height = 400f;
+        plane.Zoom = 1.35f;
+        plane.ColoredAxes = true;
+        plane.Points = new float[][]
         {
             new float[]{ 0f, 4f, 2f, 1f }
         };
         // The choice "In Quadrant I" is wrong because a point with x = 0 lies on an axis and in no
         // quadrant.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(_eyebrow, _instruction, _eduErrorLabel, _algPlane, new string[]{ "On the y-axis", "On the x-axis", "In Quadrant I" }, 0, "Correct — x is 0, so it's on the y-axis.", "When x is 0, the point is on the y-axis.");
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[]{ "On the y-axis", "On the x-axis", "In Quadrant I" }, 0, "Correct — x is 0, so it's on the y-axis.", "When x is 0, the point is on the y-axis.");
     }
     private static SlimeBlobClickHandler.LessonStageData Geo6_26_6()
     {
-        string _eyebrow = "PRACTICE 4 OF 5";
-        string _instruction = "Which quadrant contains (−1, −6)?";
-        string _eduErrorLabel = "";
-        SlimeBlobClickHandler.AlgPlaneSpec _algPlane = new SlimeBlobClickHandler.AlgPlaneSpec();
-        _algPlane.XMin = -8f;
-        _algPlane.XMax = 8f;
-        _algPlane.YMin = -7f;
-        _algPlane.YMax = 7f;
-        _algPlane.Width = 457f;
-        _algPlane.Height = 400f;
-        _algPlane.Zoom = 1.35f;
-        _algPlane.ColoredAxes = true;
-        _algPlane.Points = new float[][]
+        string eyebrow = "PRACTICE 4 OF 5";
+        string question = "Which quadrant contains (−1, −6)?";
+        string body = "";
+        SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = -8f;
+        plane.XMax = 8f;
+        plane.YMin = -7f;
+        plane.YMax = 7f;
+        plane.Width = 457f;
+        plane.Height = 400f;
+        plane.Zoom = 1.35f;
+        plane.ColoredAxes = true;
+        plane.Points = new float[][]
         {
             new float[]{ -1f, -6f, 2f, 1f }
         };
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(_eyebrow, _instruction, _eduErrorLabel, _algPlane, new string[]{ "Quadrant III", "Quadrant II", "Quadrant IV" }, 0, "Correct — left and down is Quadrant III.", "Left and down is Quadrant III.");
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[]{ "Quadrant III", "Quadrant II", "Quadrant IV" }, 0, "Correct — left and down is Quadrant III.", "Left and down is Quadrant III.");
     }
     private static SlimeBlobClickHandler.LessonStageData Geo6_26_7()
     {
-        string _eyebrow = "PRACTICE 5 OF 5";
-        string _instruction = "What are the coordinates of the origin?";
-        string _eduErrorLabel = "";
-        SlimeBlobClickHandler.AlgPlaneSpec _algPlane = new SlimeBlobClickHandler.AlgPlaneSpec();
-        _algPlane.XMin = -8f;
-        _algPlane.XMax = 8f;
-        _algPlane.YMin = -7f;
-        _algPlane.YMax = 7f;
-        _algPlane.Width = 457f;
-        _algPlane.Height = 400f;
-        _algPlane.Zoom = 1.35f;
-        _algPlane.ColoredAxes = true;
-        _algPlane.Points = new float[][]
+        string eyebrow = "PRACTICE 5 OF 5";
+        string question = "What are the coordinates of the origin?";
+        string body = "";
+        SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = -8f;
+        plane.XMax = 8f;
+        plane.YMin = -7f;
+        plane.YMax = 7f;
+        plane.Width = 457f;
+        plane.Height = 400f;
+        plane.Zoom = 1.35f;
+        plane.ColoredAxes = true;
+        plane.Points = new float[][]
         {
             new float[]{ 0f, 0f, 2f, 0f }
         };
         // This label sits at (2.4, 0.9) so it does not cover the origin marker.
-        _algPlane.TextValues = new string[]{ "origin = (?, ?)" };
-        _algPlane.TextPos = new float[][]
+        plane.TextValues = new string[]{ "origin = (?, ?)" };
+        plane.TextPos = new float[][]
         {
             new float[]{ 2.4f, 0.9f, 2f, 16f }
         };
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(_eyebrow, _instruction, _eduErrorLabel, _algPlane, new string[]{ "(0, 0)", "(1, 1)", "(0, 1)" }, 0, "Correct — the origin is (0, 0).", "The origin is where the axes cross.");
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[]{ "(0, 0)", "(1, 1)", "(0, 1)" }, 0, "Correct — the origin is (0, 0).", "The origin is where the axes cross.");
     }
     /// <summary>
     /// Drag stage for distance. B starts or aims at (5, 0), which is exactly 5 from A(1, 1)? No:
@@ -468,19 +468,19 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     }
     private static SlimeBlobClickHandler.LessonStageData Geo6_27_2()
     {
-        string _eyebrow = "CHECK";
-        string _instruction = "What is the distance between (1, 1) and (4, 5)?";
-        string _eduErrorLabel = "";
-        SlimeBlobClickHandler.AlgPlaneSpec _algPlane = new SlimeBlobClickHandler.AlgPlaneSpec();
-        _algPlane.XMin = -3f;
-        _algPlane.XMax = 7f;
-        _algPlane.YMin = -1f;
-        _algPlane.YMax = 7f;
-        _algPlane.Width = 500f;
-        _algPlane.Height = 400f;
-        _algPlane.Zoom = 1.35f;
-        _algPlane.ColoredAxes = true;
-        _algPlane.Points = new float[][]
+        string eyebrow = "CHECK";
+        string question = "What is the distance between (1, 1) and (4, 5)?";
+        string body = "";
+        SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = -3f;
+        plane.XMax = 7f;
+        plane.YMin = -1f;
+        plane.YMax = 7f;
+        plane.Width = 500f;
+        plane.Height = 400f;
+        plane.Zoom = 1.35f;
+        plane.ColoredAxes = true;
+        plane.Points = new float[][]
         {
             new float[]{ 1f, 1f, 2f, 1f },
             new float[]{ 4f, 5f, 2f, 1f }
@@ -489,7 +489,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // next two rows draw a 0.6-unit right-angle marker at the corner (4, 1). The last row is
         // the hypotenuse, drawn solid with fifth value 0. When the points move, the marker corner
         // must move with them.
-        _algPlane.Segments = new float[][]
+        plane.Segments = new float[][]
         {
             new float[]{ 1f, 1f, 4f, 1f, 1f, 0f, 0f, 0f, 0f, 1f },
             new float[]{ 4f, 1f, 4f, 5f, 1f, 0f, 0f, 0f, 0f, 1f },
@@ -499,13 +499,13 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The "d = ?" label goes near the middle of the hypotenuse, (2.5, 3) shifted a little
         // right.
-        _algPlane.TextValues = new string[]{ "d = ?" };
-        _algPlane.TextPos = new float[][]
+        plane.TextValues = new string[]{ "d = ?" };
+        plane.TextPos = new float[][]
         {
             new float[]{ 3f, 3.55f, 0f, 17f }
         };
         // The wrong choices are 7 (Δx + Δy) and 4, the longer leg.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(_eyebrow, _instruction, _eduErrorLabel, _algPlane, new string[]{ "5", "4", "7" }, 0, "Correct! √(3² + 4²) = √25 = 5.", "Δx = 3, Δy = 4. Use the distance formula.");
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[]{ "5", "4", "7" }, 0, "Correct! √(3² + 4²) = √25 = 5.", "Δx = 3, Δy = 4. Use the distance formula.");
     }
     /// <summary>
     /// Triangle 6-8-10. The plane runs from −4 to 10 on x and −2 to 10 on y, so (6, 8) and its legs
@@ -513,24 +513,24 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Geo6_27_3()
     {
-        string _eyebrow = "PRACTICE 1 OF 5";
-        string _instruction = "Distance from (0, 0) to (6, 8)?";
-        string _eduErrorLabel = "";
-        SlimeBlobClickHandler.AlgPlaneSpec _algPlane = new SlimeBlobClickHandler.AlgPlaneSpec();
-        _algPlane.XMin = -4f;
-        _algPlane.XMax = 10f;
-        _algPlane.YMin = -2f;
-        _algPlane.YMax = 10f;
-        _algPlane.Width = 467f;
-        _algPlane.Height = 400f;
-        _algPlane.Zoom = 1.35f;
-        _algPlane.ColoredAxes = true;
-        _algPlane.Points = new float[][]
+        string eyebrow = "PRACTICE 1 OF 5";
+        string question = "Distance from (0, 0) to (6, 8)?";
+        string body = "";
+        SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = -4f;
+        plane.XMax = 10f;
+        plane.YMin = -2f;
+        plane.YMax = 10f;
+        plane.Width = 467f;
+        plane.Height = 400f;
+        plane.Zoom = 1.35f;
+        plane.ColoredAxes = true;
+        plane.Points = new float[][]
         {
             new float[]{ 0f, 0f, 2f, 1f },
             new float[]{ 6f, 8f, 2f, 1f }
         };
-        _algPlane.Segments = new float[][]
+        plane.Segments = new float[][]
         {
             new float[]{ 0f, 0f, 6f, 0f, 1f, 0f, 0f, 0f, 0f, 1f },
             new float[]{ 6f, 0f, 6f, 8f, 1f, 0f, 0f, 0f, 0f, 1f },
@@ -538,13 +538,13 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[]{ 6f, 0.6f, 5.4f, 0.6f, 2f, 0f, 0f, 0f, 0f, 0f },
             new float[]{ 0f, 0f, 6f, 8f, 0f, 0f, 0f, 0f, 0f, 0f }
         };
-        _algPlane.TextValues = new string[]{ "d = ?" };
-        _algPlane.TextPos = new float[][]
+        plane.TextValues = new string[]{ "d = ?" };
+        plane.TextPos = new float[][]
         {
             new float[]{ 3.5f, 4.83f, 0f, 17f }
         };
         // The wrong choices are 14 (6 + 8) and 48 (6 × 8).
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(_eyebrow, _instruction, _eduErrorLabel, _algPlane, new string[]{ "10", "14", "48" }, 0, "Correct — √(36 + 64) = 10.", "Use √(6² + 8²).");
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[]{ "10", "14", "48" }, 0, "Correct — √(36 + 64) = 10.", "Use √(6² + 8²).");
     }
     /// <summary>
     /// Both points share x = 2, so there is no triangle or right-angle marker, only the vertical
@@ -552,34 +552,34 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Geo6_27_4()
     {
-        string _eyebrow = "PRACTICE 2 OF 5";
-        string _instruction = "Distance from (2, 3) to (2, 9)?";
-        string _eduErrorLabel = "";
-        SlimeBlobClickHandler.AlgPlaneSpec _algPlane = new SlimeBlobClickHandler.AlgPlaneSpec();
-        _algPlane.XMin = -4f;
-        _algPlane.XMax = 8f;
-        _algPlane.YMin = 1f;
-        _algPlane.YMax = 11f;
-        _algPlane.Width = 480f;
-        _algPlane.Height = 400f;
-        _algPlane.Zoom = 1.35f;
-        _algPlane.ColoredAxes = true;
-        _algPlane.Points = new float[][]
+        string eyebrow = "PRACTICE 2 OF 5";
+        string question = "Distance from (2, 3) to (2, 9)?";
+        string body = "";
+        SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = -4f;
+        plane.XMax = 8f;
+        plane.YMin = 1f;
+        plane.YMax = 11f;
+        plane.Width = 480f;
+        plane.Height = 400f;
+        plane.Zoom = 1.35f;
+        plane.ColoredAxes = true;
+        plane.Points = new float[][]
         {
             new float[]{ 2f, 3f, 2f, 1f },
             new float[]{ 2f, 9f, 2f, 1f }
         };
-        _algPlane.Segments = new float[][]
+        plane.Segments = new float[][]
         {
             new float[]{ 2f, 3f, 2f, 9f, 0f, 0f, 0f, 0f, 0f, 0f }
         };
-        _algPlane.TextValues = new string[]{ "d = ?" };
-        _algPlane.TextPos = new float[][]
+        plane.TextValues = new string[]{ "d = ?" };
+        plane.TextPos = new float[][]
         {
             new float[]{ 2.5f, 6.69f, 0f, 17f }
         };
         // The answer is 9 − 3 = 6. The wrong choice 12 is 3 + 9, and 36 is 6².
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(_eyebrow, _instruction, _eduErrorLabel, _algPlane, new string[]{ "6", "12", "36" }, 0, "Correct — same x, so subtract the y values.", "The points are on a vertical line, so just subtract.");
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[]{ "6", "12", "36" }, 0, "Correct — same x, so subtract the y values.", "The points are on a vertical line, so just subtract.");
     }
     /// <summary>
     /// Triangle 5-12-13. YMax is 14 to fit (5, 12), and XMin is −7 to keep the plane's
@@ -587,24 +587,24 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Geo6_27_5()
     {
-        string _eyebrow = "PRACTICE 3 OF 5";
-        string _instruction = "Distance from (0, 0) to (5, 12)?";
-        string _eduErrorLabel = "";
-        SlimeBlobClickHandler.AlgPlaneSpec _algPlane = new SlimeBlobClickHandler.AlgPlaneSpec();
-        _algPlane.XMin = -7f;
-        _algPlane.XMax = 12f;
-        _algPlane.YMin = -2f;
-        _algPlane.YMax = 14f;
-        _algPlane.Width = 475f;
-        _algPlane.Height = 400f;
-        _algPlane.Zoom = 1.35f;
-        _algPlane.ColoredAxes = true;
-        _algPlane.Points = new float[][]
+        string eyebrow = "PRACTICE 3 OF 5";
+        string question = "Distance from (0, 0) to (5, 12)?";
+        string body = "";
+        SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = -7f;
+        plane.XMax = 12f;
+        plane.YMin = -2f;
+        plane.YMax = 14f;
+        plane.Width = 475f;
+        plane.Height = 400f;
+        plane.Zoom = 1.35f;
+        plane.ColoredAxes = true;
+        plane.Points = new float[][]
         {
             new float[]{ 0f, 0f, 2f, 1f },
             new float[]{ 5f, 12f, 2f, 1f }
         };
-        _algPlane.Segments = new float[][]
+        plane.Segments = new float[][]
         {
             new float[]{ 0f, 0f, 5f, 0f, 1f, 0f, 0f, 0f, 0f, 1f },
             new float[]{ 5f, 0f, 5f, 12f, 1f, 0f, 0f, 0f, 0f, 1f },
@@ -612,13 +612,13 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[]{ 5f, 0.6f, 4.4f, 0.6f, 2f, 0f, 0f, 0f, 0f, 0f },
             new float[]{ 0f, 0f, 5f, 12f, 0f, 0f, 0f, 0f, 0f, 0f }
         };
-        _algPlane.TextValues = new string[]{ "d = ?" };
-        _algPlane.TextPos = new float[][]
+        plane.TextValues = new string[]{ "d = ?" };
+        plane.TextPos = new float[][]
         {
             new float[]{ 3f, 7.1f, 0f, 17f }
         };
         // The wrong choices are 17 (5 + 12) and 60 (5 × 12).
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(_eyebrow, _instruction, _eduErrorLabel, _algPlane, new string[]{ "13", "17", "60" }, 0, "Correct — √(25 + 144) = 13.", "Use √(5² + 12²).");
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[]{ "13", "17", "60" }, 0, "Correct — √(25 + 144) = 13.", "Use √(5² + 12²).");
     }
     /// <summary>
     /// This uses the same 3-4-5 legs as the check stage but starts at (−1, −1), so Δx = 2 − (−1) =
@@ -626,24 +626,24 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Geo6_27_6()
     {
-        string _eyebrow = "PRACTICE 4 OF 5";
-        string _instruction = "Distance from (−1, −1) to (2, 3)?";
-        string _eduErrorLabel = "";
-        SlimeBlobClickHandler.AlgPlaneSpec _algPlane = new SlimeBlobClickHandler.AlgPlaneSpec();
-        _algPlane.XMin = -4f;
-        _algPlane.XMax = 5f;
-        _algPlane.YMin = -3f;
-        _algPlane.YMax = 5f;
-        _algPlane.Width = 450f;
-        _algPlane.Height = 400f;
-        _algPlane.Zoom = 1.35f;
-        _algPlane.ColoredAxes = true;
-        _algPlane.Points = new float[][]
+        string eyebrow = "PRACTICE 4 OF 5";
+        string question = "Distance from (−1, −1) to (2, 3)?";
+        string body = "";
+        SlimeBlobClickHandler.AlgPlaneSpec plane = new SlimeBlobClickHandler.AlgPlaneSpec();
+        plane.XMin = -4f;
+        plane.XMax = 5f;
+        plane.YMin = -3f;
+        plane.YMax = 5f;
+        plane.Width = 450f;
+        plane.Height = 400f;
+        plane.Zoom = 1.35f;
+        plane.ColoredAxes = true;
+        plane.Points = new float[][]
         {
             new float[]{ -1f, -1f, 2f, 1f },
             new float[]{ 2f, 3f, 2f, 1f }
         };
-        _algPlane.Segments = new float[][]
+        plane.Segments = new float[][]
         {
             new float[]{ -1f, -1f, 2f, -1f, 1f, 0f, 0f, 0f, 0f, 1f },
             new float[]{ 2f, -1f, 2f, 3f, 1f, 0f, 0f, 0f, 0f, 1f },
@@ -651,12 +651,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[]{ 2f, -0.4f, 1.4f, -0.4f, 2f, 0f, 0f, 0f, 0f, 0f },
             new float[]{ -1f, -1f, 2f, 3f, 0f, 0f, 0f, 0f, 0f, 0f }
         };
-        _algPlane.TextValues = new string[]{ "d = ?" };
-        _algPlane.TextPos = new float[][]
+        plane.TextValues = new string[]{ "d = ?" };
+        plane.TextPos = new float[][]
         {
             new float[]{ 1f, 1.55f, 0f, 17f }
         };
         // The wrong choices are 7 (3 + 4) and 4, the longer leg.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(_eyebrow, _instruction, _eduErrorLabel, _algPlane, new string[]{ "5", "7", "4" }, 0, "Correct — Δx = 3, Δy = 4, so 5.", "Δx = 3 and Δy = 4.");
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[]{ "5", "7", "4" }, 0, "Correct — Δx = 3, Δy = 4, so 5.", "Δx = 3 and Δy = 4.");
     }
 }

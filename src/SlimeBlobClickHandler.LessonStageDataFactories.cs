@@ -832,18 +832,18 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         /// </summary>
         public static LessonStageData WithBody(LessonStageData stage, string body) { stage.BodyText = body; return stage; }
 
-        public static LessonStageData AlGraphChoice(string eb, string title, string body, AlgPlaneSpec plane,
+        public static LessonStageData AlGraphChoice(string eyebrow, string title, string body, AlgPlaneSpec plane,
                                                     string[] choices, int correct, string correctMsg, string wrongMsg)
         {
-            LessonStageData s = AlBase(eb, title, body, "AL_GraphChoice");
+            LessonStageData s = AlBase(eyebrow, title, body, "AL_GraphChoice");
             s.AlPlane = plane; s.Choices = choices; s.CorrectIndex = correct;
             s.CorrectMsg = correctMsg; s.WrongMsg = wrongMsg;
             return s;
         }
 
-        public static LessonStageData AlClickTasks(string eb, string title, string body, params AlgClickTask[] tasks)
+        public static LessonStageData AlClickTasks(string eyebrow, string title, string body, params AlgClickTask[] tasks)
         {
-            LessonStageData s = AlBase(eb, title, body, "AL_ClickTasks");
+            LessonStageData s = AlBase(eyebrow, title, body, "AL_ClickTasks");
             s.AlTasks = tasks;
             return s;
         }
@@ -852,10 +852,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         /// mode, variant and code are stored as AlA, AlB and AlC. AlTexts holds the done message
         /// first, followed by the action text only when one is given.
         /// </summary>
-        public static LessonStageData AlGeoLab(string eb, string title, AlgPlaneSpec plane, int mode, int variant,
+        public static LessonStageData AlGeoLab(string eyebrow, string title, AlgPlaneSpec plane, int mode, int variant,
                                                int code, float[] targets, int[] sliders, string doneMsg, string action = null)
         {
-            LessonStageData s = AlBase(eb, title, "", "AL_GeoLab");
+            LessonStageData s = AlBase(eyebrow, title, "", "AL_GeoLab");
             s.AlPlane = plane;
             s.AlA = mode; s.AlB = variant; s.AlC = code;
             s.AlFloats = targets; s.AlNums = sliders;

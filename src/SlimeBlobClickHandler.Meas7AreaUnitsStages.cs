@@ -13,9 +13,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Meas7_6_3()
     {
-        string pt = "PRACTICE 1 OF 5";
-        string expl = "A square has sides of 5 units. What is its area?";
-        string fc = "";
+        string eyebrow = "PRACTICE 1 OF 5";
+        string question = "A square has sides of 5 units. What is its area?";
+        string body = "";
         var spec = new AlgPlaneSpec();
         // The 16 × 10 plane matches the 520 × 325 pixel size, because 16/10 = 520/325 = 1.6. Keep
         // the two ratios equal when changing either one.
@@ -57,7 +57,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // top edge (YMax 10). The side labels sit just outside the square, below it and to its
         // right.
         spec.TextPos = new float[][] { new float[] { 8f, 1.55f, 2f, 15f }, new float[] { 11.7f, 4.7f, 2f, 15f }, new float[] { 8f, 9.35f, 2f, 17f } };
-        return LessonStageData.AlGraphChoice(pt, expl, fc, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new string[] { "25 unit²", "10 unit²", "20 unit²" }, 0,
             "Area of a square = side × side = 5 × 5 = 25 unit².",
             "Not quite — Area of a square = side × side = 5 × 5 = 25 unit².");
@@ -65,9 +65,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Meas7_6_4()
     {
-        string pt = "PRACTICE 2 OF 5";
-        string expl = "What are area units always expressed in?";
-        string fc = "";
+        string eyebrow = "PRACTICE 2 OF 5";
+        string question = "What are area units always expressed in?";
+        string body = "";
         var spec = new AlgPlaneSpec();
         spec.XMin = 0; spec.XMax = 16; spec.YMin = 0; spec.YMax = 10;
         spec.Width = 520; spec.Height = 325; spec.Zoom = 1.35f; spec.Geo = true;
@@ -96,7 +96,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // This item has one text and one position.
         spec.TextValues = new string[] { "Area is counted in ___ units" };
         spec.TextPos = new float[][] { new float[] { 8f, 9.35f, 2f, 17f } };
-        return LessonStageData.AlGraphChoice(pt, expl, fc, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new string[] { "Square units", "Linear units", "Cubic units" }, 0,
             "Area measures a 2D surface, so it's always in square units.",
             "Not quite — Area measures a 2D surface, so it's always in square units.");
@@ -104,9 +104,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Meas7_6_5()
     {
-        string pt = "PRACTICE 3 OF 5";
-        string expl = "A rectangle is 6 units wide and 2 units tall. Its area is:";
-        string fc = "";
+        string eyebrow = "PRACTICE 3 OF 5";
+        string question = "A rectangle is 6 units wide and 2 units tall. Its area is:";
+        string body = "";
         var spec = new AlgPlaneSpec();
         spec.XMin = 0; spec.XMax = 16; spec.YMin = 0; spec.YMax = 10;
         spec.Width = 520; spec.Height = 325; spec.Zoom = 1.35f; spec.Geo = true;
@@ -138,7 +138,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // "length 6" is placed below the box at y 3.05, and "width 2" is placed to its right at x
         // 12.2.
         spec.TextPos = new float[][] { new float[] { 8f, 3.05f, 2f, 15f }, new float[] { 12.2f, 4.7f, 2f, 15f }, new float[] { 8f, 9.35f, 2f, 17f } };
-        return LessonStageData.AlGraphChoice(pt, expl, fc, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new string[] { "12 unit²", "8 unit²", "16 unit²" }, 0,
             "Area = width × height = 6 × 2 = 12 unit².",
             "Not quite — Area = width × height = 6 × 2 = 12 unit².");
@@ -146,9 +146,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Meas7_6_6()
     {
-        string pt = "PRACTICE 4 OF 5";
-        string expl = "If you double both the width and height of a rectangle, its area:";
-        string fc = "";
+        string eyebrow = "PRACTICE 4 OF 5";
+        string question = "If you double both the width and height of a rectangle, its area:";
+        string body = "";
         var spec = new AlgPlaneSpec();
         spec.XMin = 0; spec.XMax = 16; spec.YMin = 0; spec.YMax = 10;
         spec.Width = 520; spec.Height = 325; spec.Zoom = 1.35f; spec.Geo = true;
@@ -202,7 +202,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         spec.TextValues = new string[] { "3 × 2", "6 × 4 (both doubled)" };
         // The second label shares its x = 12 with one of the large box's grid lines.
         spec.TextPos = new float[][] { new float[] { 4f, 8.6f, 2f, 15f }, new float[] { 12f, 8.6f, 2f, 15f } };
-        return LessonStageData.AlGraphChoice(pt, expl, fc, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new string[] { "Quadruples", "Doubles", "Triples" }, 0,
             "Doubling both dimensions multiplies area by 2 × 2 = 4.",
             "Not quite — Doubling both dimensions multiplies area by 2 × 2 = 4.");
@@ -210,9 +210,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Meas7_6_7()
     {
-        string pt = "PRACTICE 5 OF 5";
-        string expl = "Which formula gives the area of a rectangle?";
-        string fc = "";
+        string eyebrow = "PRACTICE 5 OF 5";
+        string question = "Which formula gives the area of a rectangle?";
+        string body = "";
         var spec = new AlgPlaneSpec();
         spec.XMin = 0; spec.XMax = 16; spec.YMin = 0; spec.YMax = 10;
         spec.Width = 520; spec.Height = 325; spec.Zoom = 1.35f; spec.Geo = true;
@@ -242,7 +242,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // "length 4" is placed below the box at y 2.55, and "width 3" is placed to the right of
         // its edge at x 11.2.
         spec.TextPos = new float[][] { new float[] { 8f, 2.55f, 2f, 15f }, new float[] { 11.2f, 4.7f, 2f, 15f }, new float[] { 8f, 9.35f, 2f, 17f } };
-        return LessonStageData.AlGraphChoice(pt, expl, fc, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec,
             new string[] { "length × width", "length + width", "length × width × height" }, 0,
             "Area of a rectangle = length × width.",
             "Not quite — Area of a rectangle = length × width.");

@@ -13,9 +13,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Meas7_17_4()
     {
-        string skill = "PRACTICE 2 OF 5";
+        string eyebrow = "PRACTICE 2 OF 5";
         string prompt = "If you walk 12 m forward and then 12 m back to where you started, your total distance traveled is:";
-        string instructions = "";
+        string body = "";
 
         AlgPlaneSpec distanceTraveledWalk = new AlgPlaneSpec();
         distanceTraveledWalk.XMin = 0f;
@@ -60,7 +60,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // the two in step if the choices are reordered. "0 m" is the net change of position, not
         // the distance walked.
         return LessonStageData.AlGraphChoice(
-            skill, prompt, instructions, distanceTraveledWalk,
+            eyebrow, prompt, body, distanceTraveledWalk,
             new string[] { "24 m", "0 m", "12 m" }, 0,
             "Distance traveled counts every step, even retracing your path: 12 + 12 = 24 m.",
             "Not quite — Distance traveled counts every step, even retracing your path: 12 + 12 = 24 m.");
@@ -68,9 +68,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Meas7_17_5()
     {
-        string skill = "PRACTICE 3 OF 5";
+        string eyebrow = "PRACTICE 3 OF 5";
         string prompt = "A runner completes 4 laps of a 400 m track. Total distance run?";
-        string instructions = "";
+        string body = "";
 
         AlgPlaneSpec circularRunnerTrack = new AlgPlaneSpec();
         circularRunnerTrack.XMin = 0f;
@@ -172,16 +172,16 @@ new float[]{ 4f, 0f, 11.6f, 5f, 11.48f, 5.31f, 11.12f, 5.6f, 10.55f, 5.85f, 9.8f
         circularRunnerTrack.TextPos = new float[][] { new float[]{ 8f, 5f, 2f, 17f }, new float[]{ 8f, 1.2f, 2f, 16f } };
 
         return LessonStageData.AlGraphChoice(
-            skill, prompt, instructions, circularRunnerTrack,
+            eyebrow, prompt, body, circularRunnerTrack,
             new string[] { "1600 m", "400 m", "800 m" }, 0,
             "4 laps × 400 m = 1600 m.",
             "Not quite — 4 laps × 400 m = 1600 m.");
     }
 private static LessonStageData Meas7_17_6()
     {
-        string skill = "PRACTICE 4 OF 5";
+        string eyebrow = "PRACTICE 4 OF 5";
         string prompt = "Which measurement tells you how far apart two points are, regardless of the path taken?";
-        string instructions = "";
+        string body = "";
 
         AlgPlaneSpec straightLineDistance = new AlgPlaneSpec();
         straightLineDistance.XMin = 0f;
@@ -217,7 +217,7 @@ private static LessonStageData Meas7_17_6()
         straightLineDistance.TextPos = new float[][] { new float[]{ 2.5f, 1.6f, 7f, 15f }, new float[]{ 13.5f, 8.4f, 7f, 15f }, new float[]{ 8f, 9.2f, 2f, 15f } };
 
         return LessonStageData.AlGraphChoice(
-            skill, prompt, instructions, straightLineDistance,
+            eyebrow, prompt, body, straightLineDistance,
             new string[] { "Straight-line distance", "Total distance traveled", "Speed" }, 0,
             "Straight-line distance is the direct distance between two points, unlike total path distance.",
             "Not quite — Straight-line distance is the direct distance between two points, unlike total path distance.");
@@ -225,9 +225,9 @@ private static LessonStageData Meas7_17_6()
 
     private static LessonStageData Meas7_17_7()
     {
-        string skill = "PRACTICE 5 OF 5";
+        string eyebrow = "PRACTICE 5 OF 5";
         string prompt = "A delivery van drives 8 km, 6 km, then 10 km on three trips. Total distance driven?";
-        string instructions = "";
+        string body = "";
 
         AlgPlaneSpec deliveryPlannerMap = new AlgPlaneSpec();
         deliveryPlannerMap.XMin = 0f;
@@ -279,7 +279,7 @@ new float[]{ 8f, 2.4f, 2f, 17f }
 
         // "480 km" is 8 × 6 × 10, the product instead of the sum.
         return LessonStageData.AlGraphChoice(
-            skill, prompt, instructions, deliveryPlannerMap,
+            eyebrow, prompt, body, deliveryPlannerMap,
             new string[] { "24 km", "18 km", "480 km" }, 0,
             "8 + 6 + 10 = 24 km.",
             "Not quite — 8 + 6 + 10 = 24 km.");
@@ -305,9 +305,9 @@ new float[]{ 8f, 2.4f, 2f, 17f }
 
     private static LessonStageData Meas7_18_2()
     {
-        string skill = "CHECK";
+        string eyebrow = "CHECK";
         string prompt = "From 9:10 to 9:50, how much time has passed?";
-        string instructions = "";
+        string body = "";
 
         AlgPlaneSpec elapsedTimeClocks = new AlgPlaneSpec();
         elapsedTimeClocks.XMin = 0f;
@@ -379,7 +379,7 @@ new float[]{ 8f, 9.2f, 2f, 16f }
 
         // The 0 marks "40 minutes", which is 9:50 − 9:10 within the same hour.
         return LessonStageData.AlGraphChoice(
-            skill, prompt, instructions, elapsedTimeClocks,
+            eyebrow, prompt, body, elapsedTimeClocks,
             new string[] { "40 minutes", "20 minutes", "60 minutes" }, 0,
             "Correct!",
             "Not quite — think about it again.");
@@ -387,9 +387,9 @@ new float[]{ 8f, 9.2f, 2f, 16f }
 
     private static LessonStageData Meas7_18_3()
     {
-        string skill = "PRACTICE 1 OF 5";
+        string eyebrow = "PRACTICE 1 OF 5";
         string prompt = "From 4:20 to 5:00, how much time has passed?";
-        string instructions = "";
+        string body = "";
 
         AlgPlaneSpec elapsedTimeClocksCopy = new AlgPlaneSpec();
         elapsedTimeClocksCopy.XMin = 0f;
@@ -456,7 +456,7 @@ new float[]{ 8f, 9.2f, 2f, 16f }
         // This interval crosses the hour: 4:20 to 5:00 is 60 − 20 = 40 minutes, the choice at
         // index 0.
         return LessonStageData.AlGraphChoice(
-            skill, prompt, instructions, elapsedTimeClocksCopy,
+            eyebrow, prompt, body, elapsedTimeClocksCopy,
             new string[] { "40 min", "30 min", "60 min" }, 0,
             "From 4:20 to 5:00 is 40 minutes.",
             "Not quite — From 4:20 to 5:00 is 40 minutes.");

@@ -20,12 +20,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // This label marks the step as a check rather than a numbered practice item. The practice
         // steps count their own position in their labels.
-        const string bar = "CHECK";
+        const string eyebrow = "CHECK";
         // The question text and the pencil caption in the diagram both name inches. Keep them
         // consistent with the answer list below.
         const string question = "Which imperial unit would you use for the length of a pencil?";
-        const string warn = "";
-        var g = new AlgPlaneSpec
+        const string body = "";
+        var plane = new AlgPlaneSpec
         {
             XMin = 0f,
             XMax = 16f,
@@ -98,7 +98,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The correct-answer index 0 points at "Inches". If the choices are reordered, this index
         // has to move with them, or a correct answer will be scored wrong.
-        return LessonStageData.AlGraphChoice(bar, question, warn, g, new[] { "Inches", "Yards", "Miles" }, 0,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new[] { "Inches", "Yards", "Miles" }, 0,
             "Correct!", "Not quite — think about it again.");
     }
 
@@ -112,10 +112,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // The "n OF 5" counter is a fixed string. If steps are added, removed or reordered, each
         // step's label has to be renumbered by hand.
-        const string bar = "PRACTICE 1 OF 5";
+        const string eyebrow = "PRACTICE 1 OF 5";
         const string question = "About how many inches are in 1 foot?";
-        const string warn = "";
-        var g = new AlgPlaneSpec
+        const string body = "";
+        var plane = new AlgPlaneSpec
         {
             XMin = 0f,
             XMax = 16f,
@@ -160,7 +160,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 is "12". Both feedback texts state the answer, so a wrong pick still shows the
         // fact. If the answer changes, update both strings along with the index.
-        return LessonStageData.AlGraphChoice(bar, question, warn, g, new[] { "12", "10", "100" }, 0,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new[] { "12", "10", "100" }, 0,
             "There are 12 inches in 1 foot.", "Not quite — There are 12 inches in 1 foot.");
     }
 
@@ -172,10 +172,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Meas7_10_4()
     {
         // The practice counter is fixed text and must be renumbered if the step order changes.
-        const string bar = "PRACTICE 2 OF 5";
+        const string eyebrow = "PRACTICE 2 OF 5";
         const string question = "Which is longer: 1 yard or 1 foot?";
-        const string warn = "";
-        var g = new AlgPlaneSpec
+        const string body = "";
+        var plane = new AlgPlaneSpec
         {
             XMin = 0f,
             XMax = 16f,
@@ -206,7 +206,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 is "1 yard". The third choice, "They're equal", is a distractor. Both feedback
         // messages repeat the 3-feet relation.
-        return LessonStageData.AlGraphChoice(bar, question, warn, g, new[] { "1 yard", "1 foot", "They're equal" }, 0,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new[] { "1 yard", "1 foot", "They're equal" }, 0,
             "1 yard = 3 feet, so a yard is longer.", "Not quite — 1 yard = 3 feet, so a yard is longer.");
     }
 
@@ -220,13 +220,13 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Meas7_10_5()
     {
         // The practice counter is fixed text and must be renumbered if the step order changes.
-        const string bar = "PRACTICE 3 OF 5";
+        const string eyebrow = "PRACTICE 3 OF 5";
         // The question names the US, which ties the expected answer to imperial units. The
         // distractors "Inches" and "Feet" are also imperial, so the choice tests scale rather than
         // unit system.
         const string question = "Which unit would you use for the distance between two cities in the US?";
-        const string warn = "";
-        var g = new AlgPlaneSpec
+        const string body = "";
+        var plane = new AlgPlaneSpec
         {
             XMin = 0f,
             XMax = 16f,
@@ -321,7 +321,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 is "Miles". The wrong-answer feedback repeats the right-answer text after its
         // "Not quite" prefix, so edit the two together.
-        return LessonStageData.AlGraphChoice(bar, question, warn, g, new[] { "Miles", "Inches", "Feet" }, 0,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new[] { "Miles", "Inches", "Feet" }, 0,
             "City-to-city distances in the imperial system are measured in miles.",
             "Not quite — City-to-city distances in the imperial system are measured in miles.");
     }
@@ -335,12 +335,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Meas7_10_6()
     {
         // The practice counter is fixed text and must be renumbered if the step order changes.
-        const string bar = "PRACTICE 4 OF 5";
+        const string eyebrow = "PRACTICE 4 OF 5";
         // "Closest to" frames the answer as an approximation. This matches the ≈ in the diagram
         // caption and the word "approximately" in the feedback.
         const string question = "1 mile is closest to how many kilometers?";
-        const string warn = "";
-        var g = new AlgPlaneSpec
+        const string body = "";
+        var plane = new AlgPlaneSpec
         {
             XMin = 0f,
             XMax = 16f,
@@ -372,7 +372,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Index 0 is "1.6 km". The distractors 0.6 km and 3.2 km are chosen to look close to the
         // right value. The diagram's second label reads "1 km", so it must stay matched to the
         // 5-unit bar it names.
-        return LessonStageData.AlGraphChoice(bar, question, warn, g, new[] { "1.6 km", "0.6 km", "3.2 km" }, 0,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new[] { "1.6 km", "0.6 km", "3.2 km" }, 0,
             "1 mile is approximately 1.6 kilometers.", "Not quite — 1 mile is approximately 1.6 kilometers.");
     }
 }

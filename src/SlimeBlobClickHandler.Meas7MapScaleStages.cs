@@ -10,9 +10,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Meas7_15_2()
     {
-        string topicLabel = "CHECK";
+        string eyebrow = "CHECK";
         string question = "If the scale is 1 cm = 5 km, and the map distance is 4 cm, what is the real distance?";
-        string helpPlaceholder = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f;
         spec.XMax = 16f;
@@ -39,14 +39,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         spec.TextPos = new float[][] { new float[]{ 5.6f, 6.9f, 7f, 17f }, new float[]{ 10.4f, 6.9f, 7f, 17f }, new float[]{ 8f, 5.5f, 0f, 15f }, new float[]{ 2.8f, 1.75f, 2f, 14f }, new float[]{ 8f, 4.7f, 2f, 17f } };
         // Correct index 0 matches "20 km". If the options are reordered, this index must move with
         // them.
-        return LessonStageData.AlGraphChoice(topicLabel, question, helpPlaceholder, spec, new string[]{ "20 km", "9 km", "45 km" }, 0, "Correct!", "Not quite — think about it again.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[]{ "20 km", "9 km", "45 km" }, 0, "Correct!", "Not quite — think about it again.");
     }
 
     private static LessonStageData Meas7_15_3()
     {
-        string topicLabel = "PRACTICE 1 OF 5";
+        string eyebrow = "PRACTICE 1 OF 5";
         string question = "If 1 cm = 20 km on a map, what real distance does 3 cm represent?";
-        string helpPlaceholder = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f;
         spec.XMax = 16f;
@@ -65,14 +65,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         spec.TextPos = new float[][] { new float[]{ 6.2f, 6.9f, 7f, 17f }, new float[]{ 9.8f, 6.9f, 7f, 17f }, new float[]{ 8f, 5.5f, 0f, 15f }, new float[]{ 2.8f, 1.75f, 2f, 14f }, new float[]{ 8f, 4.7f, 2f, 17f } };
         // The distractors 23 and 203 come from adding or joining 3 and 20 instead of multiplying
         // them. The feedback text repeats the working in both branches.
-        return LessonStageData.AlGraphChoice(topicLabel, question, helpPlaceholder, spec, new string[]{ "60 km", "23 km", "203 km" }, 0, "3 cm × 20 km/cm = 60 km.", "Not quite — 3 cm × 20 km/cm = 60 km.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[]{ "60 km", "23 km", "203 km" }, 0, "3 cm × 20 km/cm = 60 km.", "Not quite — 3 cm × 20 km/cm = 60 km.");
     }
 
     private static LessonStageData Meas7_15_4()
     {
-        string topicLabel = "PRACTICE 2 OF 5";
+        string eyebrow = "PRACTICE 2 OF 5";
         string question = "A map shows two towns 6 cm apart. If the scale is 1 cm = 15 km, how far apart are the towns really?";
-        string helpPlaceholder = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f;
         spec.XMax = 16f;
@@ -90,7 +90,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         spec.TextValues = new string[]{ "Town A", "Town B", "6 cm on the map", "1 cm = 15 km", "real distance = ?" };
         spec.TextPos = new float[][] { new float[]{ 4.4f, 6.9f, 7f, 17f }, new float[]{ 11.6f, 6.9f, 7f, 17f }, new float[]{ 8f, 5.5f, 0f, 15f }, new float[]{ 2.8f, 1.75f, 2f, 14f }, new float[]{ 8f, 4.7f, 2f, 17f } };
         // 6 × 15 = 90. The distractor 21 is 6 + 15, and 150 is 10 × 15.
-        return LessonStageData.AlGraphChoice(topicLabel, question, helpPlaceholder, spec, new string[]{ "90 km", "21 km", "150 km" }, 0, "6 cm × 15 km/cm = 90 km.", "Not quite — 6 cm × 15 km/cm = 90 km.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[]{ "90 km", "21 km", "150 km" }, 0, "6 cm × 15 km/cm = 90 km.", "Not quite — 6 cm × 15 km/cm = 90 km.");
     }
 
     /// <summary>
@@ -99,9 +99,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Meas7_15_5()
     {
-        string topicLabel = "PRACTICE 3 OF 5";
+        string eyebrow = "PRACTICE 3 OF 5";
         string question = "On a scale drawing, a smaller map distance for the same real distance means:";
-        string helpPlaceholder = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f;
         spec.XMax = 16f;
@@ -123,14 +123,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         spec.TextPos = new float[][] { new float[]{ 3.33f, 6.06f, 7f, 14f }, new float[]{ 4.67f, 6.06f, 7f, 14f }, new float[]{ 4f, 5.28f, 0f, 12f }, new float[]{ 1.09f, 3.18f, 2f, 11f }, new float[]{ 10.66f, 6.06f, 7f, 14f }, new float[]{ 13.34f, 6.06f, 7f, 14f }, new float[]{ 12f, 5.28f, 0f, 12f }, new float[]{ 9.09f, 3.18f, 2f, 11f }, new float[]{ 4f, 9.3f, 2f, 15f }, new float[]{ 12f, 9.3f, 2f, 15f } };
         // A larger scale factor is option 0. The 1 cm = 50 km map draws the same 100 km in fewer
         // cm than the 1 cm = 25 km map.
-        return LessonStageData.AlGraphChoice(topicLabel, question, helpPlaceholder, spec, new string[]{ "A larger scale factor", "A smaller scale factor", "No relationship" }, 0, "If less map distance represents the same real distance, each cm stands for more km — a larger scale factor.", "Not quite — If less map distance represents the same real distance, each cm stands for more km — a larger scale factor.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[]{ "A larger scale factor", "A smaller scale factor", "No relationship" }, 0, "If less map distance represents the same real distance, each cm stands for more km — a larger scale factor.", "Not quite — If less map distance represents the same real distance, each cm stands for more km — a larger scale factor.");
     }
 
     private static LessonStageData Meas7_15_6()
     {
-        string topicLabel = "PRACTICE 4 OF 5";
+        string eyebrow = "PRACTICE 4 OF 5";
         string question = "A scale of 1 cm = 1 km would be useful for mapping:";
-        string helpPlaceholder = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f;
         spec.XMax = 16f;
@@ -148,14 +148,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         spec.TextValues = new string[]{ "shop", "school", "3 cm on the map", "1 cm = 1 km", "a neighborhood map" };
         spec.TextPos = new float[][] { new float[]{ 6.2f, 6.9f, 7f, 17f }, new float[]{ 9.8f, 6.9f, 7f, 17f }, new float[]{ 8f, 5.5f, 0f, 15f }, new float[]{ 2.8f, 1.75f, 2f, 14f }, new float[]{ 8f, 9.35f, 2f, 16f } };
         // The answer is index 0, the smallest area offered.
-        return LessonStageData.AlGraphChoice(topicLabel, question, helpPlaceholder, spec, new string[]{ "A small neighborhood", "An entire country", "The whole planet" }, 0, "A 1:1 km scale gives fine detail, suited to something small like a neighborhood.", "Not quite — A 1:1 km scale gives fine detail, suited to something small like a neighborhood.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[]{ "A small neighborhood", "An entire country", "The whole planet" }, 0, "A 1:1 km scale gives fine detail, suited to something small like a neighborhood.", "Not quite — A 1:1 km scale gives fine detail, suited to something small like a neighborhood.");
     }
 
     private static LessonStageData Meas7_15_7()
     {
-        string topicLabel = "PRACTICE 5 OF 5";
+        string eyebrow = "PRACTICE 5 OF 5";
         string question = "If a real distance is 100 km and the scale is 1 cm = 25 km, how many cm apart are they on the map?";
-        string helpPlaceholder = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f;
         spec.XMax = 16f;
@@ -175,7 +175,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         spec.TextPos = new float[][] { new float[]{ 5.6f, 6.9f, 7f, 17f }, new float[]{ 10.4f, 6.9f, 7f, 17f }, new float[]{ 8f, 5.5f, 0f, 15f }, new float[]{ 2.8f, 1.75f, 2f, 14f }, new float[]{ 8f, 4.6f, 2f, 16f } };
         // 25 cm comes from treating the scale number as the map distance. 2 cm comes from a wrong
         // division.
-        return LessonStageData.AlGraphChoice(topicLabel, question, helpPlaceholder, spec, new string[]{ "4 cm", "2 cm", "25 cm" }, 0, "100 km ÷ 25 km/cm = 4 cm.", "Not quite — 100 km ÷ 25 km/cm = 4 cm.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[]{ "4 cm", "2 cm", "25 cm" }, 0, "100 km ÷ 25 km/cm = 4 cm.", "Not quite — 100 km ÷ 25 km/cm = 4 cm.");
     }
 
     /// <summary>
@@ -189,9 +189,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Meas7_16_2()
     {
-        string topicLabel = "CHECK";
+        string eyebrow = "CHECK";
         string question = "If the distance stays the same but speed increases, what happens to travel time?";
-        string helpPlaceholder = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         spec.XMin = 0f;
         spec.XMax = 16f;
@@ -215,6 +215,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         spec.TextPos = new float[][] { new float[]{ 13.5f, 3.8f, 2f, 16f }, new float[]{ 2f, 3.8f, 6f, 13f }, new float[]{ 4f, 5.3f, 0f, 16f }, new float[]{ 8f, 8.7f, 2f, 18f } };
         // Time = distance ÷ speed, so a fixed 60 km at a higher speed takes less time. "It
         // decreases" is index 0.
-        return LessonStageData.AlGraphChoice(topicLabel, question, helpPlaceholder, spec, new string[]{ "It decreases", "It increases", "It stays exactly the same" }, 0, "Correct!", "Not quite — think about it again.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[]{ "It decreases", "It increases", "It stays exactly the same" }, 0, "Correct!", "Not quite — think about it again.");
     }
 }

@@ -8,9 +8,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // The "2 OF 5" count is plain text, so moving or adding a practice stage means editing
         // these labels by hand.
-        string topic = "PRACTICE 2 OF 5";
+        string eyebrow = "PRACTICE 2 OF 5";
         string problem = "A watermelon has a mass of about 4 ___.";
-        string prefix = "";
+        string body = "";
         // The watermelon outline is drawn twice: the segments trace 24 points around a closed
         // loop, and the polygon lists the same 24 points in the same order, so changing one means
         // changing the other.
@@ -56,7 +56,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 marks "kg" as the correct choice, so reordering the options means changing this
         // index too. The wrong-answer text is the right-answer text with "Not quite — " in front.
-        return LessonStageData.AlGraphChoice(topic, problem, prefix, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, problem, body, spec,
             new string[] { "kg", "g", "mm" },
             0, "4 kilograms is a reasonable mass for a watermelon.", "Not quite — 4 kilograms is a reasonable mass for a watermelon.");
     }
@@ -67,9 +67,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Meas7_2_5()
     {
-        string topic = "PRACTICE 3 OF 5";
+        string eyebrow = "PRACTICE 3 OF 5";
         string problem = "Which is heavier: 1 kg of feathers or 500 g of feathers?";
-        string prefix = "";
+        string body = "";
         // Each pan and its block hang from the beam's end, so moving a beam end means shifting
         // that side's pan, block and label by the same amount. For example, the right side sits
         // 0.6 above the left (pans at 3.2 and 2.6, labels at 3.6 and 3.0).
@@ -126,7 +126,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 is "1 kg", the heavier side, which matches the lower left pan drawn above. The
         // feedback relies on 1 kg being 1000 g, twice the 500 g.
-        return LessonStageData.AlGraphChoice(topic, problem, prefix, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, problem, body, spec,
             new string[] { "1 kg", "500 g", "They're the same" },
             0, "1 kg equals 1000 g, which is more than 500 g.", "Not quite — 1 kg equals 1000 g, which is more than 500 g.");
     }
@@ -137,9 +137,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Meas7_2_6()
     {
-        string topic = "PRACTICE 4 OF 5";
+        string eyebrow = "PRACTICE 4 OF 5";
         string problem = "How many grams are in 2 kilograms?";
-        string prefix = "";
+        string body = "";
         // Both labels share y 3.3 because the pans are level. If the beam is tilted, the labels
         // must move with their pans.
         AlgPlaneSpec spec = new AlgPlaneSpec
@@ -195,7 +195,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The correct choice, "2000 g", is at index 0. The other options, 20 g and 200 g, are
         // results of multiplying by the wrong power of ten (2 × 10 and 2 × 100 instead of 2 ×
         // 1000).
-        return LessonStageData.AlGraphChoice(topic, problem, prefix, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, problem, body, spec,
             new string[] { "2000 g", "20 g", "200 g" },
             0, "1 kg = 1000 g, so 2 kg = 2000 g.", "Not quite — 1 kg = 1000 g, so 2 kg = 2000 g.");
     }
@@ -207,9 +207,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Meas7_2_7()
     {
-        string topic = "PRACTICE 5 OF 5";
+        string eyebrow = "PRACTICE 5 OF 5";
         string problem = "Which unit would you use for the mass of a pencil?";
-        string prefix = "";
+        string body = "";
         // All three parts span y 4.8 to 5.6, with the tip meeting at the midpoint 5.2. Changing
         // the pencil's thickness means updating every part, or the edges stop lining up.
         AlgPlaneSpec spec = new AlgPlaneSpec
@@ -240,7 +240,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Index 0 is "Grams (g)". "Kilometers (km)" is a unit of length, not mass, so it serves as
         // a distractor. Because the wrong-answer text is built by putting "Not quite — " in front
         // of the right-answer text, it keeps the capital "A" from the original sentence.
-        return LessonStageData.AlGraphChoice(topic, problem, prefix, spec,
+        return LessonStageData.AlGraphChoice(eyebrow, problem, body, spec,
             new string[] { "Grams (g)", "Kilograms (kg)", "Kilometers (km)" },
             0, "A pencil is light — just a few grams — so grams fits best.", "Not quite — A pencil is light — just a few grams — so grams fits best.");
     }

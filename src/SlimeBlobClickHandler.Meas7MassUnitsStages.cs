@@ -10,9 +10,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Meas7_2_1()
     {
-        string title = "TRY IT";
+        string eyebrow = "TRY IT";
         string instruction = "Click the right answer on the figure.";
-        string minigame = "";
+        string body = "";
 
         // Four slots for the four assignments below; the length has to change whenever a task is
         // added or removed.
@@ -289,7 +289,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             }
         );
         // The tasks are passed in array order.
-        return LessonStageData.AlClickTasks(title, instruction, minigame, tasks);
+        return LessonStageData.AlClickTasks(eyebrow, instruction, body, tasks);
     }
 
     /// <summary>
@@ -297,9 +297,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Meas7_2_2()
     {
-        string title = "CHECK";
+        string eyebrow = "CHECK";
         string instruction = "Which unit would you use to weigh a bag of flour at the grocery store?";
-        string minigame = "";
+        string body = "";
         // The bag narrows from 4.4 wide at the bottom (x 5.8 to 10.2) to 4.0 at the top (6.0 to
         // 10.0), between y 2.2 and 7.2. "flour" at y 4.8 falls inside it, and "mass = ?" at y 1.8
         // sits just below it.
@@ -332,9 +332,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // "Grams (g)", and that stage's right-answer text confirms grams. Reordering the options
         // means updating this index.
         return LessonStageData.AlGraphChoice(
-            title,
+            eyebrow,
             instruction,
-            minigame,
+            body,
             spec,
             new string[] { "Kilograms (kg)", "Grams (g)", "Neither — flour has no mass" },
             0,
@@ -350,9 +350,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // "1 OF 5" is fixed text, so adding or removing practice stages means editing these titles
         // by hand.
-        string title = "PRACTICE 1 OF 5";
+        string eyebrow = "PRACTICE 1 OF 5";
         string instruction = "Which unit fits the mass of a single grape?";
-        string minigame = "";
+        string body = "";
         // The grape is a 16-point circle centred at (8.0, 5.0) with radius 1.56 in both
         // directions. The stem starts at its top point (8.0, 6.56). "mass = ?" at y 2.2 sits below
         // its lowest point at 3.44.
@@ -394,9 +394,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The 0 selects "Grams (g)", which matches the right-answer text.
         return LessonStageData.AlGraphChoice(
-            title,
+            eyebrow,
             instruction,
-            minigame,
+            body,
             spec,
             new string[] { "Grams (g)", "Kilograms (kg)", "Liters (L)" },
             0,

@@ -12,8 +12,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The same difficulty value goes to every task in this stage, so the four clicks are rated
         // alike.
         const int hardest = 11;
-        string title = "TRY IT";
-        string lead = "Click the right answer on the figure.";
+        string eyebrow = "TRY IT";
+        string prompt = "Click the right answer on the figure.";
         string extra = "";
         // The array length has to match the four rungs. Each slot is filled by index below, and an
         // unfilled slot would be passed on as null.
@@ -192,7 +192,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             });
         // Tasks are handed over in array order, so the order of the slots is the order in which
         // the learner is asked to click.
-        return LessonStageData.AlClickTasks(title, lead, extra, tasks);
+        return LessonStageData.AlClickTasks(eyebrow, prompt, extra, tasks);
     }
 
     /// <summary>
@@ -200,14 +200,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Meas7_9_2()
     {
-        string title = "CHECK";
+        string eyebrow = "CHECK";
         string question = "How many millimeters are in 1 centimeter?";
         string extra = "";
         // The baseline runs from x 3 to 13, with a tick at every whole unit, which makes 10
         // intervals, one per millimeter. The end ticks reach up to 5.6 and the inner ticks stop at
         // 5.1, so the 0 and 1 cm ends stand out. The labels at x 3 and x 13 have to stay on those
         // end ticks.
-        AlgPlaneSpec labP1 = new AlgPlaneSpec
+        AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
             Segments = new[] {
@@ -230,10 +230,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The answer index 0 points at "10" in the options array. If the options are reordered,
         // the index must change to match.
         return LessonStageData.AlGraphChoice(
-            title,
+            eyebrow,
             question,
             extra,
-            labP1,
+            plane,
             new[] { "10", "1", "100" },
             0,
             "Correct!",
@@ -245,14 +245,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Meas7_9_3()
     {
-        string title = "PRACTICE 1 OF 5";
+        string eyebrow = "PRACTICE 1 OF 5";
         string question = "How many centimeters are in 1 meter?";
         string extra = "";
         // Ticks step 1.2 from x 2 to 14, which makes 10 intervals. The labels 0, 50 and 100 sit at
         // x 2, 8 and 14, so each interval stands for 10 cm. For example, (8 - 2) / 1.2 = 5
         // intervals = 50. The bracket segment at y 6.6 spans the same x 2 to 14, with end caps, to
         // mark the whole meter under the caption.
-        AlgPlaneSpec labP1 = new AlgPlaneSpec
+        AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
             Segments = new[] {
@@ -278,10 +278,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The answer index 0 selects "100". The correct-answer feedback text and the wrong-answer
         // feedback text both repeat this fact, so they must be changed together with the answer.
         return LessonStageData.AlGraphChoice(
-            title,
+            eyebrow,
             question,
             extra,
-            labP1,
+            plane,
             new[] { "100", "10", "1000" },
             0,
             "1 meter = 100 centimeters.",
@@ -293,13 +293,13 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Meas7_9_4()
     {
-        string title = "PRACTICE 2 OF 5";
+        string eyebrow = "PRACTICE 2 OF 5";
         string question = "How many meters are in 1 kilometer?";
         string extra = "";
         // The two end points at x 1.5 and 14.5 cap the road line. The nine inner ticks step 1.3,
         // splitting the 13-unit length into 10 equal parts. The bracket at y 5.6 spans the same
         // 1.5 to 14.5 range, with end caps, beneath the caption at y 6.2.
-        AlgPlaneSpec labP1 = new AlgPlaneSpec
+        AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
             Points = new[] { new[] { 1.5f, 4f, 2f, 0f }, new[] { 14.5f, 4f, 2f, 0f } },
@@ -323,10 +323,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The answer index 0 selects "1000", and both feedback strings restate that value.
         return LessonStageData.AlGraphChoice(
-            title,
+            eyebrow,
             question,
             extra,
-            labP1,
+            plane,
             new[] { "1000", "10", "100" },
             0,
             "1 kilometer = 1000 meters.",
@@ -340,12 +340,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Meas7_9_5()
     {
-        string title = "PRACTICE 3 OF 5";
+        string eyebrow = "PRACTICE 3 OF 5";
         string question = "Converting from a bigger unit to a smaller one (like m to cm), you should:";
         string extra = "";
         // The rung boxes, arrows and label positions repeat the ordering ladder exactly. The last
         // label asks the question instead of giving the climbing hint.
-        AlgPlaneSpec labP1 = new AlgPlaneSpec
+        AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
             Segments = new[] {
@@ -381,10 +381,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The answer index 0 selects "Multiply". Going down the ladder applies the "×" factors
         // shown beside the arrows. For example, 2 m × 100 = 200 cm.
         return LessonStageData.AlGraphChoice(
-            title,
+            eyebrow,
             question,
             extra,
-            labP1,
+            plane,
             new[] { "Multiply", "Divide", "Add 10" },
             0,
             "Going from bigger to smaller units means multiplying by the scale factor.",

@@ -12,9 +12,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Meas7_9_6()
     {
-        string goal = "PRACTICE 4 OF 5";
-        string stem = "5 meters equals how many centimeters?";
-        string step = "";
+        string eyebrow = "PRACTICE 4 OF 5";
+        string question = "5 meters equals how many centimeters?";
+        string body = "";
 
         AlgPlaneSpec pl = new AlgPlaneSpec();
         pl.XMin = 0f; pl.XMax = 16f; pl.YMin = 0f; pl.YMax = 10f;
@@ -64,7 +64,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 13.2f, 4.6f, 7f, 15f }, new float[] { 8f, 2.4f, 2f, 17f }
         };
 
-        return LessonStageData.AlGraphChoice(goal, stem, step, pl,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, pl,
             new string[] { "500 cm", "50 cm", "5000 cm" }, 0,
             "1 m = 100 cm, so 5 m = 500 cm.",
             "Not quite — 1 m = 100 cm, so 5 m = 500 cm.");
@@ -76,9 +76,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Meas7_9_7()
     {
-        string goal = "PRACTICE 5 OF 5";
-        string stem = "Which metric unit is 1000 times smaller than a kilometer?";
-        string step = "";
+        string eyebrow = "PRACTICE 5 OF 5";
+        string question = "Which metric unit is 1000 times smaller than a kilometer?";
+        string body = "";
 
         AlgPlaneSpec pl = new AlgPlaneSpec();
         pl.XMin = 0f; pl.XMax = 16f; pl.YMin = 0f; pl.YMax = 10f;
@@ -120,7 +120,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 14.4f, 2.65f, 2f, 15f }, new float[] { 8f, 9.6f, 2f, 15f }
         };
 
-        return LessonStageData.AlGraphChoice(goal, stem, step, pl,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, pl,
             new string[] { "Meter", "Centimeter", "Millimeter" }, 0,
             "1 km = 1000 m, so the meter is 1000 times smaller than the kilometer.",
             "Not quite — 1 km = 1000 m, so the meter is 1000 times smaller than the kilometer.");

@@ -13,9 +13,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Meas7_13_1()
     {
-        string exerciseTopic = "TRY IT";
-        string exerciseRule = "Click the right answer on the figure.";
-        string exerciseQ = "";
+        string eyebrow = "TRY IT";
+        string prompt = "Click the right answer on the figure.";
+        string body = "";
 
         // Six boxes, one per character of "0.0250". Box i spans x = 2.36 + 1.9i to that plus 1.78,
         // which leaves a 0.12 gap between boxes. The last box ends at 13.64, so the row is centred
@@ -59,7 +59,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The 3f, 4f and 5f in the tasks equal the zero-based positions of "2", "5" and the last
         // "0" in TextValues, which are the first, next and last significant digits. Keep them
         // aligned if the characters or their order change.
-        return LessonStageData.AlClickTasks(exerciseTopic, exerciseRule, exerciseQ, new[]
+        return LessonStageData.AlClickTasks(eyebrow, prompt, body, new[]
         {
             AlTask(11,
                 "Click the FIRST significant digit (leading zeros don't count).",
@@ -83,14 +83,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     /// <summary>
     /// Uses the same six boxes and positions as the TRY IT figure but has no caption entry, because
-    /// checkQ asks the question. TextValues and TextPos hold six entries each and stay paired one
+    /// the question asks it. TextValues and TextPos hold six entries each and stay paired one
     /// to one.
     /// </summary>
     static LessonStageData Meas7_13_2()
     {
-        string checkTopic = "CHECK";
-        string checkQ = "How many significant figures are in 0.0250?";
-        string checkPrompt = "";
+        string eyebrow = "CHECK";
+        string question = "How many significant figures are in 0.0250?";
+        string body = "";
         var plane = new AlgPlaneSpec
         {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f,
@@ -122,15 +122,15 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The correct answer is passed by index: 0 selects "3", counting the 2, the 5 and the
         // trailing 0. Reordering the options means updating this index.
-        return LessonStageData.AlGraphChoice(checkTopic, checkQ, checkPrompt, plane,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane,
             new[] { "3", "2", "5" }, 0, "Correct!", "Not quite — think about it again.");
     }
 
     static LessonStageData Meas7_13_3()
     {
-        string pr1Topic = "PRACTICE 1 OF 5";
-        string pr1Q = "How many significant figures are in 4.50?";
-        string pr1Prompt = "";
+        string eyebrow = "PRACTICE 1 OF 5";
+        string question = "How many significant figures are in 4.50?";
+        string body = "";
         // Four boxes for "4.50" at the same 1.9 pitch, spanning 4.26 to 11.74, so this shorter row
         // is also centred on x = 8. Each text x is its box centre.
         var plane = new AlgPlaneSpec
@@ -155,15 +155,15 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextPos = new[] { new[] { 5.15f, 5f, 7f, 30f }, new[] { 7.05f, 5f, 7f, 30f }, new[] { 8.95f, 5f, 7f, 30f }, new[] { 10.85f, 5f, 7f, 30f } }
         };
         // Index 0 selects "3", the count both feedback strings give.
-        return LessonStageData.AlGraphChoice(pr1Topic, pr1Q, pr1Prompt, plane,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane,
             new[] { "3", "1", "2" }, 0, "4, 5, and the trailing 0 are all significant — 3 total.", "Not quite — 4, 5, and the trailing 0 are all significant — 3 total.");
     }
 
     static LessonStageData Meas7_13_4()
     {
-        string pr2Topic = "PRACTICE 2 OF 5";
-        string pr2Q = "How many significant figures are in 0.007?";
-        string pr2Prompt = "";
+        string eyebrow = "PRACTICE 2 OF 5";
+        string question = "How many significant figures are in 0.007?";
+        string body = "";
         // Five boxes for "0.007", spanning 3.31 to 12.69. The start moves right by half a pitch,
         // 3.31 - 2.36 = 0.95, against the six-box row, so the centre stays at x = 8.
         var plane = new AlgPlaneSpec
@@ -190,7 +190,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextPos = new[] { new[] { 4.2f, 5f, 7f, 30f }, new[] { 6.1f, 5f, 7f, 30f }, new[] { 8f, 5f, 7f, 30f }, new[] { 9.9f, 5f, 7f, 30f }, new[] { 11.8f, 5f, 7f, 30f } }
         };
         // Index 0 selects "1", matching the feedback that only the 7 counts.
-        return LessonStageData.AlGraphChoice(pr2Topic, pr2Q, pr2Prompt, plane,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane,
             new[] { "1", "2", "3" }, 0, "Only the 7 is significant; the leading zeros don't count.", "Not quite — Only the 7 is significant; the leading zeros don't count.");
     }
 }

@@ -14,14 +14,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // This header text is shown as is. The count has to match this practice's place among the
         // five.
-        string L = "PRACTICE 4 OF 5";
-        string Q = "At what temperature does water boil (at sea level)?";
+        string eyebrow = "PRACTICE 4 OF 5";
+        string question = "At what temperature does water boil (at sea level)?";
         // This question has no extra text below it.
-        string Tx = "";
+        string body = "";
         // Plot units run 0..16 by 0..10. The scale is 0°C at y = 2.0 and 100°C at y = 8.4, which
         // is 0.064 units per degree. Ticks are 0.64 apart, one every 10°C, and only every other
         // tick gets a label.
-        AlgPlaneSpec P = new AlgPlaneSpec
+        AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f,
             XMax = 16f,
@@ -207,7 +207,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 marks "100°C" as the correct choice. If the options are reordered, this index
         // must follow the right one, and both feedback strings must still name the same answer.
-        return LessonStageData.AlGraphChoice(L, Q, Tx, P, new string[] { "100°C", "0°C", "50°C" }, 0, "Water boils at 100°C at sea level.", "Not quite — Water boils at 100°C at sea level.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[] { "100°C", "0°C", "50°C" }, 0, "Water boils at 100°C at sea level.", "Not quite — Water boils at 100°C at sea level.");
     }
 
     /// <summary>
@@ -217,13 +217,13 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     private static LessonStageData Meas7_8_7()
     {
         // This is the last of the five practices, so its header count must stay at 5 of 5.
-        string L = "PRACTICE 5 OF 5";
-        string Q = "If the temperature rises from 15°C to 25°C, it got:";
+        string eyebrow = "PRACTICE 5 OF 5";
+        string question = "If the temperature rises from 15°C to 25°C, it got:";
         // As in practice 4, this question has no extra text.
-        string Tx = "";
+        string body = "";
         // The scale is 0°C at y = 2.0 and 40°C at y = 8.4, which is 0.16 units per degree. Ticks
         // are 0.8 apart, one every 5°C, and labels fall on every second tick, one per 10°C.
-        AlgPlaneSpec P = new AlgPlaneSpec
+        AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f,
             XMax = 16f,
@@ -413,6 +413,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 makes "Warmer" correct, because 25°C is above 15°C. The wrong-answer feedback
         // repeats the rule so the reason is shown either way.
-        return LessonStageData.AlGraphChoice(L, Q, Tx, P, new string[] { "Warmer", "Colder", "Stayed the same" }, 0, "A higher Celsius reading means it got warmer.", "Not quite — A higher Celsius reading means it got warmer.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[] { "Warmer", "Colder", "Stayed the same" }, 0, "A higher Celsius reading means it got warmer.", "Not quite — A higher Celsius reading means it got warmer.");
     }
 }

@@ -17,7 +17,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // 3.2) to (3.92, 5.72), so moving a shape means editing both lists. The label x positions
         // sit at the house centres: (1.68 + 3.92) / 2 = 2.8 and (11.4 + 14.6) / 2 = 13. TextValues
         // and TextPos are read in pairs, so their lengths must match.
-        var clockPlane = new AlgPlaneSpec { XMin = 0, XMax = 16, YMin = 0, YMax = 10, Width = 520f, Height = 325f, Zoom = 1.35f,
+        var walkMapPlane = new AlgPlaneSpec { XMin = 0, XMax = 16, YMin = 0, YMax = 10, Width = 520f, Height = 325f, Zoom = 1.35f,
             Geo = true,
             // Two distant landmarks: school is far across the map.
             Segments = new float[][]
@@ -73,7 +73,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // means changing it too. Every screen here places the right answer first.
         return LessonStageData.AlGraphChoice(
             "CHECK", "Which unit would you use for how long it takes to walk to school?", string.Empty,
-            clockPlane,
+            walkMapPlane,
             new[] { "Minutes (min)", "Seconds (sec)", "Hours (hr)" },
             0,
             "Correct!",
@@ -211,7 +211,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // as the circle, so their outer ends touch the rim. The small square's bottom edge at y =
         // 7.4 sits on top of the rim (5 + 2.4). The shoe outline segments and the first polygon
         // share the same seven corners.
-        var tileScene = new AlgPlaneSpec { XMin = 0, XMax = 16, YMin = 0, YMax = 10, Width = 520f, Height = 325f, Zoom = 1.35f,
+        var shoeClockPlane = new AlgPlaneSpec { XMin = 0, XMax = 16, YMin = 0, YMax = 10, Width = 520f, Height = 325f, Zoom = 1.35f,
             Geo = true,
             Points = new[]{ new[]{ 11.5f, 5f, 7f, 0 } },
             Segments = new float[][]
@@ -242,7 +242,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         return LessonStageData.AlGraphChoice(
             "PRACTICE 4 OF 5", "Which activity most likely takes about 30 seconds?", string.Empty,
-            tileScene,
+            shoeClockPlane,
             new[] { "Tying your shoes", "Watching a movie", "Sleeping overnight" },
             0,
             "Tying your shoes takes about 30 seconds — a short task fits seconds.",

@@ -11,11 +11,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 {
     static LessonStageData Meas7_10_7()
     {
-        string L = "PRACTICE 5 OF 5";
-        string T = "Which imperial unit of weight is commonly used, similar to the metric kilogram?";
-        // S is empty in every choice question here, so no subtitle text is passed along with the
+        string eyebrow = "PRACTICE 5 OF 5";
+        string question = "Which imperial unit of weight is commonly used, similar to the metric kilogram?";
+        // body is empty in every choice question here, so no subtitle text is passed along with the
         // title and question.
-        string S = "";
+        string body = "";
         // This is the balance-scale drawing, and Meas7_11_3 repeats it coordinate for coordinate.
         // Each method holds its own copy, so an edit here does not carry over to the other. The
         // left pan is labelled "1 ?" and the right pan "1 kg", which leaves the unknown imperial
@@ -75,7 +75,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // this index must be changed to match, or the wrong choice will be marked correct. Unlike
         // the metric items that follow, both the right and wrong feedback explain the answer in
         // full.
-        return LessonStageData.AlGraphChoice(L, T, S, plane, new [] { "Pound", "Ounce", "Foot" }, 0,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new [] { "Pound", "Ounce", "Foot" }, 0,
             "The pound is the common imperial unit of weight, roughly comparable in everyday use to the kilogram.",
             "Not quite — The pound is the common imperial unit of weight, roughly comparable in everyday use to the kilogram.");
     }
@@ -97,9 +97,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Meas7_11_2()
     {
-        string L = "CHECK";
-        string T = "3 kilometers equals how many meters?";
-        string S = "";
+        string eyebrow = "CHECK";
+        string question = "3 kilometers equals how many meters?";
+        string body = "";
         // Below the bars, a line at y = 3 with end ticks spans the full 1.5–14.5 width. It marks
         // the whole 3 km that the bottom label asks about.
         var plane = new AlgPlaneSpec
@@ -133,14 +133,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Unlike the practice items, this check uses generic feedback that does not show the
         // working. The answer index 0 refers to "3000 m".
-        return LessonStageData.AlGraphChoice(L, T, S, plane, new[] { "3000 m", "30 m", "300 m" }, 0, "Correct!", "Not quite — think about it again.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new[] { "3000 m", "30 m", "300 m" }, 0, "Correct!", "Not quite — think about it again.");
     }
     
     static LessonStageData Meas7_11_3()
     {
-        string L = "PRACTICE 1 OF 5";
-        string T = "Convert 2 kg to grams.";
-        string S = "";
+        string eyebrow = "PRACTICE 1 OF 5";
+        string question = "Convert 2 kg to grams.";
+        string body = "";
         // This is the same scale as in Meas7_10_7, except the right-hand weight's segments and
         // fill use 2 instead of 1. Each segment's fifth value equals the leading value of the poly
         // it outlines. That is why the two arrays for this weight change together.
@@ -174,7 +174,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The answer index 0 refers to "2000 g" in the options. The feedback works the sum: 2 ×
         // 1000 g = 2000 g.
-        return LessonStageData.AlGraphChoice(L, T, S, plane, new[] { "2000 g", "20 g", "200 g" }, 0, "1 kg = 1000 g, so 2 kg = 2000 g.", "Not quite — 1 kg = 1000 g, so 2 kg = 2000 g.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new[] { "2000 g", "20 g", "200 g" }, 0, "1 kg = 1000 g, so 2 kg = 2000 g.", "Not quite — 1 kg = 1000 g, so 2 kg = 2000 g.");
     }
 
     /// <summary>
@@ -184,9 +184,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Meas7_11_4()
     {
-        string L = "PRACTICE 2 OF 5";
-        string T = "Convert 500 cm to meters.";
-        string S = "";
+        string eyebrow = "PRACTICE 2 OF 5";
+        string question = "Convert 500 cm to meters.";
+        string body = "";
         // Each bar is drawn as four segments plus one poly with the same leading value. If a bar's
         // width changes, its segments, its poly and its label x all need updating.
         var plane = new AlgPlaneSpec
@@ -214,7 +214,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextPos = new [] { new float[] { 2.8f, 4.6f, 7f, 15f }, new float[] { 5.4f, 4.6f, 7f, 15f }, new float[] { 8f, 4.6f, 7f, 15f }, new float[] { 10.6f, 4.6f, 7f, 15f }, new float[] { 13.2f, 4.6f, 7f, 15f }, new float[] { 8f, 2.4f, 2f, 17f } }
         };
         // The answer index 0 refers to "5 m". The feedback works the sum: 500 / 100 = 5 m.
-        return LessonStageData.AlGraphChoice(L, T, S, plane, new[] { "5 m", "0.5 m", "50 m" }, 0, "100 cm = 1 m, so 500 cm = 5 m.", "Not quite — 100 cm = 1 m, so 500 cm = 5 m.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new[] { "5 m", "0.5 m", "50 m" }, 0, "100 cm = 1 m, so 500 cm = 5 m.", "Not quite — 100 cm = 1 m, so 500 cm = 5 m.");
     }
 
     /// <summary>
@@ -224,9 +224,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Meas7_11_5()
     {
-        string L = "PRACTICE 3 OF 5";
-        string T = "Convert 2000 mL to liters.";
-        string S = "";
+        string eyebrow = "PRACTICE 3 OF 5";
+        string question = "Convert 2000 mL to liters.";
+        string body = "";
         // The ends of the scale at 1.6 and 8 use longer ticks reaching x = 7.1, while the inner
         // ticks stop at 7.3. Their two labels use font size 12.
         var plane = new AlgPlaneSpec
@@ -242,7 +242,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextPos = new [] { new float[] { 8.9f, 1.6f, 6f, 12f }, new float[] { 9.3f, 8f, 6f, 12f }, new float[] { 6.5f, 8.55f, 2f, 15f }, new float[] { 11f, 5f, 2f, 18f } }
         };
         // The answer index 0 refers to "2 L". The feedback works the sum: 2000 / 1000 = 2 L.
-        return LessonStageData.AlGraphChoice(L, T, S, plane, new[] { "2 L", "0.2 L", "20 L" }, 0, "1000 mL = 1 L, so 2000 mL = 2 L.", "Not quite — 1000 mL = 1 L, so 2000 mL = 2 L.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new[] { "2 L", "0.2 L", "20 L" }, 0, "1000 mL = 1 L, so 2000 mL = 2 L.", "Not quite — 1000 mL = 1 L, so 2000 mL = 2 L.");
     }
 
     /// <summary>
@@ -252,9 +252,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Meas7_11_6()
     {
-        string L = "PRACTICE 4 OF 5";
-        string T = "Convert 7 km to meters.";
-        string S = "";
+        string eyebrow = "PRACTICE 4 OF 5";
+        string question = "Convert 7 km to meters.";
+        string body = "";
         // The leading values go 0, 1, 2, 5, 0, 1, 2 across the seven bars, the same order as the
         // first five bars of Meas7_11_4. Each bar's segments carry the same value as its poly.
         var plane = new AlgPlaneSpec
@@ -286,6 +286,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 8f, 4.6f, 7f, 15f }, new float[] { 9.86f, 4.6f, 7f, 15f }, new float[] { 11.71f, 4.6f, 7f, 15f }, new float[] { 13.57f, 4.6f, 7f, 15f }, new float[] { 8f, 2.4f, 2f, 17f } }
         };
         // The answer index 0 refers to "7000 m". The feedback works the sum: 7 × 1000 m = 7000 m.
-        return LessonStageData.AlGraphChoice(L, T, S, plane, new[] { "7000 m", "70 m", "700 m" }, 0, "1 km = 1000 m, so 7 km = 7000 m.", "Not quite — 1 km = 1000 m, so 7 km = 7000 m.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new[] { "7000 m", "70 m", "700 m" }, 0, "1 km = 1000 m, so 7 km = 7000 m.", "Not quite — 1 km = 1000 m, so 7 km = 7000 m.");
     }
 }

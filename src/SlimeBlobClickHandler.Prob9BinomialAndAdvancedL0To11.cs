@@ -14,9 +14,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Prob9_20_2()
     {
-        string text = "CHECK";
-        string text2 = "n=5, p=1/2, k=3. There are C(5,3)=10 successful sequences, each with probability 1/32. What is P(X=3)?";
-        string text3 = "";
+        string eyebrow = "CHECK";
+        string question = "n=5, p=1/2, k=3. There are C(5,3)=10 successful sequences, each with probability 1/32. What is P(X=3)?";
+        string body = "";
         // Every card in this file uses the same 0–16 by 0–10 plane in a 520 × 325 box. Both axes
         // get 32.5 pixels per unit (520/16 and 325/10), so the circles below come out round.
         // Changing one extent without the matching size would stretch them.
@@ -243,7 +243,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The 0 goes with the first choice, "10/32", which is the choice the success text
         // explains. If the choices are reordered, this value and the feedback must still agree.
         // The feedback names 5/16 because 10/32 reduces by 2.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(text, text2, text3, algPlaneSpec, new string[] {
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, algPlaneSpec, new string[] {
             "10/32",
             "3/32",
             "1/32"
@@ -256,9 +256,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Prob9_20_3()
     {
-        string text = "PRACTICE 1 OF 5";
-        string text2 = "What are the four requirements of a binomial experiment?";
-        string text3 = "";
+        string eyebrow = "PRACTICE 1 OF 5";
+        string question = "What are the four requirements of a binomial experiment?";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec algPlaneSpec = new SlimeBlobClickHandler.AlgPlaneSpec();
         algPlaneSpec.XMin = 0f;
         algPlaneSpec.XMax = 16f;
@@ -286,7 +286,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The first choice is the one that matches all four listed conditions. The other two each
         // break at least one of them.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(text, text2, text3, algPlaneSpec, new string[] {
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, algPlaneSpec, new string[] {
             "Fixed trials, two outcomes, same probability each time, independent trials",
             "Random trials, many outcomes, changing probability, dependent trials",
             "Fixed trials only"
@@ -299,9 +299,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Prob9_20_4()
     {
-        string text = "PRACTICE 2 OF 5";
-        string text2 = "What does C(n,k) represent in the binomial formula?";
-        string text3 = "";
+        string eyebrow = "PRACTICE 2 OF 5";
+        string question = "What does C(n,k) represent in the binomial formula?";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec algPlaneSpec = new SlimeBlobClickHandler.AlgPlaneSpec();
         algPlaneSpec.XMin = 0f;
         algPlaneSpec.XMax = 16f;
@@ -334,7 +334,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The hint text says the wrong choice described p^k, which is the second choice, not the
         // third. Whatever the player picks, the feedback text is fixed here.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(text, text2, text3, algPlaneSpec, new string[] {
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, algPlaneSpec, new string[] {
             "The number of ways to arrange k successes among n trials",
             "The probability of one specific sequence",
             "The total number of trials"
@@ -347,9 +347,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Prob9_20_5()
     {
-        string text = "PRACTICE 3 OF 5";
-        string text2 = "In the binomial formula, what does p^k represent?";
-        string text3 = "";
+        string eyebrow = "PRACTICE 3 OF 5";
+        string question = "In the binomial formula, what does p^k represent?";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec algPlaneSpec = new SlimeBlobClickHandler.AlgPlaneSpec();
         algPlaneSpec.XMin = 0f;
         algPlaneSpec.XMax = 16f;
@@ -394,7 +394,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] {8f, 6.4f, 2f, 22f},
             new float[] {8f, 4.9f, 7f, 18f}
         };
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(text, text2, text3, algPlaneSpec, new string[] {
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, algPlaneSpec, new string[] {
             "The probability of k successes happening, in one specific order",
             "The number of ways to arrange successes",
             "The number of failures"
@@ -407,9 +407,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Prob9_20_6()
     {
-        string text = "PRACTICE 4 OF 5";
-        string text2 = "For n=4, p=1/2, k=2: how many successful sequences are there (C(4,2))?";
-        string text3 = "";
+        string eyebrow = "PRACTICE 4 OF 5";
+        string question = "For n=4, p=1/2, k=2: how many successful sequences are there (C(4,2))?";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec algPlaneSpec = new SlimeBlobClickHandler.AlgPlaneSpec();
         algPlaneSpec.XMin = 0f;
         algPlaneSpec.XMax = 16f;
@@ -443,7 +443,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Of the distractors, 4 is n and 8 is 2^(4−1), which are the nearby values a player might
         // reach by mistake. The correct value stays first, at index 0.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(text, text2, text3, algPlaneSpec, new string[] {
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, algPlaneSpec, new string[] {
             "6",
             "4",
             "8"
@@ -456,9 +456,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Prob9_20_7()
     {
-        string text = "PRACTICE 5 OF 5";
-        string text2 = "Why does the binomial formula combine combinations AND probability?";
-        string text3 = "";
+        string eyebrow = "PRACTICE 5 OF 5";
+        string question = "Why does the binomial formula combine combinations AND probability?";
+        string body = "";
         SlimeBlobClickHandler.AlgPlaneSpec algPlaneSpec = new SlimeBlobClickHandler.AlgPlaneSpec();
         algPlaneSpec.XMin = 0f;
         algPlaneSpec.XMax = 16f;
@@ -503,7 +503,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // As on every card in this file, the correct choice comes first and is marked by 0. The
         // hint answers the second choice, which treats combinations as the whole answer.
-        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(text, text2, text3, algPlaneSpec, new string[] {
+        return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, algPlaneSpec, new string[] {
             "Because you need both the number of ways it can happen and the chance of each way",
             "Because combinations alone are always the final answer",
             "Because probability alone ignores order completely"

@@ -17,7 +17,7 @@ static LessonStageData Prob9_1_5() // PRACTICE 3 OF 5 — impossible … certain
     // renumbering its neighbours too.
     string eyebrow = "PRACTICE 3 OF 5";
     string question = "Where does 'flip a coin and get heads or tails' land?";
-    string prompt = "";
+    string body = "";
     // The first four segments outline the bar and the next five are its ticks at p = 0, 0.25, 0.5,
     // 0.75 and 1. The two 16-segment rings are the coin faces, each of radius 0.8, centred at
     // (6.2, 6.6) and (9.8, 6.6). Each polygon repeats the coordinates of an outline, so moving a
@@ -96,7 +96,7 @@ static LessonStageData Prob9_1_5() // PRACTICE 3 OF 5 — impossible … certain
     // The first choice is the right answer here, and the 0 after the choices matches that first
     // entry, as the first feedback line confirms. If the choices are reordered, that index has to
     // change with them.
-    return LessonStageData.AlGraphChoice(eyebrow, question, prompt, graph, new string[] { "Certain (1)", "Impossible (0)", "Even (0.5)" }, 0, "A coin must land on one or the other, so this is certain.", "Heads or tails covers every possible outcome of the flip.");
+    return LessonStageData.AlGraphChoice(eyebrow, question, body, graph, new string[] { "Certain (1)", "Impossible (0)", "Even (0.5)" }, 0, "A coin must land on one or the other, so this is certain.", "Heads or tails covers every possible outcome of the flip.");
 }
 #endregion
 
@@ -109,7 +109,7 @@ static LessonStageData Prob9_1_6() // PRACTICE 4 OF 5 — 0.9 close to certain
 {
     string eyebrow = "PRACTICE 4 OF 5";
     string question = "An event has a probability of 0.9. Is it more likely to happen or not happen?";
-    string prompt = "";
+    string body = "";
     // This stage moves the bar up to y = 4.1 to 4.7 because there is no picture above it. The
     // labels sit 0.8 below and 0.9 above the bar, in the same way as the coin stage.
     var graph = new AlgPlaneSpec
@@ -150,7 +150,7 @@ static LessonStageData Prob9_1_6() // PRACTICE 4 OF 5 — 0.9 close to certain
     };
     // The 0 picks the first choice, "More likely to happen", which matches the feedback about
     // being close to 1.
-    return LessonStageData.AlGraphChoice(eyebrow, question, prompt, graph, new string[] { "More likely to happen", "More likely NOT to happen", "Equally likely either way" }, 0, "0.9 is close to 1 (certain), so it is very likely to happen.", "The closer a probability is to 1, the more likely the event is to happen.");
+    return LessonStageData.AlGraphChoice(eyebrow, question, body, graph, new string[] { "More likely to happen", "More likely NOT to happen", "Equally likely either way" }, 0, "0.9 is close to 1 (certain), so it is very likely to happen.", "The closer a probability is to 1, the more likely the event is to happen.");
 }
 #endregion
 
@@ -164,7 +164,7 @@ static LessonStageData Prob9_1_7() // PRACTICE 5 OF 5 — even chance
 {
     string eyebrow = "PRACTICE 5 OF 5";
     string question = "Which value on the scale means an event is equally likely to happen or not?";
-    string prompt = "";
+    string body = "";
     // Three ticks need three number labels plus the title, and TextValues and TextPos stay the
     // same length.
     var graph = new AlgPlaneSpec
@@ -194,7 +194,7 @@ static LessonStageData Prob9_1_7() // PRACTICE 5 OF 5 — even chance
     };
     // The 0 points at "0.5", the first choice. The wrong-answer feedback covers both other
     // options, so it names impossible and certain together.
-    return LessonStageData.AlGraphChoice(eyebrow, question, prompt, graph, new string[] { "0.5", "0", "1" }, 0, "0.5 sits exactly in the middle — an even chance.", "That value represents impossible or certain, not an even chance.");
+    return LessonStageData.AlGraphChoice(eyebrow, question, body, graph, new string[] { "0.5", "0", "1" }, 0, "0.5 sits exactly in the middle — an even chance.", "That value represents impossible or certain, not an even chance.");
 }
 #endregion
 
@@ -224,7 +224,7 @@ static LessonStageData Prob9_2_2() // CHECK — experiment vs outcome
 {
     string eyebrow = "CHECK";
     string question = "You flip a coin. What is the experiment, and what is the outcome, if it lands on tails?";
-    string prompt = "";
+    string body = "";
     // The arrow shaft runs from x = 6.9 to 9.1, just inside the gap between the left box edge
     // (6.6) and the right box edge (9.4). Its two short segments meet at the tip (9.1, 4.7). The
     // box labels sit at the box centres: (2 + 6.6) / 2 = 4.3 and (9.4 + 14) / 2 = 11.7.
@@ -260,7 +260,7 @@ static LessonStageData Prob9_2_2() // CHECK — experiment vs outcome
     };
     // The correct pairing is listed first to match the 0. The second choice swaps the two roles on
     // purpose, to catch children who reverse them.
-    return LessonStageData.AlGraphChoice(eyebrow, question, prompt, graph, new string[] { "Experiment: flipping the coin. Outcome: tails.", "Experiment: tails. Outcome: flipping the coin.", "They are the same thing." }, 0, "The action is the experiment; the single result is the outcome.", "The experiment is the action you take — the outcome is what you get from it.");
+    return LessonStageData.AlGraphChoice(eyebrow, question, body, graph, new string[] { "Experiment: flipping the coin. Outcome: tails.", "Experiment: tails. Outcome: flipping the coin.", "They are the same thing." }, 0, "The action is the experiment; the single result is the outcome.", "The experiment is the action you take — the outcome is what you get from it.");
 }
 #endregion
 
@@ -273,7 +273,7 @@ static LessonStageData Prob9_2_3() // PRACTICE 1 OF 5 — spinning → experimen
 {
     string eyebrow = "PRACTICE 1 OF 5";
     string question = "Spinning a spinner is an example of a(n):";
-    string prompt = "";
+    string body = "";
     // This geometry is the same as the experiment-and-outcome layout above. A change to one copy
     // does not carry over to the others.
     var graph = new AlgPlaneSpec
@@ -307,7 +307,7 @@ static LessonStageData Prob9_2_3() // PRACTICE 1 OF 5 — spinning → experimen
     };
     // The 0 points at "Experiment". "Sample space" is a distractor, and the feedback lines only
     // contrast experiment with outcome.
-    return LessonStageData.AlGraphChoice(eyebrow, question, prompt, graph, new string[] { "Experiment", "Outcome", "Sample space" }, 0, "Spinning the spinner is the action — the experiment.", "That describes the action itself, which is the experiment, not the result.");
+    return LessonStageData.AlGraphChoice(eyebrow, question, body, graph, new string[] { "Experiment", "Outcome", "Sample space" }, 0, "Spinning the spinner is the action — the experiment.", "That describes the action itself, which is the experiment, not the result.");
 }
 #endregion
 
@@ -321,7 +321,7 @@ static LessonStageData Prob9_2_4() // PRACTICE 2 OF 5 — blue → outcome
 {
     string eyebrow = "PRACTICE 2 OF 5";
     string question = "Landing on blue after spinning a spinner is an example of a(n):";
-    string prompt = "";
+    string body = "";
     var graph = new AlgPlaneSpec
     {
         XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f,
@@ -352,7 +352,7 @@ static LessonStageData Prob9_2_4() // PRACTICE 2 OF 5 — blue → outcome
         }
     };
     // The answer "Outcome" is moved to the first place here so that it still lines up with the 0.
-    return LessonStageData.AlGraphChoice(eyebrow, question, prompt, graph, new string[] { "Outcome", "Experiment", "Formula" }, 0, "Landing on blue is the single result — the outcome.", "That is the result of the experiment, which makes it the outcome.");
+    return LessonStageData.AlGraphChoice(eyebrow, question, body, graph, new string[] { "Outcome", "Experiment", "Formula" }, 0, "Landing on blue is the single result — the outcome.", "That is the result of the experiment, which makes it the outcome.");
 }
 #endregion
 
@@ -366,7 +366,7 @@ static LessonStageData Prob9_2_5() // PRACTICE 3 OF 5 — six die faces
 {
     string eyebrow = "PRACTICE 3 OF 5";
     string question = "How many possible outcomes does rolling a standard six-sided die have?";
-    string prompt = "";
+    string body = "";
     // The pips are listed face by face: 1 + 2 + 3 + 4 + 5 + 6 = 21 points. The pip offsets from
     // each face centre are ±0.45, and the centre point is used for the odd faces. Each face has
     // one outline of four segments and one polygon, so six of each.
@@ -439,7 +439,7 @@ static LessonStageData Prob9_2_5() // PRACTICE 3 OF 5 — six die faces
     };
     // The 0 picks "6", which matches the six faces drawn. The wrong-answer feedback gives a hint
     // instead of the number.
-    return LessonStageData.AlGraphChoice(eyebrow, question, prompt, graph, new string[] { "6", "4", "8" }, 0, "A six-sided die has 6 possible outcomes: 1 through 6.", "Count the faces on a standard die.");
+    return LessonStageData.AlGraphChoice(eyebrow, question, body, graph, new string[] { "6", "4", "8" }, 0, "A six-sided die has 6 possible outcomes: 1 through 6.", "Count the faces on a standard die.");
 }
 #endregion
 
@@ -452,7 +452,7 @@ static LessonStageData Prob9_2_6() // PRACTICE 4 OF 5 — drawing a card → exp
 {
     string eyebrow = "PRACTICE 4 OF 5";
     string question = "Drawing a card from a deck is the:";
-    string prompt = "";
+    string body = "";
     // The title is written as an unfinished sentence that the answer choices complete.
     var graph = new AlgPlaneSpec
     {
@@ -485,7 +485,7 @@ static LessonStageData Prob9_2_6() // PRACTICE 4 OF 5 — drawing a card → exp
     };
     // The 0 points at "Experiment", the first choice. The distractor "Probability" is not one of
     // the two terms this lesson teaches.
-    return LessonStageData.AlGraphChoice(eyebrow, question, prompt, graph, new string[] { "Experiment", "Outcome", "Probability" }, 0, "Drawing the card is the action — the experiment.", "That is not the action itself — the experiment is the act of drawing.");
+    return LessonStageData.AlGraphChoice(eyebrow, question, body, graph, new string[] { "Experiment", "Outcome", "Probability" }, 0, "Drawing the card is the action — the experiment.", "That is not the action itself — the experiment is the act of drawing.");
 }
 #endregion
 }

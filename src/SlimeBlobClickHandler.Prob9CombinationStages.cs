@@ -9,9 +9,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // Every stage uses the same 0–16 by 0–10 plane at 520×325 px. Both ratios are 1.6, so one
         // x unit and one y unit cover the same pixels and the rings stay round.
-        string title = "CHECK";
+        string eyebrow = "CHECK";
         string prompt = "Choosing 3 players for a team (no roles) — permutation or combination?";
-        string explanation = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         {
             spec.XMin = 0f;
@@ -134,7 +134,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         // The correct answer is passed as index 0, so "Combination" must stay first. The first
         // feedback string is for the correct answer, the second for a wrong one.
-        return LessonStageData.AlGraphChoice(title, prompt, explanation, spec, new string[] {
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, spec, new string[] {
             "Combination",
             "Permutation",
         }, 0, "Since there are no distinct roles, order does not matter — this is a combination.", "With no roles or positions, rearranging the same 3 players does not create a new team.");
@@ -142,9 +142,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Prob9_19_3()
     {
-        string title = "PRACTICE 1 OF 5";
+        string eyebrow = "PRACTICE 1 OF 5";
         string prompt = "What is C(5,3)?";
-        string explanation = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         {
             spec.XMin = 0f;
@@ -290,7 +290,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         // Index 0 ("10") is the correct choice. 5!/(3!·2!) = 120/(6·2) = 10. "60" is 5·4·3, the
         // ordered count P(5,3), so it is there to catch students who use the permutation formula.
-        return LessonStageData.AlGraphChoice(title, prompt, explanation, spec, new string[] {
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, spec, new string[] {
             "10",
             "60",
             "20",
@@ -299,9 +299,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Prob9_19_4()
     {
-        string title = "PRACTICE 2 OF 5";
+        string eyebrow = "PRACTICE 2 OF 5";
         string prompt = "What is the formula for combinations?";
-        string explanation = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         {
             spec.XMin = 0f;
@@ -348,7 +348,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Index 0 is the correct formula, so it must stay first. The wrong-answer feedback names
         // the permutation formula, which matches the second option. It does not describe the third
         // option, n × r.
-        return LessonStageData.AlGraphChoice(title, prompt, explanation, spec, new string[] {
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, spec, new string[] {
             "C(n,r) = n! ÷ (r!(n−r)!)",
             "C(n,r) = n! ÷ (n−r)!",
             "C(n,r) = n × r",
@@ -357,9 +357,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Prob9_19_5()
     {
-        string title = "PRACTICE 3 OF 5";
+        string eyebrow = "PRACTICE 3 OF 5";
         string prompt = "Choosing gold, silver, and bronze medalists — permutation or combination?";
-        string explanation = "";
+        string body = "";
         AlgPlaneSpec spec = new AlgPlaneSpec();
         {
             spec.XMin = 0f;
@@ -452,7 +452,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         // The correct answer is index 0 (Permutation). The feedback strings follow the same order
         // as before: correct first, then wrong.
-        return LessonStageData.AlGraphChoice(title, prompt, explanation, spec, new string[] {
+        return LessonStageData.AlGraphChoice(eyebrow, prompt, body, spec, new string[] {
             "Permutation, because the positions are different",
             "Combination, because it is just 3 people",
         }, 0, "Since each medal is a distinct position, order matters — this is a permutation.", "Different medal positions mean order matters, making this a permutation, not a combination.");

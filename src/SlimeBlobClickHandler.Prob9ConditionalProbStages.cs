@@ -8,9 +8,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 {
     private static LessonStageData Prob9_14_2()
     {
-        string title = "CHECK";
-        string description = "After filtering to only blue people (8 remain), 3 are wizards. What is P(wizard | blue)?";
-        string imagePath = "";
+        string eyebrow = "CHECK";
+        string question = "After filtering to only blue people (8 remain), 3 are wizards. What is P(wizard | blue)?";
+        string body = "";
         // The plane is the same in every stage here (0–16 by 0–10, 520 × 325 at zoom 1.35).
         // Keeping it the same lets the coordinates below be read against one grid.
         AlgPlaneSpec plane = new AlgPlaneSpec
@@ -80,9 +80,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // options are reordered, this index has to move with them, or the wrong choice gets marked
         // correct and the feedback texts no longer match.
         return LessonStageData.AlGraphChoice(
-            title,
-            description,
-            imagePath,
+            eyebrow,
+            question,
+            body,
             plane,
             new string[] { "3/8", "10/30", "3/30" },
             0,
@@ -93,9 +93,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Prob9_14_3()
     {
-        string title = "PRACTICE 1 OF 5";
-        string description = "What does P(A|B) mean?";
-        string imagePath = "";
+        string eyebrow = "PRACTICE 1 OF 5";
+        string question = "What does P(A|B) mean?";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f,
@@ -127,9 +127,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             }
         };
         return LessonStageData.AlGraphChoice(
-            title,
-            description,
-            imagePath,
+            eyebrow,
+            question,
+            body,
             plane,
             new string[]
             {
@@ -145,9 +145,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Prob9_14_4()
     {
-        string title = "PRACTICE 2 OF 5";
-        string description = "What is the formula for conditional probability?";
-        string imagePath = "";
+        string eyebrow = "PRACTICE 2 OF 5";
+        string question = "What is the formula for conditional probability?";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f,
@@ -182,9 +182,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 is "P(A∩B) ÷ P(B)", the formula shown on the card in stage 9_14_7.
         return LessonStageData.AlGraphChoice(
-            title,
-            description,
-            imagePath,
+            eyebrow,
+            question,
+            body,
             plane,
             new string[] { "P(A∩B) ÷ P(B)", "P(A) × P(B)", "P(A) + P(B)" },
             0,
@@ -195,9 +195,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Prob9_14_5()
     {
-        string title = "PRACTICE 3 OF 5";
-        string description = "When calculating a conditional probability, what happens to the sample space?";
-        string imagePath = "";
+        string eyebrow = "PRACTICE 3 OF 5";
+        string question = "When calculating a conditional probability, what happens to the sample space?";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f,
@@ -246,9 +246,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             }
         };
         return LessonStageData.AlGraphChoice(
-            title,
-            description,
-            imagePath,
+            eyebrow,
+            question,
+            body,
             plane,
             new string[] { "It shrinks to only the given condition", "It grows to include everyone", "It stays exactly the same" },
             0,
@@ -259,9 +259,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Prob9_14_6()
     {
-        string title = "PRACTICE 4 OF 5";
-        string description = "In a two-way table, 20 students play soccer, and 12 of them are girls. What is P(girl | soccer)?";
-        string imagePath = "";
+        string eyebrow = "PRACTICE 4 OF 5";
+        string question = "In a two-way table, 20 students play soccer, and 12 of them are girls. What is P(girl | soccer)?";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f,
@@ -404,12 +404,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new float[] { 8f, 9.4f, 2f, 15f }
             }
         };
-        // The answer 12/20 comes from the figures in the description, not from the table. "12/50"
+        // The answer 12/20 comes from the figures in the question, not from the table. "12/50"
         // divides by the grand total from the table, as a contrast to narrowing to one column.
         return LessonStageData.AlGraphChoice(
-            title,
-            description,
-            imagePath,
+            eyebrow,
+            question,
+            body,
             plane,
             new string[] { "12/20", "20/12", "12/50" },
             0,
@@ -420,9 +420,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Prob9_14_7()
     {
-        string title = "PRACTICE 5 OF 5";
-        string description = "Why is it wrong to think of P(A|B) as literal division of A by B?";
-        string imagePath = "";
+        string eyebrow = "PRACTICE 5 OF 5";
+        string question = "Why is it wrong to think of P(A|B) as literal division of A by B?";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f,
@@ -458,9 +458,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Index 0 is the statement that restates the formula on the card. The other two options
         // are absolute claims given as distractors.
         return LessonStageData.AlGraphChoice(
-            title,
-            description,
-            imagePath,
+            eyebrow,
+            question,
+            body,
             plane,
             new string[]
             {

@@ -17,8 +17,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // Practices 1, 3 and 4 share one layout: two equal boxes, with the right-hand box labelled
         // at x = 12.
-        string panelTitle = "PRACTICE 1 OF 5";
-        string converseLine = "What makes two events dependent?";
+        string eyebrow = "PRACTICE 1 OF 5";
+        string question = "What makes two events dependent?";
         string panelBody = "";
         // The left box holds three dots with third value 0 and two with 5. The right box holds one
         // fewer 0-valued dot, matching "one red gone". Keep these counts in step with the
@@ -33,8 +33,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Every choice step here lists the answer the feedback praises first and passes 0 after
         // the choices. Reordering the choices means changing that index too.
         return LessonStageData.AlGraphChoice(
-            panelTitle,
-            converseLine,
+            eyebrow,
+            question,
             panelBody,
             spec,
             new string[] { "One event changes the probability of the other", "They happen at the exact same time", "They are always equal" },
@@ -48,8 +48,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Prob9_9_4()
     {
-        string panelTitle = "PRACTICE 2 OF 5";
-        string converseLine = "A bag has 5 gems: 2 green, 3 yellow. You draw a green gem and don't replace it. How many total gems are left?";
+        string eyebrow = "PRACTICE 2 OF 5";
+        string question = "A bag has 5 gems: 2 green, 3 yellow. You draw a green gem and don't replace it. How many total gems are left?";
         string panelBody = "";
         // The five dots inside the box (x 4.6 to 11.0) are two with third value 0 and three with
         // 5, matching 2 green and 3 yellow. The dot at x 14.6 sits outside the box's right edge at
@@ -63,8 +63,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         // The distractors are 3 (subtracting the green count) and 5 (forgetting the removal).
         return LessonStageData.AlGraphChoice(
-            panelTitle,
-            converseLine,
+            eyebrow,
+            question,
             panelBody,
             spec,
             new string[] { "4", "3", "5" },
@@ -79,8 +79,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Prob9_9_5()
     {
-        string panelTitle = "PRACTICE 3 OF 5";
-        string converseLine = "If you replace each gem after drawing it, are the draws independent or dependent?";
+        string eyebrow = "PRACTICE 3 OF 5";
+        string question = "If you replace each gem after drawing it, are the draws independent or dependent?";
         string panelBody = "";
         // Ten dots: five per box, with identical values on both sides.
         AlgPlaneSpec spec = new AlgPlaneSpec { XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
@@ -91,8 +91,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextPos = new float[][] { new float[] { 4.00f, 7.04f, 6f, 11f }, new float[] { 12f, 7.04f, 6f, 11f }, new float[] { 4.00f, 9.30f, 2f, 14f }, new float[] { 12f, 9.30f, 2f, 14f } } };
 
         return LessonStageData.AlGraphChoice(
-            panelTitle,
-            converseLine,
+            eyebrow,
+            question,
             panelBody,
             spec,
             new string[] { "Independent", "Dependent" },
@@ -107,8 +107,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Prob9_9_6()
     {
-        string panelTitle = "PRACTICE 4 OF 5";
-        string converseLine = "If you do NOT replace each gem after drawing it, are the draws independent or dependent?";
+        string eyebrow = "PRACTICE 4 OF 5";
+        string question = "If you do NOT replace each gem after drawing it, are the draws independent or dependent?";
         string panelBody = "";
         // The right box has four dots against the left's five, showing the smaller bag after a
         // draw.
@@ -122,8 +122,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // "Dependent" is listed first here, unlike the previous step, so the correct answer stays
         // at index 0.
         return LessonStageData.AlGraphChoice(
-            panelTitle,
-            converseLine,
+            eyebrow,
+            question,
             panelBody,
             spec,
             new string[] { "Dependent", "Independent" },
@@ -138,8 +138,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Prob9_9_7()
     {
-        string panelTitle = "PRACTICE 5 OF 5";
-        string converseLine = "A bag has 4 red and 6 blue gems. After drawing 1 red without replacing, what is P(red) now?";
+        string eyebrow = "PRACTICE 5 OF 5";
+        string question = "A bag has 4 red and 6 blue gems. After drawing 1 red without replacing, what is P(red) now?";
         string panelBody = "";
         // Ten dots in two rows of five. Four carry third value 0 and six carry 5, matching the 4
         // red and 6 blue in the question. The drawing shows the bag before the draw.
@@ -151,8 +151,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextPos = new float[][] { new float[] { 8f, 8.40f, 6f, 14f }, new float[] { 8f, 9.40f, 2f, 15f }, new float[] { 8f, 1.20f, 2f, 15f } } };
 
         return LessonStageData.AlGraphChoice(
-            panelTitle,
-            converseLine,
+            eyebrow,
+            question,
             panelBody,
             spec,
             new string[] { "3/9", "4/9", "4/10" },
@@ -179,8 +179,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Prob9_10_2()
     {
-        string panelTitle = "CHECK";
-        string converseLine = "A = Roll a 2. B = Roll a 5. Can both happen on the same roll?";
+        string eyebrow = "CHECK";
+        string question = "A = Roll a 2. B = Roll a 5. Can both happen on the same roll?";
         string panelBody = "";
         // Circles centred at x 5 and 11 with radius 2.8 leave a gap: 2.8 + 2.8 = 5.6, which is
         // less than the centre distance of 6. The picture therefore shows no overlap, in line with
@@ -191,8 +191,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextPos = new float[][] { new float[] { 4.2f, 8.6f, 0f, 18f }, new float[] { 11.8f, 8.6f, 1f, 18f }, new float[] { 5f, 6.4f, 7f, 18f }, new float[] { 11f, 6.4f, 7f, 18f }, new float[] { 8f, 9.4f, 2f, 15f } } };
 
         return LessonStageData.AlGraphChoice(
-            panelTitle,
-            converseLine,
+            eyebrow,
+            question,
             panelBody,
             spec,
             new string[] { "No, they are mutually exclusive", "Yes, they overlap" },
@@ -203,8 +203,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Prob9_10_3()
     {
-        string panelTitle = "PRACTICE 1 OF 5";
-        string converseLine = "What does it mean for two events to be mutually exclusive?";
+        string eyebrow = "PRACTICE 1 OF 5";
+        string question = "What does it mean for two events to be mutually exclusive?";
         string panelBody = "";
         // This uses the same separated circles as the check step. They must stay apart, since the
         // caption says "no overlap".
@@ -214,8 +214,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextPos = new float[][] { new float[] { 4.2f, 8.6f, 0f, 18f }, new float[] { 11.8f, 8.6f, 1f, 18f }, new float[] { 8f, 9.4f, 2f, 15f } } };
 
         return LessonStageData.AlGraphChoice(
-            panelTitle,
-            converseLine,
+            eyebrow,
+            question,
             panelBody,
             spec,
             new string[] { "They cannot happen at the same time", "They always happen together", "They have equal probability" },
@@ -226,8 +226,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Prob9_10_4()
     {
-        string panelTitle = "PRACTICE 2 OF 5";
-        string converseLine = "A = Even numbers {2,4,6}. B = Odd numbers {1,3,5}. Are these mutually exclusive?";
+        string eyebrow = "PRACTICE 2 OF 5";
+        string question = "A = Even numbers {2,4,6}. B = Odd numbers {1,3,5}. Are these mutually exclusive?";
         string panelBody = "";
         // Each number label sits at its own circle's centre x, with y steps of about 0.85 (6.4,
         // 5.55, 4.7). Three labels fit per circle without crossing the radius of 2.8.
@@ -237,8 +237,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextPos = new float[][] { new float[] { 4.2f, 8.6f, 0f, 18f }, new float[] { 11.8f, 8.6f, 1f, 18f }, new float[] { 5f, 6.4f, 7f, 18f }, new float[] { 5f, 5.55f, 7f, 18f }, new float[] { 5f, 4.7f, 7f, 18f }, new float[] { 11f, 6.4f, 7f, 18f }, new float[] { 11f, 5.55f, 7f, 18f }, new float[] { 11f, 4.7f, 7f, 18f } } };
 
         return LessonStageData.AlGraphChoice(
-            panelTitle,
-            converseLine,
+            eyebrow,
+            question,
             panelBody,
             spec,
             new string[] { "Yes", "No" },
@@ -249,8 +249,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Prob9_10_5()
     {
-        string panelTitle = "PRACTICE 3 OF 5";
-        string converseLine = "A = Numbers less than 4 {1,2,3}. B = Numbers greater than 2 {3,4,5,6}. Are these mutually exclusive?";
+        string eyebrow = "PRACTICE 3 OF 5";
+        string question = "A = Numbers less than 4 {1,2,3}. B = Numbers greater than 2 {3,4,5,6}. Are these mutually exclusive?";
         string panelBody = "";
         // These circles are centred at 6 and 10 with radius 3.2, so they overlap from x 6.8 to
         // 9.2. The shared "3" is placed at x 8 inside that lens. The other labels sit at 5.3 and
@@ -262,8 +262,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextPos = new float[][] { new float[] { 5.2f, 8.6f, 0f, 18f }, new float[] { 10.8f, 8.6f, 1f, 18f }, new float[] { 5.3f, 6.4f, 7f, 18f }, new float[] { 5.3f, 5.55f, 7f, 18f }, new float[] { 8f, 6.4f, 2f, 18f }, new float[] { 10.7f, 6.4f, 7f, 18f }, new float[] { 10.7f, 5.55f, 7f, 18f }, new float[] { 10.7f, 4.7f, 7f, 18f }, new float[] { 8f, 9.4f, 2f, 15f } } };
 
         return LessonStageData.AlGraphChoice(
-            panelTitle,
-            converseLine,
+            eyebrow,
+            question,
             panelBody,
             spec,
             new string[] { "No", "Yes" },
@@ -274,8 +274,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Prob9_10_6()
     {
-        string panelTitle = "PRACTICE 4 OF 5";
-        string converseLine = "If two events are mutually exclusive, what is P(A and B)?";
+        string eyebrow = "PRACTICE 4 OF 5";
+        string question = "If two events are mutually exclusive, what is P(A and B)?";
         string panelBody = "";
         // P(A and B) = 0 follows from the empty overlap. The 1 and 0.5 choices test whether the
         // learner treats "both" as certain or as even odds.
@@ -285,8 +285,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextPos = new float[][] { new float[] { 4.2f, 8.6f, 0f, 18f }, new float[] { 11.8f, 8.6f, 1f, 18f }, new float[] { 8f, 9.4f, 2f, 15f } } };
 
         return LessonStageData.AlGraphChoice(
-            panelTitle,
-            converseLine,
+            eyebrow,
+            question,
             panelBody,
             spec,
             new string[] { "0", "1", "0.5" },
@@ -297,8 +297,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Prob9_10_7()
     {
-        string panelTitle = "PRACTICE 5 OF 5";
-        string converseLine = "Drawing a card that is both a heart and a spade in one draw — is this possible?";
+        string eyebrow = "PRACTICE 5 OF 5";
+        string question = "Drawing a card that is both a heart and a spade in one draw — is this possible?";
         string panelBody = "";
         // The suit question reuses the separated circles, since one card cannot be both a heart
         // and a spade.
@@ -308,8 +308,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextPos = new float[][] { new float[] { 4.2f, 8.6f, 0f, 18f }, new float[] { 11.8f, 8.6f, 1f, 18f }, new float[] { 5f, 6.4f, 7f, 18f }, new float[] { 11f, 6.4f, 7f, 18f }, new float[] { 8f, 9.4f, 2f, 15f } } };
 
         return LessonStageData.AlGraphChoice(
-            panelTitle,
-            converseLine,
+            eyebrow,
+            question,
             panelBody,
             spec,
             new string[] { "No, these are mutually exclusive", "Yes" },
@@ -335,8 +335,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Prob9_11_2()
     {
-        string panelTitle = "CHECK";
-        string converseLine = "You flip a coin twice. What is P(HT) — heads then tails?";
+        string eyebrow = "CHECK";
+        string question = "You flip a coin twice. What is P(HT) — heads then tails?";
         string panelBody = "";
         // The tree root is at (2,5). First-level nodes are at (6,2.8) for H and (6,7.2) for T.
         // Leaves are at x 11, offset ±0.9 in y from their parent. Leaf labels sit at x 12.4, to
@@ -351,8 +351,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Worked path: H (1/2) then T (1/2) gives 1/2 × 1/2 = 1/4. The 1/2 choice catches learners
         // who stop after one branch.
         return LessonStageData.AlGraphChoice(
-            panelTitle,
-            converseLine,
+            eyebrow,
+            question,
             panelBody,
             spec,
             new string[] { "1/4", "1/2", "1" },
@@ -363,8 +363,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Prob9_11_3()
     {
-        string panelTitle = "PRACTICE 1 OF 5";
-        string converseLine = "How many branches does a coin-flip tree have at the first level?";
+        string eyebrow = "PRACTICE 1 OF 5";
+        string question = "How many branches does a coin-flip tree have at the first level?";
         string panelBody = "";
         // This is only the first level of the check-step tree, with the same coordinates, so the
         // two diagrams line up.
@@ -377,8 +377,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // One flip has two outcomes, giving 2 branches. The 4 choice counts the leaves of a
         // two-flip tree instead.
         return LessonStageData.AlGraphChoice(
-            panelTitle,
-            converseLine,
+            eyebrow,
+            question,
             panelBody,
             spec,
             new string[] { "2", "1", "4" },

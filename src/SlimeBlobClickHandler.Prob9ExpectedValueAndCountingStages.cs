@@ -8,7 +8,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The chart's x range, y range, size and zoom are the same in every stage built with
         // AlgPlaneSpec here. Change them together, or the hand-placed coordinates below will no
         // longer line up across stages.
-        var prompt = "CHECK";
+        var eyebrow = "CHECK";
         var question = "Rewards: 0 coins (50%), 10 coins (30%), 50 coins (20%). What is the expected value?";
         // Index 0 is passed as the correct choice, so "13 coins" must stay first. "60 coins" is
         // the plain sum 0 + 10 + 50, with the probabilities left out.
@@ -59,7 +59,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The worked answer in the feedback must agree with choices[0] and with the bars drawn: 0
         // + 3 + 10 = 13.
         return LessonStageData.AlGraphChoice(
-            prompt, question, "", alg, choices, 0,
+            eyebrow, question, "", alg, choices, 0,
             "0(0.5) + 10(0.3) + 50(0.2) = 0 + 3 + 10 = 13.",
             "Multiply each reward by its probability, then add all the results together.");
     }
@@ -67,7 +67,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     // === PROBABILITY LESSON 15.3: BACK OF A PROB WORKSHEET ===
     static LessonStageData Prob9_15_3()
     {
-        var prompt = "PRACTICE 1 OF 5";
+        var eyebrow = "PRACTICE 1 OF 5";
         var question = "What is the formula for expected value?";
         // The two distractors describe the mode and the maximum, which the wrong-answer feedback
         // names.
@@ -96,7 +96,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new[] { 8f, 4.9f, 7f, 18f }
         };
         return LessonStageData.AlGraphChoice(
-            prompt, question, "", alg, choices, 0,
+            eyebrow, question, "", alg, choices, 0,
             "Expected value multiplies each outcome by its probability, then adds them.",
             "That describes the mode or the maximum, not expected value.");
     }
@@ -104,7 +104,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     // === PROBABILITY LESSON 15.4: BACK OF A PROB WORKSHEET ===
     static LessonStageData Prob9_15_4()
     {
-        var prompt = "PRACTICE 2 OF 5";
+        var eyebrow = "PRACTICE 2 OF 5";
         var question = "A game pays $5 with probability 0.4 and $0 with probability 0.6. What is the expected value?";
         // "$0.40" is the bare probability, and "$5" is the payout without weighting.
         var choices = new string[] { "$2", "$5", "$0.40" };
@@ -140,7 +140,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new[] { 8f, 9.2f, 2f, 15f }, new[] { 1.2f, 5f, 6f, 13f }
         };
         return LessonStageData.AlGraphChoice(
-            prompt, question, "", alg, choices, 0,
+            eyebrow, question, "", alg, choices, 0,
             "5(0.4) + 0(0.6) = 2.",
             "Multiply each payout by its probability, then add them together.");
     }
@@ -148,7 +148,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     // === PROBABILITY LESSON 15.5: BACK OF A PROB WORKSHEET ===
     static LessonStageData Prob9_15_5()
     {
-        var prompt = "PRACTICE 3 OF 5";
+        var eyebrow = "PRACTICE 3 OF 5";
         var question = "Must the expected value be one of the actual possible outcomes?";
         var choices = new string[] { "No, it can be a value that never actually occurs", "Yes, always", "Only for coin flips" };
         var alg = new AlgPlaneSpec();
@@ -180,7 +180,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new[] { 8f, 6.9f, 2f, 15f }, new[] { 8f, 9f, 2f, 15f }
         };
         return LessonStageData.AlGraphChoice(
-            prompt, question, "", alg, choices, 0,
+            eyebrow, question, "", alg, choices, 0,
             "Expected value is a long-run average, and averages do not have to match any single outcome.",
             "Expected value can land between the actual possible outcomes.");
     }
@@ -188,7 +188,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     // === PROBABILITY LESSON 15.6: BACK OF A PROB WORKSHEET ===
     static LessonStageData Prob9_15_6()
     {
-        var prompt = "PRACTICE 4 OF 5";
+        var eyebrow = "PRACTICE 4 OF 5";
         var question = "As you run more and more trials, what happens to the running average of your results?";
         var choices = new string[] { "It tends to settle near the expected value", "It becomes completely random", "It always equals the largest reward" };
         var alg = new AlgPlaneSpec();
@@ -240,7 +240,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new[] { 8f, 9.4f, 2f, 15f }
         };
         return LessonStageData.AlGraphChoice(
-            prompt, question, "", alg, choices, 0,
+            eyebrow, question, "", alg, choices, 0,
             "Over many trials, the average tends to converge toward the expected value.",
             "More trials smooth out randomness and reveal the underlying expected value.");
     }
@@ -248,7 +248,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     // === PROBABILITY LESSON 15.7: BACK OF A PROB WORKSHEET ===
     static LessonStageData Prob9_15_7()
     {
-        var prompt = "PRACTICE 5 OF 5";
+        var eyebrow = "PRACTICE 5 OF 5";
         var question = "A prize machine gives $100 with probability 0.01 and $0 otherwise. What is the expected value?";
         // "$0.01" is the probability and "$100" is the prize. Only 100 × 0.01 = 1 is correct.
         var choices = new string[] { "$1", "$100", "$0.01" };
@@ -285,7 +285,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new[] { 8f, 9.2f, 2f, 15f }, new[] { 1.2f, 5f, 6f, 13f }
         };
         return LessonStageData.AlGraphChoice(
-            prompt, question, "", alg, choices, 0,
+            eyebrow, question, "", alg, choices, 0,
             "100(0.01) + 0(0.99) = 1.",
             "Multiply the $100 prize by its small probability, 0.01.");
     }
@@ -293,12 +293,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     // === PROBABILITY LESSON 16.1: TRY IT ===
     static LessonStageData Prob9_16_1()
     {
-        var prompt = "TRY IT";
+        var eyebrow = "TRY IT";
         // Boots are fixed at 2, so reaching 24 needs hats × armors = 12. The feedback's 3 × 4 × 2
         // must stay equal to the target 24 passed below.
         var question = "Pick hats and armors (boots are always 2 choices) until you can create exactly 24 characters.";
         return LessonStageData.AlGeoLab(
-            prompt, question,
+            eyebrow, question,
             new AlgPlaneSpec { XMin = 0, XMax = 16, YMin = 0, YMax = 10, Width = 520, Height = 325, Zoom = 1.35f, Geo = true },
             58, 0, 0, new[] { 24f, 0, 0 }, new[] { 1, 4, 1, 1, 4, 1 },
             "3 hats × 4 armors × 2 boots = 24 — the choices multiply!", null);
@@ -307,7 +307,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     // === PROBABILITY LESSON 16.2: BACK OF A PROB WORKSHEET ===
     static LessonStageData Prob9_16_2()
     {
-        var prompt = "CHECK";
+        var eyebrow = "CHECK";
         var question = "3 hats, 4 armors, 2 boots. How many total characters can you create?";
         // "9" is the sum 3 + 4 + 2, the error that the counting principle corrects.
         var choices = new string[] { "24", "9", "1440" };
@@ -358,7 +358,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new[] { 8f, 2f, 2f, 20f }
         };
         return LessonStageData.AlGraphChoice(
-            prompt, question, "", alg, choices, 0,
+            eyebrow, question, "", alg, choices, 0,
             "3 × 4 × 2 = 24.",
             "Multiply the number of choices at each of the three stages.");
     }
@@ -366,7 +366,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     // === PROBABILITY LESSON 16.3: BACK OF A PROB WORKSHEET ===
     static LessonStageData Prob9_16_3()
     {
-        var prompt = "PRACTICE 1 OF 5";
+        var eyebrow = "PRACTICE 1 OF 5";
         var question = "What is the counting principle?";
         var choices = new string[] { "Multiply the number of choices at each stage", "Add the number of choices at each stage", "Only count the first stage" };
         var alg = new AlgPlaneSpec();
@@ -407,7 +407,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new[] { 8f, 9f, 2f, 15f }
         };
         return LessonStageData.AlGraphChoice(
-            prompt, question, "", alg, choices, 0,
+            eyebrow, question, "", alg, choices, 0,
             "Multiplying the choices at each stage gives the total combinations.",
             "Adding undercounts — multiplication is the correct approach.");
     }
@@ -415,7 +415,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     // === PROBABILITY LESSON 16.4: BACK OF A PROB WORKSHEET ===
     static LessonStageData Prob9_16_4()
     {
-        var prompt = "PRACTICE 2 OF 5";
+        var eyebrow = "PRACTICE 2 OF 5";
         var question = "A menu has 5 appetizers, 3 mains, and 2 desserts. How many possible meals are there?";
         // "10" is the sum 5 + 3 + 2, and "15" is 5 × 3 with the desserts left out.
         var choices = new string[] { "30", "10", "15" };
@@ -463,7 +463,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new[] { 8f, 2f, 2f, 20f }
         };
         return LessonStageData.AlGraphChoice(
-            prompt, question, "", alg, choices, 0,
+            eyebrow, question, "", alg, choices, 0,
             "5 × 3 × 2 = 30.",
             "Multiply all three choice counts together.");
     }

@@ -18,7 +18,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // Heads is the first choice, and the answer index passed below is 0. Reordering the
         // choices also means changing that index.
-        string sub = "CHECK", q = "After 100 flips you get 51 heads and 49 tails. What is the experimental probability of heads?", scenePlace = "Trial results";
+        string eyebrow = "CHECK", question = "After 100 flips you get 51 heads and 49 tails. What is the experimental probability of heads?", body = "Trial results";
         // Each value label sits 0.5 above its bar top (7.2 → 7.7, 6.99 → 7.49). Changing a bar
         // height means moving its label too.
         AlgPlaneSpec spec = new AlgPlaneSpec
@@ -31,7 +31,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 picks "51/100". The second feedback string is for a wrong answer, so it explains
         // why "1/2 exactly" is wrong.
-        return LessonStageData.AlGraphChoice(sub, q, scenePlace, spec, new string[]{"51/100","49/100","1/2 exactly"},0,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[]{"51/100","49/100","1/2 exactly"},0,
             "Experimental probability is what actually happened: 51 heads out of 100 trials.",
             "Experimental probability uses the actual results, not the theoretical expectation.");
     }
@@ -40,7 +40,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Prob9_4_3()
     {
-        string sub = "PRACTICE 1 OF 5", q = "What is the formula for experimental probability?", scenePlace = "Formula";
+        string eyebrow = "PRACTICE 1 OF 5", question = "What is the formula for experimental probability?", body = "Formula";
         AlgPlaneSpec spec = new AlgPlaneSpec
         {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
@@ -51,7 +51,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 is the experimental formula. The second choice is the theoretical one, and the
         // wrong-answer feedback names it.
-        return LessonStageData.AlGraphChoice(sub, q, scenePlace, spec, new string[]{"Times it happened ÷ Total trials","Favorable outcomes ÷ Total outcomes in theory","Total trials ÷ Times it happened"},0,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[]{"Times it happened ÷ Total trials","Favorable outcomes ÷ Total outcomes in theory","Total trials ÷ Times it happened"},0,
             "Experimental probability comes from actual trial results.",
             "That describes theoretical probability, not experimental.");
     }
@@ -61,7 +61,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Prob9_4_4()
     {
-        string sub = "PRACTICE 2 OF 5", q = "You flip a coin 20 times and get 8 heads. What is the experimental probability of heads?", scenePlace = "Coin flips";
+        string eyebrow = "PRACTICE 2 OF 5", question = "You flip a coin 20 times and get 8 heads. What is the experimental probability of heads?", body = "Coin flips";
         AlgPlaneSpec spec = new AlgPlaneSpec
         {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
@@ -72,7 +72,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // "8/12" is there to catch heads over tails. The wrong-answer feedback points to dividing
         // by the total instead.
-        return LessonStageData.AlGraphChoice(sub, q, scenePlace, spec, new string[]{"8/20","8/12","12/20"},0,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[]{"8/20","8/12","12/20"},0,
             "8 heads out of 20 total flips gives 8/20.",
             "Put the number of heads over the total number of flips.");
     }
@@ -84,7 +84,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // Point coordinates, the line segments joining them, and the value labels placed 0.6 above
         // each point must stay in step. Moving one point means editing all three.
-        string sub = "PRACTICE 3 OF 5", q = "As the number of trials increases, experimental probability tends to:", scenePlace = "More trials mean...";
+        string eyebrow = "PRACTICE 3 OF 5", question = "As the number of trials increases, experimental probability tends to:", body = "More trials mean...";
         // The x positions 4.4 to 14.4 are evenly spaced 2.5 apart, but they stand for 10, 50, 100,
         // 500 and 1000 trials. The axis is ordinal, not to scale.
         AlgPlaneSpec spec = new AlgPlaneSpec
@@ -96,7 +96,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextPos = new float[][]{ new float[]{2.4f,1.8f,6f,13f}, new float[]{2.4f,3.4f,6f,13f}, new float[]{2.4f,5f,6f,13f}, new float[]{2.4f,6.6f,6f,13f}, new float[]{2.4f,8.2f,6f,13f}, new float[]{4.4f,1.2f,7f,14f}, new float[]{4.4f,7.2f,2f,13f}, new float[]{6.9f,1.2f,7f,14f}, new float[]{6.9f,4.96f,2f,13f}, new float[]{9.4f,1.2f,7f,14f}, new float[]{9.4f,4.32f,2f,13f}, new float[]{11.9f,1.2f,7f,14f}, new float[]{11.9f,4.08f,2f,13f}, new float[]{14.4f,1.2f,7f,14f}, new float[]{14.4f,4.02f,2f,13f}, new float[]{8f,9.4f,2f,15f} }
         };
         // Index 0 picks convergence toward the true probability.
-        return LessonStageData.AlGraphChoice(sub, q, scenePlace, spec, new string[]{"Get closer to the true probability","Move further from the true probability","Stay exactly the same"},0,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[]{"Get closer to the true probability","Move further from the true probability","Stay exactly the same"},0,
             "More trials generally bring the experimental result closer to the true probability.",
             "More trials tend to smooth out random variation, not increase it.");
     }
@@ -108,7 +108,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // Only 12 and 60 come from the question. The 48 drawn for "Other" is 60 − 12 and must be
         // updated if either number changes.
-        string sub = "PRACTICE 4 OF 5", q = "You roll a die 60 times and land on 6 a total of 12 times. What is the experimental probability?", scenePlace = "Die rolls";
+        string eyebrow = "PRACTICE 4 OF 5", question = "You roll a die 60 times and land on 6 a total of 12 times. What is the experimental probability?", body = "Die rolls";
         AlgPlaneSpec spec = new AlgPlaneSpec
         {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
@@ -119,7 +119,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // "12/6" is there to catch an inverted ratio, and "6/60" to catch the face value being
         // used as the count.
-        return LessonStageData.AlGraphChoice(sub, q, scenePlace, spec, new string[]{"12/60","6/60","12/6"},0,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[]{"12/60","6/60","12/6"},0,
             "12 times out of 60 rolls gives 12/60.",
             "Put the number of times it happened over the total number of rolls.");
     }
@@ -129,7 +129,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Prob9_4_7()
     {
-        string sub = "PRACTICE 5 OF 5", q = "Why might experimental probability differ from theoretical probability after just 10 trials?", scenePlace = "Small sample size";
+        string eyebrow = "PRACTICE 5 OF 5", question = "Why might experimental probability differ from theoretical probability after just 10 trials?", body = "Small sample size";
         AlgPlaneSpec spec = new AlgPlaneSpec
         {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
@@ -140,7 +140,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Index 0 is the sampling-variation answer. The other two choices use "always" on purpose
         // as distractors.
-        return LessonStageData.AlGraphChoice(sub, q, scenePlace, spec, new string[]{"Small samples can vary a lot by chance","Experimental probability is always wrong","Ten trials is always exactly accurate"},0,
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[]{"Small samples can vary a lot by chance","Experimental probability is always wrong","Ten trials is always exactly accurate"},0,
             "With few trials, random variation can push results away from the theoretical value.",
             "Experimental probability is not wrong — it just reflects a small, more variable sample.");
     }

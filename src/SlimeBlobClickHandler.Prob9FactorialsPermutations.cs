@@ -11,8 +11,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Prob9_17_6()
     {
-        string unit = "PRACTICE 4 OF 5";
-        string q = "Why does the first position have the most choices in a factorial arrangement?";
+        string eyebrow = "PRACTICE 4 OF 5";
+        string question = "Why does the first position have the most choices in a factorial arrangement?";
         string body = "";
         AlgPlaneSpec algeo = new AlgPlaneSpec();
         // Every lesson in this file uses the same 16 × 10 plane drawn at 520 × 325. That is a 1.6
@@ -66,7 +66,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The 0 after the options selects the first option, which is the one the feedback explains
         // as right. Reordering the options means changing this index too.
-        return LessonStageData.AlGraphChoice(unit, q, body, algeo, new string[] { "Because nothing has been placed yet, so every item is still available", "Because it is always the smallest number", "Because factorials start at position 0" }, 0, "Before anything is placed, every item is still an option for the first position.", "The first position has the most choices simply because nothing has been used up yet.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, algeo, new string[] { "Because nothing has been placed yet, so every item is still available", "Because it is always the smallest number", "Because factorials start at position 0" }, 0, "Before anything is placed, every item is still an option for the first position.", "The first position has the most choices simply because nothing has been used up yet.");
     }
 
 
@@ -75,8 +75,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Prob9_17_7()
     {
-        string unit = "PRACTICE 5 OF 5";
-        string q = "How many ways can 6 people be arranged in a line?";
+        string eyebrow = "PRACTICE 5 OF 5";
+        string question = "How many ways can 6 people be arranged in a line?";
         string body = "";
         AlgPlaneSpec algeo = new AlgPlaneSpec();
         algeo.XMin = 0f; algeo.XMax = 16f; algeo.YMin = 0f; algeo.YMax = 10f;
@@ -131,7 +131,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             /* s8_7: x,y,size,cps — "ways = ?" */ new float[] { 8f, 2.2f, 2f, 18f },
         };
         // The first option, 720, equals 6!. The other two, 6 and 36, come from 6 and 6 × 6.
-        return LessonStageData.AlGraphChoice(unit, q, body, algeo, new string[] { "720", "6", "36" }, 0, "6! = 6×5×4×3×2×1 = 720.", "Calculate 6 factorial: 6×5×4×3×2×1.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, algeo, new string[] { "720", "6", "36" }, 0, "6! = 6×5×4×3×2×1 = 720.", "Calculate 6 factorial: 6×5×4×3×2×1.");
     }
 
 
@@ -151,8 +151,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Prob9_18_2()
     {
-        string unit = "CHECK";
-        string q = "Wizard-1st/Archer-2nd/Knight-3rd vs. Archer-1st/Wizard-2nd/Knight-3rd — are these the same?";
+        string eyebrow = "CHECK";
+        string question = "Wizard-1st/Archer-2nd/Knight-3rd vs. Archer-1st/Wizard-2nd/Knight-3rd — are these the same?";
         string body = "";
         AlgPlaneSpec algeo = new AlgPlaneSpec();
         algeo.XMin = 0f; algeo.XMax = 16f; algeo.YMin = 0f; algeo.YMax = 10f;
@@ -216,15 +216,15 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             /* s8_12: x,y,size,cps — "Wizard 1st, Archer 2nd" */ new float[] { 4f, 9.3f, 2f, 14f },
             /* s8_13: x,y,size,cps — "Archer 1st, Wizard 2nd" */ new float[] { 12f, 9.3f, 2f, 14f },
         };
-        return LessonStageData.AlGraphChoice(unit, q, body, algeo, new string[] { "No, different arrangements", "Yes, same people" }, 0, "Since the positions changed, these are two different permutations.", "Even with the same three people, swapping their positions creates a different permutation.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, algeo, new string[] { "No, different arrangements", "Yes, same people" }, 0, "Since the positions changed, these are two different permutations.", "Even with the same three people, swapping their positions creates a different permutation.");
     }
 
 
     // 9.18 — Algorithm intro: P(5,3) permutations
     private static LessonStageData Prob9_18_3()
     {
-        string unit = "PRACTICE 1 OF 5";
-        string q = "What is P(5,3)?";
+        string eyebrow = "PRACTICE 1 OF 5";
+        string question = "What is P(5,3)?";
         string body = "";
         AlgPlaneSpec algeo = new AlgPlaneSpec();
         algeo.XMin = 0f; algeo.XMax = 16f; algeo.YMin = 0f; algeo.YMax = 10f;
@@ -265,15 +265,15 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             /* s8_6: x,y,size,cps — "P(5,3): 3 podium spots, 5 heroes" */ new float[] { 8f, 9.2f, 2f, 15f },
         };
         // P(5,3) = 5! ÷ 2! = 5 × 4 × 3 = 60. The options 15 and 120 are not equal to it.
-        return LessonStageData.AlGraphChoice(unit, q, body, algeo, new string[] { "60", "15", "120" }, 0, "5 × 4 × 3 = 60.", "Multiply 5 × 4 × 3, one choice for each of the 3 positions.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, algeo, new string[] { "60", "15", "120" }, 0, "5 × 4 × 3 = 60.", "Multiply 5 × 4 × 3, one choice for each of the 3 positions.");
     }
 
 
     // 9.18 — P(n, r) formula
     private static LessonStageData Prob9_18_4()
     {
-        string unit = "PRACTICE 2 OF 5";
-        string q = "What is the formula for permutations?";
+        string eyebrow = "PRACTICE 2 OF 5";
+        string question = "What is the formula for permutations?";
         string body = "";
         AlgPlaneSpec algeo = new AlgPlaneSpec();
         algeo.XMin = 0f; algeo.XMax = 16f; algeo.YMin = 0f; algeo.YMax = 10f;
@@ -296,15 +296,15 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             /* s8_1: x,y,size,cps — "permutation formula" */ new float[] { 8f, 4.9f, 7f, 18f },
         };
         // With n = 5 and r = 3, the first option gives 120 ÷ 2 = 60, matching Prob9_18_3.
-        return LessonStageData.AlGraphChoice(unit, q, body, algeo, new string[] { "P(n,r) = n! ÷ (n−r)!", "P(n,r) = n! × r!", "P(n,r) = n ÷ r" }, 0, "Permutations use n! divided by (n−r)!.", "That is not the permutation formula.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, algeo, new string[] { "P(n,r) = n! ÷ (n−r)!", "P(n,r) = n! × r!", "P(n,r) = n ÷ r" }, 0, "Permutations use n! divided by (n−r)!.", "That is not the permutation formula.");
     }
 
 
     // 9.18 — permutation or not?
     private static LessonStageData Prob9_18_5()
     {
-        string unit = "PRACTICE 3 OF 5";
-        string q = "Choosing a president, vice president, and secretary from 6 candidates — is this a permutation?";
+        string eyebrow = "PRACTICE 3 OF 5";
+        string question = "Choosing a president, vice president, and secretary from 6 candidates — is this a permutation?";
         string body = "";
         AlgPlaneSpec algeo = new AlgPlaneSpec();
         algeo.XMin = 0f; algeo.XMax = 16f; algeo.YMin = 0f; algeo.YMax = 10f;
@@ -349,15 +349,15 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             /* s8_10: x,y,size,cps — "secretary" */ new float[] { 11.7f, 6.3f, 2f, 15f },
             /* s8_11: x,y,size,cps — "6 candidates, 3 different roles" */ new float[] { 8f, 9f, 2f, 15f },
         };
-        return LessonStageData.AlGraphChoice(unit, q, body, algeo, new string[] { "Yes, because the positions are different", "No, because they are just 3 people" }, 0, "Different roles mean order/position matters, so this is a permutation.", "Since each role is distinct, swapping people between roles creates a different result.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, algeo, new string[] { "Yes, because the positions are different", "No, because they are just 3 people" }, 0, "Different roles mean order/position matters, so this is a permutation.", "Since each role is distinct, swapping people between roles creates a different result.");
     }
 
 
     // 9.18 — P(4,2) permutations
     private static LessonStageData Prob9_18_6()
     {
-        string unit = "PRACTICE 4 OF 5";
-        string q = "What is P(4,2)?";
+        string eyebrow = "PRACTICE 4 OF 5";
+        string question = "What is P(4,2)?";
         string body = "";
         AlgPlaneSpec algeo = new AlgPlaneSpec();
         algeo.XMin = 0f; algeo.XMax = 16f; algeo.YMin = 0f; algeo.YMax = 10f;
@@ -389,15 +389,15 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             /* s8_4: x,y,size,cps — "P(4,2): 2 spots, 4 heroes" */ new float[] { 8f, 9.2f, 2f, 15f },
         };
         // P(4,2) = 4 × 3 = 12. The option 6 is C(4,2), and 24 is 4!.
-        return LessonStageData.AlGraphChoice(unit, q, body, algeo, new string[] { "12", "6", "24" }, 0, "4 × 3 = 12.", "Multiply 4 × 3, one choice for each of the 2 positions.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, algeo, new string[] { "12", "6", "24" }, 0, "4 × 3 = 12.", "Multiply 4 × 3, one choice for each of the 2 positions.");
     }
 
 
     // 9.18 — swapping changes the permutation
     private static LessonStageData Prob9_18_7()
     {
-        string unit = "PRACTICE 5 OF 5";
-        string q = "In a permutation, if you swap two selected items' positions, does the result count as new?";
+        string eyebrow = "PRACTICE 5 OF 5";
+        string question = "In a permutation, if you swap two selected items' positions, does the result count as new?";
         string body = "";
         AlgPlaneSpec algeo = new AlgPlaneSpec();
         algeo.XMin = 0f; algeo.XMax = 16f; algeo.YMin = 0f; algeo.YMax = 10f;
@@ -429,7 +429,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             /* s8_2: x,y,size,cps — "Swap the positions" */ new float[] { 8f, 9f, 2f, 15f },
             /* s8_3: x,y,size,cps — "a new arrangement?" */ new float[] { 8f, 2.4f, 6f, 15f },
         };
-        return LessonStageData.AlGraphChoice(unit, q, body, algeo, new string[] { "Yes, because order matters", "No, it is still the same" }, 0, "Since position matters in a permutation, any swap creates a distinct result.", "Position matters in permutations, so a swap always creates something new.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, algeo, new string[] { "Yes, because order matters", "No, it is still the same" }, 0, "Since position matters in a permutation, any swap creates a distinct result.", "Position matters in permutations, so a swap always creates something new.");
     }
 
 

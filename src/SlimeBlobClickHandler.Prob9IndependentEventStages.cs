@@ -11,9 +11,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     static LessonStageData Prob9_7_7()
     {
-        string cat = "PRACTICE 5 OF 5";
-        string q = "P(drawing a red gem) = 0.6. What is P(not drawing red)?";
-        string d = "";
+        string eyebrow = "PRACTICE 5 OF 5";
+        string question = "P(drawing a red gem) = 0.6. What is P(not drawing red)?";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0;
         plane.XMax = 16;
@@ -52,7 +52,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Index 0 marks "0.4" as correct. The correct choice is listed first in every stage here,
         // so reordering the choices means changing this index too.
         return LessonStageData.AlGraphChoice(
-            cat, q, d, plane,
+            eyebrow, question, body, plane,
             new string[] { "0.4", "0.6", "1.6" }, 0,
             "1 − 0.6 = 0.4.",
             "Subtract 0.6 from 1.");
@@ -66,9 +66,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     static LessonStageData Prob9_8_1() { return LessonStageData.AlGeoLab("TRY IT", "Flip the coin and roll the die again and again (50+ pairs). Does either machine affect the other?", new AlgPlaneSpec { XMin = 0, XMax = 16, YMin = 0, YMax = 10, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true }, 51, 3, 0, new float[3], new int[] { 0, 3, 0, 0, 0, 0 }, "Heads-and-6 happens about 1/12 of the time — the machines are independent!", "Flip & roll"); }
     static LessonStageData Prob9_8_2()
     {
-        string cat = "CHECK";
-        string q = "P(heads) = 1/2. P(rolling a 6) = 1/6. What is P(heads AND rolling a 6)?";
-        string d = "";
+        string eyebrow = "CHECK";
+        string question = "P(heads) = 1/2. P(rolling a 6) = 1/6. What is P(heads AND rolling a 6)?";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0;
         plane.XMax = 16;
@@ -128,16 +128,16 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // 1/2 × 1/6 = 1/12. The distractor 1/8 is not a product of these two probabilities, and
         // 7/6 is their sum, which exceeds 1.
         return LessonStageData.AlGraphChoice(
-            cat, q, d, plane,
+            eyebrow, question, body, plane,
             new string[] { "1/12", "1/8", "7/6" }, 0,
             "1/2 × 1/6 = 1/12.",
             "Multiply the two probabilities together.");
     }
     static LessonStageData Prob9_8_3()
     {
-        string cat = "PRACTICE 1 OF 5";
-        string q = "What makes two events independent?";
-        string d = "";
+        string eyebrow = "PRACTICE 1 OF 5";
+        string question = "What makes two events independent?";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0;
         plane.XMax = 16;
@@ -193,7 +193,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 12f, 9.3f, 2f, 14f },
         };
         return LessonStageData.AlGraphChoice(
-            cat, q, d, plane,
+            eyebrow, question, body, plane,
             new string[] { "One event doesn't affect the other's probability", "They always happen together", "They can never both happen" }, 0,
             "Independence means one event has no effect on the other.",
             "That is not the definition of independent events.");
@@ -201,9 +201,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Prob9_8_4()
     {
-        string cat = "PRACTICE 2 OF 5";
-        string q = "P(A) = 1/3, P(B) = 1/4, and A and B are independent. What is P(A and B)?";
-        string d = "";
+        string eyebrow = "PRACTICE 2 OF 5";
+        string question = "P(A) = 1/3, P(B) = 1/4, and A and B are independent. What is P(A and B)?";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0;
         plane.XMax = 16;
@@ -244,7 +244,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // 1/3 × 1/4 = 1/12. The distractor 1/7 comes from adding the denominators, and 2/7 from
         // adding the fractions as numerator over denominator sums.
         return LessonStageData.AlGraphChoice(
-            cat, q, d, plane,
+            eyebrow, question, body, plane,
             new string[] { "1/12", "1/7", "2/7" }, 0,
             "1/3 × 1/4 = 1/12.",
             "Multiply the two probabilities: 1/3 × 1/4.");
@@ -252,9 +252,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Prob9_8_5()
     {
-        string cat = "PRACTICE 3 OF 5";
-        string q = "Does rolling a die affect the outcome of a separate coin flip?";
-        string d = "";
+        string eyebrow = "PRACTICE 3 OF 5";
+        string question = "Does rolling a die affect the outcome of a separate coin flip?";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0;
         plane.XMax = 16;
@@ -308,7 +308,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Only two choices are offered here. Index 0 ("No") is the correct one.
         return LessonStageData.AlGraphChoice(
-            cat, q, d, plane,
+            eyebrow, question, body, plane,
             new string[] { "No", "Yes" }, 0,
             "The die and the coin do not influence each other at all.",
             "These two experiments have nothing to do with each other.");
@@ -316,9 +316,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Prob9_8_6()
     {
-        string cat = "PRACTICE 4 OF 5";
-        string q = "P(heads) = 1/2 for two separate coin flips. What is P(heads then heads)?";
-        string d = "";
+        string eyebrow = "PRACTICE 4 OF 5";
+        string question = "P(heads) = 1/2 for two separate coin flips. What is P(heads then heads)?";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0;
         plane.XMax = 16;
@@ -380,7 +380,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // 1/2 × 1/2 = 1/4. The distractor 1/2 treats the two flips as a single flip.
         return LessonStageData.AlGraphChoice(
-            cat, q, d, plane,
+            eyebrow, question, body, plane,
             new string[] { "1/4", "1/2", "1" }, 0,
             "1/2 × 1/2 = 1/4.",
             "Multiply the probability of the first flip by the probability of the second.");
@@ -388,9 +388,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     static LessonStageData Prob9_8_7()
     {
-        string cat = "PRACTICE 5 OF 5";
-        string q = "What is the formula for two independent events both happening?";
-        string d = "";
+        string eyebrow = "PRACTICE 5 OF 5";
+        string question = "What is the formula for two independent events both happening?";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0;
         plane.XMax = 16;
@@ -417,7 +417,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 8f, 4.9f, 7f, 18f },
         };
         return LessonStageData.AlGraphChoice(
-            cat, q, d, plane,
+            eyebrow, question, body, plane,
             new string[] { "P(A) × P(B)", "P(A) + P(B)", "P(A) − P(B)" }, 0,
             "For independent events, multiply their probabilities.",
             "Adding is for a different situation — independent events get multiplied.");
@@ -430,9 +430,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     static LessonStageData Prob9_9_1() { return LessonStageData.AlGeoLab("TRY IT", "Draw gems with Replace ON, then OFF (slider), twice each. Watch the fraction change.", new AlgPlaneSpec { XMin = 0, XMax = 16, YMin = 0, YMax = 10, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true }, 51, 4, 0, new float[3], new int[] { 0, 1, 0, 0, 0, 0 }, "With replacement the bag never changes; without it, every draw changes the odds!", "Draw a gem"); }
     static LessonStageData Prob9_9_2()
     {
-        string cat = "CHECK";
-        string q = "A bag has 3 red and 2 blue gems. You draw a red gem and DO NOT replace it. What is P(red) on the next draw?";
-        string d = "";
+        string eyebrow = "CHECK";
+        string question = "A bag has 3 red and 2 blue gems. You draw a red gem and DO NOT replace it. What is P(red) on the next draw?";
+        string body = "";
         AlgPlaneSpec plane = new AlgPlaneSpec();
         plane.XMin = 0;
         plane.XMax = 16;
@@ -472,7 +472,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // 2/4. It is deliberately left unreduced so it shows the counts. The distractor 3/5 is the
         // original bag, and 3/4 lowers only the total.
         return LessonStageData.AlGraphChoice(
-            cat, q, d, plane,
+            eyebrow, question, body, plane,
             new string[] { "2/4", "3/5", "3/4" }, 0,
             "After removing one red, 2 red remain out of 4 total gems.",
             "One red gem is gone, and the total count dropped too — recompute the fraction.");

@@ -21,7 +21,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // practice stages are added or reordered.
         const string progressLabel = "PRACTICE 1 OF 5";
         const string prompt = "What is the sample space for rolling a standard die?";
-        const string mathText = "";
+        const string body = "";
 
         // The 16 by 10 plane and the 520 by 325 size share a 1.6 ratio. One unit is therefore 32.5
         // px both ways before zoom, and the faces stay square. Each face is 1.7 units wide and
@@ -108,7 +108,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         return LessonStageData.AlGraphChoice(
             progressLabel,
             prompt,
-            mathText,
+            body,
             algPlane,
             new string[]
             {
@@ -131,7 +131,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Kept in step by hand with the other practice labels.
         const string progressLabel = "PRACTICE 2 OF 5";
         const string prompt = "How many outcomes are in the sample space of flipping one coin?";
-        const string mathText = "";
+        const string body = "";
 
         // This diagram uses the same 1.6 ratio as the die diagram, so the circles are not
         // stretched. Each side is a 16-edge polygon of radius 0.9 centered at y = 5 and at x = 6.8
@@ -199,7 +199,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         return LessonStageData.AlGraphChoice(
             progressLabel,
             prompt,
-            mathText,
+            body,
             algPlane,
             new string[]
             {

@@ -10,21 +10,21 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 {
     private static LessonStageData Prob9_5_4()
     {
-        string lbl = "PRACTICE 2 OF 5";
-        string w = "What is the theoretical probability of rolling an odd number?";
-        string r = "";
-        AlgPlaneSpec pl = new AlgPlaneSpec();
-        pl.XMin = 0f;
-        pl.XMax = 16f;
-        pl.YMin = 0f;
-        pl.YMax = 10f;
-        pl.Width = 520f;
-        pl.Height = 325f;
-        pl.Zoom = 1.35f;
-        pl.Geo = true;
+        string eyebrow = "PRACTICE 2 OF 5";
+        string question = "What is the theoretical probability of rolling an odd number?";
+        string body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
         // The 21 pips are the faces 1 through 6 in order, left to right: 1 + 2 + 3 + 4 + 5 + 6 =
         // 21. Each face centre is 2.2 units from the next, starting at x 2.5.
-        pl.Points = new float[][]
+        plane.Points = new float[][]
         {
             new float[] { 2.5f, 5f, 7, 0 },
             new float[] { 4.25f, 5.45f, 7, 0 },
@@ -51,7 +51,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Each die outline is a 1.7 by 1.7 square drawn as four segments. Faces 1, 3 and 5 use 2
         // in the fifth value and faces 2, 4 and 6 use 1. That keeps the odd/even split of 3 out of
         // 6 that the answer relies on.
-        pl.Segments = new float[][]
+        plane.Segments = new float[][]
         {
             new float[] { 1.65f, 4.15f, 3.35f, 4.15f, 2, 0, 0, 0, 0, 0 },
             new float[] { 3.35f, 4.15f, 3.35f, 5.85f, 2, 0, 0, 0, 0, 0 },
@@ -81,7 +81,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // These fills trace the same six squares as the outlines above. The first value of each
         // fill matches that face's segment value, 2 for odd faces and 1 for even, so an edit to
         // one face must change both arrays.
-        pl.Polys = new float[][]
+        plane.Polys = new float[][]
         {
             new float[] { 2f, 0.45f, 1.65f, 4.15f, 3.35f, 4.15f, 3.35f, 5.85f, 1.65f, 5.85f },
             new float[] { 1f, 0.25f, 3.85f, 4.15f, 5.55f, 4.15f, 5.55f, 5.85f, 3.85f, 5.85f },
@@ -90,14 +90,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 2f, 0.45f, 10.45f, 4.15f, 12.15f, 4.15f, 12.15f, 5.85f, 10.45f, 5.85f },
             new float[] { 1f, 0.25f, 12.65f, 4.15f, 14.35f, 4.15f, 14.35f, 5.85f, 12.65f, 5.85f },
         };
-        pl.TextValues = new string[] { "Rolling an odd number" };
+        plane.TextValues = new string[] { "Rolling an odd number" };
         // One position entry goes with the single caption string.
-        pl.TextPos = new float[][] { new float[] { 8f, 9f, 2, 15 } };
+        plane.TextPos = new float[][] { new float[] { 8f, 9f, 2, 15 } };
         // Option index 0, "1/2", is the correct answer. "2/6" is kept as a distractor even though
         // it is also a probability of one half, because this stage asks for the simplified form
         // from 3 of 6 odd faces.
         return LessonStageData.AlGraphChoice(
-            lbl, w, r, pl,
+            eyebrow, question, body, plane,
             new string[] { "1/2", "1/3", "2/6" },
             0,
             "3 odd faces (1, 3, 5) out of 6 total simplifies to 1/2.",
@@ -106,21 +106,21 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Prob9_5_5()
     {
-        string lbl = "PRACTICE 3 OF 5";
-        string w = "A bag has 4 red and 6 blue marbles. What is the theoretical probability of drawing red?";
-        string r = "";
-        AlgPlaneSpec pl = new AlgPlaneSpec();
-        pl.XMin = 0f;
-        pl.XMax = 16f;
-        pl.YMin = 0f;
-        pl.YMax = 10f;
-        pl.Width = 520f;
-        pl.Height = 325f;
-        pl.Zoom = 1.35f;
-        pl.Geo = true;
+        string eyebrow = "PRACTICE 3 OF 5";
+        string question = "A bag has 4 red and 6 blue marbles. What is the theoretical probability of drawing red?";
+        string body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
         // The first four marbles use 0 and the last six use 5 in the third value. That 4/6 split
         // must match the prompt, the "4 red and 6 blue" caption and the 4/10 answer.
-        pl.Points = new float[][]
+        plane.Points = new float[][]
         {
             new float[] { 4.6f, 6.5f, 0f, 0f },
             new float[] { 6.2f, 6.5f, 0f, 0f },
@@ -135,19 +135,19 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // This is a 9 by 5.6 rectangle enclosing both rows of marbles at y 6.5 and 5.1. The fill
         // in Polys uses the same four corners.
-        pl.Segments = new float[][]
+        plane.Segments = new float[][]
         {
             new float[] { 3.5f, 2f, 12.5f, 2f, 6, 0, 0, 0, 0, 0 },
             new float[] { 12.5f, 2f, 12.5f, 7.6f, 6, 0, 0, 0, 0, 0 },
             new float[] { 12.5f, 7.6f, 3.5f, 7.6f, 6, 0, 0, 0, 0, 0 },
             new float[] { 3.5f, 7.6f, 3.5f, 2f, 6, 0, 0, 0, 0, 0 },
         };
-        pl.Polys = new float[][]
+        plane.Polys = new float[][]
         {
             new float[] { 6f, 0.1f, 3.5f, 2f, 12.5f, 2f, 12.5f, 7.6f, 3.5f, 7.6f },
         };
-        pl.TextValues = new string[] { "the bag", "4 red and 6 blue marbles", "P(red) = ?" };
-        pl.TextPos = new float[][]
+        plane.TextValues = new string[] { "the bag", "4 red and 6 blue marbles", "P(red) = ?" };
+        plane.TextPos = new float[][]
         {
             new float[] { 8f, 8.4f, 6, 14 },
             new float[] { 8f, 9.4f, 2, 15 },
@@ -156,7 +156,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Option index 0, "4/10", is the correct answer. The distractors "6/10" and "4/6" use the
         // blue count and the red-to-blue ratio.
         return LessonStageData.AlGraphChoice(
-            lbl, w, r, pl,
+            eyebrow, question, body, plane,
             new string[] { "4/10", "6/10", "4/6" },
             0,
             "4 red marbles out of 10 total gives 4/10.",
@@ -165,21 +165,21 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Prob9_5_6()
     {
-        string lbl = "PRACTICE 4 OF 5";
-        string w = "What is the theoretical probability of flipping heads on a fair coin?";
-        string r = "";
-        AlgPlaneSpec pl = new AlgPlaneSpec();
-        pl.XMin = 0f;
-        pl.XMax = 16f;
-        pl.YMin = 0f;
-        pl.YMax = 10f;
-        pl.Width = 520f;
-        pl.Height = 325f;
-        pl.Zoom = 1.35f;
-        pl.Geo = true;
+        string eyebrow = "PRACTICE 4 OF 5";
+        string question = "What is the theoretical probability of flipping heads on a fair coin?";
+        string body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
         // Each coin is a 16-sided polygon of radius 0.9, one centred at (6.8, 5) and one at (9.2,
         // 5). The "H" and "T" labels are placed at those centres.
-        pl.Segments = new float[][]
+        plane.Segments = new float[][]
         {
             new float[] { 7.7f, 5f, 7.63f, 5.34f, 2, 0, 0, 0, 0, 0 },
             new float[] { 7.63f, 5.34f, 7.44f, 5.64f, 2, 0, 0, 0, 0, 0 },
@@ -216,13 +216,13 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // These fills reuse the outline vertices of the two coins in the same order. Only the
         // second value differs between the two coins, 0.45 against 0.3.
-        pl.Polys = new float[][]
+        plane.Polys = new float[][]
         {
             new float[] { 2f, 0.45f, 7.7f, 5f, 7.63f, 5.34f, 7.44f, 5.64f, 7.14f, 5.83f, 6.8f, 5.9f, 6.46f, 5.83f, 6.16f, 5.64f, 5.97f, 5.34f, 5.9f, 5f, 5.97f, 4.66f, 6.16f, 4.36f, 6.46f, 4.17f, 6.8f, 4.1f, 7.14f, 4.17f, 7.44f, 4.36f, 7.63f, 4.66f },
             new float[] { 2f, 0.3f, 10.1f, 5f, 10.03f, 5.34f, 9.84f, 5.64f, 9.54f, 5.83f, 9.2f, 5.9f, 8.86f, 5.83f, 8.56f, 5.64f, 8.37f, 5.34f, 8.3f, 5f, 8.37f, 4.66f, 8.56f, 4.36f, 8.86f, 4.17f, 9.2f, 4.1f, 9.54f, 4.17f, 9.84f, 4.36f, 10.03f, 4.66f },
         };
-        pl.TextValues = new string[] { "H", "T", "A fair coin", "P(heads) = ?" };
-        pl.TextPos = new float[][]
+        plane.TextValues = new string[] { "H", "T", "A fair coin", "P(heads) = ?" };
+        plane.TextPos = new float[][]
         {
             new float[] { 6.8f, 5f, 7, 23 },
             new float[] { 9.2f, 5f, 7, 23 },
@@ -232,7 +232,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Option index 0, "1/2", is the correct answer. The two feedback strings both count one
         // favourable outcome out of two.
         return LessonStageData.AlGraphChoice(
-            lbl, w, r, pl,
+            eyebrow, question, body, plane,
             new string[] { "1/2", "1/4", "2/1" },
             0,
             "One favorable outcome (heads) out of two total possibilities.",
@@ -246,45 +246,45 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Prob9_5_7()
     {
-        string lbl = "PRACTICE 5 OF 5";
-        string w = "Theoretical probability is calculated using:";
-        string r = "";
-        AlgPlaneSpec pl = new AlgPlaneSpec();
-        pl.XMin = 0f;
-        pl.XMax = 16f;
-        pl.YMin = 0f;
-        pl.YMax = 10f;
-        pl.Width = 520f;
-        pl.Height = 325f;
-        pl.Zoom = 1.35f;
-        pl.Geo = true;
+        string eyebrow = "PRACTICE 5 OF 5";
+        string question = "Theoretical probability is calculated using:";
+        string body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
         // This frame and its fill share the corners (2, 2.4) and (14, 7.4). The formula text at y
         // 6.4 and 4.9 sits inside it, and the caption at y 8.4 sits above it.
-        pl.Segments = new float[][]
+        plane.Segments = new float[][]
         {
             new float[] { 2f, 2.4f, 14f, 2.4f, 2, 0, 0, 0, 0, 0 },
             new float[] { 14f, 2.4f, 14f, 7.4f, 2, 0, 0, 0, 0, 0 },
             new float[] { 14f, 7.4f, 2f, 7.4f, 2, 0, 0, 0, 0, 0 },
             new float[] { 2f, 7.4f, 2f, 2.4f, 2, 0, 0, 0, 0, 0 },
         };
-        pl.Polys = new float[][]
+        plane.Polys = new float[][]
         {
             new float[] { 2f, 0.1f, 2f, 2.4f, 14f, 2.4f, 14f, 7.4f, 2f, 7.4f },
         };
-        pl.TextValues = new string[]
+        plane.TextValues = new string[]
         {
             "theoretical probability =",
             "favorable outcomes ÷ total outcomes",
             "Worked out before any trials",
         };
-        pl.TextPos = new float[][]
+        plane.TextPos = new float[][]
         {
             new float[] { 8f, 6.4f, 2, 22 },
             new float[] { 8f, 4.9f, 7, 18 },
             new float[] { 8f, 8.4f, 2, 15 },
         };
         return LessonStageData.AlGraphChoice(
-            lbl, w, r, pl,
+            eyebrow, question, body, plane,
             new string[] { "What's possible, before running any trials", "Only actual trial results", "A guess with no math" },
             0,
             "Theoretical probability comes from the possible outcomes, not from running trials.",
@@ -316,22 +316,22 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Prob9_6_2()
     {
-        string lbl = "CHECK";
-        string w = "A spinner shows Red 0.5, Blue 0.3, Green 0.4. What is wrong?";
-        string r = "";
-        AlgPlaneSpec pl = new AlgPlaneSpec();
-        pl.XMin = 0f;
-        pl.XMax = 16f;
-        pl.YMin = 0f;
-        pl.YMax = 10f;
-        pl.Width = 520f;
-        pl.Height = 325f;
-        pl.Zoom = 1.35f;
-        pl.Geo = true;
+        string eyebrow = "CHECK";
+        string question = "A spinner shows Red 0.5, Blue 0.3, Green 0.4. What is wrong?";
+        string body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
         // The three radial segments must end exactly on the wedge boundaries in Polys, at (6,
         // 8.5), (7.75, 1.97) and (2.97, 3.25). If a slice value changes, these endpoints and the
         // matching arc points both need recomputing.
-        pl.Segments = new float[][]
+        plane.Segments = new float[][]
         {
             new float[] { 6f, 5f, 6f, 8.5f, 0, 0, 0, 0, 0, 0 },
             new float[] { 6f, 5f, 7.75f, 1.97f, 1, 0, 0, 0, 0, 0 },
@@ -354,7 +354,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // 1.97). Blue 0.3/1.2 is 90°, ending at (2.97, 3.25). Green 0.4/1.2 is 120°, returning to
         // the top at (6, 8.5). Each entry lists two leading values and then x,y pairs, starting
         // from the centre (6, 5) on a radius of 3.5.
-        pl.Polys = new float[][]
+        plane.Polys = new float[][]
         {
             new float[]
             {
@@ -428,8 +428,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The circle shares its centre (6, 5) and radius 3.5 with the wedge arcs, so it outlines
         // the spinner's edge.
-        pl.Circles = new float[][] { new float[] { 6f, 5f, 3.5f, 6 } };
-        pl.TextValues = new string[]
+        plane.Circles = new float[][] { new float[] { 6f, 5f, 3.5f, 6 } };
+        plane.TextValues = new string[]
         {
             "0.5",
             "0.3",
@@ -442,7 +442,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // TextPos runs parallel to TextValues, one entry per string, so both arrays hold seven
         // items. The first three labels sit inside their own wedges, the next three beside the
         // legend swatches at x 11 to 11.6, and the last below the spinner.
-        pl.TextPos = new float[][]
+        plane.TextPos = new float[][]
         {
             new float[] { 8.1f, 5.56f, 7, 15 },
             new float[] { 5.44f, 2.9f, 7, 15 },
@@ -455,7 +455,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Option index 0 is the correct answer. The feedback arithmetic, 0.5 + 0.3 + 0.4 = 1.2,
         // must stay consistent with the slice values in the prompt and the labels.
         return LessonStageData.AlGraphChoice(
-            lbl, w, r, pl,
+            eyebrow, question, body, plane,
             new string[] { "The probabilities add up to more than 1", "Nothing, it's valid", "There are too many colors" },
             0,
             "0.5 + 0.3 + 0.4 = 1.2, which is more than a whole — that is not a valid model.",
@@ -464,21 +464,21 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private static LessonStageData Prob9_6_3()
     {
-        string lbl = "PRACTICE 1 OF 5";
-        string w = "A spinner has Red 0.4 and Blue 0.6, with no other colors. Is this a valid probability model?";
-        string r = "";
-        AlgPlaneSpec pl = new AlgPlaneSpec();
-        pl.XMin = 0f;
-        pl.XMax = 16f;
-        pl.YMin = 0f;
-        pl.YMax = 10f;
-        pl.Width = 520f;
-        pl.Height = 325f;
-        pl.Zoom = 1.35f;
-        pl.Geo = true;
+        string eyebrow = "PRACTICE 1 OF 5";
+        string question = "A spinner has Red 0.4 and Blue 0.6, with no other colors. Is this a valid probability model?";
+        string body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec();
+        plane.XMin = 0f;
+        plane.XMax = 16f;
+        plane.YMin = 0f;
+        plane.YMax = 10f;
+        plane.Width = 520f;
+        plane.Height = 325f;
+        plane.Zoom = 1.35f;
+        plane.Geo = true;
         // The red/blue boundary at (8.06, 2.17) must match the shared vertex of the two wedges in
         // Polys. There is no third radius because only two slices exist.
-        pl.Segments = new float[][]
+        plane.Segments = new float[][]
         {
             new float[] { 6f, 5f, 6f, 8.5f, 0, 0, 0, 0, 0, 0 },
             new float[] { 6f, 5f, 8.06f, 2.17f, 1, 0, 0, 0, 0, 0 },
@@ -493,7 +493,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The slices are scaled here too, but this model is valid. Red 0.4 covers 144° from the
         // top, clockwise to (8.06, 2.17), and Blue 0.6 covers the remaining 216° back to (6, 8.5).
-        pl.Polys = new float[][]
+        plane.Polys = new float[][]
         {
             new float[]
             {
@@ -556,8 +556,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 1f, 0.6f, 11f, 5.9f, 11.6f, 5.9f, 11.6f, 6.5f, 11f, 6.5f },
             new float[] { 2f, 0.95f, 6f, 8.8f, 5.5f, 9.6f, 6.5f, 9.6f },
         };
-        pl.Circles = new float[][] { new float[] { 6f, 5f, 3.5f, 6 } };
-        pl.TextValues = new string[]
+        plane.Circles = new float[][] { new float[] { 6f, 5f, 3.5f, 6 } };
+        plane.TextValues = new string[]
         {
             "0.4",
             "0.6",
@@ -567,7 +567,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // This is parallel to the five TextValues. The two legend labels line up with the two
         // swatch rows at y 7.1–7.7 and 5.9–6.5.
-        pl.TextPos = new float[][]
+        plane.TextPos = new float[][]
         {
             new float[] { 8.06f, 5.67f, 7, 15 },
             new float[] { 3.94f, 4.33f, 7, 15 },
@@ -577,7 +577,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Option index 0 is the correct answer, since 0.4 + 0.6 = 1.
         return LessonStageData.AlGraphChoice(
-            lbl, w, r, pl,
+            eyebrow, question, body, plane,
             new string[] { "Yes, they add to 1", "No, it needs a third color", "No, the values are too high" },
             0,
             "0.4 + 0.6 = 1, a valid probability model.",

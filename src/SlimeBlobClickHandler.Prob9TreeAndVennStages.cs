@@ -15,10 +15,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string topBadge = "PRACTICE 2 OF 5";
         string instruction = "How many total paths does a two-flip coin tree have?";
-        string hint = "";
+        string body = "";
         // Every entry in TextValues is placed by the TextPos entry at the same index, so both
         // arrays must keep the same length and order. Here that is 9 labels and 9 positions.
-        AlgPlaneSpec ps = new AlgPlaneSpec
+        AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f,
             Geo = true,
@@ -41,7 +41,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The 0 after the options belongs with the option list. The first explanation text
         // describes the first option, so reordering the options means moving that index and the
         // texts with it.
-        return LessonStageData.AlGraphChoice(topBadge, instruction, hint, ps, new[] { "4", "2", "8" }, 0,
+        return LessonStageData.AlGraphChoice(topBadge, instruction, body, plane, new[] { "4", "2", "8" }, 0,
             "2 branches at each of 2 levels gives 2 × 2 = 4 paths.",
             "Multiply the number of branches at each level.");
     }
@@ -54,8 +54,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string topBadge = "PRACTICE 3 OF 5";
         string instruction = "On a tree diagram, what do you do to find the probability of a full path?";
-        string hint = "";
-        AlgPlaneSpec ps = new AlgPlaneSpec
+        string body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f,
             Geo = true,
@@ -75,7 +75,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new[] {6.7f,7.2f,7f,16f}, new[] {3.8f,6.6f,2f,13f}, new[] {12.4f,6.3f,2f,14f}, new[] {12.4f,8.1f,7f,14f}, new[] {8f,9.4f,2f,15f}
             }
         };
-        return LessonStageData.AlGraphChoice(topBadge, instruction, hint, ps, new[] { "Multiply the probabilities along the branches", "Add the probabilities along the branches", "Subtract them" }, 0,
+        return LessonStageData.AlGraphChoice(topBadge, instruction, body, plane, new[] { "Multiply the probabilities along the branches", "Add the probabilities along the branches", "Subtract them" }, 0,
             "Multiplying along the path gives the probability of that exact sequence.",
             "Tree diagram paths are combined by multiplication, not addition.");
     }
@@ -84,10 +84,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string topBadge = "PRACTICE 4 OF 5";
         string instruction = "A tree diagram for a coin then a die has how many branches at the second level, per first-level branch?";
-        string hint = "";
+        string body = "";
         // The second level lists three leaves under each coin side, at y offsets -0.9, 0 and +0.9
         // from the parent.
-        AlgPlaneSpec ps = new AlgPlaneSpec
+        AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f,
             Geo = true,
@@ -110,7 +110,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new[] {12.4f,7.2f,7f,14f}, new[] {12.4f,8.1f,7f,14f}, new[] {8f,9.4f,2f,15f}
             }
         };
-        return LessonStageData.AlGraphChoice(topBadge, instruction, hint, ps, new[] { "6", "2", "12" }, 0,
+        return LessonStageData.AlGraphChoice(topBadge, instruction, body, plane, new[] { "6", "2", "12" }, 0,
             "A die has 6 outcomes, so each coin branch splits into 6 more.",
             "Think about how many faces a standard die has.");
     }
@@ -123,8 +123,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string topBadge = "PRACTICE 5 OF 5";
         string instruction = "For draws WITHOUT replacement, why does the tree change after the first draw?";
-        string hint = "";
-        AlgPlaneSpec ps = new AlgPlaneSpec
+        string body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f,
             Geo = true,
@@ -144,7 +144,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new[] {6.7f,7.2f,7f,16f}, new[] {3.8f,6.6f,2f,13f}, new[] {12.4f,6.3f,7f,14f}, new[] {12.4f,8.1f,7f,14f}, new[] {8f,9.4f,2f,15f}
             }
         };
-        return LessonStageData.AlGraphChoice(topBadge, instruction, hint, ps, new[] { "Because the remaining items are different than before", "Because trees always change randomly", "Because the second draw is always impossible" }, 0,
+        return LessonStageData.AlGraphChoice(topBadge, instruction, body, plane, new[] { "Because the remaining items are different than before", "Because trees always change randomly", "Because the second draw is always impossible" }, 0,
             "Removing an item changes what is left, so the second-level branches and probabilities shift.",
             "The tree changes specifically because the pool of remaining items is different.");
     }
@@ -171,8 +171,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string topBadge = "CHECK";
         string instruction = "Using A = Even, B = Greater than 5 for numbers 1–10, which numbers are in A∩B?";
-        string hint = "";
-        AlgPlaneSpec ps = new AlgPlaneSpec
+        string body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f,
             Geo = true,
@@ -186,7 +186,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The correct option must match the layout: 6, 8 and 10 are the labels drawn at x = 8, the
         // overlap.
-        return LessonStageData.AlGraphChoice(topBadge, instruction, hint, ps, new[] { "6, 8, 10", "2, 4", "7, 9" }, 0,
+        return LessonStageData.AlGraphChoice(topBadge, instruction, body, plane, new[] { "6, 8, 10", "2, 4", "7, 9" }, 0,
             "6, 8, and 10 are both even AND greater than 5.",
             "The intersection needs numbers that satisfy BOTH conditions at once.");
     }
@@ -199,8 +199,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string topBadge = "PRACTICE 1 OF 5";
         string instruction = "What does A∩B mean?";
-        string hint = "";
-        AlgPlaneSpec ps = new AlgPlaneSpec
+        string body = "";
+        AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f,
             Geo = true,
@@ -208,7 +208,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextValues = new[] { "A", "B", "A ∩ B", "The overlap of the circles" },
             TextPos = new[] { new[] {5.2f,8.6f,0f,18f}, new[] {10.8f,8.6f,1f,18f}, new[] {8f,6.4f,2f,18f}, new[] {8f,9.4f,2f,15f} }
         };
-        return LessonStageData.AlGraphChoice(topBadge, instruction, hint, ps, new[] { "Belongs to both A and B", "Belongs to A or B", "Belongs to neither" }, 0,
+        return LessonStageData.AlGraphChoice(topBadge, instruction, body, plane, new[] { "Belongs to both A and B", "Belongs to A or B", "Belongs to neither" }, 0,
             "The intersection is the overlap — belonging to both.",
             "That symbol specifically means belonging to both sets at once.");
     }
@@ -217,10 +217,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string topBadge = "PRACTICE 2 OF 5";
         string instruction = "What does A union B mean?";
-        string hint = "";
+        string body = "";
         // A only, the overlap and B only use the same x positions (5.3, 8, 10.7) as the sorted
         // numbers in Prob9_12_2.
-        AlgPlaneSpec ps = new AlgPlaneSpec
+        AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f,
             Geo = true,
@@ -231,7 +231,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 new[] {10.7f,6.4f,7f,18f}, new[] {8f,9.4f,2f,15f}
             }
         };
-        return LessonStageData.AlGraphChoice(topBadge, instruction, hint, ps, new[] { "Belongs to A, B, or both", "Belongs to both A and B only", "Belongs to neither" }, 0,
+        return LessonStageData.AlGraphChoice(topBadge, instruction, body, plane, new[] { "Belongs to A, B, or both", "Belongs to both A and B only", "Belongs to neither" }, 0,
             "The union covers everything in A, everything in B, and the overlap.",
             "Union is broader than intersection — it includes A, B, and the overlap.");
     }
@@ -240,10 +240,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string topBadge = "PRACTICE 3 OF 5";
         string instruction = "A = {2,4,6}, B = {4,6,8}. What is A∩B?";
-        string hint = "";
+        string body = "";
         // 4 and 6 are drawn at x = 8, inside both circles. 2 sits in A only and 8 sits in B only,
         // which matches A = {2,4,6} and B = {4,6,8}.
-        AlgPlaneSpec ps = new AlgPlaneSpec
+        AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f,
             Geo = true,
@@ -255,7 +255,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             }
         };
         // The answer {4,6} is exactly the pair of labels drawn in the overlap.
-        return LessonStageData.AlGraphChoice(topBadge, instruction, hint, ps, new[] { "{4,6}", "{2,4,6,8}", "{2,8}" }, 0,
+        return LessonStageData.AlGraphChoice(topBadge, instruction, body, plane, new[] { "{4,6}", "{2,4,6,8}", "{2,8}" }, 0,
             "4 and 6 appear in both sets.",
             "Find only the numbers that appear in BOTH lists.");
     }
@@ -264,10 +264,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string topBadge = "PRACTICE 4 OF 5";
         string instruction = "A = {2,4,6}, B = {4,6,8}. What is A union B?";
-        string hint = "";
+        string body = "";
         // This plane is identical to the one in Prob9_12_5, and only the question changes. If one
         // diagram is edited, edit the other to keep them the same.
-        AlgPlaneSpec ps = new AlgPlaneSpec
+        AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f,
             Geo = true,
@@ -280,7 +280,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // In the union, each shared element is listed once. Joining {2,4,6} and {4,6,8} gives four
         // elements, not six.
-        return LessonStageData.AlGraphChoice(topBadge, instruction, hint, ps, new[] { "{2,4,6,8}", "{4,6}", "{2,8}" }, 0,
+        return LessonStageData.AlGraphChoice(topBadge, instruction, body, plane, new[] { "{2,4,6,8}", "{4,6}", "{2,8}" }, 0,
             "The union combines everything from both sets, without repeating 4 and 6.",
             "Union includes everything from both sets combined.");
     }
@@ -289,9 +289,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         string topBadge = "PRACTICE 5 OF 5";
         string instruction = "If an object is in the overlap of two circles, what does that mean?";
-        string hint = "";
+        string body = "";
         // The single "obj" label is placed at (8, 6.4), inside the overlap, to match the question.
-        AlgPlaneSpec ps = new AlgPlaneSpec
+        AlgPlaneSpec plane = new AlgPlaneSpec
         {
             XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f,
             Geo = true,
@@ -299,7 +299,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             TextValues = new[] { "A", "B", "obj", "An object in the overlap" },
             TextPos = new[] { new[] {5.2f,8.6f,0f,18f}, new[] {10.8f,8.6f,1f,18f}, new[] {8f,6.4f,2f,18f}, new[] {8f,9.4f,2f,15f} }
         };
-        return LessonStageData.AlGraphChoice(topBadge, instruction, hint, ps, new[] { "It belongs to both events", "It belongs to neither event", "The diagram has an error" }, 0,
+        return LessonStageData.AlGraphChoice(topBadge, instruction, body, plane, new[] { "It belongs to both events", "It belongs to neither event", "The diagram has an error" }, 0,
             "The overlap region represents objects belonging to both events.",
             "An overlapping region is intentional — it shows shared membership.");
     }

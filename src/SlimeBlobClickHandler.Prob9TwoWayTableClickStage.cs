@@ -10,9 +10,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Prob9_13_1()
     {
-        var taskOpen = "TRY IT";
-        var introLine = "Click the right answer on the figure.";
-        var cont = "";
+        var eyebrow = "TRY IT";
+        var title = "Click the right answer on the figure.";
+        var body = "";
         // Every task rebuilds the same three-by-three table. Only the prompt, the hint and the
         // fourth argument differ, so a change to the figure must be made in all three copies or
         // the tasks will show different tables.
@@ -326,6 +326,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The task array is passed in the order written: Grade 8 Art, then Grade 7 Music, then
         // Grade 6 Soccer.
-        return LessonStageData.AlClickTasks(taskOpen, introLine, cont, tasks);
+        return LessonStageData.AlClickTasks(eyebrow, title, body, tasks);
     }
 }

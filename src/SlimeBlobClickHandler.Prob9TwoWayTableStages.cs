@@ -17,15 +17,13 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 	{
 		// This label appears as the stage heading. The practice stage below uses a counter label
 		// instead.
-		string name = "CHECK";
+		string eyebrow = "CHECK";
 		// The prompt repeats the whole table in words, including the hidden value 7, so it must be
 		// kept in step with TextValues by hand. The numbers agree with themselves: rows 8+5+2=15,
 		// 6+7+4=17 and 5+6+7=18; columns 8+6+5=19, 5+7+6=18 and 2+4+7=13; grand total
 		// 15+17+18=19+18+13=50.
-		string text = "Table (Soccer / Music / Art / Total): Grade 6: 8 / 5 / 2 / 15. Grade 7: 6 / 7 / 4 / 17. Grade 8: 5 / 6 / 7 / 18. Total: 19 / 18 / 13 / 50. How many Grade 8 students chose Art?";
-		// The empty help string is passed straight through to AlGraphChoice. The hint text is the
-		// last argument of that call instead.
-		string help = "";
+		string question = "Table (Soccer / Music / Art / Total): Grade 6: 8 / 5 / 2 / 15. Grade 7: 6 / 7 / 4 / 17. Grade 8: 5 / 6 / 7 / 18. Total: 19 / 18 / 13 / 50. How many Grade 8 students chose Art?";
+		string body = "";
 		// The grid spans x from 4.4 to 13.2 in four columns 2.2 wide, and y from 2.2 to 7.4 in
 		// four rows 1.3 tall. It sits inside a 0..16 by 0..10 plane. Each of the 16 cells is
 		// outlined by its own four segments, so inner edges are drawn twice, and the cells run top
@@ -1305,7 +1303,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 		// choices are the other Grade 8 cells (Soccer 5 and Music 6), so a learner who reads the
 		// right row but the wrong column gets caught. If the choices are reordered, the index must
 		// move with them. The feedback and hint strings must keep naming the same cell as the "?".
-		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(name, text, help, spec, new string[]
+		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[]
 		{
 			"7",
 			"6",
@@ -1322,13 +1320,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 	{
 		// The label counts practice stages out of 5. If stages are added or removed from the
 		// sequence, this text has to change with them.
-		string name = "PRACTICE 1 OF 5";
+		string eyebrow = "PRACTICE 1 OF 5";
 		// The prompt spells out the full table, including the grand total 50 that the grid hides.
 		// Any change to the table values needs the same change here and in TextValues.
-		string text = "Table (Soccer / Music / Art / Total): Grade 6: 8 / 5 / 2 / 15. Grade 7: 6 / 7 / 4 / 17. Grade 8: 5 / 6 / 7 / 18. Total: 19 / 18 / 13 / 50. How many students were surveyed in total?";
-		// The help string is empty here just as in the check stage. The hint is passed as the last
-		// argument to AlGraphChoice.
-		string help = "";
+		string question = "Table (Soccer / Music / Art / Total): Grade 6: 8 / 5 / 2 / 15. Grade 7: 6 / 7 / 4 / 17. Grade 8: 5 / 6 / 7 / 18. Total: 19 / 18 / 13 / 50. How many students were surveyed in total?";
+		string body = "";
 		// The geometry matches the check stage cell for cell, so both stages draw an identical
 		// grid. Only TextValues and TextPos differ. The "?" now sits at index 23, the bottom-right
 		// cell at (12.1, 2.85), and that entry takes 2 as its third value. The Grade 8 / Art entry
@@ -2601,7 +2597,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 		// (15+17+18) or the column totals (19+18+13). The wrong choices, 18 and 19, are other
 		// totals from the same table, so they test whether the learner picks the corner cell or
 		// just a total next to it.
-		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(name, text, help, spec, new string[]
+		return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, spec, new string[]
 		{
 			"50",
 			"18",
