@@ -229,7 +229,7 @@ public static class AchievementManager
         // The rank is recomputed from the lesson and problem counts rather than read from storage.
         string currentRank = GetRank(lessonsCompleted, problemsSolved);
         // This is a derived value, not a stored count: 4 completed lessons gives 12.
-        int subjectsCompleted = lessonsCompleted * 3;
+        int conceptsLearned = lessonsCompleted * 3;
 
         // Lesson achievements (25)
         TryUnlock("lesson_1", lessonsCompleted >= 1);
@@ -247,10 +247,10 @@ public static class AchievementManager
         TryUnlock("subject_measurement", GetSubjectLessons("measurement") >= 7);
         TryUnlock("subject_data", GetSubjectLessons("data-and-probability") >= 7);
         TryUnlock("subject_integers", GetSubjectLessons("integers-and-number-theory") >= 7);
-        TryUnlock("concepts_10", subjectsCompleted >= 10);
-        TryUnlock("concepts_25", subjectsCompleted >= 25);
-        TryUnlock("concepts_50", subjectsCompleted >= 50);
-        TryUnlock("concepts_100", subjectsCompleted >= 100);
+        TryUnlock("concepts_10", conceptsLearned >= 10);
+        TryUnlock("concepts_25", conceptsLearned >= 25);
+        TryUnlock("concepts_50", conceptsLearned >= 50);
+        TryUnlock("concepts_100", conceptsLearned >= 100);
         // Only these three subjects are required here.
         TryUnlock("complete_every_subject",
             GetSubjectLessons("numbers-and-operations") >= 7

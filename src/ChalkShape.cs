@@ -18,18 +18,18 @@ public class ChalkShape : MaskableGraphic {
     protected override void OnPopulateMesh(VertexHelper vh) {
         vh.Clear();
         Rect r = GetPixelAdjustedRect();
-        Vector2 tl = new Vector2(r.xMin, r.yMin),
-                tr = new Vector2(r.xMax - slant, r.yMin),
-                br = new Vector2(r.xMax - insetR, r.yMax),
-                bl = new Vector2(r.xMin + insetL + slant, r.yMax);
+        Vector2 bl = new Vector2(r.xMin, r.yMin),
+                br = new Vector2(r.xMax - slant, r.yMin),
+                tr = new Vector2(r.xMax - insetR, r.yMax),
+                tl = new Vector2(r.xMin + insetL + slant, r.yMax);
         UIVertex v = UIVertex.simpleVert;
         v.color = color;
-        // Vertex order tl, bl, br, tr makes triangles 0-1-2 and 2-3-0 cover the trapezoid without
+        // Vertex order bl, tl, tr, br makes triangles 0-1-2 and 2-3-0 cover the trapezoid without
         // overlap.
-        v.position = tl; vh.AddVert(v);
         v.position = bl; vh.AddVert(v);
-        v.position = br; vh.AddVert(v);
+        v.position = tl; vh.AddVert(v);
         v.position = tr; vh.AddVert(v);
+        v.position = br; vh.AddVert(v);
         vh.AddTriangle(0, 1, 2);
         vh.AddTriangle(2, 3, 0);
     }

@@ -103,7 +103,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             float h = gaps[Mathf.Clamp(sliderValue, 0, 6)];
             // This value is passed as the secant's slope, not as a point, since the clip call
             // takes a point and a slope.
-            float xb = 2f + h;
+            float secantSlope = 2f + h;
             sliderText = "h = " + AdvNum(h);
 
             AdvFrame ft = AdvMakeFrame(2.6f, 1.2f, -0.5f, -1f, 2.3f, 0.75f);
@@ -114,7 +114,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             AdvLineClip(ft, 1f, 1f, 2f, -0.5f, 3.4f, -0.9f, 9.6f, out Vector2 ta, out Vector2 tb);
             GeoSeg(ta, tb, 4, true, false, false);
             // the secant through (1,1) and (1+h, ...)
-            AdvLineClip(ft, 1f, 1f, xb, -0.4f, 3.4f, -0.9f, 9.6f, out Vector2 sa, out Vector2 sb);
+            AdvLineClip(ft, 1f, 1f, secantSlope, -0.4f, 3.4f, -0.9f, 9.6f, out Vector2 sa, out Vector2 sb);
             GeoSeg(sa, sb, 0, false, false, false);
 
             GeoDot(ft.P(1f, 1f).x, ft.P(1f, 1f).y, 5);
@@ -525,40 +525,40 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     private bool GeoModePascal(LessonStageData s, int sliderValue, int sliderValue2, float[] reqs, ref string status, ref string sliderA, ref string sliderB)
     {
-        int rows = Mathf.Clamp(sliderValue, 0, 5);
+        int n = Mathf.Clamp(sliderValue, 0, 5);
         // The position is clamped to the chosen row, so k never exceeds n and the cursor always
         // sits on a shown number.
-        int row = Mathf.Clamp(sliderValue2, 0, rows);
-        sliderA = "Row n = " + rows;
-        sliderB = "Position k = " + row;
+        int k = Mathf.Clamp(sliderValue2, 0, n);
+        sliderA = "Row n = " + n;
+        sliderB = "Position k = " + k;
         // the triangle: row n holds C(n,0) … C(n,n), numbers are counted left to right
         float dxs = 1.7f, dys = 1.35f;                   // the isoceles grid
         System.Func<int, int, Vector2> Pos = (r, c) =>
             new Vector2(8f + (c - r / 2f) * dxs, 8.7f - r * dys);
         // the current row, lit as a strip behind its numbers
-        Vector2 rowL = Pos(rows, 0), rowR = Pos(rows, rows);
+        Vector2 rowL = Pos(n, 0), rowR = Pos(n, n);
         GeoRect(rowL.x - 0.75f, rowL.y - 0.55f, rowR.x + 0.75f, rowL.y + 0.55f, 1, 0.25f, 1);
         for (int r = 0; r <= 5; r++)
             for (int c = 0; c <= r; c++)
             {
-                bool hot = (r == rows && c == row);
+                bool hot = (r == n && c == k);
                 Vector2 pos = Pos(r, c);
                 GeoText(pos.x, pos.y, AdvChoose(r, c).ToString(), hot ? 2 : 7, hot ? 26f : 18f);
             }
         // the two numbers feeding the one under the cursor
-        if (rows > 0)
+        if (n > 0)
         {
             // The left parent exists only when k > 0 and the right parent only when k < n; these
             // are the two slanting sides whose values stay 1.
-            if (row > 0) GeoSeg(Pos(rows, row) + new Vector2(-0.15f, 0.4f),
-                                Pos(rows - 1, row - 1) + new Vector2(0.15f, -0.4f), 2, true, false, false);
-            if (row < rows) GeoSeg(Pos(rows, row) + new Vector2(0.15f, 0.4f),
-                                   Pos(rows - 1, row) + new Vector2(-0.15f, -0.4f), 2, true, false, false);
+            if (k > 0) GeoSeg(Pos(n, k) + new Vector2(-0.15f, 0.4f),
+                                Pos(n - 1, k - 1) + new Vector2(0.15f, -0.4f), 2, true, false, false);
+            if (k < n) GeoSeg(Pos(n, k) + new Vector2(0.15f, 0.4f),
+                                   Pos(n - 1, k) + new Vector2(-0.15f, -0.4f), 2, true, false, false);
         }
-        GeoText(1.5f, rowL.y, "row " + rows, 1, 15f);
-        int value = AdvChoose(rows, row);
-        status = "Row " + rows + ", position " + row + ": C(" + rows + ", " + row + ") = " + value
+        GeoText(1.5f, rowL.y, "row " + n, 1, 15f);
+        int value = AdvChoose(n, k);
+        status = "Row " + n + ", position " + k + ": C(" + n + ", " + k + ") = " + value
                  + "   — the sum of the two numbers above it";
-        return rows == Mathf.RoundToInt(reqs[0]) && row == Mathf.RoundToInt(reqs[1]);
+        return n == Mathf.RoundToInt(reqs[0]) && k == Mathf.RoundToInt(reqs[1]);
     }
 }

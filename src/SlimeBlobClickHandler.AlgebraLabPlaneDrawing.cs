@@ -183,11 +183,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             return segment;
         }
         // Quadratic: parabolas run the width of the plane in up to 24 chord segments.
-        float aT = line[1], bT = line[2], c = line[3];
-        float previousX = spec.XMin, previousY = aT * previousX * previousX + bT * previousX + c;
+        float a = line[1], b = line[2], c = line[3];
+        float previousX = spec.XMin, previousY = a * previousX * previousX + b * previousX + c;
         for (int step = 1; step <= 24 && segment < algSegs.Count; step++)
         {
-            float x = spec.XMin + (spec.XMax - spec.XMin) * step / 24f, y = aT * x * x + bT * x + c;
+            float x = spec.XMin + (spec.XMax - spec.XMin) * step / 24f, y = a * x * x + b * x + c;
             // A chord is drawn only when both ends are inside the y range. Arcs leaving the plane
             // are dropped, not cut at the edge, so near the border a gap of up to one step
             // (width/24) appears.

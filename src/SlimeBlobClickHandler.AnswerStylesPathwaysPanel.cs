@@ -51,13 +51,13 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The tile row builds exactly three tiles, so tiles are only offered when there are two or
         // three choices.
         bool threeChoice = choices.Length <= 3;
-        // A correct answer of at most two characters with no letter or digit counts as wordLike.
+        // A correct answer of at most two characters with no letter or digit counts as symbolOnly.
         // It shuts out the yes/no style below.
-        bool wordLike = correct.Length <= 2 && !Regex.IsMatch(correct, @"[A-Za-z0-9]");
+        bool symbolOnly = correct.Length <= 2 && !Regex.IsMatch(correct, @"[A-Za-z0-9]");
         foreach (string c in choices)
             if (c == null || c.Length > 40) threeChoice = false;
         bool numeric = NumericAnswerPattern.IsMatch(correct.Trim());
-        bool shortEnough = correct.Length <= 70 && !wordLike;
+        bool shortEnough = correct.Length <= 70 && !symbolOnly;
 
         var candidates = new List<int>();
         candidates.Add(0); candidates.Add(0); // default 4 buttons gets double weight
@@ -333,10 +333,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         LessonStageData stage = currentLessonStages[currentStageIndex];
         // A truthful reply about the candidate counts as correct. For example, saying No to a
         // wrong candidate is correct, while saying Yes to it grades as some wrong choice.
-        bool trueYes = saidYes == answerCandidateIsCorrect;
+        bool answeredTruthfully = saidYes == answerCandidateIsCorrect;
         // The wrong index is drawn at random, so the shown feedback may point to a different wrong
         // choice than the candidate on screen.
-        int original = trueYes ? stage.CorrectIndex : AnswerRandomWrongOriginal(stage.CorrectIndex, stage.Choices.Length);
+        int original = answeredTruthfully ? stage.CorrectIndex : AnswerRandomWrongOriginal(stage.CorrectIndex, stage.Choices.Length);
         // Grading works on display slots, so the original choice index is mapped back to its slot
         // first.
         int slot = AnswerSlotForOriginal(original);

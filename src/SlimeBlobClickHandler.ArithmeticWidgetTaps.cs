@@ -115,24 +115,24 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             // -1.
             for (int i = 1; i <= upper && lcm < 0; i++)
             {
-                int mo = target * i;
-                for (int j = 1; j <= upper; j++) if (lower * j == mo) { lcm = mo; break; }
+                int multiple = target * i;
+                for (int j = 1; j <= upper; j++) if (lower * j == multiple) { lcm = multiple; break; }
             }
             if (value != lcm) return;
 
             buttons[index].interactable = false;
             images[index].color = new Color(OuzoGreen.r, OuzoGreen.g, OuzoGreen.b, 0.35f);
-            var bs = isRowA ? lessonRedTwoRowButtonsB : lessonRedTwoRowButtonsA;
-            var iss = isRowA ? lessonRedTwoRowImagesB : lessonRedTwoRowImagesA;
-            var ls = isRowA ? lessonRedTwoRowLabelsB : lessonRedTwoRowLabelsA;
-            for (int i = 0; i < ls.Count; i++)
+            var other = isRowA ? lessonRedTwoRowButtonsB : lessonRedTwoRowButtonsA;
+            var otherImg = isRowA ? lessonRedTwoRowImagesB : lessonRedTwoRowImagesA;
+            var otherLbl = isRowA ? lessonRedTwoRowLabelsB : lessonRedTwoRowLabelsA;
+            for (int i = 0; i < otherLbl.Count; i++)
             {
                 // Unlike the factor branch, this loop marks every active matching tile, whether or
                 // not it is still interactable.
-                if (bs[i].gameObject.activeSelf && int.Parse(ls[i].text) == value)
+                if (other[i].gameObject.activeSelf && int.Parse(otherLbl[i].text) == value)
                 {
-                    bs[i].interactable = false;
-                    iss[i].color = new Color(OuzoGreen.r, OuzoGreen.g, OuzoGreen.b, 0.35f);
+                    other[i].interactable = false;
+                    otherImg[i].color = new Color(OuzoGreen.r, OuzoGreen.g, OuzoGreen.b, 0.35f);
                 }
             }
             lessonRedInteractiveReadoutLabel.text = "LCM = " + lcm;
@@ -366,7 +366,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         int divisor = Mathf.Max(1, stage.WidgetLower);
 
         // For example, 14 items with divisor 4 gives a share of 3 per box and a remainder of 2.
-        int loop = items / divisor;
+        int share = items / divisor;
         int remainder = items % divisor;
 
         // First box (counting from 0) that hasn't reached its quota yet
@@ -376,7 +376,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // completion.
         for (int b = 0; b < divisor; b++)
         {
-            if (divisionBoxFillCounts[b] < loop) { targetBox = b; break; }
+            if (divisionBoxFillCounts[b] < share) { targetBox = b; break; }
         }
         if (targetBox >= 0)
         {
@@ -396,8 +396,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         if (divisionPlacedCount < items) return;
 
         lessonRedInteractiveReadoutLabel.text = remainder == 0
-            ? items + " ÷ " + divisor + " = " + loop
-            : items + " ÷ " + divisor + " = " + loop + " R" + remainder;
+            ? items + " ÷ " + divisor + " = " + share
+            : items + " ÷ " + divisor + " = " + share + " R" + remainder;
         lessonRedInteractiveReadoutLabel.color = OuzoGreen;
         currentStageAnsweredCorrectly = true;
         lessonRedContinueButton.interactable = true;

@@ -17,14 +17,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         var task = new string[] { "TRY IT" };
         var s1 = new string[] { "Click the right answer on the figure." };
         var ex = new string[] { "" };
-        // The same height value is passed as the first argument to AlTask below.
-        const int taskGeoH = 12;
+        // The task kind, passed as the first argument to AlTask below.
+        const int clickKind = 12;
         // On this axis each labelled step of 10 is 1.5 units apart, starting with 0 at x=2. The
         // six clustered dots at x≈5.0–5.45 read as about 20–23. The lone dot at 12.5 sits on the
         // 70 tick, so it is the outlier the prompt asks for. Moving either the dots or the ticks
         // changes which value looks out of place.
         var tasks = new AlgClickTask[] { AlTask(
-taskGeoH,
+clickKind,
 "Click the outlier — the dot far away from the others.",
 "Look for the value that sits far from the rest of the group.",
 6f,

@@ -157,16 +157,16 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
         string body = "";
         SlimeBlobClickHandler.AlgClickTask[] tasks = new SlimeBlobClickHandler.AlgClickTask[1];
         int task_index = 0;
-        // The correct target is chosen by this index, so adding, removing or reordering drawn
-        // elements can change what index 11 points to.
-        int answer_idx = 11;
-        string wrong1 = "Click the survey question that will actually answer the goal.";
-        string wrong2 = "That question doesn't ask how students travel to school.";
-        // Both radii are 1 plane unit. At 32.5 pixels per unit that is about 32.5 pixels before
-        // zoom. A zero delay means no wait is added.
-        float click_r = 1f;
-        float go_r = 1f;
-        float go_delay = 0f;
+        // Kind 11 is a tap inside a polygon: the task counts a click inside the polygon that
+        // targetPoly names.
+        int taskKind = 11;
+        string taskPrompt = "Click the survey question that will actually answer the goal.";
+        string wrongMsg = "That question doesn't ask how students travel to school.";
+        // For kind 11, A is the index of the target polygon and B how many polygons from there
+        // count; C is not read.
+        float targetPoly = 1f;
+        float polyCount = 1f;
+        float unusedC = 0f;
         SlimeBlobClickHandler.AlgPlaneSpec alg = new SlimeBlobClickHandler.AlgPlaneSpec();
         alg.XMin = 0f;
         alg.XMax = 16f;
@@ -219,7 +219,7 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
         };
         // The task must be stored before the stage is built, because AlClickTasks takes the filled
         // array.
-        tasks[task_index] = AlTask(answer_idx, wrong1, wrong2, click_r, go_r, go_delay, alg);
+        tasks[task_index] = AlTask(taskKind, taskPrompt, wrongMsg, targetPoly, polyCount, unusedC, alg);
         return SlimeBlobClickHandler.LessonStageData.AlClickTasks(stageLabel, prompt, body, tasks);
     }
     /// <summary>

@@ -232,13 +232,13 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         for (int i = 0; i < 3; i++)
         {
             float left = 3.4f + i * groupWidth;
-            float right = left + barWidth / 2f;
-            float nextLeft = left + groupWidth - barWidth / 2f;
+            float barLeft = left + barWidth / 2f;
+            float barRight = left + groupWidth - barWidth / 2f;
             // Counts are scaled against a maximum of 4, so the tallest bar fills the full 6.4
             // height.
             float height = 1.8f + 6.4f * counts[i] / 4f;
 #pragma warning disable S4158
-            GeoRect(right, 1.8f, nextLeft, height, a == 0 ? 1 : 0, 0.45f, a == 0 ? 1 : 0);
+            GeoRect(barLeft, 1.8f, barRight, height, a == 0 ? 1 : 0, 0.45f, a == 0 ? 1 : 0);
 #pragma warning restore S4158
             GeoText(left + groupWidth / 2f, 1.2f, labels[i], 7, 15f);
         }
@@ -409,7 +409,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             GeoText(9f, 7.2f, "Leaves", 6, 16f);
             GeoSeg(new Vector2(6.2f, 6.9f), new Vector2(6.2f, 3.2f), 7, false, false, false);
             GeoSeg(new Vector2(3.5f, 6.7f), new Vector2(12f, 6.7f), 6, false, false, false);
-            string lead2 = "", lead3 = "";
+            string leaves2 = "", leaves3 = "";
             for (int i = 0; i < a; i++)
             {
                 // Every score is in the 20s or 30s, so only stems 2 and 3 are needed.
@@ -417,22 +417,22 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 {
                     // Leaves are joined by two spaces. The text position below is shifted by the
                     // string length so the row grows to the right as leaves are added.
-                    lead2 += (lead2 == "" ? "" : "  ") + scores[i] % 10;
+                    leaves2 += (leaves2 == "" ? "" : "  ") + scores[i] % 10;
                 }
                 else
                 {
-                    lead3 += (lead3 == "" ? "" : "  ") + scores[i] % 10;
+                    leaves3 += (leaves3 == "" ? "" : "  ") + scores[i] % 10;
                 }
             }
             GeoText(5f, 5.6f, "2", 7, 22f);
             GeoText(5f, 4.2f, "3", 7, 22f);
-            if (lead2 != "")
+            if (leaves2 != "")
             {
-                GeoText(6.8f + lead2.Length * 0.17f, 5.6f, lead2, 2, 22f);
+                GeoText(6.8f + leaves2.Length * 0.17f, 5.6f, leaves2, 2, 22f);
             }
-            if (lead3 != "")
+            if (leaves3 != "")
             {
-                GeoText(6.8f + lead3.Length * 0.17f, 4.2f, lead3, 2, 22f);
+                GeoText(6.8f + leaves3.Length * 0.17f, 4.2f, leaves3, 2, 22f);
             }
             status =
                 a == 0
@@ -497,10 +497,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 float x = 3.4f + i * 2.3f;
                 // Each round removes one value from each end. After round a, indices below a and
                 // at or above 5 − a are crossed out. At a = 2 only index 2, the median, remains.
-                bool existing = i < a || i >= 5 - a;
-                bool fresh = a == 2 && i == 2;
-                GeoRect(x - 0.8f, 4.2f, x + 0.8f, 5.8f, fresh ? 2 : existing ? 6 : 1, existing ? 0.1f : 0.45f, fresh ? 2 : existing ? 6 : 1);
-                GeoText(x, 5f, scores[i], existing ? 6 : 7, 22f);
+                bool removed = i < a || i >= 5 - a;
+                bool isMedian = a == 2 && i == 2;
+                GeoRect(x - 0.8f, 4.2f, x + 0.8f, 5.8f, isMedian ? 2 : removed ? 6 : 1, removed ? 0.1f : 0.45f, isMedian ? 2 : removed ? 6 : 1);
+                GeoText(x, 5f, scores[i], removed ? 6 : 7, 22f);
             }
             GeoText(8f, 8.2f, "Data in order: 2, 3, 5, 8, 9", 2, 16f);
             status = a < 2 ? "Remove the smallest and largest remaining values…" : "Only 5 is left — the median is 5!";
@@ -653,7 +653,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 break;
             case 4: // Bag of marbles
             {
-                bool replace = Mathf.RoundToInt(algSliderA.value) == 1;
+                bool keepOut = Mathf.RoundToInt(algSliderA.value) == 1;
                 int red = geoState[2],
                     green = geoState[3];
                 // An empty bag is refilled to the starting 3 red and 2 green before drawing.
@@ -668,8 +668,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 geoState[4] = isRed ? 1 : 0;
                 // The slider value chooses which counter records the draw: geoState[7] or
                 // geoState[8].
-                geoState[7 + (replace ? 1 : 0)]++;
-                if (replace)
+                geoState[7 + (keepOut ? 1 : 0)]++;
+                if (keepOut)
                 {
                     if (isRed)
                     {

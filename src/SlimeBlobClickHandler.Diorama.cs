@@ -450,10 +450,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 lessonRedOrdererPoolOutlines[i].effectColor = OuzoBorderBright;
                 if (show)
                 {
-                    int sorted = values[i];
+                    int value = values[i];
                     // Positive values show an explicit plus sign, negatives already carry their
                     // minus sign, and zero is shown bare.
-                    lessonRedOrdererPoolLabels[i].text = (sorted > 0 ? "+" : "") + sorted;
+                    lessonRedOrdererPoolLabels[i].text = (value > 0 ? "+" : "") + value;
                 }
             }
             // The sorter drops values into portals, so the orderer slot labels are hidden.

@@ -57,13 +57,13 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 break;
 
             case 6: // click on the line named by index A
-                float[] beam = t.Plane.Lines[Mathf.RoundToInt(t.A)];
+                float[] line = t.Plane.Lines[Mathf.RoundToInt(t.A)];
                 // Lines are rows of floats; a first value of 3 marks a vertical line whose x sits
                 // in slot 1, since a vertical line has no slope to test against.
-                if (Mathf.RoundToInt(beam[0]) == 3)
-                    correct = Mathf.Abs(gx - beam[1]) < 0.5f; // a wall: x = constant
+                if (Mathf.RoundToInt(line[0]) == 3)
+                    correct = Mathf.Abs(gx - line[1]) < 0.5f; // a wall: x = constant
                 else
-                    correct = Mathf.Abs(gy - (beam[1] * gx + beam[2])) / Mathf.Sqrt(1f + beam[1] * beam[1]) < 0.5f;
+                    correct = Mathf.Abs(gy - (line[1] * gx + line[2])) / Mathf.Sqrt(1f + line[1] * line[1]) < 0.5f;
                 break;
 
             case 7: // click anywhere inside the quadrant named by A (1..4)
@@ -118,9 +118,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
             case 12: // tap near the point named by index A, within C
             {
-                float[] pGap = t.Plane.Points[Mathf.RoundToInt(t.A)];
+                float[] point = t.Plane.Points[Mathf.RoundToInt(t.A)];
                 // When C is zero or negative the tolerance falls back to 0.8 units.
-                correct = (Vector2.Distance(new Vector2(gx, gy), new Vector2(pGap[0], pGap[1])) < (t.C > 0f ? t.C : 0.8f));
+                correct = (Vector2.Distance(new Vector2(gx, gy), new Vector2(point[0], point[1])) < (t.C > 0f ? t.C : 0.8f));
                 break;
             }
 

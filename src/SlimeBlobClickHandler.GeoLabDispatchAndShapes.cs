@@ -123,14 +123,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             algLabels[5].gameObject.SetActive(false);
             algSliderB.gameObject.SetActive(false);
             algLabels[6].gameObject.SetActive(false);
-            float check = spec.Height + 8f;
-            AlLabel(2, "", OuzoGoldBright, 0f, check + 92f, 540f, 110f, 24f, true);
-            AlShowAction(s.AlTexts.Length > 1 ? s.AlTexts[1] : "Start", check);
-            RatioPlace(algAction.Rect, 0f, check, 480f, 66f);
+            float actionY = spec.Height + 8f;
+            AlLabel(2, "", OuzoGoldBright, 0f, actionY + 92f, 540f, 110f, 24f, true);
+            AlShowAction(s.AlTexts.Length > 1 ? s.AlTexts[1] : "Start", actionY);
+            RatioPlace(algAction.Rect, 0f, actionY, 480f, 66f);
             algAction.Label.fontSize = 27f;
             algInts[0] = 0;
             AlRefreshGeoLab(s, false);
-            return check + 92f + 120f;
+            return actionY + 92f + 120f;
         }
         // AlNums holds min, max and step for slider A in [0..2] and for slider B in [3..5]. A
         // slider is shown only when max > min, and each shown slider pushes the layout down by 56.

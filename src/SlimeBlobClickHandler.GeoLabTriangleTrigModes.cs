@@ -56,11 +56,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         GeoText(c0.x-0.5f,c0.y-0.6f,"C",7,16f); GeoText(c1.x+0.5f,c1.y-0.6f,"A",7,16f); GeoText(cB.x,cB.y+0.6f,"B",7,16f);
         GeoText((c0.x+c1.x)/2f,1.2f,"b = 8",1,15f); GeoText((c0.x+cB.x)/2f-0.9f,(c0.y+cB.y)/2f+0.4f,"a = 6",1,15f);
         // Law of cosines with the fixed sides 6 and 8: 36 + 64 − 2·6·8·cos a = 100 − 96·cos a. At
-        // a = 90 this gives side = 100, so c = 10.
-        float side=100f-96f*Mathf.Cos(a*Mathf.Deg2Rad);
-        GeoText((c1.x+cB.x)/2f+1.3f,(c1.y+cB.y)/2f+0.6f,"c = "+GeoNum(Mathf.Round(Mathf.Sqrt(side)*100f)/100f),0,15f);
-        status="c² = 6² + 8² − 2·6·8·cos("+a+"°) = "+GeoNum(Mathf.Round(side*10f)/10f)
-            +"   →   c ≈ "+GeoNum(Mathf.Round(Mathf.Sqrt(side)*100f)/100f);
+        // a = 90 this gives cSquared = 100, so c = 10.
+        float cSquared=100f-96f*Mathf.Cos(a*Mathf.Deg2Rad);
+        GeoText((c1.x+cB.x)/2f+1.3f,(c1.y+cB.y)/2f+0.6f,"c = "+GeoNum(Mathf.Round(Mathf.Sqrt(cSquared)*100f)/100f),0,15f);
+        status="c² = 6² + 8² − 2·6·8·cos("+a+"°) = "+GeoNum(Mathf.Round(cSquared*10f)/10f)
+            +"   →   c ≈ "+GeoNum(Mathf.Round(Mathf.Sqrt(cSquared)*100f)/100f);
         // In this mode the stage passes only when the angle strictly exceeds the target, not when
         // it is near it.
         return a>f[0];
@@ -251,10 +251,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         GeoSeg(Vector2.zero,P,0,false,false,false);
         // The arrowhead is skipped at or near the origin, because the direction back to the origin
         // has no length there.
-        if (P.sqrMagnitude>0.1f) {const float drop=25f;
+        if (P.sqrMagnitude>0.1f) {const float headAngle=25f;
             Vector2 toOrig=-P.normalized;
-            GeoSeg(P,P+Rot(toOrig,drop)*0.7f,0,false,false,false);
-            GeoSeg(P,P+Rot(toOrig,-drop)*0.7f,0,false,false,false);
+            GeoSeg(P,P+Rot(toOrig,headAngle)*0.7f,0,false,false,false);
+            GeoSeg(P,P+Rot(toOrig,-headAngle)*0.7f,0,false,false,false);
         }
         GeoSeg(Vector2.zero,new Vector2(x,0f),1,true,false,false);
         GeoSeg(new Vector2(x,0f),P,1,true,false,false);

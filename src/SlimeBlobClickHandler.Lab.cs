@@ -112,8 +112,8 @@ public partial class SlimeBlobClickHandler
             else running = curr;
         }
         // One walkthrough step per row. The extra step at totalMax shows the answer and check.
-        int rem = rows.Count;
-        int totalMax = rem + 1;
+        int rowCount = rows.Count;
+        int totalMax = rowCount + 1;
         step = Mathf.Clamp(step, 0, totalMax);
 
         // Board coordinates.
@@ -124,8 +124,8 @@ public partial class SlimeBlobClickHandler
         for (int i = 0; i < dLen; i++)
             GeoText(cx(i), 7.55f, dStr[i].ToString(), 7, 30f);
 
-        int shown = Mathf.Min(step, rem);
-        if (step >= 1 && step <= rem)
+        int shown = Mathf.Min(step, rowCount);
+        if (step >= 1 && step <= rowCount)
         {
             int[] cur = rows[step - 1];
             GeoPoly(5, 0.2f, new[] {
@@ -154,14 +154,14 @@ public partial class SlimeBlobClickHandler
             // The brought-down digit appears beside a remainder only once the walkthrough has
             // reached the next row. It is drawn on the remainder line, so that line reads as the
             // next working number.
-            if (k + 1 < rem && step - 1 >= k + 1)
+            if (k + 1 < rowCount && step - 1 >= k + 1)
                 GeoText(cx(rows[k + 1][1]), yRem, dStr[rows[k + 1][1]].ToString(), 0, 28f);
         }
 
         string tagD = step == 0 ? "Get ready" : "Step " + step + " of " + totalMax;
         if (step == 0)
             WrExplain(tagD, "Write the divisor (" + divisor + ") outside", "the bracket and " + dividend + " inside.", "Work left to right:", "divide, multiply, subtract,", "then bring down a digit.");
-        else if (step <= rem)
+        else if (step <= rowCount)
         {
             int ri = step - 1;
             int[] rr = rows[ri];
@@ -183,7 +183,7 @@ public partial class SlimeBlobClickHandler
             lines.Add("Subtract: " + rr[2] + " − " + rr[4] + " = " + rr[5]);
             // The remainder note goes only on the last row, and only in the remainder examples
             // when something is actually left.
-            if (withRemainder && ri == rem - 1 && rr[5] > 0)
+            if (withRemainder && ri == rowCount - 1 && rr[5] > 0)
                 lines.Add("No digits left to bring down, so " + rr[5] + " is the remainder.");
             WrExplain(tagD, lines.ToArray());
         }
@@ -237,8 +237,8 @@ public partial class SlimeBlobClickHandler
     {
         // geoState[0]: bitmask of examples already finished; geoState[1]: the
         // example on screen; geoState[2]: how many steps of it are showing.
-        int ex2 = Mathf.Clamp(geoState[1], 0, 4);
-        string[] rows = OrdRows[ex2];
+        int example = Mathf.Clamp(geoState[1], 0, 4);
+        string[] rows = OrdRows[example];
         int full = rows.Length - 1;
         int step = Mathf.Clamp(geoState[2], 0, full);
         geoState[2] = step;
@@ -246,7 +246,7 @@ public partial class SlimeBlobClickHandler
         geoState[3] = full;
         // Finishing an example sets its bit in geoState[0]. Coming back to it later leaves the bit
         // set, so the count of finished examples only grows.
-        if (step == full) geoState[0] |= 1 << ex2;
+        if (step == full) geoState[0] |= 1 << example;
         for (int i = 0; i <= step; i++)
         {
             float yy = 8.4f - i * 1.35f;
@@ -258,7 +258,7 @@ public partial class SlimeBlobClickHandler
         string letters = "PEMDAS";
         // The fifth example (index 4) mixes all levels. The lit letters there follow the step:
         // exponents at step 1, then ×/÷, then +/−.
-        string lit = ex2 == 0 ? "P" : ex2 == 1 ? "E" : ex2 == 2 ? "MD" : ex2 == 3 ? "AS" :
+        string lit = example == 0 ? "P" : example == 1 ? "E" : example == 2 ? "MD" : example == 3 ? "AS" :
             (step == 1 ? "E" : step == 2 ? "MD" : step == 3 ? "AS" : "");
         for (int i = 0; i < 6; i++)
         {
@@ -274,19 +274,19 @@ public partial class SlimeBlobClickHandler
                 i <= step ? 0.5f : 0.12f, i <= step ? (i == step ? 2 : 4) : 6);
             GeoText(xs, 0.63f, i.ToString(), i <= step ? 7 : 6, 14f);
         }
-        string[] lines = OrdText[ex2][step].Split('|');
+        string[] lines = OrdText[example][step].Split('|');
         WrExplain(step == 0 ? "Get ready" : "Step " + step + " of " + full, lines);
         int done = 0;
         for (int b = 0; b < 5; b++) if ((geoState[0] >> b & 1) != 0) done++;
         bool all = done == 5;
-        status = "Example " + (ex2 + 1) + " of 5: " + OrdNames[ex2] +
+        status = "Example " + (example + 1) + " of 5: " + OrdNames[example] +
             (step == 0 ? "\nPress the button to start." :
              step < full ? "\nStep " + step + " of " + full + ". Read it, then press the button." :
              all ? "\nYou finished all five examples!" : "\nThat is the whole rule! Press the button for the next one.");
         algAction.Label.text = step < full ? (step == 0 ? "Start the steps →" : "Next step →") :
-            (ex2 < 4 ? "Next: " + OrdNames[ex2 + 1].Split(':')[0] + " →" : "All examples done!");
+            (example < 4 ? "Next: " + OrdNames[example + 1].Split(':')[0] + " →" : "All examples done!");
         // The button is disabled only when the last step of the last example is showing.
-        algAction.Button.interactable = !(step == full && ex2 == 4);
+        algAction.Button.interactable = !(step == full && example == 4);
         return all;
     }
 
@@ -454,32 +454,32 @@ public partial class SlimeBlobClickHandler
     private bool GeoModeFractionSum(LessonStageData s, int sa, int sb, float[] f, ref string status, ref string sliderA, ref string sliderB)
     {
         // The shared denominator is at least 2, so a bar always has more than one piece.
-        int s2 = Mathf.Max(2, Mathf.RoundToInt(f[2]));
+        int d = Mathf.Max(2, Mathf.RoundToInt(f[2]));
         bool add = s.AlB == 0;
-        int a = Mathf.Clamp(sa, 0, s2);
+        int a = Mathf.Clamp(sa, 0, d);
         // When subtracting, the amount taken away is capped at the first fraction, so the result
         // never goes below 0.
-        int b = add ? Mathf.Clamp(sb, 0, s2) : Mathf.Clamp(sb, 0, a);
-        sliderA = (add ? "First fraction: " : "Start with: ") + a + "/" + s2;
-        sliderB = (add ? "Add: " : "Take away: ") + b + "/" + s2;
-        GeoText(1.4f, 8.3f, a + "/" + s2, 1, 20f);
-        FrBar(3f, 7.7f, 13f, 8.9f, s2, a, 1);
-        GeoText(1.4f, 5.9f, add ? "+ " + b + "/" + s2 : "− " + b + "/" + s2, add ? 5 : 3, 20f);
+        int b = add ? Mathf.Clamp(sb, 0, d) : Mathf.Clamp(sb, 0, a);
+        sliderA = (add ? "First fraction: " : "Start with: ") + a + "/" + d;
+        sliderB = (add ? "Add: " : "Take away: ") + b + "/" + d;
+        GeoText(1.4f, 8.3f, a + "/" + d, 1, 20f);
+        FrBar(3f, 7.7f, 13f, 8.9f, d, a, 1);
+        GeoText(1.4f, 5.9f, add ? "+ " + b + "/" + d : "− " + b + "/" + d, add ? 5 : 3, 20f);
         if (add)
-            FrBar(3f, 5.3f, 13f, 6.5f, s2, b, 5);
+            FrBar(3f, 5.3f, 13f, 6.5f, d, b, 5);
         else
         {
-            FrBar(3f, 5.3f, 13f, 6.5f, s2, b, 3);
+            FrBar(3f, 5.3f, 13f, 6.5f, d, b, 3);
             GeoText(8f, 6.9f, "these " + b + " pieces are removed", 3, 14f);
         }
         int outN = add ? a + b : a - b;
-        GeoText(1.4f, 3.2f, "= " + outN + "/" + s2, 2, 20f);
-        // The result bar cannot show more than one whole; a sum beyond s2 is drawn full, and the
+        GeoText(1.4f, 3.2f, "= " + outN + "/" + d, 2, 20f);
+        // The result bar cannot show more than one whole; a sum beyond d is drawn full, and the
         // text below calls it an improper fraction.
-        FrBar(3f, 2.6f, 13f, 3.8f, s2, Mathf.Min(outN, s2), 2);
-        GeoText(8f, 1.3f, add ? (outN > s2 ? "more than one whole: an improper fraction" : "the pieces stay the same size, only the count changes") : "the pieces stay the same size, only the count changes",
+        FrBar(3f, 2.6f, 13f, 3.8f, d, Mathf.Min(outN, d), 2);
+        GeoText(8f, 1.3f, add ? (outN > d ? "more than one whole: an improper fraction" : "the pieces stay the same size, only the count changes") : "the pieces stay the same size, only the count changes",
             6, 14f);
-        status = a + "/" + s2 + (add ? " + " : " − ") + b + "/" + s2 + " = " + outN + "/" + s2;
+        status = a + "/" + d + (add ? " + " : " − ") + b + "/" + d + " = " + outN + "/" + d;
         // Only the two slider values are checked; the drawn sum is not compared with any expected
         // result.
         return a == Mathf.RoundToInt(f[0]) && b == Mathf.RoundToInt(f[1]);

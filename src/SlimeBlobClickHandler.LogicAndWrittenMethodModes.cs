@@ -320,14 +320,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             int steps = n + 1;
             step = Mathf.Clamp(step, 0, steps);
             int[] ad = WrDigits(av, n), bd = WrDigits(bv, n);
-            int[] sdg = new int[n], cout = new int[n];
+            int[] sdg = new int[n], carryIn = new int[n];
             int carry = 0;
             for (int c = 0; c < n; c++)
             {
-                // cout[c] records the carry coming into column c before it is added, so the
+                // carryIn[c] records the carry coming into column c before it is added, so the
                 // explanation can show it: for 47 + 38 the ones give 7 + 8 = 15, and the tens get
-                // cout[1] = 1.
-                cout[c] = carry;
+                // carryIn[1] = 1.
+                carryIn[c] = carry;
                 int t = ad[c] + bd[c] + carry;
                 sdg[c] = t % 10;
                 carry = t / 10;
@@ -345,10 +345,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             for (int c = 0; c < upto; c++)
             {
                 GeoText(WrX(c), sumRow, sdg[c].ToString(), step - 1 == c ? 2 : 4, 30f);
-                // The carry is recomputed from the column total rather than read from cout; the
+                // The carry is recomputed from the column total rather than read from carryIn; the
                 // top column's carry is not drawn above, because it is written as the leading sum
                 // digit at the final step.
-                if (ad[c] + bd[c] + cout[c] >= 10 && c + 1 < n)
+                if (ad[c] + bd[c] + carryIn[c] >= 10 && c + 1 < n)
                     GeoText(WrX(c + 1), carryRow, "1", 0, 20f);             // the carry, one column up
             }
             // Only the last step adds the extra leading digit; for 456 + 378 = 834 nothing is
@@ -361,8 +361,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             else if (step <= n)
             {
                 int c = step - 1;
-                int t = ad[c] + bd[c] + cout[c];
-                string arith = ad[c] + " + " + bd[c] + (cout[c] > 0 ? " + " + cout[c] + " (carry)" : "") + " = " + t;
+                int t = ad[c] + bd[c] + carryIn[c];
+                string arith = ad[c] + " + " + bd[c] + (carryIn[c] > 0 ? " + " + carryIn[c] + " (carry)" : "") + " = " + t;
                 WrExplain(head, "Add the " + WrPlace(c) + " column:", arith,
                           t >= 10 ? "Write " + sdg[c] + " and carry 1" : "Write " + t,
                           t >= 10 ? (c + 1 < n ? "to the " + WrPlace(c + 1) + " column." : "(the 1 goes in front).") : "No carry this time.");
@@ -463,13 +463,13 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             int steps = nd + 1;
             step = Mathf.Clamp(step, 0, steps);
             int[] dig = WrDigits(av, nd);
-            int[] outd = new int[nd], prod = new int[nd];
+            int[] carryIn = new int[nd], prod = new int[nd];
             int carry = 0;
             for (int i = 0; i < nd; i++)
             {
-                // outd[i] is the carry coming into digit i, and prod[i] includes it; for 358 × 4:
+                // carryIn[i] is the carry coming into digit i, and prod[i] includes it; for 358 × 4:
                 // 8×4 = 32, then 5×4 + 3 = 23, then 3×4 + 2 = 14.
-                outd[i] = carry;
+                carryIn[i] = carry;
                 prod[i] = dig[i] * bv + carry;
                 carry = prod[i] / 10;
             }
@@ -498,7 +498,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             else if (step <= nd)
             {
                 int i = step - 1;
-                string arith = dig[i] + " × " + bv + " = " + (dig[i] * bv) + (outd[i] > 0 ? ", + " + outd[i] + " = " + prod[i] : "");
+                string arith = dig[i] + " × " + bv + " = " + (dig[i] * bv) + (carryIn[i] > 0 ? ", + " + carryIn[i] + " = " + prod[i] : "");
                 WrExplain(head, "Multiply the " + WrPlace(i) + " digit:", arith,
                           i == nd - 1 ? "Last digit: write " + prod[i] : (prod[i] >= 10 ? "Write " + (prod[i] % 10) + " and carry " + (prod[i] / 10) : "Write " + prod[i] + "."),
                           i == nd - 1 ? "in full." : (prod[i] >= 10 ? "to the " + WrPlace(i + 1) + " column." : "Nothing to carry."));

@@ -9,9 +9,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Meas7_9_1()
     {
-        // The same difficulty value goes to every task in this stage, so the four clicks are rated
-        // alike.
-        const int hardest = 11;
+        // Every task in this stage is click-task kind 11: a tap inside the polygon named by its
+        // fourth argument.
+        const int tapPolygonKind = 11;
         string eyebrow = "TRY IT";
         string prompt = "Click the right answer on the figure.";
         string extra = "";
@@ -23,7 +23,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // the box. The rung boxes are 1.4 tall, with 0.7 gaps between them: for example, 8.6 - 7.2
         // = 1.4 and 7.2 - 6.5 = 0.7.
         tasks[0] = AlTask(
-            hardest,
+            tapPolygonKind,
             "Click the largest unit first: the kilometer (km).",
             "That's not the next rung — go in order: km → m → cm → mm.",
             0f,
@@ -65,7 +65,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The fourth argument is 1 here, which is the second rung from the top (y 5.1 to 6.5). Its
         // "m (meter)" label sits at y 5.8, midway up the box.
         tasks[1] = AlTask(
-            hardest,
+            tapPolygonKind,
             "Next: the meter (m).",
             "That's not the next rung — go in order: km → m → cm → mm.",
             1f,
@@ -107,7 +107,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The fourth argument is 2 here, which is the third rung (y 3 to 4.4). Its "cm
         // (centimeter)" label sits at y 3.7.
         tasks[2] = AlTask(
-            hardest,
+            tapPolygonKind,
             "Next: the centimeter (cm).",
             "That's not the next rung — go in order: km → m → cm → mm.",
             2f,
@@ -151,7 +151,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // reaches past the km box bottom (7.2) and the m box top (6.5). Their "× 1000", "× 100"
         // and "× 10" labels sit at the gap midpoints 6.85, 4.75 and 2.65.
         tasks[3] = AlTask(
-            hardest,
+            tapPolygonKind,
             "Last: the millimeter (mm).",
             "That's not the next rung — go in order: km → m → cm → mm.",
             3f,

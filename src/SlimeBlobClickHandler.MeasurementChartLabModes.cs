@@ -6,24 +6,24 @@ using TMPro;
 
 public partial class SlimeBlobClickHandler : MonoBehaviour
 {
-    private bool GeoModeGravity(LessonStageData s, int cc, ref string status, ref string sliderText)
+    private bool GeoModeGravity(LessonStageData s, int sliderValue, ref string status, ref string sliderText)
     {
         string[] loc = { "Earth", "Moon", "Mars" };
         // Weight in newtons of the fixed 60 kg mass at each location. 588 is 60 × 9.8, and the
         // other two scale from it.
         float[] wgt = { 588f, 98f, 222f };
-        int[] y0 = { 5, 6, 0 };
-        sliderText = "Location: " + loc[cc];
-        // Bit cc of algInts[0] records that this location has been shown. The bits build up across
+        int[] ballColour = { 5, 6, 0 };
+        sliderText = "Location: " + loc[sliderValue];
+        // Bit sliderValue of algInts[0] records that this location has been shown. The bits build up across
         // calls, so the learner can visit the worlds in any order.
-        algInts[0] |= 1 << cc;
+        algInts[0] |= 1 << sliderValue;
         Vector2 ball = new Vector2(4.6f, 2.4f);
         // The ball radius differs by location: Earth 3.2, Mars 2.7, Moon 2.2.
-        float br = cc == 1 ? 2.2f : (cc == 0 ? 3.2f : 2.7f);
+        float br = sliderValue == 1 ? 2.2f : (sliderValue == 0 ? 3.2f : 2.7f);
         Vector2[] bc = new Vector2[36];
         for (int i = 0; i < 36; i++) bc[i] = GeoPol(ball.x, ball.y, br, i * 10f);
-        GeoPoly(y0[cc], 0.35f, bc);
-        geoCircles.Add(new float[] { ball.x, ball.y, br, y0[cc] });
+        GeoPoly(ballColour[sliderValue], 0.35f, bc);
+        geoCircles.Add(new float[] { ball.x, ball.y, br, ballColour[sliderValue] });
         Vector2 pole = new Vector2(ball.x, ball.y + br);
         GeoSeg(pole, pole + new Vector2(0f, 1.3f), 7, false, false, false);
         GeoSeg(pole + new Vector2(0f, 0.6f), pole + new Vector2(-0.5f, 1f), 7, false, false, false);
@@ -33,12 +33,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         GeoPoly(7, 0.9f, new Vector2[] { GeoPol(wt.x, wt.y, 0.3f, 0f), GeoPol(wt.x, wt.y, 0.3f, 90f), GeoPol(wt.x, wt.y, 0.3f, 180f), GeoPol(wt.x, wt.y, 0.3f, 270f) });
         // Colour 6 is replaced by 7 for the label text, so only the Moon's label differs from its
         // ball colour.
-        GeoText(ball.x, 0.5f, loc[cc], y0[cc] == 6 ? 7 : y0[cc], 17f);
+        GeoText(ball.x, 0.5f, loc[sliderValue], ballColour[sliderValue] == 6 ? 7 : ballColour[sliderValue], 17f);
         // Two bars side by side so comparing them is immediate.
         float baseY = 1.6f, maxH = 6.2f;
         // The weight bar is scaled against Earth's 588 N, so Earth fills the full 6.2 height. For
         // example, the Moon gives 6.2 × 98 / 588 ≈ 1.03.
-        float heavyH = maxH * wgt[cc] / 588f;
+        float heavyH = maxH * wgt[sliderValue] / 588f;
         GeoPoly(1, 0.5f, new Vector2[] { new Vector2(9.2f, baseY), new Vector2(10.8f, baseY), new Vector2(10.8f, baseY + maxH), new Vector2(9.2f, baseY + maxH) });
         GeoOutline(1, new Vector2[] { new Vector2(9.2f, baseY), new Vector2(10.8f, baseY), new Vector2(10.8f, baseY + maxH), new Vector2(9.2f, baseY + maxH) });
         GeoPoly(2, 0.5f, new Vector2[] { new Vector2(12.2f, baseY), new Vector2(13.8f, baseY), new Vector2(13.8f, baseY + heavyH), new Vector2(12.2f, baseY + heavyH) });
@@ -46,19 +46,19 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         GeoText(10f, baseY + maxH + 0.6f, "Mass", 1, 15f);
         GeoText(10f, baseY - 0.55f, "60 kg", 1, 15f);
         GeoText(13f, baseY + maxH + 0.6f, "Weight", 2, 15f);
-        GeoText(13f, baseY - 0.55f, GeoNum(wgt[cc]) + " N", 2, 15f);
+        GeoText(13f, baseY - 0.55f, GeoNum(wgt[sliderValue]) + " N", 2, 15f);
         int tested = 0;
         // Count how many of the three location bits are set. The stage is only complete once
         // Earth, Moon and Mars have all been visited, whatever the current slider position.
         for (int j = 0; j < 3; j++) if ((algInts[0] & (1 << j)) != 0) tested++;
-        status = "Mass = 60 kg on every world   ·   Weight = " + GeoNum(wgt[cc]) + " N on the " + loc[cc] + "\nVisited " + tested + " of 3 places";
+        status = "Mass = 60 kg on every world   ·   Weight = " + GeoNum(wgt[sliderValue]) + " N on the " + loc[sliderValue] + "\nVisited " + tested + " of 3 places";
         return tested == 3;
     }
 
-    private bool GeoModeBeaker(LessonStageData s, int cc, float[] g, ref string status, ref string sliderText)
+    private bool GeoModeBeaker(LessonStageData s, int sliderValue, float[] g, ref string status, ref string sliderText)
     {
         // Each slider step is 50 mL.
-        int vol = cc * 50;
+        int vol = sliderValue * 50;
         sliderText = "Water: " + vol + " mL";
         float tx0 = 6f, tx1 = 10f, ty0 = 1.2f, ty1 = 8.6f;
         // Maps 0–1000 mL onto the tube height. For example, 500 mL gives 1.2 + 7.4 × 0.5 = 4.9.
@@ -85,16 +85,16 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         return vol == Mathf.RoundToInt(g[0]);
     }
 
-    private bool GeoModeThermometer(LessonStageData s, int cc, float[] g, ref string status, ref string sliderText)
+    private bool GeoModeThermometer(LessonStageData s, int sliderValue, float[] g, ref string status, ref string sliderText)
     {
-        sliderText = "Temperature: " + cc + "°C";
+        sliderText = "Temperature: " + sliderValue + "°C";
         float tx0 = 7.3f, tx1 = 8.7f, ty0 = 2.2f, ty1 = 8.6f;
         Vector2[] bulb = new Vector2[24];
         for (int i = 0; i < 24; i++) bulb[i] = GeoPol(8f, 1.5f, 1f, i * 15f);
         GeoPoly(0, 0.7f, bulb);
         geoCircles.Add(new float[] { 8f, 1.5f, 1f, 7f });
         // The column covers 0–40 °C. For example, 20 °C gives 2.2 + 6.4 × 0.5 = 5.4.
-        float fill = ty0 + (ty1 - ty0) * cc / 40f;
+        float fill = ty0 + (ty1 - ty0) * sliderValue / 40f;
         GeoPoly(0, 0.7f, new Vector2[] { new Vector2(tx0 + 0.25f, ty0 - 0.4f), new Vector2(tx1 - 0.25f, ty0 - 0.4f), new Vector2(tx1 - 0.25f, fill), new Vector2(tx0 + 0.25f, fill) });
         GeoSeg(new Vector2(tx0, ty0 - 0.4f), new Vector2(tx0, ty1 + 0.2f), 7, false, false, false);
         GeoSeg(new Vector2(tx1, ty0 - 0.4f), new Vector2(tx1, ty1 + 0.2f), 7, false, false, false);
@@ -109,17 +109,17 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         GeoSeg(new Vector2(tx0 - 2.2f, ty), new Vector2(tx0, ty), 2, true, false, false);
         GeoText(tx0 - 3.6f, ty, "target " + GeoNum(g[0]) + "°C", 2, 14f);
         // Bands: exactly 0 is freezing, 1–14 cold, 15–27 comfortable, 28 and above hot.
-        status = cc + "°C" + (cc == 0 ? "  —  water freezes" : cc < 15 ? "  —  cold" : cc < 28 ? "  —  comfortable" : "  —  hot");
-        return cc == Mathf.RoundToInt(g[0]);
+        status = sliderValue + "°C" + (sliderValue == 0 ? "  —  water freezes" : sliderValue < 15 ? "  —  cold" : sliderValue < 28 ? "  —  comfortable" : "  —  hot");
+        return sliderValue == Mathf.RoundToInt(g[0]);
     }
 
-    private bool GeoModeScaledBar(LessonStageData s, int cc, float[] g, ref string status, ref string sliderText)
+    private bool GeoModeScaledBar(LessonStageData s, int sliderValue, float[] g, ref string status, ref string sliderText)
     {
         // AlB 0 is the metre/centimetre comparison. Any other value uses the map-scale variant
         // below.
         if (s.AlB == 0)
         {
-            int cm = cc * 10;
+            int cm = sliderValue * 10;
             sliderText = "Your value: " + cm + " cm";
             GeoPoly(1, 0.4f, new Vector2[] { new Vector2(2f, 6.4f), new Vector2(11f, 6.4f), new Vector2(11f, 7.6f), new Vector2(2f, 7.6f) });
             GeoOutline(1, new Vector2[] { new Vector2(2f, 6.4f), new Vector2(11f, 6.4f), new Vector2(11f, 7.6f), new Vector2(2f, 7.6f) });
@@ -139,24 +139,24 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             return cm == Mathf.RoundToInt(g[0]);
         }
         // Scale of 1 map cm = 10 km. Each map cm is drawn 1.2 units wide.
-        int km = cc * 10;
-        sliderText = "Map distance: " + cc + " cm";
-        GeoPoly(1, 0.4f, new Vector2[] { new Vector2(2f, 6.4f), new Vector2(2f + cc * 1.2f, 6.4f), new Vector2(2f + cc * 1.2f, 7.6f), new Vector2(2f, 7.6f) });
-        GeoOutline(1, new Vector2[] { new Vector2(2f, 6.4f), new Vector2(2f + Mathf.Max(cc * 1.2f, 0.02f), 6.4f), new Vector2(2f + Mathf.Max(cc * 1.2f, 0.02f), 7.6f), new Vector2(2f, 7.6f) });
-        GeoText(2f + Mathf.Max(cc * 0.6f, 1.2f), 8.3f, cc + " cm on the map", 1, 17f);
-        float redW = Mathf.Min(12f, cc * 1.2f);
+        int km = sliderValue * 10;
+        sliderText = "Map distance: " + sliderValue + " cm";
+        GeoPoly(1, 0.4f, new Vector2[] { new Vector2(2f, 6.4f), new Vector2(2f + sliderValue * 1.2f, 6.4f), new Vector2(2f + sliderValue * 1.2f, 7.6f), new Vector2(2f, 7.6f) });
+        GeoOutline(1, new Vector2[] { new Vector2(2f, 6.4f), new Vector2(2f + Mathf.Max(sliderValue * 1.2f, 0.02f), 6.4f), new Vector2(2f + Mathf.Max(sliderValue * 1.2f, 0.02f), 7.6f), new Vector2(2f, 7.6f) });
+        GeoText(2f + Mathf.Max(sliderValue * 0.6f, 1.2f), 8.3f, sliderValue + " cm on the map", 1, 17f);
+        float redW = Mathf.Min(12f, sliderValue * 1.2f);
         GeoPoly(2, 0.4f, new Vector2[] { new Vector2(2f, 3f), new Vector2(2f + redW, 3f), new Vector2(2f + redW, 4.2f), new Vector2(2f, 4.2f) });
         GeoOutline(2, new Vector2[] { new Vector2(2f, 3f), new Vector2(2f + Mathf.Max(redW, 0.02f), 3f), new Vector2(2f + Mathf.Max(redW, 0.02f), 4.2f), new Vector2(2f, 4.2f) });
         GeoText(2f + Mathf.Max(redW / 2f, 1.5f), 2.1f, km + " km in real life", 2, 17f);
         GeoText(8f, 5.3f, "scale: 1 cm = 10 km", 6, 15f);
-        status = cc + " cm × 10 km/cm = " + km + " km";
+        status = sliderValue + " cm × 10 km/cm = " + km + " km";
         return km == Mathf.RoundToInt(g[0]);
     }
 
-    private bool GeoModePrecision(LessonStageData s, int cc, float[] g, ref string status, ref string sliderText)
+    private bool GeoModePrecision(LessonStageData s, int sliderValue, float[] g, ref string status, ref string sliderText)
     {
         // The slider works in tenths of a centimetre.
-        float reading = cc / 10f;
+        float reading = sliderValue / 10f;
         sliderText = "Your reading: " + GeoNum(reading) + " cm";
         float x0 = 2f, tick = 1.2f, ry = 4f;
         // g[1] is the true length of the object. Its bar starts at the ruler's zero.
@@ -180,9 +180,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         return Mathf.Abs(reading - g[1]) < 0.06f;
     }
 
-    private bool GeoModeSpeed(LessonStageData s, int cc, float[] g, ref string status, ref string sliderText)
+    private bool GeoModeSpeed(LessonStageData s, int sliderValue, float[] g, ref string status, ref string sliderText)
     {
-        float v = cc * 5f;
+        float v = sliderValue * 5f;
         float dist = g[2];
         // Travel time in hours for distance g[2] at speed v.
         float hours = dist / v;
@@ -207,15 +207,15 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         return Mathf.Abs(hours - g[0]) < 0.005f;
     }
 
-    private bool GeoModePath(LessonStageData s, int cc, float[] g, ref string status, ref string sliderText)
+    private bool GeoModePath(LessonStageData s, int sliderValue, float[] g, ref string status, ref string sliderText)
     {
-        sliderText = "Distance walked: " + cc + " m";
+        sliderText = "Distance walked: " + sliderValue + " m";
         Vector2[] pts = { new Vector2(2f, 2f), new Vector2(14f, 2f), new Vector2(14f, 5f), new Vector2(2f, 5f), new Vector2(2f, 8f), new Vector2(14f, 8f) };
         float total = 0f;
         // The total length of the zig-zag is 12 + 3 + 12 + 3 + 12 = 42 units.
         for (int i = 0; i + 1 < pts.Length; i++) total += Vector2.Distance(pts[i], pts[i + 1]);
-        // cc is read out of 40 and turned into a fraction of the drawn path length.
-        float left = total * cc / 40f;
+        // sliderValue is read out of 40 and turned into a fraction of the drawn path length.
+        float left = total * sliderValue / 40f;
         Vector2 last = pts[0];
         for (int i = 0; i + 1 < pts.Length; i++)
         {
@@ -244,13 +244,13 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         GeoText(pts[0].x, pts[0].y - 0.7f, "start", 6, 13f);
         GeoText(pts[pts.Length - 1].x, pts[pts.Length - 1].y + 0.7f, "40 m of path", 6, 13f);
         GeoText(8f, 9.4f, "Total distance = every step you take", 2, 15f);
-        status = "Distance = " + cc + " m";
-        return cc == Mathf.RoundToInt(g[0]);
+        status = "Distance = " + sliderValue + " m";
+        return sliderValue == Mathf.RoundToInt(g[0]);
     }
 
-    private bool GeoModeTime(LessonStageData s, int cc, float[] g, ref string status, ref string sliderText)
+    private bool GeoModeTime(LessonStageData s, int sliderValue, float[] g, ref string status, ref string sliderText)
     {
-        sliderText = "Elapsed: " + cc + " min";
+        sliderText = "Elapsed: " + sliderValue + " min";
         // g[2] and g[3] are the start and end times, in minutes after midnight.
         int t0 = Mathf.RoundToInt(g[2]), t1 = Mathf.RoundToInt(g[3]);
         for (int k = 0; k < 2; k++)
@@ -278,17 +278,17 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         float tx = 2f, tx1 = 14f, ty = 1.4f;
         GeoSeg(new Vector2(tx, ty), new Vector2(tx1, ty), 6, false, false, false);
         // The elapsed-time bar is full at 90 minutes. Larger values are clamped to the end.
-        float f = Mathf.Clamp01(cc / 90f);
-        if (cc > 0) GeoSeg(new Vector2(tx, ty), new Vector2(tx + (tx1 - tx) * f, ty), 0, false, false, false);
+        float f = Mathf.Clamp01(sliderValue / 90f);
+        if (sliderValue > 0) GeoSeg(new Vector2(tx, ty), new Vector2(tx + (tx1 - tx) * f, ty), 0, false, false, false);
         GeoDot(tx + (tx1 - tx) * f, ty, 2);
-        GeoText(8f, 0.5f, cc + " minutes have passed", 6, 14f);
-        status = "Elapsed time: " + (cc >= 60 ? (cc / 60) + " hr " + (cc % 60) + " min" : cc + " min");
-        return cc == Mathf.RoundToInt(g[0]);
+        GeoText(8f, 0.5f, sliderValue + " minutes have passed", 6, 14f);
+        status = "Elapsed time: " + (sliderValue >= 60 ? (sliderValue / 60) + " hr " + (sliderValue % 60) + " min" : sliderValue + " min");
+        return sliderValue == Mathf.RoundToInt(g[0]);
     }
 
-    private bool GeoModePressure(LessonStageData s, int cc, float[] g, ref string status, ref string sliderText)
+    private bool GeoModePressure(LessonStageData s, int sliderValue, float[] g, ref string status, ref string sliderText)
     {
-        float area = cc * 5f;
+        float area = sliderValue * 5f;
         float force = g[2];
         float p = force / area;
         sliderText = "Contact area: " + GeoNum(area) + " cm²";
@@ -332,14 +332,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         if (!string.IsNullOrEmpty(yLabel)) GeoText(1.2f, 5f, yLabel, 6, 13f);
     }
 
-    private bool GeoModeBars(LessonStageData s, int cc, float[] g, ref string status, ref string sliderText)
+    private bool GeoModeBars(LessonStageData s, int sliderValue, float[] g, ref string status, ref string sliderText)
     {
         if (s.AlB == 0)
         {
-            sliderText = "Apples: " + cc;
+            sliderText = "Apples: " + sliderValue;
             GeoChartFrame(8f, 1f, "votes");
             string[] nm = { "Apple", "Banana", "Orange" };
-            float[] vot = { cc, 2f, 1f };   // Apple drags; Banana 2, Orange 1
+            float[] vot = { sliderValue, 2f, 1f };   // Apple drags; Banana 2, Orange 1
             int[] fl = { 0, 2, 1 };
             for (int i = 0; i < 3; i++)
             {
@@ -348,15 +348,15 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 GeoText(x + 1.2f, 1.2f, nm[i], 7, 15f);
                 GeoText(x + 1.2f, 1.8f + 6.4f * vot[i] / 8f + 0.5f, GeoNum(vot[i]), 2, 15f);
             }
-            status = "Apple = " + cc + "   Banana = 2   Orange = 1   →   the taller the bar, the more votes";
-            return cc == Mathf.RoundToInt(g[0]);
+            status = "Apple = " + sliderValue + "   Banana = 2   Orange = 1   →   the taller the bar, the more votes";
+            return sliderValue == Mathf.RoundToInt(g[0]);
         }
 
-        sliderText = "Class B basketball votes: " + cc;
+        sliderText = "Class B basketball votes: " + sliderValue;
         GeoChartFrame(12f, 2f, "votes");
         string[] cls = { "Soccer", "Basketball", "Tennis" };
         float[] ca = { 8f, 6f, 3f };        // Class A fixed
-        float[] cb = { 5f, cc, 4f };        // Class B drags
+        float[] cb = { 5f, sliderValue, 4f };        // Class B drags
         for (int i = 0; i < 3; i++)
         {
             float x = 3.8f + i * 3.6f;
@@ -370,15 +370,15 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         GeoRect(13f, 8.9f, 13.5f, 9.3f, 1, 0.6f, 1);
         GeoText(14.4f, 9.1f, "B", 1, 13f);
         // The gap is negative when Class B has fewer votes than Class A.
-        status = "Basketball: Class A 6, Class B " + cc + "   →   gap = " + (cc - 6);
-        return cc == Mathf.RoundToInt(g[0]);
+        status = "Basketball: Class A 6, Class B " + sliderValue + "   →   gap = " + (sliderValue - 6);
+        return sliderValue == Mathf.RoundToInt(g[0]);
     }
 
     // Pie mode: two sliders set the first two slices in 5% steps; the third slice takes what is left of 100%.
-    private bool GeoModePie(LessonStageData s, int cc, int cb, float[] g, ref string status, ref string sliderA, ref string sliderB)
+    private bool GeoModePie(LessonStageData s, int sliderValue, int sliderValue2, float[] g, ref string status, ref string sliderA, ref string sliderB)
     {
         // The third slice is never negative. When the first two exceed 100%, it is 0.
-        int p1 = cc * 5, p2 = cb * 5, ot = p1 + p2, gr = Mathf.Max(0, 100 - ot);
+        int p1 = sliderValue * 5, p2 = sliderValue2 * 5, ot = p1 + p2, gr = Mathf.Max(0, 100 - ot);
         sliderA = (s.AlB == 1 ? "Red: " : "Dogs: ") + p1 + "%";
         sliderB = (s.AlB == 1 ? "Blue: " : "Cats: ") + p2 + "%";
         Vector2 c = new Vector2(6f, 5.2f);

@@ -77,9 +77,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             // is shared across iterations, so capturing i directly would make every row report
             // PathwayNames.Length.
             int rowIndex = i;
-            Button linesButton = row.AddComponent<Button>();
-            linesButton.targetGraphic = rowImg;
-            linesButton.onClick.AddListener(() => OnPathwayRowClicked(rowIndex));
+            Button rowButton = row.AddComponent<Button>();
+            rowButton.targetGraphic = rowImg;
+            rowButton.onClick.AddListener(() => OnPathwayRowClicked(rowIndex));
 
             GameObject labelObject = new GameObject("Label", typeof(RectTransform), typeof(TextMeshProUGUI));
             labelObject.transform.SetParent(row.transform, false);

@@ -110,16 +110,16 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     void PlacementFinish()
     {
-        int pw = PathwayNames.Length;
-        var correct = new int[pw];
-        var total = new int[pw];
+        int pathwayCount = PathwayNames.Length;
+        var correct = new int[pathwayCount];
+        var total = new int[pathwayCount];
         int totalCorrect = 0;
         for (int i = 0; i < examStages.Length; i++)
         {
             int p = placementPathwayOf[i];
             // Questions tagged with a pathway outside the known range are dropped from every
             // tally, including the overall score.
-            if (p < 0 || p >= pw) continue;
+            if (p < 0 || p >= pathwayCount) continue;
             total[p]++;
             if (examResult[i] == 1) { correct[p]++; totalCorrect++; }
         }
@@ -134,7 +134,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         string mutedHex = ColorUtility.ToHtmlStringRGB(ExamInkDim);
         var body = new System.Text.StringBuilder();
         body.Append("<size=30><b>You start at: <color=#" + accentHex + ">" + PathwayNames[start] + "</color></b></size>\n\n");
-        for (int p = 0; p < pw; p++)
+        for (int p = 0; p < pathwayCount; p++)
         {
             string tag, hex;
             // Rows before the start are shown as passed and rows after it as locked, whatever

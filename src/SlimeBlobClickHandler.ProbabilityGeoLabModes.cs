@@ -58,10 +58,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         }
         if (mode == 4)
         {
-            // Level 1 means the drawn gem stays out of the bag; the slider text shows the opposite
-            // wording because it labels the other setting.
-            bool replace = level == 1;
-            sliderText = replace ? "Replace: OFF (keep the gem out)" : "Replace: ON (put it back)";
+            // Level 1 means the drawn gem stays out of the bag.
+            bool keepOut = level == 1;
+            sliderText = keepOut ? "Replace: OFF (keep the gem out)" : "Replace: ON (put it back)";
             int red = geoState[2];
             int blue = geoState[3];
             GeoRect(2.5f, 2f, 8.5f, 7.6f, 6, 0.1f, 6);

@@ -266,7 +266,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 // Clamped to at least 1, so neither the division nor the dot array can be
                 // zero-sized.
                 int count = Mathf.Max(1, stage.RlB);
-                string unit = "$" + RatioNumber((float)stage.RlA / (float)count, "0.00");
+                string unitPrice = "$" + RatioNumber((float)stage.RlA / (float)count, "0.00");
                 ratioActionButton.Rect.gameObject.SetActive(false);
 
                 // These values are all zero; the array only sets how many cells appear, and each
@@ -276,7 +276,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 foreach (var cell in ratioNumsA)
                     if (cell.Rect.gameObject.activeSelf)
                     {
-                        cell.Label.text = unit;
+                        cell.Label.text = unitPrice;
                         StyleRatioNum(cell, true);
                         cell.Button.enabled = false;
                     }
@@ -285,7 +285,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 string singular = stage.RlLabelA.EndsWith("s")
                     ? stage.RlLabelA.Substring(0, stage.RlLabelA.Length - 1) : stage.RlLabelA;
                 RatioShowLabel(ratioResultLabel,
-                    "$" + stage.RlA + " ÷ " + count + " = " + unit + "\n" + unit + " per " + singular,
+                    "$" + stage.RlA + " ÷ " + count + " = " + unitPrice + "\n" + unitPrice + " per " + singular,
                     OuzoGoldBright, 0f, 176f, 540f, 56f, 22f);
                 CompleteRatioLab();
                 break;
