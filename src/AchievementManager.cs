@@ -509,8 +509,7 @@ public static class AchievementManager
             // GetTotalXp takes the largest of several XP keys, so the bonus is added to that
             // maximum and written to ProfileTotalXP. For example, ProfileTotalXP 40 and TotalXP
             // 200 become ProfileTotalXP 205.
-            int newTotal = GetTotalXp() + XpPerAchievement;
-            PlayerPrefs.SetInt("ProfileTotalXP", newTotal);
+            PlayerPrefs.SetInt("ProfileTotalXP", GetTotalXp() + XpPerAchievement);
             // Saving after each unlock keeps an unlock and its XP bonus together on disk, even if
             // the summary pass stops partway through.
             PlayerPrefs.Save();

@@ -108,7 +108,7 @@ public sealed partial class ProfileAvatarUI : MonoBehaviour
             int xpIntoLevel = Mathf.Max(0, totalXp - currentLevel * XpPerLevel);
             // The divisor always equals one level's worth of XP, so 50 into a 100-XP level fills
             // half the bar. Clamp01 keeps the fill inside 0..1.
-            float frac = Mathf.Clamp01((float)xpIntoLevel / (float)(nextLevelGoal - currentLevel * XpPerLevel));
+            float frac = Mathf.Clamp01((float)xpIntoLevel / (nextLevelGoal - currentLevel * XpPerLevel));
             // Only the right anchor moves, so the bar's left edge stays fixed and the fill grows
             // rightwards.
             panelXpBarFillRect.anchorMax = new Vector2(frac, 1f);

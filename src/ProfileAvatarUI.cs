@@ -36,8 +36,7 @@ public sealed partial class ProfileAvatarUI : MonoBehaviour
             lrt.offsetMin = Vector2.zero;
             lrt.offsetMax = Vector2.zero;
 
-            Button b = logoutHudButton.GetComponent<Button>();
-            b.onClick.AddListener(WithButtonSfx(OnLogoutHudClicked));
+            logoutHudButton.GetComponent<Button>().onClick.AddListener(WithButtonSfx(OnLogoutHudClicked));
         }
         else if (logoutHudLabel != null && logoutHudLabel.text != "Log out" && Time.unscaledTime - lastLogoutTap > 3f)
         {

@@ -789,7 +789,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Each text row is x, y, then two more values. Tick labels sit at y = 0.9, just under the
         // axis at 1.4, at the same x as their tick. The last row places the caption at x = 8, half
         // of XMax, near the top edge.
-        float[][] textPos = new float[5][]
+        plane.TextPos = new float[5][]
         {
       new float[4]
       {
@@ -803,7 +803,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       new float[4]{ 11.62f, 0.9f, 6f, 12f },
       new float[4]{ 8f, 9.4f, 2f, 15f }
         };
-        plane.TextPos = textPos;
         string correctMsg = "Correct! The bottom number, 2, is the lower bound where accumulation starts.";
         // The correct choice is always put first, and it is passed as index 0 below. If the
         // choices are reordered, that index must change with them.
@@ -1069,7 +1068,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The tick labels sit at y = 3.3, below the line at 4. The arrow captions are centred at x
         // = 6.5, halfway between 3.5 and 9.5. They are placed at y = 5.9 and 7.7, just above their
         // arrows at 5.2 and 7.
-        float[][] textPos = new float[12][]
+        plane.TextPos = new float[12][]
         {
       new float[4]
       {
@@ -1150,7 +1149,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       },
       new float[4]{ 8f, 9.4f, 2f, 15f }
         };
-        plane.TextPos = textPos;
         string correctMsg = "Correct! Swapping the bounds always flips the sign of the result.";
         // −12 is first and is the correct index 0. The minus is U+2212, not a hyphen, so text
         // compared against it must use the same character.
@@ -1825,7 +1823,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Four columns, each one graph unit wide, run from 2.4 to 11.36, which is 4 × 2.24. Their
         // height is 4.2, from 1.4 to 5.6, which is 3 × 1.4. The area is 4 × 3 = 12, the first
         // choice.
-        float[][] polys = new float[4][]
+        plane.Polys = new float[4][]
         {
       new float[10]
       {
@@ -1880,7 +1878,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         5.6f
       }
         };
-        plane.Polys = polys;
         plane.TextValues = new string[8]
         {
       "1",
@@ -1894,7 +1891,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // The first four rows label the x ticks at y = 0.9. The next three label the y ticks, at x
         // = 1.85, left of the vertical axis at 2.4. The last row is the caption.
-        float[][] textPos = new float[8][]
+        plane.TextPos = new float[8][]
         {
       new float[4]
       {
@@ -1947,7 +1944,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       },
       new float[4]{ 8f, 9.4f, 2f, 15f }
         };
-        plane.TextPos = textPos;
         string correctMsg = "Correct!";
         string[] choices = new string[3]{ "12", "3", "4" };
         // The wrong-answer text here is the same as in practice 4, so it refers to both a shape
@@ -2836,7 +2832,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // Tick labels go at y = 4.4, just under the centre axis. There is no label for 0 because
         // the vertical axis passes through that point.
-        float[][] textPos = new float[7][]
+        plane.TextPos = new float[7][]
         {
       new float[4]
       {
@@ -2882,7 +2878,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
       },
       new float[4]{ 8f, 9.4f, 2f, 15f }
         };
-        plane.TextPos = textPos;
         string correctMsg = "Correct!";
         string[] choices = new string[3]{ "0", "81", "−81" };
         string wrongMsg = "Think about the shape of the region, or the symmetry of the function.";

@@ -82,15 +82,16 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The first seven labels are tick values and line up by index with the first seven TextPos
         // entries. Adding a tick means adding a label and a position at the same index.
         plane.TextValues = new string[] { "4", "8", "12", "16", "20", "40", "60", "A(x) = 16x − x²" };
-        float[] _t8p = { 5.2f, 0.9f, 6f, 12f };
-        float[] _t8x = { 8f, 0.9f, 6f, 12f };
-        float[] _t8q = { 10.8f, 0.9f, 6f, 12f };
-        float[] _t8r = { 13.6f, 0.9f, 6f, 12f };
-        float[] _t8q2 = { 1.85f, 3.4f, 6f, 12f };
-        float[] _t8r2 = { 1.85f, 5.4f, 6f, 12f };
-        float[] _t8s = { 1.85f, 7.4f, 6f, 12f };
-        float[] _t8t = { 8f, 9.4f, 2f, 15f };
-        plane.TextPos = new float[][] { _t8p, _t8x, _t8q, _t8r, _t8q2, _t8r2, _t8s, _t8t };
+        plane.TextPos = new float[][] {
+            new float[] { 5.2f, 0.9f, 6f, 12f },
+            new float[] { 8f, 0.9f, 6f, 12f },
+            new float[] { 10.8f, 0.9f, 6f, 12f },
+            new float[] { 13.6f, 0.9f, 6f, 12f },
+            new float[] { 1.85f, 3.4f, 6f, 12f },
+            new float[] { 1.85f, 5.4f, 6f, 12f },
+            new float[] { 1.85f, 7.4f, 6f, 12f },
+            new float[] { 8f, 9.4f, 2f, 15f },
+        };
         // Answer index 0 is "8", where A'(x) = 16 − 2x is zero. Reordering the choices means
         // changing this index too.
         return LessonStageData.AlGraphChoice(
@@ -133,11 +134,12 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         };
         // There are four labels and four positions, paired by index.
         plane.TextValues = new string[] { "width x", "length = 12 − x", "A rectangle with a 24 m perimeter", "P = 24" };
-        float[] _t9g = { 6.25f, 2f, 0f, 20f };
-        float[] _t9d = { 13.1f, 5f, 5f, 20f };
-        float[] _t9b = { 8f, 8.8f, 2f, 15f };
-        float[] _t9meta = { 8f, 5f, 2f, 16f };
-        plane.TextPos = new float[][] { _t9g, _t9d, _t9b, _t9meta };
+        plane.TextPos = new float[][] {
+            new float[] { 6.25f, 2f, 0f, 20f },
+            new float[] { 13.1f, 5f, 5f, 20f },
+            new float[] { 8f, 8.8f, 2f, 15f },
+            new float[] { 8f, 5f, 2f, 16f },
+        };
         // Index 0 is "6", the width that makes the rectangle a 6 × 6 square.
         return LessonStageData.AlGraphChoice(
             stageLabel, title, body, plane,
@@ -259,8 +261,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new float[] { 2f, 0.3f, 10.92f, 1.4f, 12.14f, 1.4f, 12.14f, 7.49f, 10.92f, 7.49f }
         };
         plane.TextValues = new string[] { "Thin rectangles under a curve" };
-        float[] _t10u = { 8f, 9.4f, 2f, 14f };
-        plane.TextPos = new float[][] { _t10u };
+        plane.TextPos = new float[][] { new float[] { 8f, 9.4f, 2f, 14f } };
         // Index 0 is the correct choice, "Accumulated sum of infinitely many thin pieces".
         return LessonStageData.AlGraphChoice(
             stageLabel, title, body, plane,
@@ -345,9 +346,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         plane.TextValues = new string[] { "dx", "Each rectangle has width dx" };
         // This places the "dx" label under the first rectangle, near its middle between 2.4 and
         // 4.83.
-        float[] _t10rx = { 3.62f, 0.85f, 4f, 14f };
-        float[] _t10v = { 8f, 9.4f, 2f, 14f };
-        plane.TextPos = new float[][] { _t10rx, _t10v };
+        plane.TextPos = new float[][] {
+            new float[] { 3.62f, 0.85f, 4f, 14f },
+            new float[] { 8f, 9.4f, 2f, 14f },
+        };
         // Index 0 is the correct choice, "An infinitely thin rectangle width".
         return LessonStageData.AlGraphChoice(
             stageLabel, title, body, plane,

@@ -14,9 +14,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     /// </summary>
     private static LessonStageData Data8_22_1()
     {
-        var task = new string[] { "TRY IT" };
-        var s1 = new string[] { "Click the right answer on the figure." };
-        var ex = new string[] { "" };
+        var eyebrow = "TRY IT";
+        var title = "Click the right answer on the figure.";
+        var body = "";
         // The task kind, passed as the first argument to AlTask below.
         const int clickKind = 12;
         // On this axis each labelled step of 10 is 1.5 units apart, starting with 0 at x=2. The
@@ -38,9 +38,7 @@ TextValues=new string[]{"0","10","20","30","40","50","60","70","80","Click the v
 TextPos=new float[][]{new float[]{2f,2.4f,6f,13f}, new float[]{3.5f,2.4f,6f,13f}, new float[]{5f,2.4f,6f,13f}, new float[]{6.5f,2.4f,6f,13f}, new float[]{8f,2.4f,6f,13f}, new float[]{9.5f,2.4f,6f,13f}, new float[]{11f,2.4f,6f,13f}, new float[]{12.5f,2.4f,6f,13f}, new float[]{14f,2.4f,6f,13f}, new float[]{8f,9f,2,15}}
 })
         };
-        // Only element 0 of each single-item array is used. Adding a second entry to these arrays
-        // has no effect.
-        return LessonStageData.AlClickTasks(task[0], s1[0], ex[0], tasks);
+        return LessonStageData.AlClickTasks(eyebrow, title, body, tasks);
     }
 
     /// <summary>
@@ -50,11 +48,11 @@ TextPos=new float[][]{new float[]{2f,2.4f,6f,13f}, new float[]{3.5f,2.4f,6f,13f}
     /// </summary>
     private static LessonStageData Data8_22_2()
     {
-        var task = new string[] { "CHECK" };
+        var eyebrow = "CHECK";
         // Worked numbers: 12+13+14+14+15+16 = 84, and 84/6 = 14. With 52 added the sum is 136, and
         // 136/7 ≈ 19.43. These figures must agree with the "mean = 14" and "mean = 19.43" labels.
-        var s2 = new string[] { "Without an outlier, data 12,13,14,14,15,16 has a mean of 14. Adding the outlier 52 changes the mean to about 19.4. What does this show?" };
-        var ex = new string[] { "" };
+        var question = "Without an outlier, data 12,13,14,14,15,16 has a mean of 14. Adding the outlier 52 changes the mean to about 19.4. What does this show?";
+        var body = "";
         // The second polygon's tip at x=10.77 is the 19.43 mean on the right line (8.52 + 2.254).
         // The first polygon's tip at 2.14 is the 14 mean on the left line.
         var plane = new AlgPlaneSpec {
@@ -67,14 +65,14 @@ TextPos=new float[][]{new float[]{.52f,4.07f,6f,11}, new float[]{1.68f,4.07f,6f,
         };
         // The 0 after the choices is the index of the correct answer. Reordering the choices
         // without changing it marks a wrong answer as right.
-        return LessonStageData.AlGraphChoice(task[0], s2[0], ex[0], plane, new string[]{"Outliers can pull the mean noticeably away from the rest of the data","Outliers never affect the mean","The median always changes more than the mean"}, 0, "A single outlier can shift the mean well away from where most of the data sits.", "The mean actually moved quite a bit here — outliers do affect it.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[]{"Outliers can pull the mean noticeably away from the rest of the data","Outliers never affect the mean","The median always changes more than the mean"}, 0, "A single outlier can shift the mean well away from where most of the data sits.", "The mean actually moved quite a bit here — outliers do affect it.");
     }
 
     private static LessonStageData Data8_22_3()
     {
-        var task = new string[] { "PRACTICE 1 OF 5" };
-        var s3 = new string[] { "What is an outlier?" };
-        var ex = new string[] { "" };
+        var eyebrow = "PRACTICE 1 OF 5";
+        var question = "What is an outlier?";
+        var body = "";
         // The ticks are 2 units apart per 10, with 0 at x=2. The lone point at 12.4 is near 52,
         // and the cluster at 4.4–5.2 is about 12–16.
         var plane = new AlgPlaneSpec {
@@ -86,14 +84,14 @@ TextPos=new float[][]{new float[]{2f,3.4f,6f,13}, new float[]{4f,3.4f,6f,13}, ne
         };
         // The wrong-answer feedback names the mode and the median because those are what the other
         // two choices describe.
-        return LessonStageData.AlGraphChoice(task[0], s3[0], ex[0], plane, new string[]{"A value unusually far from the rest of the data","The most frequent value","The middle value of a dataset"}, 0, "An outlier is a value that sits unusually far from the rest of the data.", "That describes the mode or the median, not an outlier.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[]{"A value unusually far from the rest of the data","The most frequent value","The middle value of a dataset"}, 0, "An outlier is a value that sits unusually far from the rest of the data.", "That describes the mode or the median, not an outlier.");
     }
 
     private static LessonStageData Data8_22_4()
     {
-        var task = new string[] { "PRACTICE 2 OF 5" };
-        var s4 = new string[] { "Data: 5, 6, 7, 7, 8, 40. Which value is the outlier?" };
-        var ex = new string[] { "" };
+        var eyebrow = "PRACTICE 2 OF 5";
+        var question = "Data: 5, 6, 7, 7, 8, 40. Which value is the outlier?";
+        var body = "";
         // The ticks are 2.4 units apart per 10, with 0 at x=2, so v maps to 2 + 0.24·v. The data
         // 5, 6, 7, 7, 8, 40 lands at 3.2, 3.44, 3.68 (two dots stacked), 3.92 and 11.6.
         var plane = new AlgPlaneSpec {
@@ -104,14 +102,14 @@ TextValues=new string[]{"0","10","20","30","40","50"},
 TextPos=new float[][]{new float[]{2f,3.4f,6f,13}, new float[]{4.4f,3.4f,6f,13}, new float[]{6.8f,3.4f,6f,13}, new float[]{9.2f,3.4f,6f,13}, new float[]{11.6f,3.4f,6f,13}, new float[]{14f,3.4f,6f,13}}
         };
         // Choice 0, "40", is the correct one. Both feedback strings assume that.
-        return LessonStageData.AlGraphChoice(task[0], s4[0], ex[0], plane, new string[]{"40","5","7"}, 0, "40 is far away from the rest of the values.", "Look for the value that does not fit with the others.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[]{"40","5","7"}, 0, "40 is far away from the rest of the values.", "Look for the value that does not fit with the others.");
     }
 
     private static LessonStageData Data8_22_5()
     {
-        var task = new string[] { "PRACTICE 3 OF 5" };
-        var s5 = new string[] { "Advanced: Q1=10, Q3=20, IQR=10. What is the upper fence (Q3 + 1.5×IQR)?" };
-        var ex = new string[] { "" };
+        var eyebrow = "PRACTICE 3 OF 5";
+        var question = "Advanced: Q1=10, Q3=20, IQR=10. What is the upper fence (Q3 + 1.5×IQR)?";
+        var body = "";
         // Box plot on the same 2.4-per-10 axis. The box spans Q1=10 (x=4.4) to Q3=20 (x=6.8), with
         // the median line at 15 (x=5.6). The whiskers end at 5 (x=3.2) and 45 (x=12.8).
         var plane = new AlgPlaneSpec {
@@ -122,14 +120,14 @@ TextValues=new string[]{"0","10","20","30","40","50","Q1 = 10, Q3 = 20, IQR = 10
 TextPos=new float[][]{new float[]{2f,1.3f,6f,13}, new float[]{4.4f,1.3f,6f,13}, new float[]{6.8f,1.3f,6f,13}, new float[]{9.2f,1.3f,6f,13}, new float[]{11.6f,1.3f,6f,13}, new float[]{14f,1.3f,6f,13}, new float[]{8f,9.4f,2,15}}
         };
         // Upper fence: 20 + 1.5 × 10 = 35. It must stay choice 0 to match the index argument.
-        return LessonStageData.AlGraphChoice(task[0], s5[0], ex[0], plane, new string[]{"35","25","45"}, 0, "20 + 1.5 × 10 = 35.", "Upper fence = Q3 plus 1.5 times the IQR.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[]{"35","25","45"}, 0, "20 + 1.5 × 10 = 35.", "Upper fence = Q3 plus 1.5 times the IQR.");
     }
 
     private static LessonStageData Data8_22_6()
     {
-        var task = new string[] { "PRACTICE 4 OF 5" };
-        var s6 = new string[] { "Advanced: Q1=10, Q3=20, IQR=10. What is the lower fence (Q1 − 1.5×IQR)?" };
-        var ex = new string[] { "" };
+        var eyebrow = "PRACTICE 4 OF 5";
+        var question = "Advanced: Q1=10, Q3=20, IQR=10. What is the lower fence (Q1 − 1.5×IQR)?";
+        var body = "";
         // The axis labels start at -10 here, so v maps to 2 + 0.24·(v + 10). Q1=10 is at 6.8,
         // Q3=20 at 9.2, and the median 15 at 8. The whiskers reach -10 (x=2) and 30 (x=11.6). The
         // geometry is shifted right compared with the previous stage, so the negative answer has
@@ -142,14 +140,14 @@ TextValues=new string[]{"-10","0","10","20","30","40","Q1 = 10, Q3 = 20, IQR = 1
 TextPos=new float[][]{new float[]{2f,1.3f,6f,13}, new float[]{4.4f,1.3f,6f,13}, new float[]{6.8f,1.3f,6f,13}, new float[]{9.2f,1.3f,6f,13}, new float[]{11.6f,1.3f,6f,13}, new float[]{14f,1.3f,6f,13}, new float[]{8f,9.4f,2,15}}
         };
         // Lower fence: 10 − 1.5 × 10 = −5. This is choice 0, which matches the index argument.
-        return LessonStageData.AlGraphChoice(task[0], s6[0], ex[0], plane, new string[]{"-5","5","15"}, 0, "10 − 1.5 × 10 = −5.", "Lower fence = Q1 minus 1.5 times the IQR.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[]{"-5","5","15"}, 0, "10 − 1.5 × 10 = −5.", "Lower fence = Q1 minus 1.5 times the IQR.");
     }
 
     private static LessonStageData Data8_22_7()
     {
-        var task = new string[] { "PRACTICE 5 OF 5" };
-        var s7 = new string[] { "Why do outliers matter when analyzing data?" };
-        var ex = new string[] { "" };
+        var eyebrow = "PRACTICE 5 OF 5";
+        var question = "Why do outliers matter when analyzing data?";
+        var body = "";
         // This figure repeats the mean-shift figure from the CHECK stage with different captions.
         // Any change to one copy's points or ticks has to be made in the other as well, or the two
         // stages will show different data.
@@ -163,7 +161,7 @@ TextPos=new float[][]{new float[]{.52f,4.07f,6f,11}, new float[]{1.68f,4.07f,6f,
         };
         // The correct choice is again at index 0. The wrong-answer text addresses the "always a
         // mistake" choice.
-        return LessonStageData.AlGraphChoice(task[0], s7[0], ex[0], plane, new string[]{"They can distort measures like the mean", "They always indicate a mistake in the data", "They have no effect on any statistic"}, 0, "Outliers can distort statistics like the mean, so it is important to notice them.", "Outliers are not always mistakes, but they can meaningfully affect certain statistics.");
+        return LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[]{"They can distort measures like the mean", "They always indicate a mistake in the data", "They have no effect on any statistic"}, 0, "Outliers can distort statistics like the mean, so it is important to notice them.", "Outliers are not always mistakes, but they can meaningfully affect certain statistics.");
     }
 
     /// <summary>

@@ -156,7 +156,6 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
         string prompt = "Click the right answer on the figure.";
         string body = "";
         SlimeBlobClickHandler.AlgClickTask[] tasks = new SlimeBlobClickHandler.AlgClickTask[1];
-        int task_index = 0;
         // Kind 11 is a tap inside a polygon: the task counts a click inside the polygon that
         // targetPoly names.
         int taskKind = 11;
@@ -219,7 +218,7 @@ public partial class SlimeBlobClickHandler : UnityEngine.MonoBehaviour {
         };
         // The task must be stored before the stage is built, because AlClickTasks takes the filled
         // array.
-        tasks[task_index] = AlTask(taskKind, taskPrompt, wrongMsg, targetPoly, polyCount, unusedC, alg);
+        tasks[0] = AlTask(taskKind, taskPrompt, wrongMsg, targetPoly, polyCount, unusedC, alg);
         return SlimeBlobClickHandler.LessonStageData.AlClickTasks(stageLabel, prompt, body, tasks);
     }
     /// <summary>

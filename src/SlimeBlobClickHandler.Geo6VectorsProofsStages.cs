@@ -13,7 +13,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // In every stage here the option at index 0 is the one the "Correct" feedback describes.
         // If the options are reordered, the index passed after them must move with it.
-        LessonStageData d = LessonStageData.AlGraphChoice(
+        return LessonStageData.AlGraphChoice(
             "CHECK",
             "What two properties fully describe a vector?",
             "",
@@ -38,8 +38,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             },
             new[] { "Magnitude and direction", "Color and size", "Length and width" }, 0,
             "Correct!", "A vector needs magnitude and direction.");
-        // Returns the stage unchanged; the factory call holds all of its content.
-        return d;
     }
 
     /// <summary>
@@ -51,7 +49,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The first segment is the vector itself, and the next two are the short strokes at its
         // tip (3, 4). The last two run along x, then up y, giving the legs labelled "3" and "4".
         // If the tip moves, all four of those segments must move with it.
-        LessonStageData d = LessonStageData.AlGraphChoice(
+        return LessonStageData.AlGraphChoice(
             "PRACTICE 1 OF 5",
             "What is the magnitude of the vector (3, 4)?",
             "",
@@ -77,8 +75,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             },
             new[] { "5", "7", "12" }, 0,
             "Correct — √(9 + 16) = 5.", "Use √(x² + y²).");
-        // Returns the stage unchanged.
-        return d;
     }
 
     /// <summary>
@@ -90,7 +86,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // Each arrow's two tip strokes repeat that arrow's end point and its fifth value. If an
         // arrow moves, its strokes must move with it, or the tips detach.
-        LessonStageData d = LessonStageData.AlGraphChoice(
+        return LessonStageData.AlGraphChoice(
             "PRACTICE 2 OF 5",
             "Add the vectors (1, 2) and (3, 4). What is the result?",
             "",
@@ -118,8 +114,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             },
             new[] { "(4, 6)", "(3, 8)", "(2, 2)" }, 0,
             "Correct — add x's, then add y's.", "Add the x-components together, then the y-components.");
-        // Returns the stage unchanged.
-        return d;
     }
 
     /// <summary>
@@ -131,7 +125,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // The base point (-3, -2) is shared by A's start and the resultant's start. Changing one
         // without the other breaks the triangle the picture relies on.
-        LessonStageData d = LessonStageData.AlGraphChoice(
+        return LessonStageData.AlGraphChoice(
             "PRACTICE 3 OF 5",
             "Add (4, 0) and (0, 3). What is the resultant?",
             "",
@@ -159,8 +153,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             },
             new[] { "(4, 3)", "(0, 0)", "(4, 0)" }, 0,
             "Correct!", "Add the x-components, then the y-components.");
-        // Returns the stage unchanged.
-        return d;
     }
 
     /// <summary>
@@ -171,7 +163,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // Both arrows share the start (-3, 3), so the picture shows scaling as the same direction
         // drawn twice as far.
-        LessonStageData d = LessonStageData.AlGraphChoice(
+        return LessonStageData.AlGraphChoice(
             "PRACTICE 4 OF 5",
             "What is 2 × the vector (3, −1)?",
             "",
@@ -197,8 +189,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             },
             new[] { "(6, −2)", "(5, 1)", "(3, −2)" }, 0,
             "Correct — double each component.", "Multiply both components by 2.");
-        // Returns the stage unchanged.
-        return d;
     }
 
     /// <summary>
@@ -209,7 +199,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // At 0° the x-component equals the magnitude, because cos 0° = 1. That gives 10 as option
         // 0.
-        LessonStageData d = LessonStageData.AlGraphChoice(
+        return LessonStageData.AlGraphChoice(
             "PRACTICE 5 OF 5",
             "A vector has magnitude 10 at 0°. What is its x-component?",
             "",
@@ -232,8 +222,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             },
             new[] { "10", "0", "1" }, 0,
             "Correct! At 0°, cos 0° = 1, so x = 10.", "Use x = magnitude × cos(angle).");
-        // Returns the stage unchanged.
-        return d;
     }
 
     /// <summary>
@@ -245,7 +233,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Each AlTask carries its own full copy of the plane. Any change to the triangle, its tick
         // marks or its labels has to be made in all three copies, or the figure shifts between
         // tasks.
-        LessonStageData d = LessonStageData.AlClickTasks("TRY IT", "Click the right part of the figure.", "",
+        return LessonStageData.AlClickTasks("TRY IT", "Click the right part of the figure.", "",
             new AlgClickTask[]
             {
                 AlTask(10, "Click the side that is EQUAL to AB.", "The tick marks show which sides match: AB and AC.", 2f, 0f, 0f, new AlgPlaneSpec
@@ -315,8 +303,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                     }
                 })
             });
-        // Returns the stage unchanged.
-        return d;
     }
 
     /// <summary>
@@ -328,7 +314,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Each arc is drawn as short chords between neighbouring points on a curve around (8, 5).
         // The upper arc ends at y = 5.5 and the lower one starts at y = 4.5, so they mirror each
         // other across the crossing.
-        LessonStageData d = LessonStageData.AlGraphChoice(
+        return LessonStageData.AlGraphChoice(
             "CHECK",
             "Which reason justifies \"vertical angles are equal\"?",
             "",
@@ -390,8 +376,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             new[] { "Vertical Angles Theorem", "Given", "Definition of angle" }, 0,
             "Correct! The Vertical Angles Theorem states vertical angles are always equal.",
             "Think about which reason has already been proven true in general — a theorem.");
-        // Returns the stage unchanged.
-        return d;
     }
 
     /// <summary>
@@ -402,7 +386,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // The labels at x = 10.5 sit at the same heights as the segments, 7.5, 5 and 2.5. If a
         // segment is moved, its label must move with it.
-        LessonStageData d = LessonStageData.AlGraphChoice(
+        return LessonStageData.AlGraphChoice(
             "PRACTICE 1 OF 5",
             "\"If AB = AC and AC = DE, then AB = DE.\" Which property is this?",
             "",
@@ -432,8 +416,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             },
             new[] { "Transitive Property", "Definition", "Postulate" }, 0,
             "Correct! If a = b and b = c, then a = c.", "Notice the chain: AB = AC, AC = DE, so AB = DE.");
-        // Returns the stage unchanged.
-        return d;
     }
 
     /// <summary>
@@ -444,7 +426,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // Vertex C, at (12, 2.5), appears in the points, the segments and the shaded polygon, so a
         // move of C has to be made in all three.
-        LessonStageData d = LessonStageData.AlGraphChoice(
+        return LessonStageData.AlGraphChoice(
             "PRACTICE 2 OF 5",
             "\"AB = AB\" is justified by which property?",
             "",
@@ -473,8 +455,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             },
             new[] { "Reflexive Property", "Symmetric Property", "Transitive Property" }, 0,
             "Correct — anything equals itself.", "A thing equals itself: that is reflexive.");
-        // Returns the stage unchanged.
-        return d;
     }
 
     /// <summary>
@@ -485,7 +465,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // The labels sit 0.9 above each point at the same x. If a point is moved, its label and
         // any tick must move with it.
-        LessonStageData d = LessonStageData.AlGraphChoice(
+        return LessonStageData.AlGraphChoice(
             "PRACTICE 3 OF 5",
             "M is the midpoint of segment AB. Which reason gives AM = MB?",
             "",
@@ -510,7 +490,5 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             },
             new[] { "Definition of midpoint", "Given", "Reflexive Property" }, 0,
             "Correct — a midpoint splits a segment into two equal parts.", "The midpoint definition gives two equal parts.");
-        // Returns the stage unchanged.
-        return d;
     }
 }

@@ -26,14 +26,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // it ends at x = 10.5.
         GeoPoly(1, 0.5f, new Vector2[]
         {
-            new Vector2(3f, 7.2f), new Vector2(3f + 10f * xn / (float)d1, 7.2f),
-            new Vector2(3f + 10f * xn / (float)d1, 8.4f), new Vector2(3f, 8.4f)
+            new Vector2(3f, 7.2f), new Vector2(3f + 10f * xn / d1, 7.2f),
+            new Vector2(3f + 10f * xn / d1, 8.4f), new Vector2(3f, 8.4f)
         });
         GeoText(1.4f, 4.6f, yn + "/" + d2, 5, 22f);
         GeoPoly(5, 0.5f, new Vector2[]
         {
-            new Vector2(3f, 4.0f), new Vector2(3f + 10f * yn / (float)d2, 4.0f),
-            new Vector2(3f + 10f * yn / (float)d2, 5.2f), new Vector2(3f, 5.2f)
+            new Vector2(3f, 4.0f), new Vector2(3f + 10f * yn / d2, 4.0f),
+            new Vector2(3f + 10f * yn / d2, 5.2f), new Vector2(3f, 5.2f)
         });
         for (int bar = 0; bar < 2; bar++)
         {

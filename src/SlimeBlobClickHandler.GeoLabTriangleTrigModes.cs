@@ -44,7 +44,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     }
     bool GeoModeTriangle(LessonStageData s, int a, int b, float[] f, ref string status,
         ref string sliderA, ref string sliderB) {
-        int ai=a, bi=b; float third;
+        float third;
         if (s.AlB==2) {
         sliderA="Angle between the two sides = "+a+"°";
         Vector2 c0=new Vector2(6f,2f), c1=new Vector2(11.6f,2f);
@@ -79,7 +79,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // sin C. For A = B = 60 the third angle is 60, so c = 8. sinC stays well away from zero
         // because the third angle is at least 3° by this point.
         float radC=third*Mathf.Deg2Rad, sinC=Mathf.Sin(radC), c=8f*Mathf.Sin(b*Mathf.Deg2Rad)/sinC;
-        Vector2 A0=new Vector2(0f,0f),B0=new Vector2(8f,0f),C0=GeoPol(0f,0f,c,ai);
+        Vector2 A0=new Vector2(0f,0f),B0=new Vector2(8f,0f),C0=GeoPol(0f,0f,c,a);
         float wminX=Mathf.Min(0f,C0.x), wmaxX=Mathf.Max(8f,C0.x);
         // The drawing is scaled down so it fits in 12 units across and 6.6
         // units up, and it is never enlarged. The Max guard keeps the height ratio finite when C
@@ -96,37 +96,37 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         GeoText(pa.x+(pa-centroid).normalized.x*0.7f,pa.y+(pa-centroid).normalized.y*0.7f,"A",7,16f);
         GeoText(pb.x+(pb-centroid).normalized.x*0.7f,pb.y+(pb-centroid).normalized.y*0.7f,"B",7,16f);
         GeoText(pc.x+(pc-centroid).normalized.x*0.7f,pc.y+(pc-centroid).normalized.y*0.7f,"C",7,16f);
-        GeoArc(pa,0.9f,0f,ai,2);
+        GeoArc(pa,0.9f,0f,a,2);
         // The arc at B sweeps from 180 − B up to 180, because the interior angle at B opens toward
         // A along the negative x direction.
-        GeoArc(pb,0.9f,180f-bi,180f,2);
+        GeoArc(pb,0.9f,180f-b,180f,2);
         Vector2 toA=(pa-pc).normalized, toB=(pb-pc).normalized;
         float aC=Mathf.Atan2(toA.y,toA.x)*Mathf.Rad2Deg, bC=Mathf.Atan2(toB.y,toB.x)*Mathf.Rad2Deg;
         // The arc at C runs between the directions to B and to A. Both are measured with Atan2
         // from the placed points, so the arc follows the drawing.
         GeoArc(pc,0.9f,bC,aC,2);
-        if (ai==90) GeoRightMark(pa,pb,pc,0.6f,0);
-        if (bi==90) GeoRightMark(pb,pa,pc,0.6f,0);
+        if (a==90) GeoRightMark(pa,pb,pc,0.6f,0);
+        if (b==90) GeoRightMark(pb,pa,pc,0.6f,0);
         if (Mathf.RoundToInt(third)==90) GeoRightMark(pc,pa,pb,0.6f,0);
-        GeoText(8f,9.4f,"A = "+ai+"°     B = "+bi+"°     C = "+Mathf.RoundToInt(third)+"°",2,17f);
+        GeoText(8f,9.4f,"A = "+a+"°     B = "+b+"°     C = "+Mathf.RoundToInt(third)+"°",2,17f);
         // Only the third angle can be fractional here, so it is compared with 90.5 to keep a
         // rounded 90 from counting as obtuse.
-        bool isRight=ai==90||bi==90||Mathf.RoundToInt(third)==90, isObtuse=ai>90||bi>90||third>90.5f;
+        bool isRight=a==90||b==90||Mathf.RoundToInt(third)==90, isObtuse=a>90||b>90||third>90.5f;
         string angleType=isRight?"Right":isObtuse?"Obtuse":"Acute";
         // Angles here count as equal only when their whole-degree values match, so C is compared
         // after rounding. Three matching pairs give Equilateral, one gives Isosceles, and none
         // gives Scalene.
-        int c2=Mathf.RoundToInt(third), sameCount=(ai==bi?1:0)+(ai==c2?1:0)+(bi==c2?1:0);
+        int c2=Mathf.RoundToInt(third), sameCount=(a==b?1:0)+(a==c2?1:0)+(b==c2?1:0);
         string sideType=sameCount>=3?"Equilateral":sameCount>=1?"Isosceles":"Scalene";
         if (s.AlB==1) {float ratio=8f/sinC;
         status="a ÷ sin A = b ÷ sin B = c ÷ sin C = "+GeoNum(Mathf.Round(ratio*100f)/100f)+"   (all three match)\nC = "+c2+"°  —  "+angleType;}
-        else status="A + B + C = "+ai+" + "+bi+" + "+c2+" = 180°\n"+angleType+" · "+sideType;
+        else status="A + B + C = "+a+" + "+b+" + "+c2+" = 180°\n"+angleType+" · "+sideType;
         switch (s.AlC) {
             case 0: return Mathf.Abs(third-f[0])<=f[2];
-            case 1: return Mathf.Abs(ai-45)<=1 && Mathf.Abs(bi-45)<=1;
+            case 1: return Mathf.Abs(a-45)<=1 && Mathf.Abs(b-45)<=1;
             case 2: return !isRight && !isObtuse;
-            case 3: return third>f[0]||ai>f[0]||bi>f[0];
-            case 4: return Mathf.Abs(ai-60)<=1 && Mathf.Abs(bi-60)<=1;
+            case 3: return third>f[0]||a>f[0]||b>f[0];
+            case 4: return Mathf.Abs(a-60)<=1 && Mathf.Abs(b-60)<=1;
             default: return false;
         }
     }
@@ -241,7 +241,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         if (alB==0) {
         GeoSeg(new Vector2(x,0f),P,6,true,false,false);
         GeoSeg(new Vector2(0f,y),P,6,true,false,false);
-        geoPts.Add(new[]{(float)x,(float)y,2f,1f});
+        geoPts.Add(new[]{x,y,2f,1f});
         string where=x==0&&y==0
             ?"the origin":x==0?"on the y-axis":y==0?"on the x-axis":x>0&&y>0?"Quadrant I":x<0&&y>0?"Quadrant II":x<0?"Quadrant III":"Quadrant IV";
         status="Point ("+x+", "+y+")  —  "+where;

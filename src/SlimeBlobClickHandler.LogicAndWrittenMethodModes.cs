@@ -201,8 +201,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             GeoDot(12.2f, 5f, outv ? 4 : 6);
             string lamp = kind == 1 ? "P AND Q" : (kind == 0 ? "\u00acP" : "P OR Q");
             GeoText(12.2f, 4f, lamp + " = " + (outv ? "TRUE" : "FALSE"), outv ? 4 : 6, 14f);
-            string note = kind == 1 ? "AND is TRUE only when BOTH inputs are TRUE" : (kind == 0 ? "NOT flips the value: \u00acFALSE is TRUE, \u00acTRUE is FALSE" : "OR is TRUE when AT LEAST ONE input is TRUE");
-            status = note;
+            status = kind == 1 ? "AND is TRUE only when BOTH inputs are TRUE" : (kind == 0 ? "NOT flips the value: \u00acFALSE is TRUE, \u00acTRUE is FALSE" : "OR is TRUE when AT LEAST ONE input is TRUE");
             // The NOT gate has no Q input, so only P must match the target row.
             return a == Mathf.RoundToInt(variant[0]) && (kind == 0 || b == Mathf.RoundToInt(variant[1]));
         }
@@ -303,8 +302,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             status = "Example " + ex + " of 4: " + exName[ex - 1]
                     + (st == 0 ? "\nPress the button to start." : (st < total ? "\nStep " + st + " of " + total + ". Read it, then press the button."
                        : (done == 4 ? "\nYou finished all four examples!" : "\nThat is the whole method! Press the button for the next size.")));
-            string btn = st < total ? (st == 0 ? "Start the steps \u2192" : "Next step \u2192") : (ex < 4 ? "Next: " + exName[ex] + " \u2192" : "All examples done!");
-            algAction.Label.text = btn;
+            algAction.Label.text = st < total ? (st == 0 ? "Start the steps \u2192" : "Next step \u2192") : (ex < 4 ? "Next: " + exName[ex] + " \u2192" : "All examples done!");
             // The button stays usable until the last step of the fourth example, after which there
             // is nothing further to advance to.
             algAction.Button.interactable = !(st == total && ex == 4);

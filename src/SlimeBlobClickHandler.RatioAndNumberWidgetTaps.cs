@@ -198,17 +198,17 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 total = 2;
                 // Price per item is total cost divided by item count. For example, 6 for 4 items
                 // gives $1.50 each.
-                resultText = "$" + RatioNumber((float)stage.RlNumsB[index] / (float)stage.RlNumsA[index], "0.00") + " each";
+                resultText = "$" + RatioNumber((float)stage.RlNumsB[index] / stage.RlNumsA[index], "0.00") + " each";
                 break;
             case "RL_Density":
                 total = 3;
                 // Density is mass divided by volume. For example, 27 g in 10 cm³ gives 2.7 g/cm³.
-                resultText = RatioNumber((float)stage.RlNumsA[index] / (float)stage.RlNumsB[index], "0.0") + " g/cm³";
+                resultText = RatioNumber((float)stage.RlNumsA[index] / stage.RlNumsB[index], "0.0") + " g/cm³";
                 break;
             case "RL_Population":
                 total = 2;
                 // Population density is people divided by area, rounded to a whole number.
-                resultText = RatioNumber((float)stage.RlNumsA[index] / (float)stage.RlNumsB[index], "0") + " people/km²";
+                resultText = RatioNumber((float)stage.RlNumsA[index] / stage.RlNumsB[index], "0") + " people/km²";
                 break;
             default:
                 return;
@@ -225,8 +225,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         if (stage.WidgetKind == "RL_BestBuy")
         {
-            float ppA = (float)stage.RlNumsB[0] / (float)stage.RlNumsA[0];
-            float ppB = (float)stage.RlNumsB[1] / (float)stage.RlNumsA[1];
+            float ppA = (float)stage.RlNumsB[0] / stage.RlNumsA[0];
+            float ppB = (float)stage.RlNumsB[1] / stage.RlNumsA[1];
             // A float comparison uses Mathf.Approximately, so equal unit prices that differ only
             // by rounding still count as a tie.
             ratioResultLabel.text = Mathf.Approximately(ppA, ppB) ? "Both cost the same per item!"
@@ -241,8 +241,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         }
         else
         {
-            float rateA = (float)stage.RlNumsA[0] / (float)stage.RlNumsB[0];
-            float rateB = (float)stage.RlNumsA[1] / (float)stage.RlNumsB[1];
+            float rateA = (float)stage.RlNumsA[0] / stage.RlNumsB[0];
+            float rateB = (float)stage.RlNumsA[1] / stage.RlNumsB[1];
             // On equal rates the first name is reported.
             ratioResultLabel.text = (rateB > rateA ? stage.RlTexts[1] : stage.RlTexts[0])
                 + " is more crowded, even with fewer total people!";
@@ -266,7 +266,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 // Clamped to at least 1, so neither the division nor the dot array can be
                 // zero-sized.
                 int count = Mathf.Max(1, stage.RlB);
-                string unitPrice = "$" + RatioNumber((float)stage.RlA / (float)count, "0.00");
+                string unitPrice = "$" + RatioNumber((float)stage.RlA / count, "0.00");
                 ratioActionButton.Rect.gameObject.SetActive(false);
 
                 // These values are all zero; the array only sets how many cells appear, and each
@@ -381,7 +381,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
                 if (ratioStep + 1 >= stage.RlB) break;
                 ratioStep++;
                 int workers = ratioStep + 1;
-                string hours = RatioNumber((float)stage.RlA / (float)workers, "0.##");
+                string hours = RatioNumber((float)stage.RlA / workers, "0.##");
                 ratioTopLabel.text = "Workers: " + workers;
                 ratioResultLabel.text = "Time: " + hours + " hours";
                 // The log shows that workers × hours stays equal to RlA, which is inverse
@@ -400,7 +400,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             {
                 // Scale factor is the new serving count over the old one. For example, 4 to 6
                 // servings gives 1.5, so 200 becomes 300.
-                float factor = (float)stage.RlB / (float)stage.RlA;
+                float factor = (float)stage.RlB / stage.RlA;
                 for (int i = 0; i < stage.RlTexts.Length; i++)
                 {
                     // Ingredient i lives in row i + 1, skipping the header, in the value column at
