@@ -516,7 +516,7 @@ public static class AchievementManager
         }
     }
 
-    /// <summary>Collects all PlayerPrefs keys used for achievement progress.</summary>
+    /// <summary>Collects the PlayerPrefs keys of all achievement unlock flags.</summary>
     public static void CollectProgressKeys(List<string> keys)
     {
         // This appends to the caller's list without clearing it, and adds only the unlock flags,

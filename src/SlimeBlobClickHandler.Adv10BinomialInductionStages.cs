@@ -61,7 +61,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // The two arrays are passed straight to the lab and their meaning is set by AlGeoLab. The
         // 80 and the two zeros before them are likewise lab settings taken as given. The null last
-        // argument leaves out the text for the wrong-answer case.
+        // argument leaves out the action text.
         return LessonStageData.AlGeoLab("TRY IT", "Toggle both proofs: the base case and the inductive step. Which are needed to topple every domino?", new AlgPlaneSpec { XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true }, 80, 0, 0, new[] { 1f, 1f, 0f }, new[] { 0, 1, 0, 0, 1, 0 }, "Both! The base case pushes the first domino and the step guarantees each knocks the next!", null);
     }
     private static LessonStageData Adv10_21_2()

@@ -241,7 +241,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
     /// <summary>
     /// The y-axis is at x = 9.87 rather than 8, because the marked point must sit at math x = −1.
-    /// The ticks at 4.27, 8 and 11.73 are about 1.87 apart and are labelled −3, −1 and 1, so math 0
+    /// The ticks at 4.27, 8 and 11.73 are about 3.73 apart (1.87 per unit) and are labelled −3, −1 and 1, so math 0
     /// lands on 9.87.
     /// </summary>
     static LessonStageData Adv10_9_6()

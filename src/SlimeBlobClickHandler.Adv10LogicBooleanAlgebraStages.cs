@@ -19,15 +19,16 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         plane.Zoom = 1.35f;
         plane.Geo = true;
         // Each point row starts with x and y in plane units. The third value of an input dot
-        // matches the third value of its wire and of its label: 4 goes with the TRUE input P and 6
-        // with the FALSE input Q. If an input's value changes, change all three together.
+        // matches the fifth value of its wire and the third of its label: 4 goes with the TRUE
+        // input P and 6 with the FALSE input Q. If an input's value changes, change all three
+        // together.
         plane.Points = new float[][] {
             new float[]{ 3f, 6.6f, 4f, 0f },
             new float[]{ 3f, 3.4f, 6f, 0f },
             new float[]{ 12.2f, 5f, 2f, 0f },
         };
 
-        // The four segments with third value 2 are the gate box outline. The last segment is the
+        // The four segments with fifth value 2 are the gate box outline. The last segment is the
         // output wire from the box edge at x 9 to x 11.6, which stops short of the output dot at
         // 12.2.
         plane.Segments = new float[][] {
@@ -119,8 +120,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     }
 
     /// <summary>
-    /// Same layout as the first AND stage. Both inputs are TRUE here, so both inputs use third
-    /// value 4 on their dot, wire and label.
+    /// Same layout as the first AND stage. Both inputs are TRUE here, so both inputs use value 4
+    /// on their dot and label (third value) and on their wire (fifth value).
     /// </summary>
     static LessonStageData Adv10_24_5()
     {

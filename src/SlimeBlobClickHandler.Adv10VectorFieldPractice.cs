@@ -121,7 +121,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     }
 
     /// <summary>
-    /// This uses the same 75 arrow segments as the stage before, so a change to the field drawing
+    /// This uses the same 72 arrow segments as the stage before, so a change to the field drawing
     /// must be copied to all three practice stages.
     /// </summary>
     private static LessonStageData Adv10_18_6()

@@ -24,7 +24,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         algRiseLabel.gameObject.SetActive(false);
     }
 
-    // redesign#1/#3 — figure scales with the available space: in the wider lesson box the plane
+    // The figure scales with the available space: in the wider lesson box the plane
     // grows (zoom) up to 2.4x.
     private void AlFitSpec(AlgPlaneSpec spec)
     {
@@ -42,7 +42,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         spec.Zoom = Mathf.Clamp(scale / 23.5f, 1f, 2.4f);   // 23.5 = the fixed in-box plane scale
     }
 
-    // redesign#1 — after a resize the interactive stage is rebuilt in place.
+    // After a resize the interactive stage is rebuilt in place.
     private void AlRelayoutAfterResize()
     {
         LessonStageData stage;
@@ -117,7 +117,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         return OuzoCoralBright;
     }
 
-    // Draw a coordinate segment between two plane-grid points; returns the next free segment index.
+    // Draw a coordinate segment between two pixel positions on the plane; returns the next free segment index.
     private int AlDrawSegmentLine(Vector2 a, Vector2 b, Color color, float thickness, bool dashed, int segment)
     {
         if (!dashed)
@@ -399,7 +399,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             rt.localRotation = Quaternion.identity;
             if (point.Length > 3 && point[3] > 0.5f && pointLabel < algPointLabels.Count)
             {
-                // redesign#3 — label opens to the left near the right plane edge
+                // The label opens to the left near the right plane edge
                 bool opensLeft = position.x > spec.Width - 70f;
                 AlPlaceTick(algPointLabels[pointLabel++], "(" + AlNum(point[0], "0.##") + ", " + AlNum(point[1], "0.##") + ")",
                     new Vector2(opensLeft ? 1f : 0f, 0f), new Vector2(position.x + (opensLeft ? -9f : 9f), Mathf.Min(position.y + 7f, spec.Height - 18f)), 70f * algZoom, 12f * algZoom);

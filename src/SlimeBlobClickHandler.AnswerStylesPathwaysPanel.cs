@@ -12,13 +12,8 @@ using System.Text.RegularExpressions;
 
 /// <summary>
 /// Attached to SlimeBlob_0 on the Menu scene.
-/// Clicking the blob opens an in-game "Pathways" panel showing the available
-/// type categories (Emails/Messaging, Shopping, etc.).
-///
-/// "Pathways" is the single UI level where kids pick a category, a direction
-/// (Linear/Diamond), and filters -- not a per-direction title. See
-/// DOCS/superpowered/PathwaysUI/Pathways_UI_Mockups_V3.html (for the real,
-/// programmatic UI; box art per Pathways_UI_Design_Guide.md).
+/// Clicking the blob opens an in-game "Pathways" panel listing the math
+/// pathways in PathwayNames (Algebra, Geometry, Probability, etc.).
 ///
 /// Behavior:
 ///   - Panel opens when blob is clicked.
@@ -27,7 +22,7 @@ using System.Text.RegularExpressions;
 /// </summary>
 public partial class SlimeBlobClickHandler : MonoBehaviour
 {
-    // ── Answer formatting (Phase 5) ───────────────────────────────────────
+    // ── Answer formatting ─────────────────────────────────────────────────
 
     // Decide the widget for a question. Kind preferences win first; then the
     // candidates are weighted and picked at random, avoiding the previous style.

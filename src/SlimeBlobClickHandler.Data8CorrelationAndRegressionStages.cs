@@ -14,8 +14,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     {
         // All three tasks draw the identical figure: 24 points, three outlined boxes, three fills
         // and three labels. A change to one plot has to be copied into every task, or the learner
-        // sees a different figure from one question to the next. Only the prompt and the third
-        // numeric argument differ between tasks.
+        // sees a different figure from one question to the next. Only the prompt and the first
+        // float argument (the answer index) differ between tasks.
         return LessonStageData.AlClickTasks("TRY IT",
             "Click the right answer on the figure.",
             "",

@@ -5,7 +5,7 @@ using UnityEngine.UI;
 using TMPro;
 
 // ============================================================================
-//  SlimeBlobClickHandler — LESSON 8  (Practice)
+//  SlimeBlobClickHandler — Data8 Surveys and Sampling stages
 // ============================================================================
 
 
@@ -104,7 +104,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         string body = "";
         // The points sit at y 6.85 and 5.35, each 0.23 above the top of its row of squares (6.62
         // and 5.12). The squares are 0.5 wide, centred on x 3 through 12 one unit apart, and each
-        // is built from four segments. The first five squares of the top row also get a wider 0.84
+        // is built from four segments. The first four squares of the top row also get a wider 0.84
         // by 1.37 outline (x ± 0.42, y 5.98 to 7.35) that takes in both the square and its point.
         // The tenth point in each row sits at x 12, over the last square. The polys fill the twenty
         // squares in the same row-by-row order as their outlines, so add or move a square in both

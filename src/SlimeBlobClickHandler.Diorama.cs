@@ -25,7 +25,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
 
         // Lab widgets need more room than the basic widgets, so the whole widget root is
         // scaled up for them. Zoomed-in algebra graph, click-task and geometry labs keep
-        // their native size; the other algebra labs get a smaller boost than the rest.
+        // their native size; unzoomed, those labs get a smaller boost than the rest.
         bool ratioLabKind = IsRatioLabKind(stage.WidgetKind);
         bool algebraLabKind = IsAlgebraLabKind(stage.WidgetKind);
         // Scale picks: ratio labs 1.7, zoomed algebra graph, click-task and geometry labs 1.0 when

@@ -1,7 +1,7 @@
 public partial class SlimeBlobClickHandler
 {
     /// <summary>
-    /// Fractions lesson 17: "Fractions of Groups".
+    /// Fractions lesson 17: "Fractions of Whole Numbers".
     /// Check and practice stages. Each is an AL_GRAPH_CHOICE stage that draws a
     /// bar model of equal groups for display, with a multiple-choice question.
     /// </summary>
@@ -111,7 +111,7 @@ public partial class SlimeBlobClickHandler
     }
 
     /// <summary>
-    /// Fractions lesson 18: "Fractions of Real Quantities".
+    /// Fractions lesson 18: "Fractions of Quantities".
     /// The same group-splitting idea, now on real quantities (equal groups of
     /// gems, coins or apples): a SEE stage, seven further stages, then completion.
     /// </summary>

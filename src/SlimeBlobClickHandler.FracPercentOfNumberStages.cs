@@ -66,8 +66,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Each polygon fills exactly one of the three boxes, so the corners must match the box
         // outlines in the segments.
         plane.Polys=new float[][]{new float[]{1f,0.25f,3.4f,4.2f,6f,4.2f,6f,5.8f,3.4f,5.8f},new float[]{1f,0.25f,6.7f,4.2f,9.3f,4.2f,9.3f,5.8f,6.7f,5.8f},new float[]{1f,0.25f,10f,4.2f,12.6f,4.2f,12.6f,5.8f,10f,5.8f}};
-        // The values read as 0.45, then × 100, then 45. They sit in order in the left box, over
-        // the first arrow and in the right box, as placed by the positions below.
+        // The values read as 0.45, then × 100, then 45. They sit in order in the left, middle and
+        // right boxes, as placed by the positions below.
         plane.TextValues=new string[]{"0.45","× 100","45","Multiply by 100"};
         // The x values 4.7, 8 and 11.3 are the box centres. For example, (3.4 + 6) / 2 = 4.7. The
         // 8 is also the centre of the middle box, (6.7 + 9.3) / 2 = 8.

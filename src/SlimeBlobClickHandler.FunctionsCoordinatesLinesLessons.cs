@@ -180,7 +180,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // of 1 pairs with a horizontal line whose y is the third value, for example {1,0,-2,...}
         // for y = −2. A first value of 3 pairs with a vertical line whose x is the second value,
         // for example {3,4,0,...} for x = 4. The value for the unused axis is set to 0. Both click
-        // tasks share one plane of four lines. Their third argument, 0 for y = −2 and 1 for x = 4,
+        // tasks share one plane of four lines. Their fourth argument, 0 for y = −2 and 1 for x = 4,
         // equals the index of the target line in that Lines array. If you reorder or add lines,
         // you must update that argument, or a click on a different line will count as correct.
         // Every choice stage gives 0 as the answer index, so the correct equation or orientation

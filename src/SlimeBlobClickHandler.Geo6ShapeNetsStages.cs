@@ -6,8 +6,8 @@ using TMPro;
 
 public partial class SlimeBlobClickHandler : MonoBehaviour
 {
-    // ── 6.4.1 Activity 1 ────────────────────
-    // Activity 1 asks about the faces shown in cube, pyramid, prism, cylinder and box nets.
+    // ── 6.41 Shape nets ────────────────────
+    // These stages ask about the faces shown in cube, pyramid, prism, cylinder and box nets.
     private static LessonStageData Geo6_41_2() { string eyebrow="CHECK", prompt="How many squares does every cube net always contain?", body=""; AlgPlaneSpec fig=new AlgPlaneSpec { XMin=0f, XMax=16f, YMin=0f, YMax=10f, Width=520f, Height=325f, Zoom=1.35f, Geo=true, Segments=new float[][]{ new float[]{6.6f,2.9f,8f,2.9f,0f,0f,0f,0f,0f,0f}, new float[]{8f,2.9f,8f,4.3f,0f,0f,0f,0f,0f,0f}, new float[]{8f,4.3f,6.6f,4.3f,0f,0f,0f,0f,0f,0f}, new float[]{6.6f,4.3f,6.6f,2.9f,0f,0f,0f,0f,0f,0f}, new float[]{5.2f,4.3f,6.6f,4.3f,0f,0f,0f,0f,0f,0f}, new float[]{6.6f,4.3f,6.6f,5.7f,0f,0f,0f,0f,0f,0f}, new float[]{6.6f,5.7f,5.2f,5.7f,0f,0f,0f,0f,0f,0f}, new float[]{5.2f,5.7f,5.2f,4.3f,0f,0f,0f,0f,0f,0f}, new float[]{6.6f,4.3f,8f,4.3f,0f,0f,0f,0f,0f,0f}, new float[]{8f,4.3f,8f,5.7f,0f,0f,0f,0f,0f,0f}, new float[]{8f,5.7f,6.6f,5.7f,0f,0f,0f,0f,0f,0f}, new float[]{6.6f,5.7f,6.6f,4.3f,0f,0f,0f,0f,0f,0f}, new float[]{8f,4.3f,9.4f,4.3f,0f,0f,0f,0f,0f,0f}, new float[]{9.4f,4.3f,9.4f,5.7f,0f,0f,0f,0f,0f,0f}, new float[]{9.4f,5.7f,8f,5.7f,0f,0f,0f,0f,0f,0f}, new float[]{8f,5.7f,8f,4.3f,0f,0f,0f,0f,0f,0f}, new float[]{9.4f,4.3f,10.8f,4.3f,0f,0f,0f,0f,0f,0f}, new float[]{10.8f,4.3f,10.8f,5.7f,0f,0f,0f,0f,0f,0f}, new float[]{10.8f,5.7f,9.4f,5.7f,0f,0f,0f,0f,0f,0f}, new float[]{9.4f,5.7f,9.4f,4.3f,0f,0f,0f,0f,0f,0f}, new float[]{6.6f,5.7f,8f,5.7f,0f,0f,0f,0f,0f,0f}, new float[]{8f,5.7f,8f,7.1f,0f,0f,0f,0f,0f,0f}, new float[]{8f,7.1f,6.6f,7.1f,0f,0f,0f,0f,0f,0f}, new float[]{6.6f,7.1f,6.6f,5.7f,0f,0f,0f,0f,0f,0f}}, Polys=new float[][]{ new float[]{1f,0.3f,6.6f,2.9f,8f,2.9f,8f,4.3f,6.6f,4.3f}, new float[]{1f,0.3f,5.2f,4.3f,6.6f,4.3f,6.6f,5.7f,5.2f,5.7f}, new float[]{1f,0.3f,6.6f,4.3f,8f,4.3f,8f,5.7f,6.6f,5.7f}, new float[]{1f,0.3f,8f,4.3f,9.4f,4.3f,9.4f,5.7f,8f,5.7f}, new float[]{1f,0.3f,9.4f,4.3f,10.8f,4.3f,10.8f,5.7f,9.4f,5.7f}, new float[]{1f,0.3f,6.6f,5.7f,8f,5.7f,8f,7.1f,6.6f,7.1f}}, TextValues=new string[]{"Net A"}, TextPos=new float[][]{new float[]{8f,9.2f,2f,16f}} };
         // Index 0 marks the correct option, so reordering the option strings means updating this
         // index too. The same holds for every stage in this file.
@@ -60,6 +60,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // fold into a cube. Net B, the cross, does fold.
         return LessonStageData.AlGraphChoice(eyebrow, prompt, body, fig, new string[]{"No — some overlap when folded","Yes","Only in a row"}, 0, "Correct — some arrangements overlap and fail.", "Try picturing the fold."); }
 
-    // ── 6.4.2 Activity 3 ────────────────────
+    // ── 6.42 Vectors ────────────────────
     private static LessonStageData Geo6_42_1() { return LessonStageData.AlGeoLab("TRY IT", "Set the vector to (3, 4) — its magnitude will be exactly 5.", new AlgPlaneSpec { XMin=-8f, XMax=8f, YMin=-6f, YMax=6f, Width=520f, Height=390f, Zoom=1.35f, ColoredAxes=true }, 12, 1, 0, new float[]{3f,4f,0f}, new int[]{-7,7,1,-5,5,1}, "Vector (3, 4) has magnitude √(9 + 16) = 5!", null); }
 }

@@ -11,7 +11,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour {
         string question = "A right triangle has opposite = 5 and hypotenuse = 13. What is sin?";
         string body = "";
         // Plane coordinates put the right angle at (13, 2.51). The legs run 11 across and 4.58 up,
-        // so the drawing is not to scale; the 12/5/13 labels carry the numbers the question uses.
+        // the 12 : 5 ratio of the labels, so the drawing is to scale.
         AlgPlaneSpec plane = new AlgPlaneSpec { XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
             Points = new float[][] { new float[]{2f,2.51f,2,0}, new float[]{13f,7.09f,2,0}, new float[]{13f,2.51f,2,0} },
             Segments = new float[][] { new float[]{2f,2.51f,13f,2.51f,0,0,0,0,0,0}, new float[]{13f,2.51f,13f,7.09f,0,0,0,0,0,0}, new float[]{13f,7.09f,2f,2.51f,0,0,0,0,0,0}, new float[]{12.4f,2.51f,12.4f,3.11f,2,0,0,0,0,0}, new float[]{13f,3.11f,12.4f,3.11f,2,0,0,0,0,0}, new float[]{3.3f,2.51f,3.29f,2.64f,2,0,0,0,0,0}, new float[]{3.29f,2.64f,3.27f,2.76f,2,0,0,0,0,0}, new float[]{3.27f,2.76f,3.24f,2.89f,2,0,0,0,0,0}, new float[]{3.24f,2.89f,3.2f,3.01f,2,0,0,0,0,0} },
@@ -88,8 +88,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour {
         string tag = "PRACTICE 5 OF 5";
         string question = "Opposite = 7 and hypotenuse = 25. What is sin?";
         string body = "";
-        // The legs run 11 across and 3.2 up, so they do not match the labelled 24 and 7. The
-        // labels, not the geometry, give the values for the question.
+        // The legs run 11 across and 3.2 up, about the 24 : 7 ratio of the labels, so the drawing
+        // is to scale.
         AlgPlaneSpec plane = new AlgPlaneSpec { XMin = 0f, XMax = 16f, YMin = 0f, YMax = 10f, Width = 520f, Height = 325f, Zoom = 1.35f, Geo = true,
             Points = new float[][] { new float[]{2f,3.2f,2,0}, new float[]{13f,6.4f,2,0}, new float[]{13f,3.2f,2,0} },
             Segments = new float[][] { new float[]{2f,3.2f,13f,3.2f,0,0,0,0,0,0}, new float[]{13f,3.2f,13f,6.4f,0,0,0,0,0,0}, new float[]{13f,6.4f,2f,3.2f,0,0,0,0,0,0}, new float[]{12.4f,3.2f,12.4f,3.8f,2,0,0,0,0,0}, new float[]{13f,3.8f,12.4f,3.8f,2,0,0,0,0,0}, new float[]{3.3f,3.2f,3.29f,3.32f,2,0,0,0,0,0}, new float[]{3.29f,3.32f,3.28f,3.44f,2,0,0,0,0,0}, new float[]{3.28f,3.44f,3.25f,3.56f,2,0,0,0,0,0} },

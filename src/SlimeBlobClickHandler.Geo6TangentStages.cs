@@ -22,7 +22,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         spec.Zoom = 1.35f;
         spec.Geo = true;
         // The right angle sits at the third point, (8.92, 1.4). The base runs 2.84 units wide and
-        // the vertical leg 6.8 units tall, so the drawing is not to the 5:12 scale of the labels.
+        // the vertical leg 6.8 units tall, so the drawing keeps the 5:12 scale of the labels.
         spec.Points = new float[][] {
             new float[] {6.08f, 1.4f, 2f, 0f},
             new float[] {8.92f, 8.2f, 2f, 0f},

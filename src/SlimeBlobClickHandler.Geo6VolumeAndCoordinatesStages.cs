@@ -447,9 +447,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         return SlimeBlobClickHandler.LessonStageData.AlGraphChoice(eyebrow, question, body, plane, new string[]{ "(0, 0)", "(1, 1)", "(0, 1)" }, 0, "Correct — the origin is (0, 0).", "The origin is where the axes cross.");
     }
     /// <summary>
-    /// Drag stage for distance. B starts or aims at (5, 0), which is exactly 5 from A(1, 1)? No:
-    /// from (1, 1) to (5, 0) the distance is √17, so the float array is passed to AlGeoLab exactly
-    /// as it stands. The third value, 0.01, is the only non-zero one among the drag stages. The int
+    /// Drag stage for distance. The float array holds the target distance 5 from A(1, 1) and, as
+    /// its third value, the tolerance 0.01; the second value is not read. The int
     /// array has ±7 and ±5 ranges, each followed by 1 instead of 0.
     /// </summary>
     private static SlimeBlobClickHandler.LessonStageData Geo6_27_1()

@@ -415,7 +415,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         else if (s.AlB == 2)
         {
             float fit = 360f / interior;
-            // The polygon tessellates alone only when 360 / interior is a whole number: 3 for
+            // The polygon tessellates alone only when 360 / interior is a whole number: 6 for
             // triangles, 4 for squares, 3 for hexagons. The 0.001 tolerance absorbs float error.
             bool tiles = Mathf.Abs(fit - Mathf.Round(fit)) < 0.001f;
             status = "Interior angle = " + GeoNum(Mathf.Round(interior * 100f) / 100f) + "°   ·   360° ÷ " + GeoNum(Mathf.Round(interior * 100f) / 100f) + " = " + GeoNum(Mathf.Round(fit * 100f) / 100f) + "\n" + (tiles ? "A whole number — it tessellates alone!" : "Not a whole number — gaps appear, no tessellation.");

@@ -133,7 +133,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     bool GeoModeTrig(LessonStageData s, int a, float[] f, ref string status, ref string sliderText) {
         sliderText="Angle θ = "+a+"°";
         float rad=a*Mathf.Deg2Rad, sin=Mathf.Sin(rad), cos=Mathf.Cos(rad);
-        // For whole degrees, a % 180 == 90 is true at 90 and 270 and also at −90. Mathf.Tan would
+        // For whole degrees, a % 180 == 90 is true at 90 and 270. Mathf.Tan would
         // return a huge finite number there instead of failing.
         bool verticalSpike=a%180==90; // tan is undefined at 90° and 270°
         float tanVal=verticalSpike?0f:Mathf.Tan(rad);

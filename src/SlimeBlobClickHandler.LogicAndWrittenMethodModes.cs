@@ -88,9 +88,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         status = "Each law replaces part of the expression without changing what the circuit does";
         return cur2 == 3;
     }
-    // Venn picture: two circles inside a universal box, with the region the selected
-    // operation produces shaded. geoState[0] is a bitmask of the operations viewed so far,
-    // so the lesson completes only once every operation has been viewed.
     private static Vector2 AdvRectRay(Vector2 c, float deg, float xmin, float ymin, float xmax, float ymax)
     {
         float rad = deg * Mathf.Deg2Rad, dx = Mathf.Cos(rad), dy = Mathf.Sin(rad);
@@ -103,6 +100,9 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         return new Vector2(c.x + dx * t, c.y + dy * t);
     }
 
+    // Venn picture: two circles inside a universal box, with the region the selected
+    // operation produces shaded. geoState[0] is a bitmask of the operations viewed so far,
+    // so the lesson completes only once every operation has been viewed.
     private bool GeoModeVenn2(LessonStageData s, int a, ref string status, ref string sliderText)
         {
             string[] opNames = { "A union B", "A \u2229 B", "A \u2212 B", "A complement" };

@@ -21,8 +21,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // This label marks the step as a check rather than a numbered practice item. The practice
         // steps count their own position in their labels.
         const string eyebrow = "CHECK";
-        // The question text and the pencil caption in the diagram both name inches. Keep them
-        // consistent with the answer list below.
+        // The pencil caption in the diagram names inches. Keep it consistent with the answer list
+        // below.
         const string question = "Which imperial unit would you use for the length of a pencil?";
         const string body = "";
         var plane = new AlgPlaneSpec

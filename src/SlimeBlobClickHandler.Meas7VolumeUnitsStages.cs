@@ -72,8 +72,7 @@ public partial class SlimeBlobClickHandler
 		AlgPlaneSpec plane = new AlgPlaneSpec();
 		plane.XMin = 0f; plane.XMax = 16f; plane.YMin = 0f; plane.YMax = 10f;
 		plane.Width = 520f; plane.Height = 325f; plane.Zoom = 1.35f; plane.Geo = true;
-		// This uses the same box layout as the check question. The front face is 4.35 by 4.35,
-		// which shows equal sides for the cube.
+		// The front face is 4.35 by 4.35, which shows equal sides for the cube.
 		plane.Segments = new float[][] { new float[] { 4.85f, 1.6f, 9.2f, 1.6f, 7f, 0f, 0f, 0f, 0f, 0f }, new float[] { 9.2f, 1.6f, 9.2f, 5.95f, 7f, 0f, 0f, 0f, 0f, 0f }, new float[] { 9.2f, 5.95f, 4.85f, 5.95f, 7f, 0f, 0f, 0f, 0f, 0f }, new float[] { 4.85f, 5.95f, 4.85f, 1.6f, 7f, 0f, 0f, 0f, 0f, 0f }, new float[] { 4.85f, 5.95f, 9.2f, 5.95f, 7f, 0f, 0f, 0f, 0f, 0f }, new float[] { 9.2f, 5.95f, 11.15f, 7.6f, 7f, 0f, 0f, 0f, 0f, 0f }, new float[] { 11.15f, 7.6f, 6.8f, 7.6f, 7f, 0f, 0f, 0f, 0f, 0f }, new float[] { 6.8f, 7.6f, 4.85f, 5.95f, 7f, 0f, 0f, 0f, 0f, 0f }, new float[] { 9.2f, 1.6f, 11.15f, 3.25f, 7f, 0f, 0f, 0f, 0f, 0f }, new float[] { 11.15f, 3.25f, 11.15f, 7.6f, 7f, 0f, 0f, 0f, 0f, 0f }, new float[] { 6.8f, 3.25f, 11.15f, 3.25f, 6f, 0f, 0f, 0f, 0f, 1f }, new float[] { 6.8f, 3.25f, 6.8f, 7.6f, 6f, 0f, 0f, 0f, 0f, 1f }, new float[] { 4.85f, 1.6f, 6.8f, 3.25f, 6f, 0f, 0f, 0f, 0f, 1f } };
 		plane.Polys = new float[][] { new float[] { 1f, 0.3f, 4.85f, 1.6f, 9.2f, 1.6f, 9.2f, 5.95f, 4.85f, 5.95f }, new float[] { 2f, 0.35f, 4.85f, 5.95f, 9.2f, 5.95f, 11.15f, 7.6f, 6.8f, 7.6f }, new float[] { 0f, 0.3f, 9.2f, 1.6f, 11.15f, 3.25f, 11.15f, 7.6f, 9.2f, 5.95f } };
 		plane.TextValues = new string[] { "length 2", "height 2", "width 2", "Volume = ?" };

@@ -309,8 +309,6 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     }
 
     // ─────────────────────────────────────────────
-    // Chart modes: a single bar chart whose apple bar follows the slider, and a grouped chart
-    // comparing Class A (fixed) with Class B, whose basketball bar follows the slider.
     private void GeoRect(float x0, float y0, float x1, float y1, int fill, float alpha, int edge)
     {
         GeoPoly(fill, alpha, new Vector2[] { new Vector2(x0, y0), new Vector2(x1, y0), new Vector2(x1, y1), new Vector2(x0, y1) });
@@ -332,6 +330,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         if (!string.IsNullOrEmpty(yLabel)) GeoText(1.2f, 5f, yLabel, 6, 13f);
     }
 
+    // Chart modes: a single bar chart whose apple bar follows the slider, and a grouped chart
+    // comparing Class A (fixed) with Class B, whose basketball bar follows the slider.
     private bool GeoModeBars(LessonStageData s, int sliderValue, float[] g, ref string status, ref string sliderText)
     {
         if (s.AlB == 0)

@@ -9,7 +9,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     // ================================================================
     // Inline lesson content (NumbersOperations, L13–L23).
     // ================================================================
-    #region Inline lesson fallback
+    #region Inline lessons: NumbersOperations L13–L23
 
     private static LessonStageData[] NumbersOperationsL13()
     {

@@ -4,7 +4,7 @@ using UnityEngine.UI;
 
 public partial class SlimeBlobClickHandler : MonoBehaviour
 {
-#region Folded helper: from Prob9_1_5.cs
+#region Prob9_1_5
 
 /// <summary>
 /// The scale maps a probability p to x = 2 + 12p, so 0 sits at x = 2, 0.5 at x = 8 and 1 at x = 14.
@@ -100,7 +100,7 @@ static LessonStageData Prob9_1_5() // PRACTICE 3 OF 5 — impossible … certain
 }
 #endregion
 
-#region Folded helper: from Prob9_1_6.cs
+#region Prob9_1_6
 
 /// <summary>
 /// The stage marks 0.9 with a pointer between the 0.75 tick (x = 11) and the certain end (x = 14).
@@ -154,7 +154,7 @@ static LessonStageData Prob9_1_6() // PRACTICE 4 OF 5 — 0.9 close to certain
 }
 #endregion
 
-#region Folded helper: from Prob9_1_7.cs
+#region Prob9_1_7
 
 /// <summary>
 /// Only the 0, 0.5 and 1 ticks are drawn here, so the answer can't be read straight off a labelled
@@ -198,7 +198,7 @@ static LessonStageData Prob9_1_7() // PRACTICE 5 OF 5 — even chance
 }
 #endregion
 
-#region Folded helper: from Prob9_2_1.cs
+#region Prob9_2_1
 
 /// <summary>
 /// The roll lab builds an empty plane with no segments, polygons or labels, so anything shown comes
@@ -214,7 +214,7 @@ static LessonStageData Prob9_2_1()
 }
 #endregion
 
-#region Folded helper: from Prob9_2_2.cs
+#region Prob9_2_2
 
 /// <summary>
 /// The layout is an experiment box on the left, an arrow, then an outcome box on the right. The
@@ -264,7 +264,7 @@ static LessonStageData Prob9_2_2() // CHECK — experiment vs outcome
 }
 #endregion
 
-#region Folded helper: from Prob9_2_3.cs
+#region Prob9_2_3
 
 /// <summary>
 /// The outcome box shows "?" because the question is about the action, not the result.
@@ -311,7 +311,7 @@ static LessonStageData Prob9_2_3() // PRACTICE 1 OF 5 — spinning → experimen
 }
 #endregion
 
-#region Folded helper: from Prob9_2_4.cs
+#region Prob9_2_4
 
 /// <summary>
 /// This mirrors the spinner stage, but the right box is filled with "Blue", so the asked-about item
@@ -356,7 +356,7 @@ static LessonStageData Prob9_2_4() // PRACTICE 2 OF 5 — blue → outcome
 }
 #endregion
 
-#region Folded helper: from Prob9_2_5.cs
+#region Prob9_2_5
 
 /// <summary>
 /// There are six die faces, each 1.7 units wide, with a 0.5 gap between them. Their left edges fall
@@ -443,7 +443,7 @@ static LessonStageData Prob9_2_5() // PRACTICE 3 OF 5 — six die faces
 }
 #endregion
 
-#region Folded helper: from Prob9_2_6.cs
+#region Prob9_2_6
 
 /// <summary>
 /// The outcome box again shows "?", because the question points at the action.

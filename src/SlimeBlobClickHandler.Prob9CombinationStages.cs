@@ -23,7 +23,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             spec.Zoom = 1.35f;
             spec.Geo = true;
 
-            // Each circle is a closed ring of 14 segments around a centre, about 0.9 units across
+            // Each circle is a closed ring of 14 segments around a centre, with a radius of about 0.9
             // in x and 0.88 in y. The first circle is centred at (4.1, 5). The next ring starts
             // where the previous one ends, so moving one circle means shifting all of its segment
             // points together.

@@ -1,4 +1,3 @@
-// SlimeBlobClickHandler.cs
 using UnityEngine.InputSystem;
 using UnityEngine.InputSystem.UI;
 using UnityEngine;

@@ -58,11 +58,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Each number is centred over its box, for example (3.3 + 5.5) / 2 = 4.4. The y of 6 puts
         // it just above the box tops at 5.2.
         algeo.TextPos = new float[][] {
-            /* s8_0: x,y,size,cps — "4" */ new float[] { 4.4f, 6f, 7f, 18f },
-            /* s8_1: x,y,size,cps — "3" */ new float[] { 6.8f, 6f, 7f, 18f },
-            /* s8_2: x,y,size,cps — "2" */ new float[] { 9.2f, 6f, 7f, 18f },
-            /* s8_3: x,y,size,cps — "1" */ new float[] { 11.6f, 6f, 7f, 18f },
-            /* s8_4: x,y,size,cps — "Which position has the most choices?" */ new float[] { 8f, 8.4f, 2f, 15f },
+            /* s8_0: x,y,colour,size — "4" */ new float[] { 4.4f, 6f, 7f, 18f },
+            /* s8_1: x,y,colour,size — "3" */ new float[] { 6.8f, 6f, 7f, 18f },
+            /* s8_2: x,y,colour,size — "2" */ new float[] { 9.2f, 6f, 7f, 18f },
+            /* s8_3: x,y,colour,size — "1" */ new float[] { 11.6f, 6f, 7f, 18f },
+            /* s8_4: x,y,colour,size — "Which position has the most choices?" */ new float[] { 8f, 8.4f, 2f, 15f },
         };
         // The 0 after the options selects the first option, which is the one the feedback explains
         // as right. Reordering the options means changing this index too.
@@ -121,14 +121,14 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Numbers sit at the box centres, for example (2.1 + 3.9) / 2 = 3. Their product 6 × 5 × 4
         // × 3 × 2 × 1 = 720 is the first option.
         algeo.TextPos = new float[][] {
-            /* s8_0: x,y,size,cps — "6" */ new float[] { 3f, 6f, 7f, 18f },
-            /* s8_1: x,y,size,cps — "5" */ new float[] { 5f, 6f, 7f, 18f },
-            /* s8_2: x,y,size,cps — "4" */ new float[] { 7f, 6f, 7f, 18f },
-            /* s8_3: x,y,size,cps — "3" */ new float[] { 9f, 6f, 7f, 18f },
-            /* s8_4: x,y,size,cps — "2" */ new float[] { 11f, 6f, 7f, 18f },
-            /* s8_5: x,y,size,cps — "1" */ new float[] { 13f, 6f, 7f, 18f },
-            /* s8_6: x,y,size,cps — "6 people in a line" */ new float[] { 8f, 8.4f, 2f, 15f },
-            /* s8_7: x,y,size,cps — "ways = ?" */ new float[] { 8f, 2.2f, 2f, 18f },
+            /* s8_0: x,y,colour,size — "6" */ new float[] { 3f, 6f, 7f, 18f },
+            /* s8_1: x,y,colour,size — "5" */ new float[] { 5f, 6f, 7f, 18f },
+            /* s8_2: x,y,colour,size — "4" */ new float[] { 7f, 6f, 7f, 18f },
+            /* s8_3: x,y,colour,size — "3" */ new float[] { 9f, 6f, 7f, 18f },
+            /* s8_4: x,y,colour,size — "2" */ new float[] { 11f, 6f, 7f, 18f },
+            /* s8_5: x,y,colour,size — "1" */ new float[] { 13f, 6f, 7f, 18f },
+            /* s8_6: x,y,colour,size — "6 people in a line" */ new float[] { 8f, 8.4f, 2f, 15f },
+            /* s8_7: x,y,colour,size — "ways = ?" */ new float[] { 8f, 2.2f, 2f, 18f },
         };
         // The first option, 720, equals 6!. The other two, 6 and 36, come from 6 and 6 × 6.
         return LessonStageData.AlGraphChoice(eyebrow, question, body, algeo, new string[] { "720", "6", "36" }, 0, "6! = 6×5×4×3×2×1 = 720.", "Calculate 6 factorial: 6×5×4×3×2×1.");
@@ -201,20 +201,20 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // top. For example, the first box spans 3.24–5.11, with "1st" at 4.17 and "Wizard" at
         // 5.61.
         algeo.TextPos = new float[][] {
-            /* s8_0: x,y,size,cps — "1st" */ new float[] { 2.62f, 4.17f, 6f, 11f },
-            /* s8_1: x,y,size,cps — "Wizard" */ new float[] { 2.62f, 5.61f, 7f, 17f },
-            /* s8_2: x,y,size,cps — "2nd" */ new float[] { 4.6f, 3.96f, 6f, 11f },
-            /* s8_3: x,y,size,cps — "Archer" */ new float[] { 4.6f, 5.17f, 7f, 17f },
-            /* s8_4: x,y,size,cps — "3rd" */ new float[] { 6.58f, 3.74f, 6f, 11f },
-            /* s8_5: x,y,size,cps — "Knight" */ new float[] { 6.58f, 4.72f, 7f, 17f },
-            /* s8_6: x,y,size,cps — "1st" */ new float[] { 10.62f, 4.17f, 6f, 11f },
-            /* s8_7: x,y,size,cps — "Archer" */ new float[] { 10.62f, 5.61f, 7f, 17f },
-            /* s8_8: x,y,size,cps — "2nd" */ new float[] { 12.61f, 3.96f, 6f, 11f },
-            /* s8_9: x,y,size,cps — "Wizard" */ new float[] { 12.61f, 5.17f, 7f, 17f },
-            /* s8_10: x,y,size,cps — "3rd" */ new float[] { 14.59f, 3.74f, 6f, 11f },
-            /* s8_11: x,y,size,cps — "Knight" */ new float[] { 14.59f, 4.72f, 7f, 17f },
-            /* s8_12: x,y,size,cps — "Wizard 1st, Archer 2nd" */ new float[] { 4f, 9.3f, 2f, 14f },
-            /* s8_13: x,y,size,cps — "Archer 1st, Wizard 2nd" */ new float[] { 12f, 9.3f, 2f, 14f },
+            /* s8_0: x,y,colour,size — "1st" */ new float[] { 2.62f, 4.17f, 6f, 11f },
+            /* s8_1: x,y,colour,size — "Wizard" */ new float[] { 2.62f, 5.61f, 7f, 17f },
+            /* s8_2: x,y,colour,size — "2nd" */ new float[] { 4.6f, 3.96f, 6f, 11f },
+            /* s8_3: x,y,colour,size — "Archer" */ new float[] { 4.6f, 5.17f, 7f, 17f },
+            /* s8_4: x,y,colour,size — "3rd" */ new float[] { 6.58f, 3.74f, 6f, 11f },
+            /* s8_5: x,y,colour,size — "Knight" */ new float[] { 6.58f, 4.72f, 7f, 17f },
+            /* s8_6: x,y,colour,size — "1st" */ new float[] { 10.62f, 4.17f, 6f, 11f },
+            /* s8_7: x,y,colour,size — "Archer" */ new float[] { 10.62f, 5.61f, 7f, 17f },
+            /* s8_8: x,y,colour,size — "2nd" */ new float[] { 12.61f, 3.96f, 6f, 11f },
+            /* s8_9: x,y,colour,size — "Wizard" */ new float[] { 12.61f, 5.17f, 7f, 17f },
+            /* s8_10: x,y,colour,size — "3rd" */ new float[] { 14.59f, 3.74f, 6f, 11f },
+            /* s8_11: x,y,colour,size — "Knight" */ new float[] { 14.59f, 4.72f, 7f, 17f },
+            /* s8_12: x,y,colour,size — "Wizard 1st, Archer 2nd" */ new float[] { 4f, 9.3f, 2f, 14f },
+            /* s8_13: x,y,colour,size — "Archer 1st, Wizard 2nd" */ new float[] { 12f, 9.3f, 2f, 14f },
         };
         return LessonStageData.AlGraphChoice(eyebrow, question, body, algeo, new string[] { "No, different arrangements", "Yes, same people" }, 0, "Since the positions changed, these are two different permutations.", "Even with the same three people, swapping their positions creates a different permutation.");
     }
@@ -256,13 +256,13 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // Each place label sits at the middle of its box's height, for example (1.8 + 5.2) / 2 =
         // 3.5. Each "?" sits 0.9 above the box top.
         algeo.TextPos = new float[][] {
-            /* s8_0: x,y,size,cps — "1st" */ new float[] { 5.5f, 3.5f, 6f, 14f },
-            /* s8_1: x,y,size,cps — "?" */ new float[] { 5.5f, 6.1f, 7f, 20f },
-            /* s8_2: x,y,size,cps — "2nd" */ new float[] { 9.1f, 3.1f, 6f, 14f },
-            /* s8_3: x,y,size,cps — "?" */ new float[] { 9.1f, 5.3f, 7f, 20f },
-            /* s8_4: x,y,size,cps — "3rd" */ new float[] { 12.7f, 2.7f, 6f, 14f },
-            /* s8_5: x,y,size,cps — "?" */ new float[] { 12.7f, 4.5f, 7f, 20f },
-            /* s8_6: x,y,size,cps — "P(5,3): 3 podium spots, 5 heroes" */ new float[] { 8f, 9.2f, 2f, 15f },
+            /* s8_0: x,y,colour,size — "1st" */ new float[] { 5.5f, 3.5f, 6f, 14f },
+            /* s8_1: x,y,colour,size — "?" */ new float[] { 5.5f, 6.1f, 7f, 20f },
+            /* s8_2: x,y,colour,size — "2nd" */ new float[] { 9.1f, 3.1f, 6f, 14f },
+            /* s8_3: x,y,colour,size — "?" */ new float[] { 9.1f, 5.3f, 7f, 20f },
+            /* s8_4: x,y,colour,size — "3rd" */ new float[] { 12.7f, 2.7f, 6f, 14f },
+            /* s8_5: x,y,colour,size — "?" */ new float[] { 12.7f, 4.5f, 7f, 20f },
+            /* s8_6: x,y,colour,size — "P(5,3): 3 podium spots, 5 heroes" */ new float[] { 8f, 9.2f, 2f, 15f },
         };
         // P(5,3) = 5! ÷ 2! = 5 × 4 × 3 = 60. The options 15 and 120 are not equal to it.
         return LessonStageData.AlGraphChoice(eyebrow, question, body, algeo, new string[] { "60", "15", "120" }, 0, "5 × 4 × 3 = 60.", "Multiply 5 × 4 × 3, one choice for each of the 3 positions.");
@@ -292,8 +292,8 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             /* s7_0 */ "P(n, r) = ?", /* s7_1 */ "permutation formula",
         };
         algeo.TextPos = new float[][] {
-            /* s8_0: x,y,size,cps — "P(n, r) = ?" */ new float[] { 8f, 6.4f, 2f, 22f },
-            /* s8_1: x,y,size,cps — "permutation formula" */ new float[] { 8f, 4.9f, 7f, 18f },
+            /* s8_0: x,y,colour,size — "P(n, r) = ?" */ new float[] { 8f, 6.4f, 2f, 22f },
+            /* s8_1: x,y,colour,size — "permutation formula" */ new float[] { 8f, 4.9f, 7f, 18f },
         };
         // With n = 5 and r = 3, the first option gives 120 ÷ 2 = 60, matching Prob9_18_3.
         return LessonStageData.AlGraphChoice(eyebrow, question, body, algeo, new string[] { "P(n,r) = n! ÷ (n−r)!", "P(n,r) = n! × r!", "P(n,r) = n ÷ r" }, 0, "Permutations use n! divided by (n−r)!.", "That is not the permutation formula.");
@@ -336,18 +336,18 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
         // The labels show 6 × 5 × 4 = 120 ways for three distinct roles. That product is P(6,3),
         // though the question only asks whether it is a permutation.
         algeo.TextPos = new float[][] {
-            /* s8_0: x,y,size,cps — "6" */ new float[] { 3.7f, 4.9f, 7f, 28f },
-            /* s8_1: x,y,size,cps — "choices" */ new float[] { 3.7f, 3.9f, 6f, 12f },
-            /* s8_2: x,y,size,cps — "president" */ new float[] { 3.7f, 6.3f, 2f, 15f },
-            /* s8_3: x,y,size,cps — "×" */ new float[] { 5.7f, 4.5f, 2f, 24f },
-            /* s8_4: x,y,size,cps — "5" */ new float[] { 7.7f, 4.9f, 7f, 28f },
-            /* s8_5: x,y,size,cps — "choices" */ new float[] { 7.7f, 3.9f, 6f, 12f },
-            /* s8_6: x,y,size,cps — "vice president" */ new float[] { 7.7f, 6.3f, 2f, 15f },
-            /* s8_7: x,y,size,cps — "×" */ new float[] { 9.7f, 4.5f, 2f, 24f },
-            /* s8_8: x,y,size,cps — "4" */ new float[] { 11.7f, 4.9f, 7f, 28f },
-            /* s8_9: x,y,size,cps — "choices" */ new float[] { 11.7f, 3.9f, 6f, 12f },
-            /* s8_10: x,y,size,cps — "secretary" */ new float[] { 11.7f, 6.3f, 2f, 15f },
-            /* s8_11: x,y,size,cps — "6 candidates, 3 different roles" */ new float[] { 8f, 9f, 2f, 15f },
+            /* s8_0: x,y,colour,size — "6" */ new float[] { 3.7f, 4.9f, 7f, 28f },
+            /* s8_1: x,y,colour,size — "choices" */ new float[] { 3.7f, 3.9f, 6f, 12f },
+            /* s8_2: x,y,colour,size — "president" */ new float[] { 3.7f, 6.3f, 2f, 15f },
+            /* s8_3: x,y,colour,size — "×" */ new float[] { 5.7f, 4.5f, 2f, 24f },
+            /* s8_4: x,y,colour,size — "5" */ new float[] { 7.7f, 4.9f, 7f, 28f },
+            /* s8_5: x,y,colour,size — "choices" */ new float[] { 7.7f, 3.9f, 6f, 12f },
+            /* s8_6: x,y,colour,size — "vice president" */ new float[] { 7.7f, 6.3f, 2f, 15f },
+            /* s8_7: x,y,colour,size — "×" */ new float[] { 9.7f, 4.5f, 2f, 24f },
+            /* s8_8: x,y,colour,size — "4" */ new float[] { 11.7f, 4.9f, 7f, 28f },
+            /* s8_9: x,y,colour,size — "choices" */ new float[] { 11.7f, 3.9f, 6f, 12f },
+            /* s8_10: x,y,colour,size — "secretary" */ new float[] { 11.7f, 6.3f, 2f, 15f },
+            /* s8_11: x,y,colour,size — "6 candidates, 3 different roles" */ new float[] { 8f, 9f, 2f, 15f },
         };
         return LessonStageData.AlGraphChoice(eyebrow, question, body, algeo, new string[] { "Yes, because the positions are different", "No, because they are just 3 people" }, 0, "Different roles mean order/position matters, so this is a permutation.", "Since each role is distinct, swapping people between roles creates a different result.");
     }
@@ -382,11 +382,11 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             /* s7_0 */ "1st", /* s7_1 */ "?", /* s7_2 */ "2nd", /* s7_3 */ "?", /* s7_4 */ "P(4,2): 2 spots, 4 heroes",
         };
         algeo.TextPos = new float[][] {
-            /* s8_0: x,y,size,cps — "1st" */ new float[] { 3.7f, 3.5f, 6f, 14f },
-            /* s8_1: x,y,size,cps — "?" */ new float[] { 3.7f, 6.1f, 7f, 20f },
-            /* s8_2: x,y,size,cps — "2nd" */ new float[] { 7.3f, 3.1f, 6f, 14f },
-            /* s8_3: x,y,size,cps — "?" */ new float[] { 7.3f, 5.3f, 7f, 20f },
-            /* s8_4: x,y,size,cps — "P(4,2): 2 spots, 4 heroes" */ new float[] { 8f, 9.2f, 2f, 15f },
+            /* s8_0: x,y,colour,size — "1st" */ new float[] { 3.7f, 3.5f, 6f, 14f },
+            /* s8_1: x,y,colour,size — "?" */ new float[] { 3.7f, 6.1f, 7f, 20f },
+            /* s8_2: x,y,colour,size — "2nd" */ new float[] { 7.3f, 3.1f, 6f, 14f },
+            /* s8_3: x,y,colour,size — "?" */ new float[] { 7.3f, 5.3f, 7f, 20f },
+            /* s8_4: x,y,colour,size — "P(4,2): 2 spots, 4 heroes" */ new float[] { 8f, 9.2f, 2f, 15f },
         };
         // P(4,2) = 4 × 3 = 12. The option 6 is C(4,2), and 24 is 4!.
         return LessonStageData.AlGraphChoice(eyebrow, question, body, algeo, new string[] { "12", "6", "24" }, 0, "4 × 3 = 12.", "Multiply 4 × 3, one choice for each of the 2 positions.");
@@ -424,10 +424,10 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
             /* s7_0 */ "Wizard – Archer", /* s7_1 */ "Archer – Wizard", /* s7_2 */ "Swap the positions", /* s7_3 */ "a new arrangement?",
         };
         algeo.TextPos = new float[][] {
-            /* s8_0: x,y,size,cps — "Wizard – Archer" */ new float[] { 4.3f, 4.7f, 7f, 18f },
-            /* s8_1: x,y,size,cps — "Archer – Wizard" */ new float[] { 11.7f, 4.7f, 7f, 18f },
-            /* s8_2: x,y,size,cps — "Swap the positions" */ new float[] { 8f, 9f, 2f, 15f },
-            /* s8_3: x,y,size,cps — "a new arrangement?" */ new float[] { 8f, 2.4f, 6f, 15f },
+            /* s8_0: x,y,colour,size — "Wizard – Archer" */ new float[] { 4.3f, 4.7f, 7f, 18f },
+            /* s8_1: x,y,colour,size — "Archer – Wizard" */ new float[] { 11.7f, 4.7f, 7f, 18f },
+            /* s8_2: x,y,colour,size — "Swap the positions" */ new float[] { 8f, 9f, 2f, 15f },
+            /* s8_3: x,y,colour,size — "a new arrangement?" */ new float[] { 8f, 2.4f, 6f, 15f },
         };
         return LessonStageData.AlGraphChoice(eyebrow, question, body, algeo, new string[] { "Yes, because order matters", "No, it is still the same" }, 0, "Since position matters in a permutation, any swap creates a distinct result.", "Position matters in permutations, so a swap always creates something new.");
     }

@@ -6,7 +6,7 @@ using UnityEngine.UI;
 public partial class SlimeBlobClickHandler : MonoBehaviour
 {
     // =====================================================================
-    // NEW ANPV STAGE DATA — LESSON 5: Ratio Tables
+    // Ratios lesson 5: Ratio Tables
     // =====================================================================
     static LessonStageData[] RatiosL5()
     {
@@ -71,7 +71,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     }
 
     // =====================================================================
-    // NEW ANPV STAGE DATA — LESSON 6: Unit Rates
+    // Ratios lesson 6: Unit Rates
     // =====================================================================
     static LessonStageData[] RatiosL6()
     {
@@ -134,7 +134,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     }
 
     // =====================================================================
-    // NEW ANPV STAGE DATA — LESSON 7: Best Buy Problems
+    // Ratios lesson 7: Best Buy Problems
     // =====================================================================
     static LessonStageData[] RatiosL7()
     {
@@ -199,7 +199,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     }
 
     // =====================================================================
-    // NEW ANPV STAGE DATA — LESSON 8: Proportions
+    // Ratios lesson 8: Proportions
     // =====================================================================
     static LessonStageData[] RatiosL8()
     {
@@ -262,7 +262,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     }
 
     // =====================================================================
-    // NEW ANPV STAGE DATA — LESSON 9: Solving Proportions
+    // Ratios lesson 9: Solving Proportions
     // =====================================================================
     static LessonStageData[] RatiosL9()
     {
@@ -323,7 +323,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     }
 
     // =====================================================================
-    // NEW ANPV STAGE DATA — LESSON 10: Scale Drawings
+    // Ratios lesson 10: Scale Drawings
     // =====================================================================
     static LessonStageData[] RatiosL10()
     {
@@ -385,7 +385,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     }
 
     // =====================================================================
-    // NEW ANPV STAGE DATA — LESSON 11: Similar Figures
+    // Ratios lesson 11: Similar Figures
     // =====================================================================
     static LessonStageData[] RatiosL11()
     {
@@ -447,7 +447,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     }
 
     // =====================================================================
-    // NEW ANPV STAGE DATA — LESSON 12: Direct Variation
+    // Ratios lesson 12: Direct Variation
     // =====================================================================
     static LessonStageData[] RatiosL12()
     {
@@ -505,7 +505,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     }
 
     // =====================================================================
-    // NEW ANPV STAGE DATA — LESSON 13: Inverse Variation
+    // Ratios lesson 13: Inverse Variation
     // =====================================================================
     static LessonStageData[] RatiosL13()
     {
@@ -566,7 +566,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     }
 
     // =====================================================================
-    // NEW ANPV STAGE DATA — LESSON 14: Speed, Distance & Time
+    // Ratios lesson 14: Speed, Distance & Time
     // =====================================================================
     static LessonStageData[] RatiosL14()
     {
@@ -625,7 +625,7 @@ public partial class SlimeBlobClickHandler : MonoBehaviour
     }
 
     // =====================================================================
-    // NEW ANPV STAGE DATA — LESSON 15: Density
+    // Ratios lesson 15: Density
     // =====================================================================
     static LessonStageData[] RatiosL15()
     {
